@@ -1,0 +1,9 @@
+namespace GARTEDOR.BaseDocumentUI.SizeCross
+{
+    using GARTEDOR.MOD;
+
+    /// <summary>
+    /// Returns the standard product row that is current in its grid.
+    /// </summary>
+    public delegate ICrossEntity GetActiveStandardRowHandle();
+}

@@ -1,0 +1,6 @@
+namespace GARTEDOR.BLL
+{
+    public class PurchOrderHandler
+    {
+    }
+}

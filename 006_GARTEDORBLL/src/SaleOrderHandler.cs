@@ -1,0 +1,6 @@
+namespace GARTEDOR.BLL
+{
+    class SaleOrderHandler
+    {
+    }
+}

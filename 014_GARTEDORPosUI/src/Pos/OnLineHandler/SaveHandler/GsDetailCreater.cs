@@ -1,0 +1,27 @@
+using GARTEDOR.PosUI.Pos.NEWINTERFACE;
+using GARTEDOR.PosUI.Pos.INPUT;
+using GARTEDOR.MOD;
+using GARTEDOR.RPCBase;
+using GARTEDOR.RPC;
+using GARTEDOR.RPC.ClientBase;
+using GARTEDOR.CommonData;
+
+namespace GARTEDOR.PosUI.Pos.OnLineHandler.SaveHandler
+{
+    public class GsDetailCreater : IPosSaveWorker
+    {
+        #region IPosSaveWorker 成员
+
+        /// <summary>
+        /// Always reports success, so the save pipeline carries on after building the detail
+        /// records for the current lines.
+        /// </summary>
+        public bool Handle(PosContext ctx)
+        {
+            PosExecuteHandler.NewGsDetail(ctx.VO.retaildetaillist);
+            return true;
+        }
+
+        #endregion
+    }
+}

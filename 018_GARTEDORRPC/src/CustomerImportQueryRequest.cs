@@ -1,0 +1,11 @@
+using GARTEDOR.MOD;
+
+namespace GARTEDOR.RPC
+{
+    [JavaClass("GARTEDOR.RPC.CustomerImportQueryRequest")]
+    public class CustomerImportQueryRequest : QueryRequest
+    {
+        public CustomerImportQueryRequest()
+        { }
+    }
+}

@@ -1,0 +1,20 @@
+using GARTEDOR.MOD;
+using GARTEDOR.MODBase;
+using GARTEDOR.RPCBase;
+
+namespace GARTEDOR.RPC
+{
+    [JavaClass("GARTEDOR.RPC.JewelryGoldPriceRequest")]
+    public class JewelryGoldPriceRequest : Request
+    {
+        public ActionTypes ActionType;
+        public enum ActionTypes
+        {
+            Insert, 
+            Update
+        }
+
+        public JewelryGoldPrice GoldPrice;
+        public JewelryGoldPriceRequest() { }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using GARTEDOR.RPCBase;
+using GARTEDOR.MODBase;
+using GARTEDOR.MOD;
+using GARTEDOR.UtilityTools;
+
+namespace GARTEDOR.RPC.PROXY
+{
+    public abstract class SqnBizDetailProxy : ProxyBase
+    {
+        public static SqnBizDetailList Select(string varWhere)
+        {
+            return ProxyBase.Call<SqnBizDetailList>("SqnBizDetail.select", new Object[]{varWhere});
+        }
+
+        protected SqnBizDetailProxy() { }
+    }
+}

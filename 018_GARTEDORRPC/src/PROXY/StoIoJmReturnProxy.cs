@@ -1,0 +1,17 @@
+using System;
+
+
+
+using GARTEDOR.MOD;
+
+namespace GARTEDOR.RPC.PROXY {
+    /// <summary>
+    /// Has only one remote call, a select taking a varAnd filter string.
+    /// </summary>
+    public abstract class StoIoJmReturnProxy:ProxyBase {
+        public static StoIoJmReturnList Select(String varAnd) {
+            return (StoIoJmReturnList)Call<StoIoJmReturnList>("StoIoJmReturn.select",varAnd);
+        }
+        protected StoIoJmReturnProxy() {}
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using GARTEDOR.MOD;
+using GARTEDOR.MODBase;
+using GARTEDOR.RPCBase;
+
+namespace GARTEDOR.RPC
+{
+    [JavaClass("GARTEDOR.RPC.PosGoodsRequest")]
+    public class PosGoodsRequest : Request
+    {
+        public String GoodsNo;
+        public String Barcode;
+        public String ShopId;
+        public PosGoodsRequest() { }
+    }
+}

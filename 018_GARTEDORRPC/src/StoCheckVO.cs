@@ -1,0 +1,11 @@
+using GARTEDOR.MOD;
+
+namespace GARTEDOR.RPC
+{
+    [JavaClassAttribute("GARTEDOR.MOD.StoCheckVO")]
+    public class StoCheckVO
+    {
+        public StoCheck MasterBill;
+        public StoCheckDetailList DetailList;
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Windows.Forms;
+using GARTEDOR.MOD;
+
+namespace GARTEDOR.SelectData
+{
+    /// <summary>
+    /// Returns the display text for one object.
+    /// </summary>
+    public delegate String GetTextHandler<T>(T obj);
+
+    /// <summary>
+    /// Null is the first member, so it is the default value.
+    /// </summary>
+    public enum OrganizationTypeEnum
+    {
+        Null,
+        Company,
+        Department,
+        Warehouse,
+        Shop,
+    }
+
+    /// <summary>
+    /// Default is the first member, so it is the default value.
+    /// </summary>
+    public enum WarehouseType {
+        Default,
+        W,
+        S,
+        POSShop
+    }      
+}

@@ -1,0 +1,10 @@
+namespace GARTEDOR.SelectData
+{
+    /// <summary>
+    /// Privileges that can be checked for the current user.
+    /// </summary>
+    public enum PrivilegeEnum
+    {
+        PosDiscount , IsAdmin
+    }
+}

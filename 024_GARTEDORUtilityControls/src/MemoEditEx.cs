@@ -1,0 +1,87 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace GARTEDOR.UtilityControls
+{
+    public partial class MemoEditEx : DevExpress.XtraEditors.MemoEdit, IControlExpand
+    {
+        /// <summary>
+        /// Last background colour set while editable. Leaving focus and unlocking both restore it.
+        /// </summary>
+        private Color backColor;
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public Color FoucusColor;
+        Color focusColor;
+        private bool readOnly;
+
+        #region IControlExpand 成员
+
+        private void MemoEditEx_BackColorChanged(object sender, EventArgs e)
+        {
+            // While locked, the read-only colour must not be saved as the normal colour.
+            if (!readOnly)
+            {
+                this.backColor = BackColor;
+            }
+        }
+
+        private void MemoEditEx_Leave(object sender, EventArgs e)
+        {
+            if (!readOnly)
+            {
+                this.BackColor = backColor;
+            }
+        }
+
+        private void MemoEditEx_Enter(object sender, EventArgs e)
+        {
+            if (!readOnly)
+            { 
+                this.BackColor = ControlCommonDefine.FocusColor;
+            }
+        }
+
+        public bool ReadOnly 
+        {
+            get 
+            {
+                return readOnly;
+            }
+            set 
+            {
+                // The field is set before the style is applied, so the BackColorChanged handler
+                // sees the new state and skips saving the read-only colour.
+                readOnly = value;
+                Properties.ReadOnly = readOnly;
+                SetReadOnlyStyle();
+            }
+        }
+
+        void SetReadOnlyStyle()
+        {
+            Properties.ReadOnly = readOnly;
+            if (readOnly)
+            {
+                this.BackColor = ControlCommonDefine.ReadOnlyBackColor;
+                this.ForeColor = ControlCommonDefine.ReadOnlyForeColor;
+            }
+            else
+            {
+                // The foreground colour is left as it is here.
+                this.BackColor = backColor;
+            }
+        }
+
+        public void ResetControl()
+        {
+            // Clearing Tag as well as Text returns the control to empty.
+            this.Text = "";
+            this.Tag = null;
+        }
+
+        #endregion
+    }
+}
