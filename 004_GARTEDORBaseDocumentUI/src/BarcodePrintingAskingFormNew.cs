@@ -10,7 +10,6 @@ using GARTEDOR.RPC.PROXY;
 using GARTEDOR.BaseDocumentUI.Report;
 using GARTEDOR.BaseUI.Report;
 using GARTEDOR.UtilityTools;
-using GARTEDOR.MODBase;
 
 namespace GARTEDOR.BaseDocumentUI
 {

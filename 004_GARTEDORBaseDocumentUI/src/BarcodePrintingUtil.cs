@@ -4,7 +4,6 @@ using GARTEDOR.CommonData;
 using GARTEDOR.BaseUI;
 using GARTEDOR.RPC.PROXY;
 using DevExpress.XtraEditors;
-using GARTEDOR.RPC.INVOKE;
 using Devd = DevExpress.XtraEditors.DXErrorProvider;
 namespace GARTEDOR.BaseDocumentUI 
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
-using GARTEDOR.MODBase;
 using GARTEDOR.RPC;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;

@@ -8,7 +8,6 @@ using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
 using GARTEDOR.UtilityTools;
-using GARTEDOR.RPCBase;
 using DevExpress.XtraTab;
 using DevExpress.XtraTab.ViewInfo;
 using DevExpress.XtraEditors.Customization;

@@ -10,7 +10,6 @@ using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
-using GARTEDOR.RPC.GoodsStatus;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;

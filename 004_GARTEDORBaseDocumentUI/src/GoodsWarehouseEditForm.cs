@@ -1,21 +1,12 @@
 using System;
 using System.Windows.Forms;
-using GARTEDOR.Utility;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
-using GARTEDOR.mod.SYS;
-using GARTEDOR.mod;
-using GARTEDOR.Common;
-using GARTEDOR.Utility.Auxiliary;
-using GARTEDOR.MOD.DATA;
-using GARTEDOR.MOD.PARA;
-using GARTEDOR.CommonData.Define;
 using GARTEDOR.SelectData;
 using GARTEDOR.BaseUI;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.SYS;
-using GARTEDOR.MOD.DOCUMENT;
 using GARTEDOR.RPC.PROXY;
 using DevExpress.Utils;
 

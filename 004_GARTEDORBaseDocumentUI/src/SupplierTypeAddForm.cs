@@ -9,8 +9,6 @@ using GARTEDOR.UtilityTools;
 using GARTEDOR.CommonData;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.SelectData;
-using GARTEDOR.MODBase;
-using GARTEDOR.BarcodeLib;
 
 
 namespace GARTEDOR.BaseDocumentUI

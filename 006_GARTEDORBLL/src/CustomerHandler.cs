@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.DO;
-using GARTEDOR.MODBase;
 using GARTEDOR.MOD;
 using GARTEDOR.CommonData;
 using GARTEDOR.UtilityTools;

@@ -3,11 +3,9 @@ using System.Windows.Forms;
 
 using GARTEDOR.RPC;
 using GARTEDOR.DO;
-using GARTEDOR.MODBase;
 using GARTEDOR.MOD;
 using GARTEDOR.CommonData;
 using GARTEDOR.UtilityTools;
-using GARTEDOR.Core;
 
 namespace GARTEDOR.BLL
 {

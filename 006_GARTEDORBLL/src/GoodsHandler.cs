@@ -5,10 +5,7 @@ using System.Collections.Generic;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.DO;
-using GARTEDOR.MODBase;
 using GARTEDOR.MOD;
-using GARTEDOR.MOD.BAK;
-using GARTEDOR.MOD.VO;
 using GARTEDOR.CommonData;
 using GARTEDOR.UtilityTools;
 

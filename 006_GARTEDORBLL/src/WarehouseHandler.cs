@@ -4,13 +4,9 @@ using System.Windows.Forms;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.RPC;
 using GARTEDOR.DO;
-using GARTEDOR.MODBase;
 using GARTEDOR.MOD;
-using GARTEDOR.MOD.BAK;
-using GARTEDOR.MOD.VO;
 using GARTEDOR.CommonData;
 using GARTEDOR.UtilityTools;
-using GARTEDOR.Core;
 
 namespace GARTEDOR.BLL
 {

@@ -3,7 +3,6 @@ using System.Text;
 using GARTEDOR.OEM;
 using DevExpress.XtraEditors;
 using GARTEDOR.CommonData;
-using GARTEDOR.MODBase;
 using GARTEDOR.UtilityTools;
 using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;

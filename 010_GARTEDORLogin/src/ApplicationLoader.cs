@@ -6,9 +6,7 @@ using System.Threading;
 using System.Reflection;
 
 using GARTEDOR.CommonData;
-using GARTEDOR.CommonData.Dict;
 using GARTEDOR.MOD;
-using GARTEDOR.MOD.Permission;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.RPC.SYS;

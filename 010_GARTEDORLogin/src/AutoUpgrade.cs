@@ -5,7 +5,6 @@ using GARTEDOR.CommonData;
 using System.IO;
 using System.Diagnostics;
 using System.Reflection;
-using GARTEDOR.Shell.XML;
 using GARTEDOR.OEM;
 using System.Windows.Forms;
 namespace GARTEDOR.Login

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using GARTEDOR.MODBase;
 
 namespace GARTEDOR.MOD
 {

@@ -5,11 +5,7 @@ using System.Text;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
-using VJ.SINO.Base;
-using VJ.SINO.Data;
-using VJ.SINO.Data.DesignMetadata;
 
-using GARTEDOR.MOD.Message;
 
 /// <summary>
 /// Database connection settings. Setters trim strings and raise events only on a real change.

@@ -6,11 +6,7 @@ using System.Xml.Serialization;
 using System.Reflection;
 using System.ComponentModel;
 
-using VJ.SINO.Base;
-using VJ.SINO.Data;
-using VJ.SINO.Data.DesignMetadata;
 
-using GARTEDOR.MOD.Message;
 
 /// <summary>
 /// Audit record of one user action. Setters trim strings and raise events only on a real change.

@@ -1,8 +1,5 @@
 namespace GARTEDOR.MOD
 {
-using VJ.SINO.Base;
-using VJ.SINO.Data;
-using VJ.SINO.Data.DesignMetadata;
 using System.Xml.Serialization;
 
 /// <summary>

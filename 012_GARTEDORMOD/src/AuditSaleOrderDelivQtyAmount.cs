@@ -1,5 +1,4 @@
 using System;
-using GARTEDOR.MODBase;
 
 namespace GARTEDOR.MOD
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GARTEDOR.MODBase;
 
 namespace GARTEDOR.MOD
 {

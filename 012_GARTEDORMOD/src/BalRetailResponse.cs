@@ -1,5 +1,3 @@
-using java.lang;
-using GARTEDOR.VO;
 
 namespace GARTEDOR.MOD
 {

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using java.lang;
 namespace GARTEDOR.MOD
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using java.lang;
 
 namespace GARTEDOR.MOD
 {

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Collections.Generic;
 using System.ComponentModel;
-using GARTEDOR.JDK;
 
 namespace GARTEDOR.MOD
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using GARTEDOR.JDK;
 
 namespace GARTEDOR.MOD
 {

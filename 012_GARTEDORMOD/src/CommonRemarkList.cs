@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Collections.Generic;
-using GARTEDOR.JDK;
 
 namespace GARTEDOR.MOD
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using GARTEDOR.MODBase;
 namespace GARTEDOR.MOD
 {
 	[JavaClassAttribute(@"GARTEDOR.MOD.EmpIconList")]

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using GARTEDOR_WS.Util;
 
 namespace GARTEDOR.MOD 
 {

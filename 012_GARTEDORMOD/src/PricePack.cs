@@ -1,4 +1,3 @@
-using GARTEDOR_WS.Util;
 
 namespace GARTEDOR.MOD {
     ///<summary>

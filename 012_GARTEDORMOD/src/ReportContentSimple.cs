@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using java.util;
 
 namespace GARTEDOR.MOD {
 	[JavaClass("GARTEDOR.MOD.ReportContentSimple")]

@@ -1,4 +1,3 @@
-using java.util;
 using System.ComponentModel;
 
 namespace GARTEDOR.MOD {

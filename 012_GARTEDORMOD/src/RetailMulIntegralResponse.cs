@@ -1,4 +1,3 @@
-using GARTEDOR.MAP;
 namespace GARTEDOR.MOD
 {
 	[JavaClass("GARTEDOR.MOD.RetailMulIntegralResponse")]

@@ -1,5 +1,4 @@
 using System;
-using GARTEDOR.MAP;
 using System.ComponentModel;
 namespace GARTEDOR.MOD
 {

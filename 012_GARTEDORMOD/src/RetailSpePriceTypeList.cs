@@ -1,4 +1,3 @@
-using GARTEDOR.MAP;
 using System.ComponentModel;
 namespace GARTEDOR.MOD
 {

@@ -1,5 +1,3 @@
-using GARTEDOR.COM;
-using GARTEDOR.MAP;
 namespace GARTEDOR.MOD
 {
 	[JavaClass("GARTEDOR.MOD.RetailSpePromotionVO")]

@@ -3,7 +3,6 @@
  */
 using System;
 using System.Collections.Generic;
-using GARTEDOR.MODBase;
 
 namespace GARTEDOR.MOD
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using GARTEDOR;
-using VIDARMOD;
 using GARTEDOR.MOD;
 
 namespace GARTEDOR.MOD

@@ -1,7 +1,6 @@
 #region Auto generate by Java2CSharp via ASTParser 1.2-beta-1 on 2014年6月25日
 using System.Collections.Generic;
 using System.ComponentModel;
-using GARTEDOR.MODBase;
 namespace GARTEDOR.MOD
 {
 	[JavaClassAttribute("GARTEDOR.MOD.SizeValueCaptionList")]	

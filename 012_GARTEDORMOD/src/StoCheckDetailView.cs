@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Collections.Generic;
 using System.ComponentModel;
-using GARTEDOR.MODI;
 namespace GARTEDOR.MOD
 {
     /// <summary>

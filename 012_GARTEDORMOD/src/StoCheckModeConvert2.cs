@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GARTEDOR_SQLBASE;
 using GARTEDOR.MOD.LinQ;
 
 namespace GARTEDOR.MOD  {

@@ -1,4 +1,3 @@
-using GARTEDOR.MODBASE;
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;

@@ -1,4 +1,3 @@
-using GARTEDOR.MODBASE;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,7 +3,6 @@ using System.Text;
 
 namespace GARTEDOR.MOD {
     using ComponentModel = System.ComponentModel;
-    using Runtime.Serialization;
     
     /// <summary>
     /// One signed-in user's record. Setters trim text and report real changes. BeginEdit,

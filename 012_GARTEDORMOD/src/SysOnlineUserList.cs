@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 namespace GARTEDOR.MOD {
-    using Data;
     
     [ JavaClass("GARTEDOR.MOD.SysOnlineUserList") ]
     public class SysOnlineUserList: GARTEDOR.MOD.AbstractList<GARTEDOR.MOD.SysOnlineUser> {

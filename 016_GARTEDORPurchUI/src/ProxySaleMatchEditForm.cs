@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
-using GARTEDOR.RPCBase;
 using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.UtilityTools;

@@ -10,7 +10,6 @@ using GARTEDOR.CommonData;
 using GARTEDOR.SelectData;
 using GARTEDOR.SelectData.GoodsRefInfo;
 using GARTEDOR.SelectData.SizCross;
-using GARTEDOR.SelectData.FormRule;
 using GARTEDOR.SelectData.SizeCross;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.UtilityControls;

@@ -9,7 +9,6 @@ using GARTEDOR.MOD;
 using GARTEDOR.SelectData.GoodsRefInfo;
 using GARTEDOR.SelectData.SizeCross;
 using GARTEDOR.SelectData.SizCross;
-using GARTEDOR.UtilityControls.MessageBox;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.Report;
 using GARTEDOR.MOD.LinQ;
@@ -19,7 +18,6 @@ using System.Drawing;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using System.ComponentModel;
-using GARTEDOR.RPCBase;
 namespace GARTEDOR.PurchUI
 {
 

@@ -8,7 +8,6 @@ using GARTEDOR.UtilityTools;
 using GARTEDOR.CommonData;
 using GARTEDOR.SelectData;
 using GARTEDOR.RPC;
-using GARTEDOR.RPCBase;
 using DevExpress.XtraReports.UI;
 using GARTEDOR.Report;
 using GARTEDOR.SelectData.GoodsRefInfo;

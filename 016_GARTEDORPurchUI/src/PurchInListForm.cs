@@ -16,7 +16,6 @@ using GARTEDOR.SelectData;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.BaseUI.Report;
-using GARTEDOR.Report.Stock;
 using SC=GARTEDOR.SelectData.SizeCross;
 
 namespace GARTEDOR.PurchUI

@@ -9,7 +9,6 @@ using GARTEDOR.MOD;
 using GARTEDOR.RPC;
 using GARTEDOR.SelectData;
 using GARTEDOR.UtilityTools;
-using GARTEDOR.UtilityTools.Validate;
 using GARTEDOR.UtilityControls;
 
 namespace GARTEDOR.PurchUI

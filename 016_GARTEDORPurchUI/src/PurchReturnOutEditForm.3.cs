@@ -14,7 +14,6 @@ using GARTEDOR.BaseUI;
 using GARTEDOR.SelectData;
 using GARTEDOR.SelectData.GoodsRefInfo;
 using GARTEDOR.SelectData.SizCross;
-using GARTEDOR.MOD.GoodsRef;
 using DevExpress.XtraGrid.Columns;
 
 #endregion

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using GARTEDOR.CommonData;
-using GARTEDOR.CommonData.Global;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.SelectData;
 using GARTEDOR.SelectData.SizeCross;

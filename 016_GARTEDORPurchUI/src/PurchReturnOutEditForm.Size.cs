@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using GARTEDOR.MOD;
 using GARTEDOR.BaseUI;
-using GARTEDOR.SelectData.SizeProperties;
 using GARTEDOR.CommonData;
 using GARTEDOR.SelectData;
 using GARTEDOR.SelectData.SizeCross;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using GARTEDOR.MOD;
-using GARTEDOR.UIP;
 using GARTEDOR.UtilityTools;
 using DevExpress.XtraReports.UI;
 using System.Drawing;

@@ -1,7 +1,6 @@
 using System;
 
 using GARTEDOR.MOD;
-using GARTEDOR.RPCBase;
 
 
 namespace GARTEDOR.RPC

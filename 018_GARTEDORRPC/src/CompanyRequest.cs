@@ -1,6 +1,5 @@
 using self = GARTEDOR.RPC.CompanyRequest;
 using GARTEDOR.MOD;
-using GARTEDOR.Util;
 
 namespace GARTEDOR.RPC
 {

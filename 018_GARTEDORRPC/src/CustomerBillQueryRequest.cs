@@ -1,7 +1,6 @@
 using System;
 
 using GARTEDOR.MOD;
-using GARTEDOR.MODBase;
 
 namespace GARTEDOR.RPC
 {

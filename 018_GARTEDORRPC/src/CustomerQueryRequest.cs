@@ -1,4 +1,3 @@
-using GARTEDOR.RPCBase;
 using GARTEDOR.MOD;
 
 namespace GARTEDOR.RPC

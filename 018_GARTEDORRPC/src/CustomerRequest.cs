@@ -1,6 +1,4 @@
 using System;
-using GARTEDOR.MODBase;
-using GARTEDOR.RPCBase;
 using GARTEDOR.MOD;
 namespace GARTEDOR.RPC
 {

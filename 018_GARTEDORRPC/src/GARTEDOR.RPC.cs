@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 
 using GARTEDOR.MOD;
-using GARTEDOR.TOOL;
 
 namespace GARTEDOR.RPC
 {

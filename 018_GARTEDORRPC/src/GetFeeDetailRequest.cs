@@ -1,6 +1,4 @@
 using GARTEDOR.MOD;
-using GARTEDOR.MOD.Parameters;
-using GARTEDOR.MOD.Result;
 
 namespace GARTEDOR.RPC
 {

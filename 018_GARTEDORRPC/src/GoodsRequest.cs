@@ -1,6 +1,4 @@
 using System;
-using GARTEDOR.MODBase;
-using GARTEDOR.RPCBase;
 using System.Collections.Generic;
 using GARTEDOR.MOD;
 

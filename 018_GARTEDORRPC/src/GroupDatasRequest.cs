@@ -1,5 +1,4 @@
 using System;
-using GARTEDOR.RPCBase;
 using GARTEDOR.MOD;
 
 namespace GARTEDOR.RPC

@@ -1,7 +1,5 @@
 using System;
 using GARTEDOR.MOD;
-using GARTEDOR.MODBase;
-using GARTEDOR.RPCBase;
 using GARTEDOR.UtilityTools;
 
 namespace GARTEDOR.RPC

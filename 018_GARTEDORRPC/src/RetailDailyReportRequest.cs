@@ -1,5 +1,4 @@
 using GARTEDOR.MOD;
-using GARTEDOR.RPCBase;
 
 namespace GARTEDOR.RPC
 {

@@ -1,4 +1,3 @@
-using GARTEDOR.Interface.RPC;
 using GARTEDOR.RPC;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.MOD;

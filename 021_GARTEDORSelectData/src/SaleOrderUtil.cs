@@ -18,7 +18,6 @@ namespace GARTEDOR.SelectData {
     using DevExpress.XtraPivotGrid.Data;
     using DevExpress.XtraReports.UI;
 
-    using GARTEDOR.CommonData.Global;
     using GARTEDOR.MOD;
     using GARTEDOR.RPC;
     using GARTEDOR.UtilityControls;

@@ -5,7 +5,6 @@ using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.DO;
-using GARTEDOR.MODBase;
 using GARTEDOR.BLL;
 
 namespace GARTEDOR.SelectData

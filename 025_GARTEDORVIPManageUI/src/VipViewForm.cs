@@ -8,21 +8,12 @@ using System.Windows.Forms;
 using GARTEDOR.BaseUI;
 using GARTEDOR.BLL;
 using GARTEDOR.CommonData;
-using GARTEDOR.DO.UDO;
 using GARTEDOR.OEM;
 using GARTEDOR.UtilityTools;
-using GARTEDOR.VIPManageDO;
 using GARTEDOR.Report;
 using GARTEDOR.RPC;
-using GARTEDOR.VIPManageBLL;
-using GARTEDOR.MOD.Common.VIPManage;
 using GARTEDOR.UtilityControls;
-using GARTEDOR.MOD.Common.VIPManage.UDO;
-using GARTEDOR.MODBase;
-using GARTEDOR.UD;
-using GARTEDOR.UD.Common;
 using DevExpress.XtraGrid.Columns;
-using GARTEDOR.MODBase.BankTransactionBLL;
 
 namespace GARTEDOR.VIPManageUI
 {

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
-using GARTEDOR.MODBase;
 using GARTEDOR.RPC;
 using GARTEDOR.SelectData;
 using GARTEDOR.UtilityControls;

@@ -24,7 +24,6 @@ namespace GARTEDOR.WholesaleUI
     using GARTEDOR.MOD.LinQ;
     using GARTEDOR.Report;
     using GARTEDOR.Report.Sale;
-    using GARTEDOR.Report.Stock;
     using GARTEDOR.RPC;
     using GARTEDOR.SelectData;
     using GARTEDOR.SelectData.SizCross;

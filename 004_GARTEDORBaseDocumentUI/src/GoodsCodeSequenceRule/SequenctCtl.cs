@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using GARTEDOR.UtilityControls;
-using GARTEDOR.BarcodeLib.WinControl;
 
 namespace GARTEDOR.BaseDocumentUI.GoodsCodeSequenceRule
 {

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
-using GARTEDOR.MODBase;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.SelectData;

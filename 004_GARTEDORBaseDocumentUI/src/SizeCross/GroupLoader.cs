@@ -12,8 +12,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using GARTEDOR.MOD;
 using GARTEDOR.MOD.LinQ;
-using GARTEDOR.MOD.Utility;
-using GARTEDOR.MOD.SMTable;
 using GARTEDOR.SelectData;
 
 

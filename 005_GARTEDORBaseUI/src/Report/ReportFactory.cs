@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using GARTEDOR;
 using GARTEDOR.MOD;
-using GARTEDOR.WaitingForm;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.CommonData;
 using GARTEDOR.UtilityTools;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using GARTEDOR.UtilityTools.Misc;
 using GARTEDOR.CommonData;
 using GARTEDOR.OEM;
 using GARTEDOR.BaseUI;

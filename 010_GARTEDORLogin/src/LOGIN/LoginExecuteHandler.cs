@@ -7,7 +7,6 @@ using GARTEDOR.UtilityTools;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC.OffLine;
 using GARTEDOR.LocalDataAccess;
-using GARTEDOR.RPC.COM;
 
 namespace GARTEDOR.Login.LOGIN
 {

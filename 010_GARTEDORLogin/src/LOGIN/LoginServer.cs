@@ -1,7 +1,5 @@
 using GARTEDOR.CommonData;
-using GARTEDOR.CommonData.Dict;
 using GARTEDOR.MOD;
-using GARTEDOR.MOD.Permission;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.RPC.SYS;

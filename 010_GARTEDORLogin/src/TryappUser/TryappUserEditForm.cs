@@ -5,7 +5,6 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
-using GARTEDOR.MODBase;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.SYS;
 using GARTEDOR.UtilityTools;

@@ -13,7 +13,6 @@ using GARTEDOR.LocalDataAccess;
 using GARTEDOR.BaseUI;
 using GARTEDOR.UtilityControls;
 using System.Drawing;
-using GARTEDOR.MODBase;
 
 namespace GARTEDOR.MainUI.Navigation
 {

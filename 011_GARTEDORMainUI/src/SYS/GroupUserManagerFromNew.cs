@@ -12,7 +12,6 @@ using GARTEDOR.RPC.PROXY;
 using GARTEDOR.SelectData.BizSelectControl;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;
-using GARTEDOR.Shell.View;
 
 namespace GARTEDOR.MainUI.SYS
 {

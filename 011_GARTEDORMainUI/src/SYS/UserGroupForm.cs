@@ -10,7 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.Login;
-using GARTEDOR.MainUI.OEM;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
 namespace GARTEDOR.MainUI.SYS

@@ -7,8 +7,6 @@ using System.IO;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using UtilityControls.CommonTools;
-using UtilityControls.CustomControls;
 using GARTEDOR.CommonData;
 using GARTEDOR.RPC;
 using GARTEDOR.UtilityTools;

@@ -10,11 +10,9 @@ using GARTEDOR.MOD;
 using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.PosUI.Pos;
-using GARTEDOR.RPC.Bas;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.Hardware.POS;
-using GARTEDOR.SalesUI.Bills;
 namespace GARTEDOR.PosUI.Cash
 {
     public partial class CashForm_New : BaseForm

@@ -15,7 +15,6 @@ using GARTEDOR.LocalDataAcceess;
 using GARTEDOR.LocalDataAccess;
 using GARTEDOR.MOD;
 using GARTEDOR.MOD.LinQ;
-using GARTEDOR.MODBase;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.UtilityControls;

@@ -9,23 +9,12 @@ using DevExpress.XtraGrid.Columns;
 using GARTEDOR.RPC.SYS;
 using GARTEDOR.BaseUI;
 using GARTEDOR.UtilityControls;
-using GARTEDOR.BaseUI.BaseMessageBox;
-using GARTEDOR.BLL.SYS;
 using GARTEDOR.RPC;
-using GARTEDOR.BLL.LocalDataAccess;
 using GARTEDOR.PosUI.TryappUserAd;
-using GARTEDOR.RPC.Sales;
 using GARTEDOR.OEM;
-using GARTEDOR.UtilityTools.Crypto;
 using GARTEDOR.PosUI.Pos;
-using GARTEDOR.PosUI.Pos.PosRetailSetting;
-using GARTEDOR.BLL.Sales;
-using GARTEDOR.RPC.OFFLINE;
-using GARTEDOR.Hardware.DirectCom.KF100;
-using GARTEDOR.UtilityTools.RpcClient.SYS;
 using System.Diagnostics;
 using System.IO;
-using GARTEDOR.BaseUI.PosBaseUI;
 
 namespace GARTEDOR.PosUI.Navigation
 {

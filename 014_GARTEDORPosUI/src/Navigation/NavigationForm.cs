@@ -7,10 +7,7 @@ using GARTEDOR.UtilityTools;
 using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.BLL;
-using GARTEDOR.SalesUI.DailyCash;
 using GARTEDOR.PosUI.Pos;
-using GARTEDOR.VIPManageUI.VIPCard;
-using GARTEDOR.OEM.CYDEFEN;
 
 namespace GARTEDOR.PosUI.Navigation
 {

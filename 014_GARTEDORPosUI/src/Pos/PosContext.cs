@@ -7,7 +7,6 @@ using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.PosUI.Pos.INPUT;
 using GARTEDOR.RPC.OffLine;
-using GARTEDOR.CommonData.Privilege;
 
 namespace GARTEDOR.PosUI.Pos
 {

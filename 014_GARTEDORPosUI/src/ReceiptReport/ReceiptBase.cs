@@ -1,6 +1,5 @@
 using System.Text;
 using GARTEDOR.CommonData;
-using GARTEDOR.CommonData.EntityData.POS;
 using GARTEDOR.PosUI.Device;
 
 namespace GARTEDOR.PosUI.ReceiptReport

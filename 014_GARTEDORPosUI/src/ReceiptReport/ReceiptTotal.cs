@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using GARTEDOR.CommonData.Sales;
 using GARTEDOR.PosUI.Device;
 namespace GARTEDOR.PosUI.ReceiptReport
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using GARTEDOR.BaseUI;
 using GARTEDOR.RPC;
 using GARTEDOR.UtilityTools;
-using GARTEDOR.MODBase;
 using GARTEDOR.CommonData;
 
 namespace GARTEDOR.PosUI.SYS

@@ -2,7 +2,6 @@ namespace GARTEDOR.Report.Franchisee
 {
     using GARTEDOR.BaseUI;
     using GARTEDOR.CommonData;
-    using GARTEDOR.CommonData.Interface;
     using GARTEDOR.MOD;
     using GARTEDOR.RPC;
     using GARTEDOR.UtilityTools;

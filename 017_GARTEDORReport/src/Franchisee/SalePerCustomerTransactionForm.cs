@@ -6,10 +6,7 @@ using DevExpress.XtraEditors.Controls;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC.PROXY;
-using GARTEDOR.RPC.PROXY.Report;
 using GARTEDOR.CommonData;
-using GARTEDOR.UtilityControls.Pivot;
-using GARTEDOR.PIM.ReportForm;
 using GARTEDOR.SelectData;
 using GARTEDOR.UtilityTools;
 using DevExpress.XtraGrid.Columns;
@@ -17,7 +14,6 @@ using DevExpress.XtraCharts;
 using GARTEDOR.BLL;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using GARTEDOR.RPC.PROXY.Common;
 
 namespace GARTEDOR.Report.Franchisee
 {

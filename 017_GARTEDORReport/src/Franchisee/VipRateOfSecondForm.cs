@@ -10,8 +10,6 @@ using GARTEDOR.MOD;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.BaseUI;
 using GARTEDOR.BLL;
-using GARTEDOR.Report.Common;
-using GARTEDOR.Report.ReportBase;
 using GARTEDOR.UtilityTools;
 using DevExpress.XtraTab;
 

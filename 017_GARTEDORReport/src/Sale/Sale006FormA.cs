@@ -7,7 +7,6 @@ using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
-using GARTEDOR.RPCBase;
 using GARTEDOR.SelectData;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;

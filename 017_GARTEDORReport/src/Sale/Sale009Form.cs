@@ -10,7 +10,6 @@ using DevExpress.XtraPivotGrid;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
-using GARTEDOR.RPCBase;
 using GARTEDOR.SelectData;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;

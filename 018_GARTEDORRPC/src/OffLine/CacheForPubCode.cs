@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using GARTEDOR.MOD;
 using GARTEDOR.MOD.LinQ;
-using GARTEDOR.RPC.Constants;
 
 
 namespace GARTEDOR.RPC.OffLine

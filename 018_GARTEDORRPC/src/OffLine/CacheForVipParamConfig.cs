@@ -3,7 +3,6 @@ using GARTEDOR.RPC;
 
 using System.Collections.Generic;
 using GARTEDOR.MOD;
-using GARTEDOR.RPC.Constants;
 
 namespace GARTEDOR.RPC.OffLine
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Remoting;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.MOD;
-using GARTEDOR.MODBase;
 
 namespace GARTEDOR.RPC.PROXY
 {

@@ -1,6 +1,5 @@
 using System;
 using GARTEDOR.MOD;
-using GARTEDOR.Util;
 
 namespace GARTEDOR.RPC.PROXY
 {

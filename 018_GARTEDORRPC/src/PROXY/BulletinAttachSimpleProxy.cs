@@ -1,5 +1,4 @@
 using GARTEDOR.MOD;
-using GARTEDOR.MODBase;
 namespace GARTEDOR.RPC.PROXY
 {
     /// <summary>

@@ -1,6 +1,4 @@
 using System;
-using GARTEDOR.RPCBase;
-using GARTEDOR.MODBase;
 using GARTEDOR.MOD;
 using GARTEDOR.UtilityTools;
 namespace GARTEDOR.RPC.PROXY

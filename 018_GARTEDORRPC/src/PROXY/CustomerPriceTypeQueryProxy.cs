@@ -1,5 +1,3 @@
-using GARTEDOR.RPCBase;
-using GARTEDOR.PAM;
 using GARTEDOR.MOD;
 
 

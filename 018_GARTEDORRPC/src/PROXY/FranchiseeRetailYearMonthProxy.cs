@@ -1,5 +1,3 @@
-using GARTEDOR.MODBase;
-using GARTEDOR.RPCBase;
 using GARTEDOR.MOD;
 
 namespace GARTEDOR.RPC.PROXY {

@@ -1,6 +1,5 @@
 using System;
 using GARTEDOR.MOD;
-using GARTEDOR.Util;
 namespace GARTEDOR.RPC.PROXY {
 	/// <summary>
 	/// VO： 无条码商品信息.

@@ -1,6 +1,4 @@
 using System;
-using GARTEDOR.RPCBase;
-using GARTEDOR.PAM;
 using GARTEDOR.MOD;
 
 

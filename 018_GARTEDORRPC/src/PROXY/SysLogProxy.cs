@@ -1,6 +1,5 @@
 using System;
 using GARTEDOR.RPC;
-using GARTEDOR.RPCBase;
 using GARTEDOR.MOD;
 namespace GARTEDOR.RPC.PROXY
 {

@@ -1,6 +1,5 @@
 using System;
 using GARTEDOR.MOD;
-using GARTEDOR.Util;
 using GARTEDOR.RPC;
 
 namespace GARTEDOR.RPC.SYS

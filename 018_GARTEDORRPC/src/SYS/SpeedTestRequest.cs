@@ -1,6 +1,4 @@
 using GARTEDOR.MOD;
-using GARTEDOR.MODBase;
-using GARTEDOR.RPCBase;
 
 namespace GARTEDOR.RPC.SYS
 {

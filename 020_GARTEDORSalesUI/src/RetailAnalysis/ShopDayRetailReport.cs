@@ -15,7 +15,6 @@ namespace GARTEDOR.SalesUI.RetailAnalysis
     using GARTEDOR.BaseUI;
     using GARTEDOR.CommonData;
     using GARTEDOR.MOD;
-    using GARTEDOR.MODBase;
     using GARTEDOR.RPC.PROXY;
     using GARTEDOR.SelectData;
     using GARTEDOR.UtilityControls;

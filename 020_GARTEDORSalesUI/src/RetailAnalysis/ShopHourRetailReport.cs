@@ -16,7 +16,6 @@ using DevExpress.XtraGrid;
 using GARTEDOR.BLL;
 using GARTEDOR.CommonData;
 using DevExpress.Utils.Serializing;
-using GARTEDOR.RPCBase;
 using GARTEDOR.Report;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Card;

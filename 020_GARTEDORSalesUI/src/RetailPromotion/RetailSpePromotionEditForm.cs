@@ -13,7 +13,6 @@ using GARTEDOR.SelectData;
 using GARTEDOR.SelectData.GoodsRefInfo;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;
-using GARTEDOR.CommonData.UserPrivilege;
 namespace GARTEDOR.SalesUI.RetailPromotion
 {
     /// <summary>

@@ -16,15 +16,12 @@ using GARTEDOR.BLL;
 using GARTEDOR.CommonData;
 using GARTEDOR.DO;
 using GARTEDOR.MOD;
-using GARTEDOR.Report.Report;
 using GARTEDOR.RPC;
 using GARTEDOR.SelectData;
-using GARTEDOR.SelectData.Customer;
 using GARTEDOR.SelectData.GoodsRefInfo;
 using GARTEDOR.SelectData.SizCross;
 using GARTEDOR.SelectData.TempBackup;
 using GARTEDOR.UtilityControls;
-using GARTEDOR.UtilityControls.BarCode;
 using GARTEDOR.UtilityTools;
 
 namespace GARTEDOR.StockUI {

@@ -16,11 +16,9 @@ using GARTEDOR.SelectData;
 using GARTEDOR.SelectData.SizeCross;
 using GARTEDOR.SelectData.SizCross;
 using GARTEDOR.MOD;
-using GARTEDOR.MOD.StockParam;
 using GARTEDOR.MOD.LinQ;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
-using GARTEDOR.SelectData.StockWarn;
 using GARTEDOR.SelectData.GoodsRefInfo;
 
 namespace GARTEDOR.StockUI

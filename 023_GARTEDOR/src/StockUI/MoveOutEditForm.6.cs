@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using GARTEDOR.CommonData;
 using GARTEDOR.RPC;
-using GARTEDOR.RPCBase;
 using GARTEDOR.SelectData.GoodsRefInfo ;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.BaseUI;

@@ -18,12 +18,8 @@ namespace GARTEDOR.StockUI
     using GARTEDOR.BaseDocumentUI;
     using GARTEDOR.BaseUI;
     using GARTEDOR.BaseUI.CommonRemark;
-    using GARTEDOR.BaseUI.Layout;
-    using GARTEDOR.BaseUI.ToolBar;
     using GARTEDOR.CommonData;
     using GARTEDOR.MOD;
-    using GARTEDOR.MODBase;
-    using GARTEDOR.RPCBase;
     using GARTEDOR.SelectData;
     using GARTEDOR.SelectData.GoodsRefInfo;
     using GARTEDOR.UtilityControls;

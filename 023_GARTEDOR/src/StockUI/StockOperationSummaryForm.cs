@@ -8,7 +8,6 @@ using GARTEDOR.RPC;
 using GARTEDOR.CommonData;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.BaseUI;
-using GARTEDOR.Report.Stock;
 using DevExpress.XtraGrid.Views.Base;
 using System.Collections.Generic;
 using GARTEDOR.SelectData;

@@ -4,11 +4,8 @@ using System.Transactions;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using GARTEDOR.MOD;
-using GARTEDOR.MODBase;
-using GARTEDOR.RPC.Base;
 using GARTEDOR.RPC;
 using GARTEDOR.CommonData;
-using GARTEDOR.WholesaleBLL;
 
 namespace GARTEDOR.WholesaleUI.ReceivedMatch
 {

@@ -3,7 +3,6 @@ using System;
 
 using Db4objects.Db4o;
 
-using GARTEDOR.MOD.COM;
 using GARTEDOR.DO;
 
 using GARTEDOR.MOD;

@@ -3,7 +3,6 @@ using GARTEDOR.DO;
 using GARTEDOR.MOD.LinQ;
 using GARTEDOR.MOD;
 using System.Windows.Forms;
-using GARTEDOR.MOD.InterFace;
 using GARTEDOR.RPC.OffLine.Downloader;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.MOD.LinQ;
 using GARTEDOR.CommonData;
-using GARTEDOR.MOD.InterFace;
 
 namespace GARTEDOR.RPC.OffLine
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraTab;
 using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
-using GARTEDOR.MODBase;
 using GARTEDOR.UtilityTools;
 
 namespace GARTEDOR.MainUI.SYS.BizParamSetting

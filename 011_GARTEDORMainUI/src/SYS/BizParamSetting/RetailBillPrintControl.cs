@@ -4,7 +4,6 @@ using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
-using GARTEDOR.SelectData.ReportDesigner;
 using GARTEDOR.UtilityTools;
 
 namespace GARTEDOR.MainUI.SYS.BizParamSetting

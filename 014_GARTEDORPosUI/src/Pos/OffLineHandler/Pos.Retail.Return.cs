@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using GARTEDOR.CommonData;
-using GARTEDOR.CommonData.Privilege;
 using GARTEDOR.MOD;
 using GARTEDOR.BLL;
 using GARTEDOR.MOD.LinQ;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.OffLine;
-using GARTEDOR.PosUI.SelectData;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.SelectData;
 

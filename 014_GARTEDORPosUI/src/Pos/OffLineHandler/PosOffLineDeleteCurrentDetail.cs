@@ -4,16 +4,12 @@ using GARTEDOR.PosUI.Pos;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.RPC;
 using GARTEDOR.CommonData;
-using GARTEDOR.PosUI.Core;
 using GARTEDOR.UtilityTools;
-using GARTEDOR.PosUI.SelectData;
-using GARTEDOR.UtilityTools.Print;
 using GARTEDOR.PosUI.Device;
 using GARTEDOR.PosUI.Pos.Print;
 using GARTEDOR.BLL;
 using System.Windows.Forms;
 using GARTEDOR.MOD;
-using GARTEDOR.RPCBase;
 
 namespace GARTEDOR.PosUI.Pos.OffLineHandler
 {

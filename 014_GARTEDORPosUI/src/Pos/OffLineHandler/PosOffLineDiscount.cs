@@ -2,11 +2,8 @@ using System;
 
 using System.Windows.Forms;
 using GARTEDOR.CommonData;
-using GARTEDOR.CommonData.Privilege;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC.OffLine;
-using GARTEDOR.MOD.CMPException;
-using GARTEDOR.UtilityTools.Basic;
 using GARTEDOR.PosUI.Pos.PO;
 using GARTEDOR.PosUI.Pos.INPUT;
 using GARTEDOR.PosUI.Pos.INPUT.INPUTCTL;

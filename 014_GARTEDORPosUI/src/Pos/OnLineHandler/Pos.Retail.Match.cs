@@ -1,21 +1,15 @@
 using System;
 using GARTEDOR.UtilityTools;
-using GARTEDOR.HardwareCenter.Printer;
 using System.Drawing.Printing;
 using GARTEDOR.PosUI.Pos;
 using GARTEDOR.MOD;
-using GARTEDOR.HardwareCenter;
 using GARTEDOR.RPC;
 using GARTEDOR.PosUI.Pos.Print;
 using GARTEDOR.CommonData;
 using GARTEDOR.PosUI.Pos.INPUT;
-using GARTEDOR.PosUI.Pos.INPUT.Handle;
 using GARTEDOR.PosUI.Device;
-using GARTEDOR.PosUI.Login;
 using System.Windows.Forms;
 using GARTEDOR.Report;
-using GARTEDOR.PosUI.SelectData;
-using GARTEDOR.PosUI.OEM.JL;
 
 
 namespace GARTEDOR.PosUI.Pos.OnLineHandler

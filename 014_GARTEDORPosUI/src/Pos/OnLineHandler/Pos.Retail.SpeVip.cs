@@ -1,11 +1,8 @@
 using GARTEDOR.BLL;
 using GARTEDOR.CommonData;
-using GARTEDOR.CommonData.Privilege;
 using GARTEDOR.MOD;
-using GARTEDOR.PosUI.SelectData;
 using GARTEDOR.RPC;
 using GARTEDOR.UtilityTools;
-using GARTEDOR.BLL.DataAccess;
 using System;
 
 namespace GARTEDOR.PosUI.Pos.OnLineHandler

@@ -2,7 +2,6 @@ using System;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.PosUI.Pos.INPUT.INPUTCTL;
 using GARTEDOR.PosUI.Pos.Shortcuts;
-using GARTEDOR.Global.Enumerations;
 using GARTEDOR.PosUI.Cash;
 using GARTEDOR.CommonData;
 using GARTEDOR.Login;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using GARTEDOR.PosUI.Pos.INPUT.INPUTCTL;
 using GARTEDOR.PosUI.Pos.Shortcuts;
-using GARTEDOR.Global.Enumerations;
 using GARTEDOR.PosUI.Cash;
 using GARTEDOR.CommonData;
 using GARTEDOR.Login;

@@ -6,7 +6,6 @@ using GARTEDOR.PosUI.Cash;
 using GARTEDOR.MOD;
 using GARTEDOR.CommonData;
 using System.Windows.Forms;
-using GARTEDOR.Global.Enumerations;
 using GARTEDOR.Login;
 using GARTEDOR.PosUI.Pos.NEWINTERFACE;
 

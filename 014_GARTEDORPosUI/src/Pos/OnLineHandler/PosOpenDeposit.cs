@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using GARTEDOR.MOD;
-using GARTEDOR.PosUI.SelectData;
 using System.Windows.Forms;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.CommonData;

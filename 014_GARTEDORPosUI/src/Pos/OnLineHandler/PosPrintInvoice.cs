@@ -1,9 +1,6 @@
 using System;
 using GARTEDOR.Hardware;
 using System.IO.Ports;
-using GARTEDOR.USCCommon;
-using GARTEDOR.USCMod;
-using GARTEDOR.USCMessageBox;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using System.Drawing.Printing;

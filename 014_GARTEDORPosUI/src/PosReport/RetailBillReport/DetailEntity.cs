@@ -4,8 +4,6 @@ using DevExpress.XtraPrinting;
 using GARTEDOR.CommonData;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.RPC;
-using GARTEDOR.RPC.Local;
-using GARTEDOR.MOD.Local;
 using GARTEDOR.MOD;
 
 namespace GARTEDOR.PosUI.PosReport.RetailBillReport

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using GARTEDOR.SelectData.MOD;
 using GARTEDOR.BLL;
 
 namespace GARTEDOR.MOD

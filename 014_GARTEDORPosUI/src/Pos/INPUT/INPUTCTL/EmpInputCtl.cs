@@ -9,7 +9,6 @@ using GARTEDOR.PosUI.Pos;
 using GARTEDOR.PosUI.Pos.PO;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
-using GARTEDOR.UtilityTools.Basic;
 using GARTEDOR.VIPManageUI;
 
 namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL

@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using GARTEDOR.CommonData;
-using GARTEDOR.ErrorException;
 using GARTEDOR.MOD;
-using GARTEDOR.PosUI.AdministratorLogin;
-using GARTEDOR.PosUI.POWER;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;
 

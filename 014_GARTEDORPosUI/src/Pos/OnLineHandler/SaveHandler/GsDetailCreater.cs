@@ -1,9 +1,7 @@
 using GARTEDOR.PosUI.Pos.NEWINTERFACE;
 using GARTEDOR.PosUI.Pos.INPUT;
 using GARTEDOR.MOD;
-using GARTEDOR.RPCBase;
 using GARTEDOR.RPC;
-using GARTEDOR.RPC.ClientBase;
 using GARTEDOR.CommonData;
 
 namespace GARTEDOR.PosUI.Pos.OnLineHandler.SaveHandler

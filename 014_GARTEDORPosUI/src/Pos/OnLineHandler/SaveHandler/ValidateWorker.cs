@@ -5,7 +5,6 @@ using GARTEDOR.Report;
 using GARTEDOR.UtilityTools;
 using System;
 using GARTEDOR.CommonData;
-using GARTEDOR.MODBase;
 
 namespace GARTEDOR.PosUI.Pos.OnLineHandler.SaveHandler
 {
