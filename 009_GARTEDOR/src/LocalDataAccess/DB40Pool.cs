@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using GARTEDOR.LocalDataAcceess;
-using Db4objects.Db4o.Query;
 using Db4objects.Db4o.Config;
 using Db4objects.Db4o;
 using System.IO;

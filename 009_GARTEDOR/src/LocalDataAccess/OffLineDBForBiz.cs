@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using Db4objects.Db4o;
-using Db4objects.Db4o.Query;
 using System.Runtime.CompilerServices;
 using Db4objects.Db4o.Config;
 using GARTEDOR.LocalDataAcceess;
