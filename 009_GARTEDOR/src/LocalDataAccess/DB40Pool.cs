@@ -41,9 +41,8 @@ namespace GARTEDOR.LocalDataAccess
                     {
                         throw new Exception("文件名或文件路径不能为空");
                     }
-                    // "Data" is appended to the assembly's folder. The backslash is added only
-                    // when the folder already contains one.
-                    string value = this.FileDirectory + (this.FileDirectory.LastIndexOf("\\") != -1 ? "\\" : "") + MIDDLE_DIR;
+                    // "Data" is appended to the assembly's folder.
+                    string value = Path.Combine(this.FileDirectory, MIDDLE_DIR);
                     return value;
                 }
             }
@@ -59,7 +58,7 @@ namespace GARTEDOR.LocalDataAccess
                     {
                         throw new Exception("文件名或文件路径不能为空");
                     }
-                    string dir = this.FileDirectory + (this.FileDirectory.LastIndexOf("\\") != -1 ? "\\" : "") + MIDDLE_DIR;
+                    string dir = Path.Combine(this.FileDirectory, MIDDLE_DIR);
                     return Path.Combine(dir, this.FileName);
                 }
             }
@@ -183,7 +182,7 @@ namespace GARTEDOR.LocalDataAccess
         private string GetExecDir()
         {
             string location = Assembly.GetExecutingAssembly().Location;
-            return location.LastIndexOf("\\") == -1 ? location : location.Substring(0, location.LastIndexOf("\\"));
+            return Path.GetDirectoryName(location);
         }
         #endregion
     }

@@ -259,7 +259,7 @@ namespace GARTEDOR.LocalDataAccess
         /// 获取指定数据库中的所有数据项目，条件通过判断条件进行设置
         /// </summary>
         /// <param name="match">用户设定的条件,如不提供条件则返回全部记录</param>
-        public static IList<T> GetForAll<T>(IObjectContainer container, Predicate<T> match)
+        public static IList<T> GetForAll<T>(IObjectContainer container, Predicate<T> match = null)
         {
             try
             {
