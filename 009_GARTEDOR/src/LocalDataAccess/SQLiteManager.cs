@@ -18,9 +18,10 @@ namespace GARTEDOR.LocalDataAccess
             templatePath = Path.Combine(Application.StartupPath, "SQLiteTemplate.db");
             DatasourceContext.DBPath = path;
             DatasourceContext.CloseTransaction();
-            conStr = string.Format("Data Source={0};Password={1};Pooling=true;FailIfMissing=false", 
-                        DatasourceContext.DBPath,
-                        DatasourceContext.Password);
+            // No Password: System.Data.SQLite opens a file with a password only through its licensed
+            // encryption extension, so the local copy is kept unencrypted, as sqlmap.config opens it.
+            conStr = string.Format("Data Source={0};Pooling=true;FailIfMissing=false", 
+                        DatasourceContext.DBPath);
             if (!Exists()) CreateDB();
 
             Upgrade();
