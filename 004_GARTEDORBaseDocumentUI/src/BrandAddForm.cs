@@ -116,7 +116,7 @@ namespace GARTEDOR.BaseDocumentUI
             // Sends the whole bound brand as a new record in a single call.
             Response<Brand> response = Rpc.Call<Brand>(new BrandRequest()
             {
-                ActionMode = BrandRequest.ActionType.New,
+                ActionMode = BrandRequest.ActionType.Insert,
                 Brand = brand
             });
 

@@ -1870,7 +1870,7 @@ namespace GARTEDOR.BaseDocumentUI
 		{
 			CustomerRequest request = new CustomerRequest();
 			request.CustomerVO = vo;
-			request.ActionMode = CustomerRequest.ActionType.Add;
+			request.ActionMode = CustomerRequest.ActionType.Insert;
 			using (WaitDialogForm wait = new WaitDialogForm("正在保存数据，请稍候..."))
 			{
 				Response<CustomerVO> response = Rpc.Call<CustomerVO>(request);
@@ -1919,7 +1919,7 @@ namespace GARTEDOR.BaseDocumentUI
 		{
 			CustomerRequest request = new CustomerRequest();
 			request.CustomerVO = vo;
-			request.ActionMode = CustomerRequest.ActionType.Modify;
+			request.ActionMode = CustomerRequest.ActionType.Update;
 			using (WaitDialogForm wait = new WaitDialogForm("正在保存数据，请稍候..."))
 			{
 				Response<CustomerVO> response = Rpc.Call<CustomerVO>(request);
@@ -1966,7 +1966,7 @@ namespace GARTEDOR.BaseDocumentUI
 		private void RefreshView(string CustomerId)
 		{
 			CustomerRequest request = new CustomerRequest();
-			request.ActionMode = CustomerRequest.ActionType.Query;
+			request.ActionMode = CustomerRequest.ActionType.Get;
 			request.PkId = CustomerId;
 			try
 			{

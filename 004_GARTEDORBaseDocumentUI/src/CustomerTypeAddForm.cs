@@ -99,7 +99,7 @@ namespace GARTEDOR.BaseDocumentUI
         {
             CustomerTypeRequest request = new CustomerTypeRequest
             {
-                Action = CustomerTypeRequest.ActionType.INSERT,
+                Action = CustomerTypeRequest.ActionType.Insert,
                 CustomerType = this.customerType
             };
             Response<CustomerType> response = Rpc.Call<CustomerType>(request);

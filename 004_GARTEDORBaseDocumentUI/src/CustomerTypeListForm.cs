@@ -158,7 +158,7 @@ namespace GARTEDOR.BaseDocumentUI
                 else
                 {
                     var request = new CustomerTypeRequest();
-                    request.Action = isNew ? CustomerTypeRequest.ActionType.Add
+                    request.Action = isNew ? CustomerTypeRequest.ActionType.Insert
                         : CustomerTypeRequest.ActionType.Update;
                  
                     if (isNew)
@@ -260,7 +260,7 @@ namespace GARTEDOR.BaseDocumentUI
 
                     var rpcResult = Rpc.Call<bool>(new CustomerTypeRequest()
                     {
-                        Action = CustomerTypeRequest.ActionType.Delete,
+                        Action = CustomerTypeRequest.ActionType.Del,
                         CustomerTypeId = obj.CustomerTypeId
                     });
 

@@ -1336,7 +1336,7 @@ namespace GARTEDOR.BaseDocumentUI
         {
             Response<EmpImageData> response = Rpc.Call<EmpImageData>(new EmpImageRequest
             {
-                Action = EmpImageRequest.ActionEnum.SelectIcon,
+                Action = EmpImageRequest.ActionEnum.GetIcon,
                 EmpId = empId
             });
             if (response.IsDone)
@@ -1366,7 +1366,7 @@ namespace GARTEDOR.BaseDocumentUI
             // 服务器端获取员工图标
             Response<EmpImageData> response = Rpc.Call<EmpImageData>(new EmpImageRequest
             {
-                Action = EmpImageRequest.ActionEnum.SelectIcon,
+                Action = EmpImageRequest.ActionEnum.GetIcon,
                 EmpId = obj.EmpId
             });
             if (response.IsDone)
@@ -1397,7 +1397,7 @@ namespace GARTEDOR.BaseDocumentUI
             // 服务器端获取员工图标
             Response<EmpImageData> response = Rpc.Call<EmpImageData>(new EmpImageRequest
             {
-                Action = EmpImageRequest.ActionEnum.SelectIcon,
+                Action = EmpImageRequest.ActionEnum.GetIcon,
                 EmpId = obj.EmpId
             });
             if (response.IsDone)
@@ -1564,7 +1564,7 @@ namespace GARTEDOR.BaseDocumentUI
             request.Employee.ComId = Global.LoginInfo.CompInfo.ComId;
             request.Employee.IsAutoRemind = 0;
 
-            request.Action = EmployeeRequest.ActionType.Add;
+            request.Action = EmployeeRequest.ActionType.Insert;
             request.IconBytes = empIcon.Icon;
             request.ImageBytes = empImage.Image;
             request.ProjectList = GetProjectList();
@@ -1616,7 +1616,7 @@ namespace GARTEDOR.BaseDocumentUI
         private Boolean SaveModify()
         {
             EmployeeRequest request = new EmployeeRequest();
-            request.Action = EmployeeRequest.ActionType.Modify;
+            request.Action = EmployeeRequest.ActionType.Update;
             request.Employee = employee;
             request.ProjectList = GetProjectList();
             request.AnnexList = annexList;
@@ -1676,7 +1676,7 @@ namespace GARTEDOR.BaseDocumentUI
         {
             Response<Boolean> response = Rpc.Call<Boolean>(new EmployeeRequest
             {
-                Action = EmployeeRequest.ActionType.IsEmpNoDulicate,
+                Action = EmployeeRequest.ActionType.IsEmpNoDuplicate,
                 EmployeeNo = empNo,
                 EmpId = empId
             });
@@ -1787,7 +1787,7 @@ namespace GARTEDOR.BaseDocumentUI
                 // 服务器端获取员工图片
                 Response<EmpImageData> response = Rpc.Call<EmpImageData>(new EmpImageRequest
                 {
-                    Action = EmpImageRequest.ActionEnum.SelectImg,
+                    Action = EmpImageRequest.ActionEnum.GetImage,
                     EmpId = employee.EmpId
                 });
 

@@ -178,7 +178,7 @@ namespace GARTEDOR.BaseDocumentUI
 
         private DataPack GetData(String comId)
         {
-            Response<DataPack> response = Rpc.Call<DataPack>(new FranchiseeRequest { ActionMode = FranchiseeRequest.ActionType.Select, ComId = comId });
+            Response<DataPack> response = Rpc.Call<DataPack>(new FranchiseeRequest { ActionMode = FranchiseeRequest.ActionType.Get, ComId = comId });
             if (response.IsDone)
             {
                 return response.Value;
@@ -372,7 +372,7 @@ namespace GARTEDOR.BaseDocumentUI
         /// <returns>是否可用</returns>
         private bool ValidateComNo(Company company, string newCompNo)
         {
-            Response<bool> response = Rpc.Call<bool>(new FranchiseeRequest { ActionMode = FranchiseeRequest.ActionType.ValidateNo, ComId = _Franchisee.ComId, ComNo = newCompNo });
+            Response<bool> response = Rpc.Call<bool>(new FranchiseeRequest { ActionMode = FranchiseeRequest.ActionType.IsComNoDuplicate, ComId = _Franchisee.ComId, ComNo = newCompNo });
             if (response.IsDone)
             {
                 // The service answers true when the number is already taken, so the result is

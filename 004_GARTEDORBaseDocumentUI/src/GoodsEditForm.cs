@@ -252,7 +252,7 @@ namespace GARTEDOR.BaseDocumentUI
             Response<GoodsInfoVO> response = Rpc.Call<GoodsInfoVO>(
                   new GoodsRequest()
                   {
-                      Action = GoodsRequest.ActionType.GetGoodsInfoVOByGoodsID,
+                      Action = GoodsRequest.ActionType.GetGoodsInfoVO,
                       PkId = goodsId
                   });
             if (response.IsDone)

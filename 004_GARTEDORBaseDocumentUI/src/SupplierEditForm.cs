@@ -284,7 +284,7 @@ namespace GARTEDOR.BaseDocumentUI
         {
             SupplierRequest req = new SupplierRequest();
             req.SupplierVO = vo;
-            req.ActionMode = SupplierRequest.ActionType.Add;
+            req.ActionMode = SupplierRequest.ActionType.Insert;
 
             try
             {
@@ -352,7 +352,7 @@ namespace GARTEDOR.BaseDocumentUI
         {
             SupplierRequest req = new SupplierRequest();
             req.SupplierVO = vo;
-            req.ActionMode = SupplierRequest.ActionType.Modify;
+            req.ActionMode = SupplierRequest.ActionType.Update;
 
             try
             {
@@ -406,7 +406,7 @@ namespace GARTEDOR.BaseDocumentUI
             Response<SupplierVO> resModify = Rpc.Call<SupplierVO>(new SupplierRequest()
             {
                 PkId = supplierId,
-                ActionMode = SupplierRequest.ActionType.View
+                ActionMode = SupplierRequest.ActionType.Get
             });
             if (resModify.IsDone)
             {

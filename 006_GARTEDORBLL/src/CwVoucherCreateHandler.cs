@@ -11,7 +11,7 @@ namespace GARTEDOR.BLL
         public static bool CreateVoucher(string typeId, string billId)
         {
             CwVoucherCreateRequest request = new CwVoucherCreateRequest();
-            request.Action = CwVoucherCreateRequest.ActionType.CreateVoucher;
+            request.Action = CwVoucherCreateRequest.ActionType.Create;
             request.typeId = typeId;
             request.billId = billId;
             Response<bool> result = Rpc.Call<bool>(request);

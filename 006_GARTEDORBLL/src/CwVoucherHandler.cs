@@ -103,7 +103,7 @@ namespace GARTEDOR.BLL
         public static bool Save(K3Voucher voucher)
         {
             CwVoucherRequest request = new CwVoucherRequest();
-            request.Action = CwVoucherRequest.ActionType.UpdateAll;
+            request.Action = CwVoucherRequest.ActionType.Save;
             request.Voucher = voucher;
 
             Response<bool> response = Rpc.Call<bool>(request);
@@ -122,7 +122,7 @@ namespace GARTEDOR.BLL
         {
             K3Voucher newVoucher = voucher.Copy();
             CwVoucherRequest request = new CwVoucherRequest();
-            request.Action = CwVoucherRequest.ActionType.UpdateMaster;
+            request.Action = CwVoucherRequest.ActionType.SaveMaster;
             request.Voucher = newVoucher;
             Response<bool> response = Rpc.Call<bool>(request);
             if (response.IsDone)

@@ -176,7 +176,7 @@ namespace GARTEDOR.BLL
         public static DataPack GetByNo(string billno)
         {
             StoIoRequest request = new StoIoRequest();
-            request.ActionMode = StoIoRequest.ActionType.GetByNo;
+            request.ActionMode = StoIoRequest.ActionType.GetByBillNo;
             request.BillNo = billno;
 
             Response<DataPack> result = Rpc.Call<DataPack>(request);
@@ -311,7 +311,7 @@ namespace GARTEDOR.BLL
         {
             StoIoRequest request = new StoIoRequest();
             request.VO = vo;
-            request.ActionMode = StoIoRequest.ActionType.RETURN;
+            request.ActionMode = StoIoRequest.ActionType.Return;
             Response<bool> result = Rpc.Call<bool>(request);
             if (result.IsDone)
                 return result.Value;
@@ -329,7 +329,7 @@ namespace GARTEDOR.BLL
         public static bool Account(StoIoVO vo)
         {
             StoIoRequest request = new StoIoRequest();
-            request.ActionMode = StoIoRequest.ActionType.ACCOUNT;
+            request.ActionMode = StoIoRequest.ActionType.Account;
             request.PkId = vo.StoIo.BillId;
             request.Version = vo.StoIo.Version;
             Response<bool> result = Rpc.Call<bool>(request);
@@ -345,7 +345,7 @@ namespace GARTEDOR.BLL
         public static bool ReceivableAccount(StoIoVO vo)
         {
             StoIoRequest request = new StoIoRequest();
-            request.ActionMode = StoIoRequest.ActionType.RECEIVABLE_ACCOUNT;
+            request.ActionMode = StoIoRequest.ActionType.ReceivableAccount;
             request.PkId = vo.StoIo.BillId;
             request.Version = vo.StoIo.Version;
             Response<bool> result = Rpc.Call<bool>(request);

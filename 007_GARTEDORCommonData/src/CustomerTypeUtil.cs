@@ -7,12 +7,12 @@ namespace GARTEDOR.CommonData{public class CustomerTypeUtil
 {CustomerType item=CustomerTypeProxy.Get("default");if(item!=null){return item;}item=CustomerTypeProxy.GetByCustomerTypeName("其他客户类别");if(item!=null)return item;item=new CustomerType();item.CustomerTypeId="default";item.CustomerTypeName="其他客户类别";item.InsideId=NewCode();item.Remark="导入客户资料所添加的客户类别。";
 // Finds the "default" category, then the category with this name, and creates it only if neither
 // exists.
-CustomerTypeRequest request=new CustomerTypeRequest();request.Action=CustomerTypeRequest.ActionType.ADD;request.CustomerType=item;Response<CustomerType> rps=Rpc.Call<CustomerType>(request);if(rps.IsDone)
+CustomerTypeRequest request=new CustomerTypeRequest();request.Action=CustomerTypeRequest.ActionType.Insert;request.CustomerType=item;Response<CustomerType> rps=Rpc.Call<CustomerType>(request);if(rps.IsDone)
 return rps.Value;else{CommonTools.ShowError(rps.Exception);
 return null;}}
 public static CustomerType NewCustomerType(string customerTypeName)
 {CustomerType item=new CustomerType();item.CustomerTypeId=Sequence.NewKey();item.CustomerTypeName=customerTypeName;item.InsideId=NewCode();item.Remark="导入客户资料所添加的客户类别。";
-CustomerTypeRequest request=new CustomerTypeRequest();request.Action=CustomerTypeRequest.ActionType.ADD;request.CustomerType=item;Response<CustomerType> rps=Rpc.Call<CustomerType>(request);if(rps.IsDone)
+CustomerTypeRequest request=new CustomerTypeRequest();request.Action=CustomerTypeRequest.ActionType.Insert;request.CustomerType=item;Response<CustomerType> rps=Rpc.Call<CustomerType>(request);if(rps.IsDone)
 return rps.Value;else{CommonTools.ShowError(rps.Exception);
 return null;}}
 /// <summary>

@@ -76,7 +76,7 @@ namespace GARTEDOR.CommonData
                     Response<bool> res = Rpc.Call<bool>(new ErrorLogRequest()
                     {
                         ErrorLog = errLog,
-                        ActionMode = ErrorLogRequest.ActionType.InsertSql
+                        ActionMode = ErrorLogRequest.ActionType.Insert
                     });
                 }
                 catch (Exception)

@@ -15,7 +15,7 @@ namespace GARTEDOR.CommonData
     {
       Response<double> re = Rpc.Call<double>(new GoodsPriceRequest
       {
-        ActionMode = GoodsPriceRequest.ActionType.CustomerGoodsPrice,
+        ActionMode = GoodsPriceRequest.ActionType.GetCustomerGoodsPrice,
         GoodsId = goodsId,
         CustomerId = customerId
       });
@@ -50,7 +50,7 @@ namespace GARTEDOR.CommonData
     {
       Response<double> re = Rpc.Call<double>(new GoodsPriceRequest
       {
-        ActionMode = GoodsPriceRequest.ActionType.SupplierGoodsPrice,
+        ActionMode = GoodsPriceRequest.ActionType.GetSupplierGoodsPrice,
         GoodsId = goodsId,
         SupplierId = supplierId,
         PurOrderDate = orderDate.Date
@@ -82,7 +82,7 @@ namespace GARTEDOR.CommonData
     public static DataPack GetSaleOrderPriceList(SaleOrderVO vo)
     {
       GoodsPriceRequest req = new GoodsPriceRequest();
-      req.ActionMode = GoodsPriceRequest.ActionType.SaleGoodsPriceList;
+      req.ActionMode = GoodsPriceRequest.ActionType.GetSaleOrderPriceList;
       req.SaleOrderVO = vo;
       using (WaitDialogForm dialog = new WaitDialogForm("正在更新明细商品价格..."))
       {
@@ -108,7 +108,7 @@ namespace GARTEDOR.CommonData
     public static DataPack GetSaleQuotePriceList(SaleQuoteVO vo)
     {
       GoodsPriceRequest req = new GoodsPriceRequest();
-      req.ActionMode = GoodsPriceRequest.ActionType.SaleQuoteGoodsPriceList;
+      req.ActionMode = GoodsPriceRequest.ActionType.GetCusQuoGoodsPrice;
       req.SaleQuoteVO = vo;
       using (WaitDialogForm dialog = new WaitDialogForm("正在更新明细商品价格..."))
       {
@@ -130,7 +130,7 @@ namespace GARTEDOR.CommonData
     public static DataPack GetPurchOrderPriceList(PurchOrderVO vo)
     {
       GoodsPriceRequest req = new GoodsPriceRequest();
-      req.ActionMode = GoodsPriceRequest.ActionType.PurchGoodsPriceList;
+      req.ActionMode = GoodsPriceRequest.ActionType.GetPurchOrderPriceList;
       req.PurchOrderVO = vo;
       using (WaitDialogForm dialog = new WaitDialogForm("正在更新明细商品价格..."))
       {
@@ -168,7 +168,7 @@ namespace GARTEDOR.CommonData
         GoodsForPosVO goodsVO = RetailPosVO.GetGoods(goodsNo, goodsNo, shopId).Obj;
         Response<PricePack> priceRe = Rpc.Call<PricePack>(new GoodsPriceRequest
         {
-          ActionMode = GoodsPriceRequest.ActionType.RetailGoodsPrice,
+          ActionMode = GoodsPriceRequest.ActionType.GetRetailPricePack,
           ShopId = shopId,
           GoodsId = goodsVO.GoodsId,
           RetailBillDate = date
@@ -375,7 +375,7 @@ namespace GARTEDOR.CommonData
     {
       Response<PricePack> re = Rpc.Call<PricePack>(new GoodsPriceRequest
       {
-        ActionMode = GoodsPriceRequest.ActionType.RetailGoodsPrice,
+        ActionMode = GoodsPriceRequest.ActionType.GetRetailPricePack,
         ShopId = shopId,
         GoodsId = goodsId,
         RetailBillDate = date

@@ -29,7 +29,7 @@ namespace GARTEDOR.CommonData
             item.Code = NewCode(null);
             item.Remark = "导入商品资料所添加的商品类别。";
             GoodsTypeRequest request = new GoodsTypeRequest();
-            request.Action = Actions.CREATE;
+            request.Action = Actions.Insert;
             request.GoodsType = item;
             Response<GoodsType> rps = Rpc.Call<GoodsType>(request);
             if (rps.IsDone)
@@ -55,7 +55,7 @@ namespace GARTEDOR.CommonData
             item.ParentId = parentid;
             item.Remark = "导入商品资料所添加的商品类别。";
             GoodsTypeRequest request = new GoodsTypeRequest();
-            request.Action = Actions.CREATE;
+            request.Action = Actions.Insert;
             request.GoodsType = item;
             Response<GoodsType> rps = Rpc.Call<GoodsType>(request);
             if (rps.IsDone)

@@ -263,7 +263,7 @@ namespace GARTEDOR.CommonData
             SpecialAuditRequest req = new SpecialAuditRequest();
             req.EmpNo = loginNo;
             req.Password = Security.MD5(password);
-            req.ActionMode = SpecialAuditRequest.QueryAction.LoginCheck;
+            req.ActionMode = SpecialAuditRequest.QueryAction.PosQuery;
             Response<UserPosActionsQueryList> resp = Rpc.Call<UserPosActionsQueryList>(req);
             if (resp.IsDone)
             {
@@ -293,7 +293,7 @@ namespace GARTEDOR.CommonData
             SpecialAuditRequest req = new SpecialAuditRequest();
             req.EmpId = EmpId;
             req.ShopId = ShopId;
-            req.ActionMode = SpecialAuditRequest.QueryAction.EmpPrivilege;
+            req.ActionMode = SpecialAuditRequest.QueryAction.HasPrivilege;
             Response<bool> resp = Rpc.Call<bool>(req);
             if (resp.IsDone)
             {

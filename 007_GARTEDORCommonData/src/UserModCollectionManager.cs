@@ -120,7 +120,7 @@ namespace GARTEDOR.CommonData
             {
                 CommonTools.ShowWait("正在移除收藏，请稍候...");
                 UserModCollectionRequest request = new UserModCollectionRequest();
-                request.ActionMode = UserModCollectionRequest.ActionType.Remove;
+                request.ActionMode = UserModCollectionRequest.ActionType.Delete;
                 request.ModCollection = collection;
                 Response<bool> response = Rpc.Call<bool>(request);
                 if (response.IsDone)

@@ -45,7 +45,7 @@ namespace GARTEDOR.PriceTypeUI
             PriceTypeRequest op = new PriceTypeRequest();
             op.PkId = priceTypeId;
             op.Version = version;
-            op.ActionMode = PriceTypeRequest.ActionType.Get;
+            op.ActionMode = PriceTypeRequest.ActionType.CustomerPriceGet;
             Response<PriceTypeVO> resp = Rpc.Call<PriceTypeVO>(op);
             if (resp.IsDone)
             {
@@ -334,7 +334,7 @@ namespace GARTEDOR.PriceTypeUI
         {
             PriceTypeRequest op = new PriceTypeRequest();
             op.PriceTypeVO = vo;
-            op.ActionMode = PriceTypeRequest.ActionType.Save;
+            op.ActionMode = PriceTypeRequest.ActionType.CustomerPriceInsert;
             Response<PriceType> resp = Rpc.Call<PriceType>(op);
             if (resp.IsDone)
             {
@@ -371,7 +371,7 @@ namespace GARTEDOR.PriceTypeUI
         {
             PriceTypeRequest op = new PriceTypeRequest();
             op.PriceTypeVO = vo;
-            op.ActionMode = PriceTypeRequest.ActionType.Modify;
+            op.ActionMode = PriceTypeRequest.ActionType.CustomerPriceUpdate;
             Response<PriceType> resp = Rpc.Call<PriceType>(op);
             if (resp.IsDone)
             {

@@ -323,7 +323,7 @@ namespace GARTEDOR.PriceTypeUI
         public static GoodsPriceAdjustVO GetBill(string billId, out string msg)
         {
             GoodsPriceAdjustRequest request = new GoodsPriceAdjustRequest();
-            request.ActionMode = GoodsPriceAdjustRequest.ActionType.GetByPk;
+            request.ActionMode = GoodsPriceAdjustRequest.ActionType.Get;
             request.PkId = billId;
 
             Response<GoodsPriceAdjustVO> response = Rpc.Call<GoodsPriceAdjustVO>(request);
@@ -696,11 +696,11 @@ namespace GARTEDOR.PriceTypeUI
             // Save is only on the toolbar in Add and Modify, so ActionMode is always set here.
             if (this.ActionCode == ActionType.Add)
             {
-                request.ActionMode = GoodsPriceAdjustRequest.ActionType.Add;
+                request.ActionMode = GoodsPriceAdjustRequest.ActionType.Insert;
             }
             else if (this.ActionCode == ActionType.Modify)
             {
-                request.ActionMode = GoodsPriceAdjustRequest.ActionType.Modify;
+                request.ActionMode = GoodsPriceAdjustRequest.ActionType.Update;
             }
             
 

@@ -508,7 +508,7 @@ namespace GARTEDOR.PurchUI
                 return;
             }
 
-            var response = Rpc.Call<Payable>(new PayableRequest() { Payable = payable, ActionMode = PayableRequest.ActionType.Add });
+            var response = Rpc.Call<Payable>(new PayableRequest() { Payable = payable, ActionMode = PayableRequest.ActionType.Save });
 
             if (response.IsDone)
             {

@@ -120,7 +120,7 @@ public partial class PayableEditForm : GARTEDOR.BaseUI.SingleBaseForm
  {
    var request = new PayableRequest {
    Payable= payable ,
-   ActionMode = PayableRequest.ActionType.MODIFY
+   ActionMode = PayableRequest.ActionType.Save
    };
    var response = Rpc.Call<Payable>(request);
    if (response.IsDone)

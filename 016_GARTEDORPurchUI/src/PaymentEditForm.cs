@@ -41,7 +41,7 @@ namespace GARTEDOR.PurchUI
 
         private void FillCombox()
         {
-            Response<DataPack> resp = Rpc.Call<DataPack>(new PaymentRequest { ActionMode = PaymentRequest.ActionType.GetTypeList });
+            Response<DataPack> resp = Rpc.Call<DataPack>(new PaymentRequest { ActionMode = PaymentRequest.ActionType.GetBillTypeListAndPaymentTypeList });
             if (resp.IsDone)
             {
                 //支付类型

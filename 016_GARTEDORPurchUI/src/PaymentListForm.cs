@@ -122,7 +122,7 @@ namespace GARTEDOR.PurchUI
         private void Query()
         {
             PaymentQueryRequest request = this.GetQueryRequest<PaymentQueryRequest>();
-            request.QueryAction = PaymentQueryRequest.ActionMode.List;
+            request.QueryAction = PaymentQueryRequest.ActionMode.Query;
             request = GetQueryRequest(request);
 
             // chkCC starts checked, so the query sends "CC" by default. Unchecking it leaves StrCC

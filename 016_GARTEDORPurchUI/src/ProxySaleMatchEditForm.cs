@@ -430,7 +430,7 @@ namespace GARTEDOR.PurchUI
         {
             Response<ProxySaleMatch> rps = Rpc.Call<ProxySaleMatch>(new ProxySaleMatchRequest
             {
-                ActionMode = ProxySaleMatchRequest.Action.Add,
+                ActionMode = ProxySaleMatchRequest.Action.Insert,
                 VO = vo
             });
             if (rps.IsDone)

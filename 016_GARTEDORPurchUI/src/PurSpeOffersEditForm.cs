@@ -1265,7 +1265,7 @@ namespace GARTEDOR.PurchUI
             Response<PurSpeOffersVO> response = Rpc.Call<PurSpeOffersVO>(
                 new PurSpeOffersRequest
                 {
-                    ActinMode = PurSpeOffersRequest.ActionType.SAV,
+                    ActinMode = PurSpeOffersRequest.ActionType.Save,
                     PurSpeOffersVO = vo
                 }
                 );
@@ -1513,7 +1513,7 @@ namespace GARTEDOR.PurchUI
             Response<PurSpeOffersVO> response = Rpc.Call<PurSpeOffersVO>(
                 new PurSpeOffersRequest
                 {
-                    ActinMode = PurSpeOffersRequest.ActionType.GET,
+                    ActinMode = PurSpeOffersRequest.ActionType.Get,
                     BillId = billId,
                     Version = version
                 }

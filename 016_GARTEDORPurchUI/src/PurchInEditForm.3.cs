@@ -485,7 +485,7 @@ namespace GARTEDOR.PurchUI
 
 			//根据采购订单Id，获取采购订单
 			PurchOrderRequest req = new PurchOrderRequest();
-			req.ActionMode = PurchOrderRequest.ActionType.GetById;
+			req.ActionMode = PurchOrderRequest.ActionType.Get;
 			req.PkId = obj.BillId;
 
 			PurchOrderVO purchOrderVO = null;

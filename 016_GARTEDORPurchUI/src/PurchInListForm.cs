@@ -74,7 +74,7 @@ namespace GARTEDOR.PurchUI
         private void Query()
         {
             StoIoQueryRequest queryRequest = base.GetQueryRequest<StoIoQueryRequest>();
-            queryRequest.Action = StoIoQueryRequest.ActionType.Purch;
+            queryRequest.Action = StoIoQueryRequest.ActionType.QueryPurchIn;
             queryRequest.EmpId = this.beEmpId.Tag as string;// 查询验收人员
             // The box is checked by default and the request's own setting then applies; unchecking
             // it includes voided vouchers.

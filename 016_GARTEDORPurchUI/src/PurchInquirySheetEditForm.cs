@@ -528,7 +528,7 @@ namespace GARTEDOR.PurchUI
 
             PurchInquiryRequest request = new PurchInquiryRequest();
             request.PurInquiry = vo.PurInquiry;
-            request.ActionMode = PurchInquiryRequest.ActionType.AntiAudit;
+            request.ActionMode = PurchInquiryRequest.ActionType.UnAudit;
 
             Response<PurchInquiryVO> response = Rpc.Call<PurchInquiryVO>(request);
             if (response.IsDone)

@@ -35,7 +35,8 @@ namespace GARTEDOR.RPC
         public enum ActionType
         {
             Load,
-            Query
+            Query,
+            GetBillTypeList
         }
 
         public ActionType ActionMode;

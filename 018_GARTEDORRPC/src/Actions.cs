@@ -19,5 +19,8 @@ namespace GARTEDOR.RPC
         SaveList,  
         GetByNo,
         Valid,
+        Select,
+        GetUserByGroup,
+        CheckModuleAction,
     }
 }

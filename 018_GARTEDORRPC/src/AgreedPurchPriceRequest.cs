@@ -12,7 +12,8 @@ namespace GARTEDOR.RPC
         public enum ActionType
         {
             Load,
-            Save
+            Save,
+            FindNewAgreedPurchPriceList
             
         }
         /// <summary>

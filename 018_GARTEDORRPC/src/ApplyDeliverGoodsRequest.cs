@@ -14,6 +14,7 @@ namespace GARTEDOR.RPC
             DoUpdate,               //保存
             Deliver,               //发货
             GetWithStockQty,        //发货查询库存
+            ModifyStatus,
         }
 
         public ActionType ActionMode;

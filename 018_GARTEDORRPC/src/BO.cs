@@ -59,6 +59,13 @@ namespace GARTEDOR.RPC
 			Query,
 			LikeWithIcon,
 			SynQuery,
+			GetGoodsWithCondition,
+			GetGoodsWithPaticalConditionFull,
+			GetGoodsWithPaticalCondition,
+			SelectWith,
+			SelectWithImage,
+			ClassWith,
+			Single,
 		}
 		/// <summary>
 		/// 查询方式

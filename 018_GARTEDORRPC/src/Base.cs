@@ -23,7 +23,8 @@ namespace GARTEDOR.RPC
 		/// </summary>
 		public enum ActionType{
 			Query, Save, SaveList, QueryInArray, QueryBarcodeNoInArray,
-			QueryByGoodsId, QueryAllBarcode, QueryGoodsListAndBarcodeList,SelectByGoods
+			QueryByGoodsId, QueryAllBarcode, QueryGoodsListAndBarcodeList,SelectByGoods,
+			ListByNo
 		}
 	}
 	/// <summary>
@@ -91,7 +92,11 @@ namespace GARTEDOR.RPC
             GetEarliestOrLatestBillDate,
             CheckIsCanAntiAudit,      //批发-退货-反审核
             SelectUnReceiveSaleOutBill,//换货还货的时候查询对应的发货单
-            IsValidBizDate
+            IsValidBizDate,
+            GetAndLock,
+            SaleOrder,
+            InsertAndUpdate,
+            GET_VO_BY_BILLID
 		}
 		/// <summary>
 		/// 单据日期类型
@@ -114,7 +119,9 @@ namespace GARTEDOR.RPC
 		public string EndDate;
 		public enum ActionType
 		{
-			QueryROSale009List, QueryROSale009AList
+			QueryROSale009List, QueryROSale009AList,
+			Search,
+			GetData
 		}
 	}
 	/// <summary>
@@ -147,7 +154,8 @@ namespace GARTEDOR.RPC
 		/// 操作类型
 		/// </summary>
 		public enum ActionType{
-			Select, Get, Insert, Update, Delete
+			Select, Get, Insert, Update, Delete,
+			Get_ByDeptNo
 		}
 	}
 

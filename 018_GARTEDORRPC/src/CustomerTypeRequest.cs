@@ -20,7 +20,8 @@ namespace GARTEDOR.RPC
             Insert = 1,
             Update = 2,
             Del = 3,
-            Validate = 4
+            Validate = 4,
+            IsCanDelete
         }
 
         public CustomerTypeRequest.ActionType Action;

@@ -40,7 +40,7 @@ namespace GARTEDOR.RPC
             /// <summary>
             /// 保存凭证组
             /// </summary>
-            SaveVoucherGroup,
+            SaveVoucherGroup, SaveK3VoucherGroup
         }
 
         /// <summary>

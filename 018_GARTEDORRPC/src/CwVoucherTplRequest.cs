@@ -18,7 +18,8 @@ public class CwVoucherTplRequest : Request {
 		
 		Save,
 		
-		Delete
+		Delete,
+		UpdateOnly
 	}
 	/// <summary>
 	/// Left unset it is Get, the first value of the enum.

@@ -50,7 +50,7 @@ namespace GARTEDOR.RPC {
             /// <summary>
             /// 重启
             /// </summary>
-            Restart,
+            Restart, Download
         }
     }
 

@@ -28,7 +28,8 @@ namespace GARTEDOR.RPC {
             GetImage,   
             
             SaveOne,
-            SaveList
+            SaveList,
+            PostUpdateImage
 		}
 		public ActionType ActionMode;
 	}

@@ -15,7 +15,9 @@ namespace GARTEDOR.RPC
             Delete,
             Check,
 
-            ValidatePrice
+            ValidatePrice,
+            Cancel,
+            IsExist
         }
 
         public ActionType ActionMode;

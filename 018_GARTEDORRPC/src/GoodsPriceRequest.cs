@@ -32,7 +32,8 @@ namespace GARTEDOR.RPC
             /// order.
             /// </summary>
             GetSupplierGoodsPriceForStoCheck, GetRetailPricePack,
-            GetCusQuoGoodsPrice
+            GetCusQuoGoodsPrice,
+            GetPrice
         } ;
 
 

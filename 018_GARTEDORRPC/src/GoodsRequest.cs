@@ -27,7 +27,23 @@ namespace GARTEDOR.RPC
             SaveGoodsInfoVO,
             LoadGoodsListInArray,
             RefreshGoodsCode,
-            IsInUsed
+            IsInUsed,
+            GetListByGoodsNo,
+            InsertAllGood,
+            GetImportDataPack,
+            Insert,
+            GetSamePropetis,
+            GetDeleteMessage,
+            GenerateGoodsCode,
+            BatchSave,
+            QueryDataByNoNameCode,
+            CheckGoodsExists,
+            ValidateBarcodeAndColorSize,
+            GetByNoList,
+            检查名称编号条码是否有重复不允许新增请求,
+            保存GoodsList,
+            ImportExcel,
+            GetByBarcode
         }
 
         public List<String> GoodsNoList = new List<string>();   //货号列表

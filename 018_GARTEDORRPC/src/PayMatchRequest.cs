@@ -25,7 +25,9 @@ namespace GARTEDOR.RPC
             UnAudit,
             Update,
             GetStatus,
-            Cancel
+            Cancel,
+            GetPaymentTypes,
+            GetMatchStateList
         }
 
         public Action ActionMode;

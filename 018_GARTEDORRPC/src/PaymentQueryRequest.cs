@@ -13,7 +13,8 @@ namespace GARTEDOR.RPC
         public enum ActionMode
         {
             Query = 0,
-            PaymentQuery = 1
+            PaymentQuery = 1,
+            GetByPaymentIds
         }
 
         public ActionMode QueryAction;

@@ -49,7 +49,10 @@ namespace GARTEDOR.RPC
             /// <summary>
             /// 10-作废
             /// </summary>
-            Cancel
+            Cancel,
+            GetPaymentType,
+            FindFifoIn,
+            Get
         }
 
         public Action ActionMode;

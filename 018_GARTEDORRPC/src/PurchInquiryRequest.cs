@@ -25,7 +25,7 @@ namespace GARTEDOR.RPC
 			// 反审核
 			UnAudit,
 			// 作废
-			Cancel
+			Cancel, GetBillAndStock
 		}
 	}
 }

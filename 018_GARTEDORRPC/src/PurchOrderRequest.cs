@@ -39,7 +39,8 @@ namespace GARTEDOR.RPC
             UnAudit,//反审核
             Cancel,//取消
             Delete,//删除
-            GetStateList//获取订单状态列表
+            GetStateList,//获取订单状态列表
+            FillDetail
         }
     }
     #endregion PurchOrderRequest

@@ -11,7 +11,8 @@ namespace GARTEDOR.RPC
         public enum ActionType
         {
             Load = 0,
-            Query = 1
+            Query = 1,
+            查询业务类型
         }
 
         public ActionType ActionMode;

@@ -21,7 +21,7 @@ namespace GARTEDOR.RPC
             /// </summary>
             Cancel,
 
-            SaveImport
+            SaveImport, Audit, CreateReceivable, QueryReceivableBillType
         }
 
         public ActionType ActionMode;

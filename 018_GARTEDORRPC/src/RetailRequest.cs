@@ -25,7 +25,9 @@ namespace GARTEDOR.RPC
             /// <summary>
             /// 根据商品编号列表，获取商品库存。goodsNoList
             /// </summary>
-            GetStockByGoodsNoList
+            GetStockByGoodsNoList,
+            GetQtyByGoodsIdList,
+            QUERY_STOCK2
         }
 
         public ActionType Action;

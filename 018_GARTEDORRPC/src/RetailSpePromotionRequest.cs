@@ -25,7 +25,12 @@ namespace GARTEDOR.RPC
             Save = 3,
             ValidateDataDuplicate,
             SelectDetail,
-            SaveDetail
+            SaveDetail,
+            GetReadOnly,
+            GetCombox,
+            CheckRangeData,
+            GetRelativeData,
+            GetValidPromotion
         }
 
         /// <summary>

@@ -20,7 +20,8 @@ namespace GARTEDOR.RPC {
         public enum Action
         {
             Load,
-            Query
+            Query,
+            QueryByBellDate
         }
 	} // end of public class Sale005Request
 } // end of namespace GARTEDOR.RPC

@@ -53,7 +53,7 @@ namespace GARTEDOR.RPC
             /// <summary>
             /// 查看门店人员是否有特殊权限
             /// </summary>
-            HasPrivilege
+            HasPrivilege, GetEmpByEmpNo
         }
 
     }

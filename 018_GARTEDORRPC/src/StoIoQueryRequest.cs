@@ -89,7 +89,7 @@ namespace GARTEDOR.RPC
             /// <summary>
             /// 查询批发零售明细
             /// </summary>
-            QueryRetail,
+            QueryRetail, 加载明细
         }
     }
 }

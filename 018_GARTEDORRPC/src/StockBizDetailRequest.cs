@@ -73,7 +73,7 @@ namespace GARTEDOR.RPC {
             /// <summary>
             /// 查询一段时间内销售的返回
             /// </summary>
-            QuerySale
+            QuerySale, QueryGood
         }
     }
 }

@@ -29,7 +29,11 @@ namespace GARTEDOR.RPC
             /// <summary>
             /// FastReport专用
             /// </summary>
-            QueryInArray
+            QueryInArray,
+            GetStockQty,
+            进销存查询_店铺,
+            QueryByDay,
+            NoImage
         }
 
         public ActionType ActionMode;

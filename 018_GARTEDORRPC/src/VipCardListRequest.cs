@@ -26,7 +26,14 @@ namespace GARTEDOR.RPC
             BatchDelete,//批量删除会员
             SaveImport,//保存导入会员
             QueryRetailDetail,
-            RefreshBirthdayMap
+            RefreshBirthdayMap,
+            GetByVipNo,
+            Like,
+            InitForm,
+            GetCombolist,
+            BasicCodeForType,
+            Save,
+            SELECT_LIST
         }
 
         public ActionType ActionMode;

@@ -24,7 +24,7 @@ namespace GARTEDOR.RPC
             /// <summary>
             /// 查询指定类型的商品，指定类型的商店的商品价格，添加进消价单时会用到 
             /// </summary>
-            QueryPriceTypePriceOnly
+            QueryPriceTypePriceOnly, WarehousePriceTypeQueryList
         }
 
         /// <summary>

@@ -47,6 +47,9 @@ public class WarehouseRequest: Request
 		InsertShop,
 		
 		UpdateShop,
+		WarehouseSelect,
+		Query,
+		SelectByNo,
 		
 	}
 }	

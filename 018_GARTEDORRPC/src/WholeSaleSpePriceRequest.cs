@@ -4,7 +4,7 @@ namespace GARTEDOR.RPC
 {
 	[JavaClass("GARTEDOR.RPC.WholeSaleSpePriceRequest")]public class WholeSaleSpePriceRequest : Request
 	{
-		public enum ActionType { Load,Save,Delete,Query}
+		public enum ActionType { Load,Save,Delete,Query, GetCustomerTypeList}
 		public WholeSaleSpePriceRequest.ActionType ActionMode;
 		public string CustomerTypeId;
 		public string CustomerId;

@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Collections.Generic;
 
 using ICSharpCode.SharpZipLib.GZip;
-using ICSharpCode.SharpZipLib.Checksums;
 
 using log4net;
 using GARTEDOR.MOD;

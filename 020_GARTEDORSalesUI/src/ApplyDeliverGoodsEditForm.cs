@@ -622,7 +622,7 @@ namespace GARTEDOR.SalesUI
                 new ApplyDeliverGoodsRequest()
                 {
                     ApplyDeliverGoodsVO = vo,
-                    ActionMode = ApplyDeliverGoodsRequest.ActionType.AddNew
+                    ActionMode = ApplyDeliverGoodsRequest.ActionType.Insert
                 });
 
             if (res.IsDone)
@@ -676,7 +676,7 @@ namespace GARTEDOR.SalesUI
                 new ApplyDeliverGoodsRequest()
                 {
                     ApplyDeliverGoodsVO = vo,
-                    ActionMode = ApplyDeliverGoodsRequest.ActionType.Modify
+                    ActionMode = ApplyDeliverGoodsRequest.ActionType.Update
                 });
 
             if (res.IsDone)

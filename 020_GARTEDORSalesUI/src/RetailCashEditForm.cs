@@ -120,7 +120,7 @@ namespace GARTEDOR.SalesUI
 
             Response<StoIoVO> result = Rpc.Call<StoIoVO>(new RetailCashRequest()
             {
-                ActionMode = RetailCashRequest.ActionType.RetailCashUpdate,
+                ActionMode = RetailCashRequest.ActionType.Update,
                 StoIoVO = this.vo
             });
             if (result.IsDone)

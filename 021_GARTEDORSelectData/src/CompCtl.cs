@@ -255,7 +255,7 @@ namespace GARTEDOR.SelectData
             {
                 Response<Company> res = Rpc.Call<Company>(new FranchiseeRequest()
                 {
-                    ActionMode = FranchiseeRequest.ActionType.Insert,
+                    ActionMode = FranchiseeRequest.ActionType.Save,
                     Company = _company,
 
                     EmpVO = _EmpVO,
@@ -417,7 +417,7 @@ namespace GARTEDOR.SelectData
         {
             CompanyRequest comRequest = new CompanyRequest();
             comRequest.CompNo = newCompNo;
-            comRequest.Action = Actions.FetchSingle;
+            comRequest.Action = Actions.Get;
 
             Response<Company> resp = Rpc.Call<Company>(comRequest);
 

@@ -141,7 +141,7 @@ namespace GARTEDOR.SelectData
             CustomerRequest mStockRequest = new CustomerRequest();
 
             // 获取客户基本信息
-            mStockRequest.ActionMode = CustomerRequest.ActionType.GetByCustomerNo;
+            mStockRequest.ActionMode = CustomerRequest.ActionType.GetByNo;
             mStockRequest.PkId = customerNo;
 
             Response<CustomerVO> mResponse = Rpc.Call<CustomerVO>(mStockRequest);

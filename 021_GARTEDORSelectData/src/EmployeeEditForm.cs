@@ -574,7 +574,7 @@ namespace GARTEDOR.SelectData
             Response<bool> response = Rpc.Call<bool>(
                 new EmployeeRequest
                 {
-                    Action = EmployeeRequest.ActionType.IS_EMPNO_DULICATE,
+                    Action = EmployeeRequest.ActionType.IsEmpNoDuplicate,
                     EmployeeNo = empNo,
                     EmpId = empId
                 });
@@ -691,7 +691,7 @@ namespace GARTEDOR.SelectData
                 Response<EmpImageData> response = Rpc.Call<EmpImageData>(
                     new EmpImageRequest
                     {
-                        Action = EmpImageRequest.ActionEnum.GET_DALARGE_PICTURE,
+                        Action = EmpImageRequest.ActionEnum.GetImage,
                         EmpId = employee.EmpId
                     });
 
@@ -866,7 +866,7 @@ namespace GARTEDOR.SelectData
             Response<EmpImageData> response = Rpc.Call<EmpImageData>(
             new EmpImageRequest
             {
-                Action = EmpImageRequest.ActionEnum.GET_AS_SMALL_PICTURE,
+                Action = EmpImageRequest.ActionEnum.GetIcon,
                 EmpId = empId
             });
             if (response.IsDone)
@@ -901,7 +901,7 @@ namespace GARTEDOR.SelectData
         { 
             Response<EmpImageData> response = Rpc.Call<EmpImageData>(new EmpImageRequest
             {
-                Action = EmpImageRequest.ActionEnum.GET_AS_SMALL_PICTURE,
+                Action = EmpImageRequest.ActionEnum.GetIcon,
                 EmpId = obj.EmpId
             });
 
@@ -931,7 +931,7 @@ namespace GARTEDOR.SelectData
         {
             Response<EmpImageData> response = Rpc.Call<EmpImageData>(new EmpImageRequest
             {
-                Action = EmpImageRequest.ActionEnum.GET_AS_SMALL_PICTURE,
+                Action = EmpImageRequest.ActionEnum.GetIcon,
                 EmpId = obj.EmpId
             });
 

@@ -88,7 +88,7 @@ namespace GARTEDOR.SelectData
                 {
                     Response<BarcodeList> rsp = Rpc.Call<BarcodeList>(new BarcodeRequest()
                     {
-                        ActionMode = BarcodeRequest.ActionType.GetByGoodsId,
+                        ActionMode = BarcodeRequest.ActionType.QueryByGoodsId,
                         GoodsId = goods.GoodsId
                     });
                     // A failed server call is treated like having no barcodes, so the user gets

@@ -54,7 +54,7 @@ namespace GARTEDOR.SelectData
             {
                 CommonTools.ShowWait("正在下载图片，请稍候...");
                 GoodsImageRequest req = new GoodsImageRequest();
-                req.ActionMode = GoodsImageRequest.ActionType.Download;
+                req.ActionMode = GoodsImageRequest.ActionType.Get;
                 req.GoodsId = goodsId;
                 Response<GoodsImg> result = Rpc.Call<GoodsImg>(req);
                 // Closed before any error message so the wait dialog does not cover it; the

@@ -39,7 +39,7 @@ namespace GARTEDOR.SelectData
         {
             Response<SaleQuoteList> response = Rpc.Call<SaleQuoteList>(new SaleQuoteQueryRequest
             {
-                QueryAction = SaleQuoteQueryRequest.AcionMode.QueryAll,
+                QueryAction = SaleQuoteQueryRequest.AcionMode.SaleQuoteQuery,
                 StrOrderDate = orderDate
             });
             // On failure the grid keeps its previous source and no error is shown, unlike
@@ -58,7 +58,7 @@ namespace GARTEDOR.SelectData
             // queries keep the order-date limit, so filtering never widens past the caller's date.
             Response<SaleQuoteList> response = Rpc.Call<SaleQuoteList>(new SaleQuoteQueryRequest
             {
-                QueryAction = SaleQuoteQueryRequest.AcionMode.QueryAll,
+                QueryAction = SaleQuoteQueryRequest.AcionMode.SaleQuoteQuery,
                 BillNo = txtBillNo.Text,
                 StrOrderDate = orderDate
             });
@@ -138,7 +138,7 @@ namespace GARTEDOR.SelectData
         {
             Response<SaleQuoteDetailList> response = Rpc.Call<SaleQuoteDetailList>(new SaleQuoteQueryRequest
             {
-                QueryAction = SaleQuoteQueryRequest.AcionMode.QueryOne,
+                QueryAction = SaleQuoteQueryRequest.AcionMode.SaleQuoteDetailQuery,
                 BillId = BillId
             });
             if (response.IsDone)

@@ -27,7 +27,7 @@ namespace GARTEDOR.SelectData
             Response<SupplierTypeList> rp = Rpc.Call<SupplierTypeList>(
                 new SupplierTypeRequest()
                 {
-                    ActionMode = SupplierTypeRequest.ActionType.GetAll
+                    ActionMode = SupplierTypeRequest.ActionType.Query
                 }
             );
             if (rp.IsDone)//装入根

@@ -309,7 +309,7 @@ namespace GARTEDOR.SelectData
 
             Response<Warehouse> r = Rpc.Call<Warehouse>(new WarehouseRequest()
             {
-                ActionMode = WarehouseRequest.ActionType.Select,
+                ActionMode = WarehouseRequest.ActionType.Get,
                 WarehouseNo = newShopNo
             });
 

@@ -556,7 +556,7 @@ namespace GARTEDOR.SelectData
 		{
 			Response<ResultValue> response = Rpc.Call<ResultValue>(new StoIoRequest()
 			{
-				ActionMode = StoIoRequest.ActionType.ANTI_AUDIT,
+				ActionMode = StoIoRequest.ActionType.UnAudit,
 				PkId = billId,
 				Version = version
 			});

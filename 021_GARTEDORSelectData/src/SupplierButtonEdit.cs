@@ -136,7 +136,7 @@ namespace GARTEDOR.SelectData
         {
             obj = null;
             SupplierRequest httpRequest = new SupplierRequest();
-            httpRequest.ActionMode = SupplierRequest.ActionType.GetByCode;
+            httpRequest.ActionMode = SupplierRequest.ActionType.GetByNo;
             httpRequest.PkId = supplierNo;
             Response<SupplierVO> response = Rpc.Call<SupplierVO>(httpRequest);
             if (response.IsDone)

@@ -156,7 +156,7 @@ namespace GARTEDOR.VIPManageUI
         private void simpleButton4_Click(object sender, EventArgs e)
         {
             VipBatchEditRequest req = new VipBatchEditRequest();
-            req.ActionMode = VipBatchEditRequest.ActionType.UpdateVipDate;
+            req.ActionMode = VipBatchEditRequest.ActionType.UpdateValidDate;
             Vip m=new Vip();
             // The member ids to change travel in req.VipList. This model only carries the new
             // values, so its VipId is set to "-".
@@ -215,7 +215,7 @@ namespace GARTEDOR.VIPManageUI
             else
             {
                 VipBatchEditRequest req = new VipBatchEditRequest();
-                req.ActionMode = VipBatchEditRequest.ActionType.UpdateVipWarehouseId;
+                req.ActionMode = VipBatchEditRequest.ActionType.UpdateOpenShop;
                 Vip m = new Vip();
                 m.VipId = "-";
                 m.OcWarehoseId = txtWarehouseNo.Warehouse.WarehouseId;

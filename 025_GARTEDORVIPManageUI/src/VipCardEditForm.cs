@@ -420,7 +420,7 @@ namespace GARTEDOR.VIPManageUI
 
                 Response<GARTEDOR.MOD.VipList> res = Rpc.Call<GARTEDOR.MOD.VipList>(new VipCardListRequest
                 {
-                    ActionMode = VipCardListRequest.ActionType.BatchInsertVipInfo,
+                    ActionMode = VipCardListRequest.ActionType.BatchSave,
                     VipList = this.vipList
                 });
 
@@ -559,7 +559,7 @@ namespace GARTEDOR.VIPManageUI
 
                 Response<bool> res = Rpc.Call<bool>(new VipCardListRequest
                 {
-                    ActionMode = VipCardListRequest.ActionType.BatchDeleteVipInfo,
+                    ActionMode = VipCardListRequest.ActionType.BatchDelete,
                     VipList = tempVlist
                 });
 

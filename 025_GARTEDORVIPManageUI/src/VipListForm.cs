@@ -1582,7 +1582,7 @@ namespace GARTEDOR.VIPManageUI {
                 for (int batchIndex = 1; batchIndex <= batch; batchIndex++) {
                     CommonTools.ShowWait(batchIndex + "/" + batch + "正在批量升级，可能需要花费较长的时间，请耐心等待...");
                     VipCardListRequest req = new VipCardListRequest();
-                    req.ActionMode = VipCardListRequest.ActionType.BatchUpgradeVIP;
+                    req.ActionMode = VipCardListRequest.ActionType.BatchUpgrade;
                     req.BatchRowCount = batchCount;
                     req.BatchSeq = batchIndex;
                     Response<DataPack> resp = Rpc.Call<DataPack>(req);
@@ -1619,7 +1619,7 @@ namespace GARTEDOR.VIPManageUI {
                 CommonTools.ShowWait("正在批量降级，可能需要花费较长的时间，请耐心等待...");
                 DateTime start = DateTime.Now;
                 VipCardListRequest req = new VipCardListRequest();
-                req.ActionMode = VipCardListRequest.ActionType.BatchDegradeVIP;
+                req.ActionMode = VipCardListRequest.ActionType.BatchDegrade;
                 Response<DataPack> resp = Rpc.Call<DataPack>(req);
                 if (resp.IsDone) { 
                     CommonTools.CloseWait();
@@ -1689,7 +1689,7 @@ namespace GARTEDOR.VIPManageUI {
                 CommonTools.ShowWait("正在计算，请稍候...");
                 DateTime start = DateTime.Now;
                 VipCardListRequest req = new VipCardListRequest();
-                req.ActionMode = VipCardListRequest.ActionType.RefreshVipBirthdayMap;
+                req.ActionMode = VipCardListRequest.ActionType.RefreshBirthdayMap;
                 Response<bool> resp = Rpc.Call<bool>(req);
                 if (resp.IsDone) {
                     CommonTools.CloseWait();

@@ -127,7 +127,7 @@ namespace GARTEDOR.VIPManageUI
 
         private void DoSave(ActionType actionMode)
         {
-            var response = Rpc.Call<bool>(new VipMoneyAddRequest() { ActionMode = VipMoneyAddRequest.ActionType.Add, VipMoneyAdd = obj });
+            var response = Rpc.Call<bool>(new VipMoneyAddRequest() { ActionMode = VipMoneyAddRequest.ActionType.Save, VipMoneyAdd = obj });
             if (response.IsDone)
             {
                 // Reloads the saved record by BillId, so obj holds what the service stored.

@@ -123,7 +123,7 @@ namespace GARTEDOR.VIPManageUI
                 DateTime startTime = DateTime.Now;
 
                 VipCardListRequest vipCardListReq = new VipCardListRequest();
-                vipCardListReq.ActionMode = VipCardListRequest.ActionType.BatchUpgradeVIP;
+                vipCardListReq.ActionMode = VipCardListRequest.ActionType.BatchUpgrade;
                 Response<DataPack> vipListRsp = Rpc.Call<DataPack>(vipCardListReq);
                 if (vipListRsp.IsDone)
                 {
@@ -171,7 +171,7 @@ namespace GARTEDOR.VIPManageUI
                 DateTime startTime = DateTime.Now;
 
                 VipCardListRequest vipCardListReq = new VipCardListRequest();
-                vipCardListReq.ActionMode = VipCardListRequest.ActionType.BatchDegradeVIP;
+                vipCardListReq.ActionMode = VipCardListRequest.ActionType.BatchDegrade;
                 Response<DataPack> vipListRsp = Rpc.Call<DataPack>(vipCardListReq);
                 if (vipListRsp.IsDone)
                 {

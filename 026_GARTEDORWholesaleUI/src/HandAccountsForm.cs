@@ -130,7 +130,7 @@ namespace GARTEDOR.WholesaleUI
             RemoveFocus();
             if (!ValidatBill())
                 return;
-            Response<Receivable> res = Rpc.Call<Receivable>(new ReceivableRequest() {Receivable = receivable, ActionMode = ReceivableRequest.ActionType.Add});            
+            Response<Receivable> res = Rpc.Call<Receivable>(new ReceivableRequest() {Receivable = receivable, ActionMode = ReceivableRequest.ActionType.Save});            
             if (res.IsDone)
             {
                 CommonTools.ShowMsg("保存成功");

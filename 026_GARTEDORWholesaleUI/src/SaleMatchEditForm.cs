@@ -1651,7 +1651,7 @@ namespace GARTEDOR.WholesaleUI
         {
             Response<ReceiveMatchVO> response = Rpc.Call<ReceiveMatchVO>(new ReceiveMatchRequest
             {
-                ActionMode = ReceiveMatchRequest.Action.GetByPK,
+                ActionMode = ReceiveMatchRequest.Action.GetReceivedMatchVO,
                 ReceiveMatchId = receiveMatchId
             });
             if (response.IsDone)

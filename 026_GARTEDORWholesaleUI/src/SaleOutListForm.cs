@@ -1588,7 +1588,7 @@ namespace GARTEDOR.WholesaleUI
             // GetQueryRequest reads them.
             this.labelEx1.Focus();
             StoIoQueryRequest queryRequest = base.GetQueryRequest<StoIoQueryRequest>();
-            queryRequest.Action = StoIoQueryRequest.ActionType.List;
+            queryRequest.Action = StoIoQueryRequest.ActionType.Query;
             // When the "ignore voided notes" box is checked, voided notes are excluded from the
             // query. The formParam constructor checks it by default.
             queryRequest.IsNotSelectCC = this.ceIsSelectCC.Checked;

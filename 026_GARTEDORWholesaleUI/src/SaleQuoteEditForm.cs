@@ -192,7 +192,7 @@ namespace GARTEDOR.WholesaleUI
         {
             //取得批发报价单的VO
             SaleQuoteRequest rqst = new SaleQuoteRequest();
-            rqst.ActionMode = SaleQuoteRequest.ActionType.Query;
+            rqst.ActionMode = SaleQuoteRequest.ActionType.Get;
             rqst.PkId = billId;
             Response<SaleQuoteVO> response = Rpc.Call<SaleQuoteVO>(rqst);
             if (response.IsDone)
@@ -395,7 +395,7 @@ namespace GARTEDOR.WholesaleUI
             vo.SaleQuote.CreatedTime = Global.Now;
 
             Response<SaleQuoteVO> response = Rpc.Call(new SaleQuoteRequest()
-            { SaleQuoteVO = vo, ActionMode = SaleQuoteRequest.ActionType.Save });
+            { SaleQuoteVO = vo, ActionMode = SaleQuoteRequest.ActionType.Insert });
             if (response.IsDone)
             {
                 if (response.Value != null)
@@ -435,7 +435,7 @@ namespace GARTEDOR.WholesaleUI
             vo.SaleQuote.UpdatedTime = Global.Now;
 
             Response<SaleQuoteVO> response = Rpc.Call(new SaleQuoteRequest()
-            { SaleQuoteVO = vo, ActionMode = SaleQuoteRequest.ActionType.Modify });
+            { SaleQuoteVO = vo, ActionMode = SaleQuoteRequest.ActionType.Update });
             if (response.IsDone)
             {
                 if (response.Value != null)
@@ -472,7 +472,7 @@ namespace GARTEDOR.WholesaleUI
             Response<SaleQuoteVO> response = Rpc.Call(new SaleQuoteRequest()
             {
                 SaleQuote = vo.SaleQuote,
-                ActionMode = SaleQuoteRequest.ActionType.Check
+                ActionMode = SaleQuoteRequest.ActionType.Audit
             });
             if (response.IsDone)
             {
@@ -523,7 +523,7 @@ namespace GARTEDOR.WholesaleUI
             Response<SaleQuoteVO> response = Rpc.Call(new SaleQuoteRequest()
             {
                 SaleQuote = vo.SaleQuote,
-                ActionMode = SaleQuoteRequest.ActionType.AntiCheck
+                ActionMode = SaleQuoteRequest.ActionType.UnAudit
             });
             if (response.IsDone)
             {

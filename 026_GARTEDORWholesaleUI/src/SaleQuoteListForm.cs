@@ -34,7 +34,7 @@ namespace GARTEDOR.WholesaleUI
 		private void Query()
 		{
 			SaleQuoteQueryRequest request = GetQueryRequest<SaleQuoteQueryRequest>();
-			request.QueryAction = SaleQuoteQueryRequest.AcionMode.Normal;
+			request.QueryAction = SaleQuoteQueryRequest.AcionMode.Query;
 			// When the box is checked, CC is passed so that voided quotes are left out of the
 			// result.
 			if (chkCC.Checked)

@@ -649,7 +649,7 @@ namespace GARTEDOR.BaseDocumentUI.GoodsEdit
         private bool ValidateGoods()
         {
             // If the call fails, the error is shown and the input is treated as invalid.
-            Response<ResultValue> rsp = Rpc.Call<ResultValue>(new GoodsRequest { Goods = goods, Action = GoodsRequest.ActionType.VALIDATEGOODS });
+            Response<ResultValue> rsp = Rpc.Call<ResultValue>(new GoodsRequest { Goods = goods, Action = GoodsRequest.ActionType.ValidateGoods });
             if (rsp.IsDone)
             {
                 bool result = rsp.Value.IsSuccess;

@@ -131,7 +131,7 @@ namespace GARTEDOR.BaseDocumentUI.GoodsEdit
             {
                 var resp = Rpc.Call<GoodsImg>(new GoodsImageRequest
                 {
-                    ActionMode = GoodsImageRequest.ActionType.GetOne,
+                    ActionMode = GoodsImageRequest.ActionType.Get,
                     GoodsId = goods.GoodsId
                 });
 

@@ -180,7 +180,7 @@ namespace GARTEDOR.BaseDocumentUI.SequenceRule
         {
             // One call loads every bill type and every rule. Later switches between bill types
             // read only this cache.
-            Response<SeqRuleDesignData> resp = Rpc.Call<SeqRuleDesignData>(new SeqRuleDesignRequest() { Action = SeqRuleDesignRequest.ActionEnum.LoadAll });
+            Response<SeqRuleDesignData> resp = Rpc.Call<SeqRuleDesignData>(new SeqRuleDesignRequest() { Action = SeqRuleDesignRequest.ActionEnum.Get });
             if (resp.IsDone)
             {
                 data = resp.Value;
@@ -299,7 +299,7 @@ namespace GARTEDOR.BaseDocumentUI.SequenceRule
                 return false;
             BillType bill = (BillType)bindingSource.Current;
             SeqRuleDesignRequest request = new SeqRuleDesignRequest();
-            request.Action = SeqRuleDesignRequest.ActionEnum.SaveRule;
+            request.Action = SeqRuleDesignRequest.ActionEnum.Save;
             request.BillTypeId = bill.TypeId;
             request.RuleList = new SeqRuleList();
             lstDesignData.Clear();

@@ -127,7 +127,7 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
 
         static void RequestAndCacheTheSizeData(string goodsNo)
         {
-            var response = Rpc.Call<SizeValueGroupDetailList>(new SizeValueGroupRequest { GoodsNo = goodsNo, ActionMode = SizeValueGroupRequest.ActionType.Select_FOR_CLIENT });
+            var response = Rpc.Call<SizeValueGroupDetailList>(new SizeValueGroupRequest { GoodsNo = goodsNo, ActionMode = SizeValueGroupRequest.ActionType.getByGoodsNo });
 
             // On a failed or empty response nothing is cached, and the caller falls back to an
             // empty array.

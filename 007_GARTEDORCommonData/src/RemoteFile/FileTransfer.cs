@@ -50,7 +50,7 @@ namespace GARTEDOR.CommonData.RemoteFile
         public GARTEDOR.MOD.RemoteFileInfo GetFileInfo(string file)
         {
             RemoteFileRequest remoteFileRequest = new RemoteFileRequest();
-            remoteFileRequest.ActionMode = RemoteFileRequest.ActionType.download;
+            remoteFileRequest.ActionMode = RemoteFileRequest.ActionType.GetRemoteFileInfo;
             // The request carries no file name, so the file argument has no effect on what is
             // requested.
             Response<RemoteFileInfo> remoteFileResponse = GARTEDOR.RPC.Rpc.Call<RemoteFileInfo>(remoteFileRequest);

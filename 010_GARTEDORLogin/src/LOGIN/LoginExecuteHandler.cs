@@ -141,7 +141,7 @@ namespace GARTEDOR.Login.LOGIN
 
                     switch (result.Code)
                     {
-                        case LoginResponse.CodeEnum.OK:
+                        case LoginResponse.CodeEnum.Ok:
                             
                             GARTEDOR.CommonData.Global.Now = result.ServerTime;//重设系统时间。
                             GARTEDOR.CommonData.Global.Login(response.Value);
@@ -161,11 +161,11 @@ namespace GARTEDOR.Login.LOGIN
 
                             if (!string.IsNullOrEmpty(result.Message)) CommonTools.ShowMsg(result.Message);
                             return LoginFlags.Ok;
-                        case LoginResponse.CodeEnum.InvalidLogin:
+                        case LoginResponse.CodeEnum.UserNotFound:
                             return LoginFlags.InvalidPass;
-                        case LoginResponse.CodeEnum.InvalidCustomer:
+                        case LoginResponse.CodeEnum.AspCustomerNotFound:
                             return LoginFlags.InvalidAspCustomer;
-                        case LoginResponse.CodeEnum.DoesNotHavePermission:
+                        case LoginResponse.CodeEnum.NotAllowLogin:
                             if (string.IsNullOrEmpty(result.Message))//没权限
                                 CommonTools.ShowMsg("帐号“{0}”不允许登录系统，请联系管理员开通帐号和权限！", ctx.Account);
                             else//服务器返回了提示信息
@@ -174,11 +174,11 @@ namespace GARTEDOR.Login.LOGIN
                         case LoginResponse.CodeEnum.TooMuchOnline:
                             CommonTools.ShowWarning("当前在线的用户数达到企业账号数量的上限，服务器不再允许连接。\r\n可通过购买新的账号以增加允许同时在线的用户数量。");
                             return LoginFlags.TooMuchOnline;
-                        case LoginResponse.CodeEnum.NeedUpgrade:
+                        case LoginResponse.CodeEnum.Upgrade:
                             Global.Login(response.Value);//使用服务器端的Version对象以便升级模块读取
 
                             return LoginFlags.Upgrade;
-                        case LoginResponse.CodeEnum.CrackisLogin:
+                        case LoginResponse.CodeEnum.IsLoginIn:
                             if (CommonTools.Confirm(response.Value.Message))
                             {
                                 return this.Login(ctx,true);
@@ -230,19 +230,19 @@ namespace GARTEDOR.Login.LOGIN
             }
             
 
-            GARTEDOR.RPC.SYS.LoginResponse.CodeEnum loginC = LoginResponse.CodeEnum.OK;
+            GARTEDOR.RPC.SYS.LoginResponse.CodeEnum loginC = LoginResponse.CodeEnum.Ok;
             if(emp == null)
             {
-                loginC = LoginResponse.CodeEnum.InvalidLogin;
+                loginC = LoginResponse.CodeEnum.UserNotFound;
             }
             else if (emp.Password != Security.MD5(ctx.Password))
             {
-                loginC = LoginResponse.CodeEnum.InvalidLogin;
+                loginC = LoginResponse.CodeEnum.UserNotFound;
             }
 
             switch (loginC)
             {
-                case GARTEDOR.RPC.SYS.LoginResponse.CodeEnum.OK :
+                case GARTEDOR.RPC.SYS.LoginResponse.CodeEnum.Ok :
                     try
                     {
                         GARTEDOR.CommonData.Global.Now = DateTime.Now;//重设系统时间。                        
@@ -274,7 +274,7 @@ namespace GARTEDOR.Login.LOGIN
                         return LoginFlags.InvalidPass;
                     }
                     
-                case LoginResponse.CodeEnum.InvalidLogin:
+                case LoginResponse.CodeEnum.UserNotFound:
                     return LoginFlags.InvalidPass;
                 default :
                     return LoginFlags.Ok;

@@ -68,7 +68,7 @@ namespace GARTEDOR.MainUI.FinReceivable
             // Loads the payment-method and receipt-type lists in one server call. The combo items
             // are filled before base.OnLoad runs, so they are already present when the base form's
             // load handling runs.
-            Response<DataPack> resp = Rpc.Call<DataPack>(new ReceivedRequest() { ActionMode = ReceivedRequest.ActionType.GetPayTypeBillType });
+            Response<DataPack> resp = Rpc.Call<DataPack>(new ReceivedRequest() { ActionMode = ReceivedRequest.ActionType.GetBillTypeListAndPaymentTypeList });
             if (resp.IsDone)
             {
                 int i = 0;

@@ -124,7 +124,7 @@ namespace GARTEDOR.MainUI.Remind
 
 		private void Save()
 		{
-			EmployeeRequest request = new EmployeeRequest() { Action = EmployeeRequest.ActionType.Save, IsAutoRemind = Global.User.IsAutoRemind, EmpId = Global.User.EmpId };
+			EmployeeRequest request = new EmployeeRequest() { Action = EmployeeRequest.ActionType.UpdateIsAutoRemind, IsAutoRemind = Global.User.IsAutoRemind, EmpId = Global.User.EmpId };
 
 			var response = Rpc.Call<bool>(request);
 			if (!response.IsDone)

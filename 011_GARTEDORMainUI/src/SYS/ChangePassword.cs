@@ -117,7 +117,7 @@ namespace GARTEDOR.MainUI.SYS
 
             Response<bool> response = Rpc.Call<bool>(new EmployeeRequest()
             {
-                Action = EmployeeRequest.ActionType.ModifyPWD,
+                Action = EmployeeRequest.ActionType.ChangePassword,
                 EmpId = Global.User.EmpId,
                 Password = Security.MD5(this.txtNewPassword.Text)
             });

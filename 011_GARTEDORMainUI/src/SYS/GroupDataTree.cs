@@ -149,7 +149,7 @@ namespace GARTEDOR.MainUI.SYS
             // The update sends the full set of checked items for the group, so anything left
             // unchecked is not in the saved list.
             list.AddRange(base.GetCheckedDataList<GroupDatas>());
-            Response<bool> response = Rpc.Call<bool>(new GroupDatasRequest() { Action = GroupDatasRequest.ActionType.Update, GroupId = userGroup.GroupId, GroupDatasList = list });
+            Response<bool> response = Rpc.Call<bool>(new GroupDatasRequest() { Action = GroupDatasRequest.ActionType.Save, GroupId = userGroup.GroupId, GroupDatasList = list });
             // A completed call returns the service's own result, which may be false, with no
             // message shown.
             if (response.IsDone)
@@ -161,7 +161,7 @@ namespace GARTEDOR.MainUI.SYS
 
         private GroupDatasList GetGroupDatasList(string groupId)
         {
-            Response<GroupDatasList> response = Rpc.Call<GroupDatasList>(new GroupDatasRequest() { Action = GroupDatasRequest.ActionType.Select, GroupId = groupId });
+            Response<GroupDatasList> response = Rpc.Call<GroupDatasList>(new GroupDatasRequest() { Action = GroupDatasRequest.ActionType.Query, GroupId = groupId });
             if (response.IsDone)
                 return response.Value;
             CommonTools.ShowError(response.Exception);
@@ -190,7 +190,7 @@ namespace GARTEDOR.MainUI.SYS
 
             GroupDatasList list = new GroupDatasList();
             list.AddRange(base.GetCheckedDataList<GroupDatas>());
-            Response<bool> response = Rpc.Call<bool>(new GroupDatasRequest() { Action = GroupDatasRequest.ActionType.Update, GroupDatasList = list, GroupId = userGroup.GroupId });
+            Response<bool> response = Rpc.Call<bool>(new GroupDatasRequest() { Action = GroupDatasRequest.ActionType.Save, GroupDatasList = list, GroupId = userGroup.GroupId });
             if (response.IsDone)
             {
                 // Unlike Save, a completed call that returns false still shows an error message.

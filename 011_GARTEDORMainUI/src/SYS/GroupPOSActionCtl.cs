@@ -24,7 +24,7 @@ namespace GARTEDOR.MainUI.SYS
         {
             Response<PosGroupActions> response = Rpc.Call<PosGroupActions>(new GroupPOSActionRequest
             {
-                ActionMode = GroupPOSActionRequest.ActionType.GetPOSActions,
+                ActionMode = GroupPOSActionRequest.ActionType.Query,
                 GroupId = groupId
             });
 

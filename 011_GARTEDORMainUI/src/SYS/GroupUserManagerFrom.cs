@@ -161,7 +161,7 @@ namespace GARTEDOR.MainUI.SYS {
 			} else {
 				user.Password = GARTEDOR.UtilityTools.Security.MD5(user.Password);
 
-				Response<Employee> resp = Rpc.Call<Employee>(new EmployeeRequest { Action = EmployeeRequest.ActionType.ModifyEmployee, Employee = user });
+				Response<Employee> resp = Rpc.Call<Employee>(new EmployeeRequest { Action = EmployeeRequest.ActionType.Update, Employee = user });
 				if (resp.IsDone) {
 					user.Copy(resp.Value);
 

@@ -260,7 +260,7 @@ namespace GARTEDOR.MainUI.SYS
 
             Response<bool> response = Rpc.Call<bool>(new UserActionsRequest()
                 {
-                    Action = UserActionsRequest.ActionType.SaveUserActions,
+                    Action = UserActionsRequest.ActionType.Save,
                     UserId = user.EmpId,
                     UserActionsList = userActionsList
                 });
@@ -282,7 +282,7 @@ namespace GARTEDOR.MainUI.SYS
         {
             Response<UserActionsList> response = Rpc.Call<UserActionsList>(new UserActionsRequest()
             {
-                Action = UserActionsRequest.ActionType.QueryUserActions,
+                Action = UserActionsRequest.ActionType.Query,
                 UserId = userId
             });
 

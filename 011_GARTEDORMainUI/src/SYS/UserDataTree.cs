@@ -234,7 +234,7 @@ namespace GARTEDOR.MainUI.SYS
 
             Response<bool> response = Rpc.Call<bool>(new UserDatasRequest()
                 {
-                    Action = UserDatasRequest.ActionType.SaveUserDatas,
+                    Action = UserDatasRequest.ActionType.Save,
                     UserId = user.EmpId,
                     UserDatasList = userDatasList
                 });
@@ -256,7 +256,7 @@ namespace GARTEDOR.MainUI.SYS
         {
             Response<UserDatasList> response = Rpc.Call<UserDatasList>(new UserDatasRequest()
             {
-                Action = UserDatasRequest.ActionType.QueryUserDatas,
+                Action = UserDatasRequest.ActionType.Query,
                 UserId = userId
             });
 

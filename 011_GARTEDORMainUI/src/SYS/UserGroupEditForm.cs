@@ -67,7 +67,7 @@ namespace GARTEDOR.MainUI.SYS
             userGroup.GroupId = Sequence.NewKey();
             userGroup.CreatedBy = Global.User.EmpName;
             userGroup.CompanyId = Global.LoginInfo.CompInfo.ComId;
-            RequestAction = Actions.Create;
+            RequestAction = Actions.Insert;
             SetEditState();
         }
 
@@ -89,7 +89,7 @@ namespace GARTEDOR.MainUI.SYS
                 return;
             }
 
-            RequestAction = Actions.Modify;
+            RequestAction = Actions.Update;
             userGroup.UpdatedBy = Global.User.EmpName;
             // Rebinding to the given group makes it the current item that Save reads and sends.
             bindingSource.DataSource = userGroup;
@@ -156,7 +156,7 @@ namespace GARTEDOR.MainUI.SYS
 
             switch (RequestAction)
             {
-                case Actions.Create:
+                case Actions.Insert:
                     if (CommonTools.Confirm("新增用户组资料保存成功！\r\n\r\n您需要继续新增用户组吗？"))
                     {
                         // Add replaces the bound object and sets RequestAction back to Create, so
@@ -165,7 +165,7 @@ namespace GARTEDOR.MainUI.SYS
                     }
                     break;
 
-                case Actions.Modify:
+                case Actions.Update:
                     CommonTools.ShowMsg("用户组资料已更新！");
                     break;
             }

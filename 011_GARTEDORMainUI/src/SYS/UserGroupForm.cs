@@ -229,7 +229,7 @@ namespace GARTEDOR.MainUI.SYS
         {
             switch (action)
             {
-                case Actions.Add:
+                case Actions.Insert:
                     // A new group is added at the end of the bound list.
                     this.bindingSource.Add(userGroup);
                     break;

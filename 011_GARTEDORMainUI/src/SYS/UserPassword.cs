@@ -83,7 +83,7 @@ namespace GARTEDOR.MainUI.SYS
             }
             var rep = Rpc.Call<bool>(new EmployeeRequest 
             { 
-                Action = EmployeeRequest.ActionType.ModifyPassword,
+                Action = EmployeeRequest.ActionType.ChangePassword,
                 EmpId = this.emp.EmpId,
                 Password = Security.MD5( this.txtNewPassword.Text) 
             });

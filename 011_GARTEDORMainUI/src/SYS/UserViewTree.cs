@@ -199,7 +199,7 @@ namespace GARTEDOR.MainUI.SYS
 
         private UserViewsList GetUserViewsList(string userId)
         {
-            Response<UserViewsList> response = Rpc.Call<UserViewsList>(new UserViewsRequest { Action = UserViewsRequest.ActionType.Get, UserId = userId });
+            Response<UserViewsList> response = Rpc.Call<UserViewsList>(new UserViewsRequest { Action = UserViewsRequest.ActionType.Query, UserId = userId });
             if (response.IsDone)
             {
                 return response.Value;

@@ -191,7 +191,7 @@ namespace GARTEDOR.MainUI.Stock
             lblTitle.Focus();
             bsCondition.EndEdit();
             StockImportRequest request = ControlUtil.Map<StockImportRequest>(pnlBase.Panel1);
-            request.ActionMode = StockImportRequest.Action.Search;
+            request.ActionMode = StockImportRequest.Action.Query;
             // Set explicitly after Map so the entity's number is the one sent, even if it is
             // partial or null.
             request.WarehouseNo = queryEntity.WarehouseNo;

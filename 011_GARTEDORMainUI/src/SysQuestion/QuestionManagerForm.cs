@@ -30,7 +30,7 @@ namespace GARTEDOR.MainUI.SysQuestion
             QuestionQueryRequest request = GetQueryRequest<QuestionQueryRequest>();
             // GetQueryRequest fills the request from the filter controls (questioner, date range,
             // state); only the action type is set here.
-            request.Action = QuestionQueryRequest.ActionType.QueryList;
+            request.Action = QuestionQueryRequest.ActionType.Query;
 
             //发送请求给服务器处理
             Response<QuestionList> response = Rpc.Call<QuestionList>(request);
@@ -113,7 +113,7 @@ namespace GARTEDOR.MainUI.SysQuestion
                     Response<bool> response = Rpc.Call<bool>(
                         new QuestionRequest()
                         {
-                            Action = QuestionRequest.ActionType.Delete,
+                            Action = QuestionRequest.ActionType.Del,
                             Question = question
                         });
 
@@ -181,7 +181,7 @@ namespace GARTEDOR.MainUI.SysQuestion
             //初始化请求对象
             AnswerRequest request = new AnswerRequest()
             {
-                Action = AnswerRequest.ActionType.QueryList,
+                Action = AnswerRequest.ActionType.QueryByQuestionId,
                 QuestionId=question.QuestionId
             };
             

@@ -168,7 +168,7 @@ namespace GARTEDOR.MainUI.SysSetting
                 {
                     EmpId = Global.User.EmpId,
                     SkinName = Global.User.SkinName,
-                    Action = EmployeeRequest.ActionType.SkinName
+                    Action = EmployeeRequest.ActionType.UpdateSkin
                 });
 
                 if (response.IsDone == false)

@@ -108,7 +108,7 @@ namespace GARTEDOR.MainUI.TryappUserAd
 		private static TryappUserAdviceTypeList GetTryappUserAdviceTypeList()
 		{
 			 TryappUserAdviceTypeRequest request = new TryappUserAdviceTypeRequest();
-			request.ActionMode = TryappUserAdviceTypeRequest.ActionType.GetAll;
+			request.ActionMode = TryappUserAdviceTypeRequest.ActionType.Query;
             Response<TryappUserAdviceTypeList> rep = Rpc.Call<TryappUserAdviceTypeList>(request);
 			
 			if (rep.IsDone)
@@ -129,7 +129,7 @@ namespace GARTEDOR.MainUI.TryappUserAd
 				return;
 			
 			 TryappUserAdviceRequest request = new TryappUserAdviceRequest();
-			request.ActionMode = TryappUserAdviceRequest.ActionType.AddNew;
+			request.ActionMode = TryappUserAdviceRequest.ActionType.Save;
 			request.VO = vo;
 			
             Response<TryappUserAdviceVO> rep = Rpc.Call<TryappUserAdviceVO>(request);
@@ -243,7 +243,7 @@ namespace GARTEDOR.MainUI.TryappUserAd
         private TryappUserAdviceVO Get(string pkId)
         {
 			TryappUserAdviceRequest request = new TryappUserAdviceRequest();
-			request.ActionMode = TryappUserAdviceRequest.ActionType.GetByPkId;
+			request.ActionMode = TryappUserAdviceRequest.ActionType.Get;
 			request.PkId = pkId;
 			
             Response<TryappUserAdviceVO> rep = Rpc.Call<TryappUserAdviceVO>(request);

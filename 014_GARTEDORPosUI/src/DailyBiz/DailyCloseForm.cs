@@ -583,7 +583,7 @@ namespace GARTEDOR.PosUI.DailyBiz
             if (!CommonTools.Confirm("确认取消对仓库 {0} 的 {1} 的日结吗？",Global.Shop.WarehouseName,dividedDate)) return;
 
             StoDailyCloseRequest req = new StoDailyCloseRequest();
-            req.ActionMode = StoDailyCloseRequest.ActionType.UnClose;
+            req.ActionMode = StoDailyCloseRequest.ActionType.AntiClose;
             
             req.WarehouseId = Global.Shop.WarehouseId;
             req.Date = dividedDate;

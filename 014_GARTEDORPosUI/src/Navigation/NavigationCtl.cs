@@ -171,7 +171,7 @@ namespace GARTEDOR.PosUI.Navigation
                 if (MachineUtil.IsUnkownMacAdd(mac)) return false;
                 Response<bool> res = Rpc.Call<bool>(new TryappUserAdviceRequest()
                 {
-                    ActionMode = TryappUserAdviceRequest.ActionType.IsCanSubmitAdvice,
+                    ActionMode = TryappUserAdviceRequest.ActionType.Check,
                     Mac = mac
                 });
                 if (res.IsDone)

@@ -70,7 +70,7 @@ namespace GARTEDOR.PosUI.Sys
                     {
                         EmpId = Global.User.EmpId,
                         SkinName = Global.User.SkinName,
-                        Action = EmployeeRequest.ActionType.ChangeSkin
+                        Action = EmployeeRequest.ActionType.UpdateSkin
                     });
                     if (!result.IsDone)
                     {

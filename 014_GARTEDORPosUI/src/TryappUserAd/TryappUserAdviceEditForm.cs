@@ -815,7 +815,7 @@ namespace GARTEDOR.PosUI.TryappUserAd
         {
             Response<TryappUserAdviceTypeList> res = Rpc.Call<TryappUserAdviceTypeList>(
                 new TryappUserAdviceTypeRequest(){
-                    ActionMode = TryappUserAdviceTypeRequest.ActionType.forAll
+                    ActionMode = TryappUserAdviceTypeRequest.ActionType.Query
                 }
             );
             if (res.IsDone)
@@ -957,7 +957,7 @@ namespace GARTEDOR.PosUI.TryappUserAd
             Response<TryappUserAdviceVO> res = Rpc.Call<TryappUserAdviceVO>(
                 new TryappUserAdviceRequest()
                 {
-                    ActionMode = TryappUserAdviceRequest.ActionType.ReadWithChildren,
+                    ActionMode = TryappUserAdviceRequest.ActionType.Get,
                     PkId = pkId
                 }
             );

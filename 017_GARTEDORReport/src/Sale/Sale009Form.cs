@@ -63,7 +63,7 @@ namespace GARTEDOR.Report.Sale
         private void Query()
         {
             Sale009Request queryRequest = GetQueryRequest<Sale009Request>();
-            queryRequest.ActionMode = Sale009Request.ActionType.LIST;
+            queryRequest.ActionMode = Sale009Request.ActionType.QueryROSale009List;
             // The salesperson filter is sent as the displayed name; the EmpId kept in Tag is not
             // used here.
             queryRequest.EmpName = beEmpName.Text;

@@ -157,7 +157,7 @@ namespace GARTEDOR.Report.Wholesale
                 // The request is built from the form's filter controls. LeftDates is set
                 // separately here, and the spin value's decimal part is truncated by the int cast.
                 var request = this.GetQueryRequest<ReceivableAlterQueryRequest>();
-                request.ActionMode = ReceivableAlterQueryRequest.ActionType.查询;
+                request.ActionMode = ReceivableAlterQueryRequest.ActionType.Query;
                 request.LeftDates = (int)this.txtLeftDates.Value;
                 var r = Rpc.Call<ReceivableAlterQueryList>(request);
                 if (r.IsDone)

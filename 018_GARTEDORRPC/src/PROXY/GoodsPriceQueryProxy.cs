@@ -1,7 +1,6 @@
 using System;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
-using System.Windows.Browser;
 
 namespace GARTEDOR.RPC.PROXY
 {

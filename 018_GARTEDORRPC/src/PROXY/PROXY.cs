@@ -1,6 +1,6 @@
 using System;
 using GARTEDOR.MOD;
-namespace GARTEDOR.RPC.PROXY
+namespace GARTEDOR.RPC
 {
 	#region 代理基础类
 	/// <summary>
@@ -64,6 +64,9 @@ namespace GARTEDOR.RPC.PROXY
 		#endregion
 	}
 	#endregion
+
+	namespace PROXY
+	{
 
 	#region 词典
 	/// <summary>
@@ -689,4 +692,5 @@ namespace GARTEDOR.RPC.PROXY
 	}
 	#endregion
 	
+	}
 }

@@ -6,7 +6,7 @@ namespace GARTEDOR.RPC.PROXY {
   /// Thin static wrappers that pass their arguments, in order, to the named "VipIntegralRecordDO"
   /// remote operation.
   /// </summary>
-  public abstract class VipIntegralRecordProxy : GARTEDOR.RPC.PROXY.ProxyBase {
+  public abstract class VipIntegralRecordProxy : GARTEDOR.RPC.ProxyBase {
     public static GARTEDOR.MOD.VipIntegralRecord Get(System.String detailId) { return Call <GARTEDOR.MOD.VipIntegralRecord>("VipIntegralRecordDO.get", detailId); }
     public static GARTEDOR.MOD.VipIntegralRecord Get(System.String detailId, System.DateTime version) { return Call <GARTEDOR.MOD.VipIntegralRecord>("VipIntegralRecordDO.get", detailId); }
     public static System.Int32 Count() { return Call <System.Int32>("VipIntegralRecordDO.count"); }
@@ -62,7 +62,7 @@ namespace GARTEDOR.RPC.PROXY {
   /// <summary>
   /// Same wrapper pattern for "VipIntegralAdjustDO", keyed by billId.
   /// </summary>
-  public abstract class VipIntegralAdjustProxy : GARTEDOR.RPC.PROXY.ProxyBase {
+  public abstract class VipIntegralAdjustProxy : GARTEDOR.RPC.ProxyBase {
     public static GARTEDOR.MOD.VipIntegralAdjust Get(System.String billId) { return Call <GARTEDOR.MOD.VipIntegralAdjust>("VipIntegralAdjustDO.get", billId); }
     public static GARTEDOR.MOD.VipIntegralAdjust Get(System.String billId, System.DateTime version) { return Call <GARTEDOR.MOD.VipIntegralAdjust>("VipIntegralAdjustDO.get", billId); }
     public static System.Int32 Count() { return Call <System.Int32>("VipIntegralAdjustDO.count"); }

@@ -24,7 +24,8 @@ namespace GARTEDOR.RPC.SYS
             Audit,
             AntiAudit,
             Update,
-            Delete
+            Delete,
+            Insert
         }
 
     }

@@ -12,7 +12,9 @@ namespace GARTEDOR.RPC.SYS {
 
             Save,				// 保存
             GetLastStockList,
-            GetAllPrices
+            GetAllPrices,
+            New,
+            ComputePrice
         }
 
         public Action ActionMode;

@@ -22,7 +22,8 @@ namespace GARTEDOR.RPC.SYS{
 			GetByMac,//根据Mac地址获取当前账号或试用信息
 			Save,
             Delete,
-            SaveNeglectedMac//保存无须验证的机器
+            SaveNeglectedMac,//保存无须验证的机器
+            Exists
         }
 	}
 }

@@ -10,7 +10,8 @@ namespace GARTEDOR.RPC.SYS
             Query,
             Insert,
             Delete,
-            Update
+            Update,
+            Sort
         }
 
         public ActionType ActionMode;

@@ -125,7 +125,7 @@ namespace GARTEDOR.SalesUI.RetailMultiplesIntergral {
         /// </summary>
         private void LoadBill(string pkId, DateTime version) {
             Response<RetailMultiplesIntegral> response = Rpc.Call<RetailMultiplesIntegral>(new RetailMultiplesIntegralRequest() {
-                ActionMode = RetailMultiplesIntegralRequest.ActionType.Fetch,
+                ActionMode = RetailMultiplesIntegralRequest.ActionType.Get,
                 PKId = pkId,
                 Version = version
             });

@@ -717,7 +717,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
       {
           // Version is passed with the key. A null value with a successful call means the bill no
           // longer matches that version.
-          var response = Rpc.Call<RetailSpePromotionVO>(new RetailSpePromotionRequest { ActinMode = RetailSpePromotionRequest.ActionType.GetByPK, BillId = billId, Version = version });
+          var response = Rpc.Call<RetailSpePromotionVO>(new RetailSpePromotionRequest { ActinMode = RetailSpePromotionRequest.ActionType.Get, BillId = billId, Version = version });
           if (response.IsDone)
           {
               if (response.Value == null)

@@ -924,7 +924,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
         {
             // A FIND request by bill Id returns the header, detail list and range Id together.
             Response<RetailSpePromotionVO> rmp = Rpc.Call<RetailSpePromotionVO>(
-                new RetailSpePromotionRequest { ActinMode = RetailSpePromotionRequest.ActionType.FIND, BillId=billId});
+                new RetailSpePromotionRequest { ActinMode = RetailSpePromotionRequest.ActionType.Get, BillId=billId});
             if (rmp.IsDone)
             {
                 return rmp.Value;

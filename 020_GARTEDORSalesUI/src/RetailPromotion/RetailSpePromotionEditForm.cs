@@ -57,7 +57,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
             base.OnLoad(e);
             if (ControlUtil.IsDesignMode(this)) return;
 
-            Response<DataPack> response = Rpc.Call<DataPack>(new RetailSpePromotionRequest() { ActinMode = RetailSpePromotionRequest.ActionType.Init });
+            Response<DataPack> response = Rpc.Call<DataPack>(new RetailSpePromotionRequest() { ActinMode = RetailSpePromotionRequest.ActionType.Load });
             if (response.IsDone)
             {
                 DataPack pack = response.Value;

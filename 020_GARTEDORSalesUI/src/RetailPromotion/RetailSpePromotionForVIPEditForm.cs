@@ -829,7 +829,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
         public static RetailSpePromotionVO GetVO(string billId, DateTime version)
         {
             Response<RetailSpePromotionVO> res = Rpc.Call(
-                new RetailSpePromotionRequest { ActinMode = RetailSpePromotionRequest.ActionType.View, BillId = billId, Version = version });
+                new RetailSpePromotionRequest { ActinMode = RetailSpePromotionRequest.ActionType.GetWithVersion, BillId = billId, Version = version });
             if (res.IsDone)
             {
                 if (res.Value == null)

@@ -51,7 +51,7 @@ namespace GARTEDOR.SelectData.GoodsRefInfo
                 {
                     var response = Rpc.Call<Goods>(new GoodsRequest
                                                     {
-                                                        Action = GoodsRequest.ActionType.GetById,
+                                                        Action = GoodsRequest.ActionType.Get,
                                                         PkId = goodsId
                                                     });
                     if (response.IsDone)

@@ -58,7 +58,7 @@ namespace GARTEDOR.SelectData.GoodsRefInfo
             {
                 Response<GoodsIcon> res = Rpc.Call<GoodsIcon>(
                     new GoodsImageRequest() { 
-                        ActionMode = GoodsImageRequest.ActionType.GetByGoodsId, 
+                        ActionMode = GoodsImageRequest.ActionType.GetIcon, 
                         GoodsId = goodsId });
                 // A null value is not cached, so the next load of that id calls the server again.
                 if (res.IsDone)
@@ -117,7 +117,7 @@ namespace GARTEDOR.SelectData.GoodsRefInfo
                 {
                     Response<GoodsImg> res = Rpc.Call<GoodsImg>(
                         new GoodsImageRequest() { 
-                            ActionMode = GoodsImageRequest.ActionType.GetImgByGoodsId, 
+                            ActionMode = GoodsImageRequest.ActionType.GetImage, 
                             GoodsId = goodsId });
                     if (res.IsDone)
                     {

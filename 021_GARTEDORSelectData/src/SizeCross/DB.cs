@@ -70,7 +70,7 @@ namespace GARTEDOR.SelectData.SizeCross
             {
                 SizeValueGroupRequest request = new SizeValueGroupRequest();
                 request.GoodsNo = goodsNo;
-                request.ActionMode = SizeValueGroupRequest.ActionType.FindByGoodsNo;
+                request.ActionMode = SizeValueGroupRequest.ActionType.getByGoodsNo;
                 Response<SizeValueGroupDetailList> response = Rpc.Call<SizeValueGroupDetailList>(request);
                 if (response.IsDone && response.Value != null)
                 {
@@ -95,7 +95,7 @@ namespace GARTEDOR.SelectData.SizeCross
             {              
                 SizeValueGroupRequest request = new SizeValueGroupRequest();
                 request.GoodsNo = goodsNo;
-                request.ActionMode = SizeValueGroupRequest.ActionType.FindByGoodsNo;
+                request.ActionMode = SizeValueGroupRequest.ActionType.getByGoodsNo;
                 Response<SizeValueGroupDetailList> response = Rpc.Call<SizeValueGroupDetailList>(request);
                 if (response.IsDone && response.Value != null && response.Value.Count > 0)
                 {
@@ -144,7 +144,7 @@ namespace GARTEDOR.SelectData.SizeCross
                 {
                     SizeValueGroupRequest request = new SizeValueGroupRequest();
                     request.GoodsNo = goodsNo;
-                    request.ActionMode = SizeValueGroupRequest.ActionType.FindByGoodsNo;
+                    request.ActionMode = SizeValueGroupRequest.ActionType.getByGoodsNo;
                     Response<SizeValueGroupDetailList> response = Rpc.Call<SizeValueGroupDetailList>(request);
                     // Unlike the other overloads, a done response with a null value is not checked
                     // here.

@@ -164,7 +164,7 @@ namespace GARTEDOR.PosUI
         {
             //明细数据
             StockBizDetailRequest request = GetQueryRequest<StockBizDetailRequest>();
-            request.ActionMode = StockBizDetailRequest.ActionType.Select;
+            request.ActionMode = StockBizDetailRequest.ActionType.Query;
             // Tag is set only by the goods type picker, so typed text is ignored. It stays null
             // until a type has been picked.
             request.GoodsTypeCode = txtGoodsTypeId.Tag as String;

@@ -177,7 +177,7 @@ namespace GARTEDOR.StockUI {
 
         private ApplyDeliverGoodsVO GetApplyDeliverGoodsVO(string billId) {
             ApplyDeliverGoodsRequest request = new ApplyDeliverGoodsRequest();
-            request.ActionMode = ApplyDeliverGoodsRequest.ActionType.View;
+            request.ActionMode = ApplyDeliverGoodsRequest.ActionType.Get;
             request.PkId = billId;
             Response<ApplyDeliverGoodsVO> response = Rpc.Call<ApplyDeliverGoodsVO>(request);
             if (response.IsDone) {

@@ -186,7 +186,7 @@ namespace GARTEDOR.StockUI
             var req = new SafetyStockRequest();
             req.Safety = this.safety;
 
-            req.Action = Actions.Add;
+            req.Action = Actions.Insert;
 
             Response<bool> resp = Rpc.Call<bool>(req);
 
@@ -227,7 +227,7 @@ namespace GARTEDOR.StockUI
         {
             //调用RPC处理
             var req = new SafetyStockRequest();
-            req.Action = Actions.Modify;//修改
+            req.Action = Actions.Update;//修改
             req.Safety = this.safety;
 
             Response<bool> resp = Rpc.Call<bool>(req);

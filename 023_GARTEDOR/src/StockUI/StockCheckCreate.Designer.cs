@@ -595,7 +595,7 @@ namespace GARTEDOR.StockUI
 
                 // 保存单据
                 StoCheckRequest request = new StoCheckRequest();
-                request.ActionMode = StoCheckRequest.ActionType.DoSave;
+                request.ActionMode = StoCheckRequest.ActionType.Create;
                 request.VO.MasterBill = stoCheck;
 
                 if (request.Save(out ex))

@@ -133,7 +133,7 @@ namespace GARTEDOR.StockUI
                 request.BillId = this.Current.BillId;
 
                 request.Version = this.Current.Version;
-                request.Action = Actions.Del;
+                request.Action = Actions.Delete;
 
                 // The row is removed locally only when the call completes and returns true. In
                 // every other case the error is shown and the list is left unchanged.

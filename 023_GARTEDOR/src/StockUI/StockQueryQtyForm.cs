@@ -204,7 +204,7 @@ namespace GARTEDOR.StockUI
             this.gridView.OptionsView.RowAutoHeight = false;
             this.gridView.RowHeight = -1;
             StockQueryRequest request = base.GetQueryRequest<StockQueryRequest>();
-            request.ActionMode = StockQueryRequest.ActionType.Default;
+            request.ActionMode = StockQueryRequest.ActionType.Query;
             request.HasStock = this.cheHasStock.Checked;
             int rowCount = 9999999;
             if (!int.TryParse(this.cmbRowcount.Text, out rowCount))

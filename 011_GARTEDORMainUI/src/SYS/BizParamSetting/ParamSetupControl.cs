@@ -48,7 +48,7 @@ namespace GARTEDOR.MainUI.SYS.BizParamSetting
         {
             // Loads into the existing config instance instead of replacing it, because bsParam is
             // bound to that object in the constructor.
-            var response = Rpc.Call<MOD.BizParamConfig>(new BizParamRequest() { ActionMode = BizParamRequest.ActionType.SELECT });
+            var response = Rpc.Call<MOD.BizParamConfig>(new BizParamRequest() { ActionMode = BizParamRequest.ActionType.Load });
             if (response.IsDone)
             {
                 config.Copy(response.Value);
@@ -84,7 +84,7 @@ namespace GARTEDOR.MainUI.SYS.BizParamSetting
 
         public bool Save()
         {
-            var response = Rpc.Call<MOD.BizParamConfig>(new BizParamRequest() { ActionMode = BizParamRequest.ActionType.UPDATE, BizParamConfig = config });
+            var response = Rpc.Call<MOD.BizParamConfig>(new BizParamRequest() { ActionMode = BizParamRequest.ActionType.Save, BizParamConfig = config });
             if (response.IsDone)
             {
                 // The server's copy is taken back so that flags derived on save, such as

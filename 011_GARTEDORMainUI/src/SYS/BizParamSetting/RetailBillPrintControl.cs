@@ -35,7 +35,7 @@ namespace GARTEDOR.MainUI.SYS.BizParamSetting
             Response<RetailBillPrint> rsp;
             rsp = Rpc.Call<RetailBillPrint>(new RetailBillPrintRequest
             {
-                PrintAction = RetailBillPrintRequest.ActionMode.Select,
+                PrintAction = RetailBillPrintRequest.ActionMode.Get,
                 BillId = "1"
             });
             if (rsp.IsDone)
@@ -99,7 +99,7 @@ namespace GARTEDOR.MainUI.SYS.BizParamSetting
             Response<bool> rsp;
             rsp = Rpc.Call<bool>(new RetailBillPrintRequest
             {
-                PrintAction = RetailBillPrintRequest.ActionMode.Save,
+                PrintAction = RetailBillPrintRequest.ActionMode.Update,
                 RetailBillPrint = obj,
             });
             if (!rsp.IsDone)
