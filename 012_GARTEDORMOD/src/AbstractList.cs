@@ -53,6 +53,37 @@ namespace GARTEDOR.MOD
                 OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
         }
 
+        /// <summary>
+        /// 集合变化 (未被派生类接管时) 经此发出; 派生类可在此挂接新增的项。
+        /// </summary>
+        protected virtual void OnItemChanged(ListChangedEventArgs ev)
+        {
+            OnListChanged(ev);
+        }
+
+        protected override void OnInsertComplete(int index, object value)
+        {
+            IsModified = true;
+            OnItemChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+        }
+
+        protected override void OnRemoveComplete(int index, object value)
+        {
+            IsModified = true;
+            OnItemChanged(new ListChangedEventArgs(ListChangedType.ItemDeleted, index));
+        }
+
+        protected override void OnSetComplete(int index, object oldValue, object newValue)
+        {
+            IsModified = true;
+            OnItemChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
+        }
+
+        protected override void OnClearComplete()
+        {
+            OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
+        }
+
         #region 集合操作
 
         public T this[int index]
@@ -223,6 +254,21 @@ namespace GARTEDOR.MOD
                     continue;
                 keys.Add(key, true);
                 result.Add(item);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 各项键值去重 (保持顺序, 忽略 null)。
+        /// </summary>
+        public IList<TFIELD> Unique<TFIELD>(LinQ.Func<T, TFIELD> func)
+        {
+            List<TFIELD> result = new List<TFIELD>();
+            foreach (T item in InnerList)
+            {
+                TFIELD key = func(item);
+                if (!ReferenceEquals(key, null) && !result.Contains(key))
+                    result.Add(key);
             }
             return result;
         }

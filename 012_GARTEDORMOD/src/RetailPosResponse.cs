@@ -5,7 +5,7 @@ namespace GARTEDOR.MOD {
     /// 销售
     /// 销售
     /// </summary>
-    [global::JavaClass("GARTEDOR.MOD.RetailPosResponse")]
+    [JavaClass("GARTEDOR.MOD.RetailPosResponse")]
     public class RetailPosResponse {
         /// <summary>
         /// 主单

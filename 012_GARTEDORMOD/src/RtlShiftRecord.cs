@@ -9,7 +9,7 @@ namespace GARTEDOR.MOD {
     /// 班次记录
     /// 班次记录
     /// </summary>
-    [global::JavaClass("GARTEDOR.MOD.RtlShiftRecord")]
+    [JavaClass("GARTEDOR.MOD.RtlShiftRecord")]
     public class RtlShiftRecord : IEditableObject, INotifyPropertyChanged {
         /// <summary>
         /// 班次ID【类型:C 长度:40】

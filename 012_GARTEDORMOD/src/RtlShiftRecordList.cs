@@ -7,8 +7,8 @@ namespace GARTEDOR.MOD {
     /// RtlShiftRecordList
     /// RtlShiftRecordList
     /// </summary>
-    [global::JavaClass("GARTEDOR.MOD.RtlShiftRecordList")]
-    public class RtlShiftRecordList : global::AbstractList<RtlShiftRecord> {
+    [JavaClass("GARTEDOR.MOD.RtlShiftRecordList")]
+    public class RtlShiftRecordList : AbstractList<RtlShiftRecord> {
         /// <summary>
         /// 验证
         /// </summary>

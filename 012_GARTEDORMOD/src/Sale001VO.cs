@@ -4,7 +4,7 @@ namespace GARTEDOR.MOD {
     /// <summary>
     /// 商品模糊查询
     /// </summary>
-    [global::JavaClass("GARTEDOR.MOD.Sale001VO")]
+    [JavaClass("GARTEDOR.MOD.Sale001VO")]
     public class Sale001VO {
         /// <summary>
         /// Both members are created here, so neither is null after construction.

@@ -3,6 +3,7 @@
  */
 using System;
 using System.Collections.Generic;
+using GARTEDOR.MOD.LinQ;
 
 namespace GARTEDOR.MOD
 {

@@ -1,6 +1,6 @@
 namespace GARTEDOR.MOD {
-    [global::JavaClass("GARTEDOR.MOD.SaleOrderFollowQueryList")]
-    public class SaleOrderFollowQueryList : global::AbstractList<SaleOrderFollowQuery> {
+    [JavaClass("GARTEDOR.MOD.SaleOrderFollowQueryList")]
+    public class SaleOrderFollowQueryList : AbstractList<SaleOrderFollowQuery> {
         /// <summary>
         /// Detach every item before the list empties, so cleared items stop calling Item_Changed on
         /// this list.

@@ -8,8 +8,8 @@ namespace GARTEDOR.MOD {
     /// 订单列表
     /// 订单列表
     /// </summary>
-    [global::JavaClass("GARTEDOR.MOD.SaleOrderList")]
-    public class SaleOrderList : global::AbstractList<SaleOrder> {
+    [JavaClass("GARTEDOR.MOD.SaleOrderList")]
+    public class SaleOrderList : AbstractList<SaleOrder> {
         /// <summary>
         /// 订单列表
         /// </summary>

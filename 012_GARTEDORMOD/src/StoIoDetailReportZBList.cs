@@ -2,7 +2,7 @@ using System.ComponentModel;
 
 namespace GARTEDOR.MOD {
     [JavaClass("GARTEDOR.MOD.StoIoDetailReportZBList")]
-    public class StoIoDetailReportZBList : global::GARTEDOR.Common.AbstractList<StoIoDetailReportZB> {
+    public class StoIoDetailReportZBList : AbstractList<StoIoDetailReportZB> {
         
         public StoIoDetailReportZBList() {
             

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using GARTEDOR.MOD.Properties;
 
 namespace GARTEDOR.MOD
 {

@@ -1,5 +1,4 @@
 using System;
-using Evtalor.Java.Lang;
 
 namespace GARTEDOR.MOD
 {

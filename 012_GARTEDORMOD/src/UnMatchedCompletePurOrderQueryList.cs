@@ -1,10 +1,9 @@
 namespace GARTEDOR.MOD
 {
-    using Evtalor.Java.Lang;
 
     // Name:UnMatchedCompletePurOrderQuery
 
-    [Evtalor.Java.Lang.JavaClassAttribute( "GARTEDOR.MOD.UnMatchedCompletePurOrderQueryList" )]
+    [JavaClassAttribute( "GARTEDOR.MOD.UnMatchedCompletePurOrderQueryList" )]
     public class UnMatchedCompletePurOrderQueryList : AbstractList<UnMatchedCompletePurOrderQuery>
     {
 

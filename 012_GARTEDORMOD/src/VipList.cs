@@ -1,6 +1,5 @@
 namespace GARTEDOR.MOD
 {
-    using Evtalor.Java.Lang;
 
     // Name:Vip
 

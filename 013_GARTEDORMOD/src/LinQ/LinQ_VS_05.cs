@@ -15,7 +15,7 @@ namespace GARTEDOR.MOD.LinQ
         /// Routes through the indexed overload, so nulls are skipped there and action never
         /// receives one.
         /// </summary>
-        public static void ForEach<T_INPUT>(IEnumerable<T_INPUT> array, Action<T_INPUT> action)
+        public static void ForEach<T_INPUT>(this IEnumerable<T_INPUT> array, Action<T_INPUT> action)
         {
             ForEach(array, (input, index) =>
             {
@@ -43,7 +43,7 @@ namespace GARTEDOR.MOD.LinQ
         /// The index advances for null elements too, so it matches the position in the source even
         /// though action is not called for them.
         /// </summary>
-        public static void ForEach<T_INPUT>(IEnumerable<T_INPUT> array, ActionAndIndex<T_INPUT> action)
+        public static void ForEach<T_INPUT>(this IEnumerable<T_INPUT> array, ActionAndIndex<T_INPUT> action)
         {
             int index = 0;
 
@@ -72,7 +72,7 @@ namespace GARTEDOR.MOD.LinQ
         /// <summary>
         /// Unlike ForEach, null elements are not skipped here, so action can receive null.
         /// </summary>
-        public static void ForReverse<T_INPUT>(IEnumerable<T_INPUT> array, Action<T_INPUT> action)
+        public static void ForReverse<T_INPUT>(this IEnumerable<T_INPUT> array, Action<T_INPUT> action)
         {
             ForReverse(array, (input, index) =>
             {
@@ -105,7 +105,7 @@ namespace GARTEDOR.MOD.LinQ
         /// Copies the input first. The index passed to action is the element's original forward
         /// position, counting down to 0.
         /// </summary>
-        public static void ForReverse<T_INPUT>(IEnumerable<T_INPUT> array, ActionAndIndex<T_INPUT> action)
+        public static void ForReverse<T_INPUT>(this IEnumerable<T_INPUT> array, ActionAndIndex<T_INPUT> action)
         {
             List<T_INPUT> list = new List<T_INPUT>(array);
 
@@ -116,7 +116,7 @@ namespace GARTEDOR.MOD.LinQ
             }
         }
 
-        public static IList<T_RESULT> Select<T_INPUT, T_RESULT>(IEnumerable<T_INPUT> array, Func<T_INPUT, T_RESULT> resultReturn)
+        public static IList<T_RESULT> Select<T_INPUT, T_RESULT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, T_RESULT> resultReturn)
         {
             // The always-true filter makes every item reach the projection, and a null valid
             // disables post-filtering.
@@ -127,7 +127,7 @@ namespace GARTEDOR.MOD.LinQ
         /// A null where selects nothing, so the result is empty. A null valid keeps every projected
         /// result.
         /// </summary>
-        public static IList<T_RESULT> Select<T_INPUT, T_RESULT>(IEnumerable<T_INPUT> array, Func<T_INPUT, bool> where, Predicate<T_RESULT> valid, Func<T_INPUT, T_RESULT> resultReturn)
+        public static IList<T_RESULT> Select<T_INPUT, T_RESULT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, bool> where, Predicate<T_RESULT> valid, Func<T_INPUT, T_RESULT> resultReturn)
         {
             IList<T_RESULT> list = new List<T_RESULT>();
 
@@ -158,7 +158,7 @@ namespace GARTEDOR.MOD.LinQ
         /// <summary>
         /// Same as the four-argument overload, but without a check on the projected result.
         /// </summary>
-        public static IList<T_RESULT> Select<T_INPUT, T_RESULT>(IEnumerable<T_INPUT> array, Func<T_INPUT, bool> where, Func<T_INPUT, T_RESULT> resultReturn)
+        public static IList<T_RESULT> Select<T_INPUT, T_RESULT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, bool> where, Func<T_INPUT, T_RESULT> resultReturn)
         {
             IList<T_RESULT> list = new List<T_RESULT>();
 
@@ -208,7 +208,7 @@ namespace GARTEDOR.MOD.LinQ
         /// Despite the name, this does not stop at the first false condition. It calls action on
         /// every non-null item that passes.
         /// </summary>
-        public static void While<T_INPUT>(IEnumerable<T_INPUT> array, Predicate<T_INPUT> condition, Action<T_INPUT> action)
+        public static void While<T_INPUT>(this IEnumerable<T_INPUT> array, Predicate<T_INPUT> condition, Action<T_INPUT> action)
         {
             foreach (var input in array)
             {
@@ -242,7 +242,7 @@ namespace GARTEDOR.MOD.LinQ
         /// Adds in the default unchecked context unless the build enables checked arithmetic, so an
         /// int total past int.MaxValue wraps around. A null func yields 0.
         /// </summary>
-        public static int Sum<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, int> func)
+        public static int Sum<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, int> func)
         {
             int sum = 0;
 
@@ -274,7 +274,7 @@ namespace GARTEDOR.MOD.LinQ
             return sum;
         }
 
-        public static int? Sum<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, int?> func)
+        public static int? Sum<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, int?> func)
         {
             // Starts as null, not zero. The result stays null unless at least one projection has a
             // value: values 2, null and 3 give 5, and all null gives null.
@@ -318,7 +318,7 @@ namespace GARTEDOR.MOD.LinQ
             return sum;
         }
 
-        public static decimal Sum<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, decimal> func)
+        public static decimal Sum<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, decimal> func)
         {
             decimal sum = 0;
 
@@ -350,7 +350,7 @@ namespace GARTEDOR.MOD.LinQ
             return sum;
         }
 
-        public static decimal? Sum<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, decimal?> func)
+        public static decimal? Sum<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, decimal?> func)
         {
             decimal? sum = null;
 
@@ -392,7 +392,7 @@ namespace GARTEDOR.MOD.LinQ
             return sum;
         }
 
-        public static double Sum<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, double> func)
+        public static double Sum<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, double> func)
         {
             double sum = 0;
 
@@ -424,7 +424,7 @@ namespace GARTEDOR.MOD.LinQ
             return sum;
         }
 
-        public static double? Sum<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, double?> func)
+        public static double? Sum<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, double?> func)
         {
             double? sum = null;
 
@@ -466,7 +466,7 @@ namespace GARTEDOR.MOD.LinQ
             return sum;
         }
 
-        public static long Sum<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, long> func)
+        public static long Sum<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, long> func)
         {
             long sum = 0;
 
@@ -498,7 +498,7 @@ namespace GARTEDOR.MOD.LinQ
             return sum;
         }
 
-        public static long? Sum<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, long?> func)
+        public static long? Sum<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, long?> func)
         {
             long? sum = null;
 
@@ -544,7 +544,7 @@ namespace GARTEDOR.MOD.LinQ
         /// Nulls are already filtered by ForEach, so the inner check is redundant, and count covers
         /// only non-null items.
         /// </summary>
-        public static int Average<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, int> func)
+        public static int Average<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, int> func)
         {
             int bal = 0;
             int count = 0;
@@ -580,7 +580,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static int? Average<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, int?> func)
+        public static int? Average<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, int?> func)
         {
             int? bal = 0;
             int count = 0;
@@ -626,7 +626,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static decimal Average<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, decimal> func)
+        public static decimal Average<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, decimal> func)
         {
             decimal bal = 0;
             int count = 0;
@@ -661,7 +661,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static decimal? Average<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, decimal?> func)
+        public static decimal? Average<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, decimal?> func)
         {
             decimal? bal = 0;
             int count = 0;
@@ -705,7 +705,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static double Average<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, double> func)
+        public static double Average<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, double> func)
         {
             double bal = 0;
             int count = 0;
@@ -740,7 +740,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static double? Average<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, double?> func)
+        public static double? Average<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, double?> func)
         {
             double? bal = 0;
             int count = 0;
@@ -785,7 +785,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static long Average<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, long> func)
+        public static long Average<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, long> func)
         {
             long bal = 0;
             int count = 0;
@@ -821,7 +821,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static long? Average<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, long?> func)
+        public static long? Average<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, long?> func)
         {
             long? bal = 0;
             int count = 0;
@@ -865,7 +865,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static T_RESULT FirstOrDefault<T_RESULT>(IEnumerable<T_RESULT> array, Predicate<T_RESULT> condition)
+        public static T_RESULT FirstOrDefault<T_RESULT>(this IEnumerable<T_RESULT> array, Predicate<T_RESULT> condition)
         {
             foreach (var input in array)
             {
@@ -899,7 +899,7 @@ namespace GARTEDOR.MOD.LinQ
         /// Buffers the whole input so it can be scanned from the end. The first match from the back
         /// is returned, and null items are skipped.
         /// </summary>
-        public static T_RESULT LastOrDefault<T_RESULT>(IEnumerable<T_RESULT> array, Predicate<T_RESULT> condition)
+        public static T_RESULT LastOrDefault<T_RESULT>(this IEnumerable<T_RESULT> array, Predicate<T_RESULT> condition)
         {
             IList<T_RESULT> list = new List<T_RESULT>(array);
             int index = list.Count - 1;
@@ -953,7 +953,7 @@ namespace GARTEDOR.MOD.LinQ
         /// Keeps the first item seen for each key. Items whose key is null are dropped, and the
         /// output order follows Dictionary.Values rather than the input order.
         /// </summary>
-        public static ICollection<T_RESULT> Distinct<T_RESULT, T_KEY>(IEnumerable<T_RESULT> array, Func<T_RESULT, T_KEY> func)
+        public static ICollection<T_RESULT> Distinct<T_RESULT, T_KEY>(this IEnumerable<T_RESULT> array, Func<T_RESULT, T_KEY> func)
         {
             IDictionary<T_KEY, T_RESULT> dict = new Dictionary<T_KEY, T_RESULT>();
 
@@ -994,7 +994,7 @@ namespace GARTEDOR.MOD.LinQ
         /// <summary>
         /// func is never called with null. An empty or all-null input returns false.
         /// </summary>
-        public static bool Any<T_INPUT>(IEnumerable<T_INPUT> array, Func<T_INPUT, bool> func)
+        public static bool Any<T_INPUT>(this IEnumerable<T_INPUT> array, Func<T_INPUT, bool> func)
         {
             foreach (var input in array)
             {
@@ -1025,7 +1025,7 @@ namespace GARTEDOR.MOD.LinQ
         /// <summary>
         /// This returns true without reading or reordering its input.
         /// </summary>
-        public static bool OrderBy<T_INPUT, T_KEY>(IEnumerable<T_INPUT> array, Func<T_INPUT, T_KEY> selector)
+        public static bool OrderBy<T_INPUT, T_KEY>(this IEnumerable<T_INPUT> array, Func<T_INPUT, T_KEY> selector)
         {
             return true;
         }
@@ -1035,7 +1035,7 @@ namespace GARTEDOR.MOD.LinQ
             return true;
         }
 
-        public static bool OrderByDescending<T_INPUT, T_KEY>(IEnumerable<T_INPUT> array, Func<T_INPUT, T_KEY> selector)
+        public static bool OrderByDescending<T_INPUT, T_KEY>(this IEnumerable<T_INPUT> array, Func<T_INPUT, T_KEY> selector)
         {            
             return true;
         }
@@ -1049,7 +1049,7 @@ namespace GARTEDOR.MOD.LinQ
         /// Null elements are skipped and do not count toward count. A count of zero or less returns
         /// an empty list.
         /// </summary>
-        public static IEnumerable<T_RESULT> Take<T_RESULT>(IEnumerable<T_RESULT> array, int count)
+        public static IEnumerable<T_RESULT> Take<T_RESULT>(this IEnumerable<T_RESULT> array, int count)
         {
             IList<T_RESULT> list = new List<T_RESULT>();
 
@@ -1103,7 +1103,7 @@ namespace GARTEDOR.MOD.LinQ
         /// This filters rather than stopping at the first miss: every non-null item is tested. The
         /// index passed to match counts only non-null items.
         /// </summary>
-        public static IEnumerable<T_RESULT> TakeWhile<T_RESULT>(IEnumerable<T_RESULT> array, Func<T_RESULT, int, bool> match)
+        public static IEnumerable<T_RESULT> TakeWhile<T_RESULT>(this IEnumerable<T_RESULT> array, Func<T_RESULT, int, bool> match)
         {
             IList<T_RESULT> list = new List<T_RESULT>();
 
@@ -1145,7 +1145,7 @@ namespace GARTEDOR.MOD.LinQ
             return list;
         }
 
-        public static IEnumerable<T_RESULT> Union<T_RESULT>(IEnumerable<T_RESULT> array1, IEnumerable<T_RESULT> array2, Predicate<T_RESULT> compare)
+        public static IEnumerable<T_RESULT> Union<T_RESULT>(this IEnumerable<T_RESULT> array1, IEnumerable<T_RESULT> array2, Predicate<T_RESULT> compare)
         {
             // This overload returns null without reading its arguments.
             return null;
@@ -1159,7 +1159,7 @@ namespace GARTEDOR.MOD.LinQ
         /// <summary>
         /// Returns the item that carries the largest key, not the key itself.
         /// </summary>
-        public static T_RESULT Max<T_RESULT, T_KEY>(IEnumerable<T_RESULT> array, Func<T_RESULT, T_KEY> readKey) where T_KEY : IComparable
+        public static T_RESULT Max<T_RESULT, T_KEY>(this IEnumerable<T_RESULT> array, Func<T_RESULT, T_KEY> readKey) where T_KEY : IComparable
         {
             T_KEY maxKey = default(T_KEY);
             T_RESULT maxKeyItem = default(T_RESULT);
@@ -1240,7 +1240,7 @@ namespace GARTEDOR.MOD.LinQ
             return maxKeyItem;
         }
 
-        public static T_RESULT Min<T_RESULT, T_KEY>(IEnumerable<T_RESULT> array, Func<T_RESULT, T_KEY> readKey) where T_KEY : IComparable
+        public static T_RESULT Min<T_RESULT, T_KEY>(this IEnumerable<T_RESULT> array, Func<T_RESULT, T_KEY> readKey) where T_KEY : IComparable
         {
             T_KEY minKey = default(T_KEY);
             T_RESULT minKeyItem = default(T_RESULT);
@@ -1303,7 +1303,7 @@ namespace GARTEDOR.MOD.LinQ
             return -1;
         }
 
-        public static int Find<T_INPUT>(IEnumerable<T_INPUT> array, Predicate<T_INPUT> match)
+        public static int Find<T_INPUT>(this IEnumerable<T_INPUT> array, Predicate<T_INPUT> match)
         {
             int index = 0;
 
@@ -1331,7 +1331,7 @@ namespace GARTEDOR.MOD.LinQ
         /// Null items and items with a null key are dropped. Groups keep the input order within
         /// each list.
         /// </summary>
-        public static IDictionary<TFIELD, List<TRESULT>> GroupBy<TRESULT, TFIELD>(IEnumerable<TRESULT> source, Func<TRESULT, TFIELD> func)
+        public static IDictionary<TFIELD, List<TRESULT>> GroupBy<TRESULT, TFIELD>(this IEnumerable<TRESULT> source, Func<TRESULT, TFIELD> func)
         {
             IDictionary<TFIELD, List<TRESULT>> dict = new Dictionary<TFIELD, List<TRESULT>>();
 
@@ -1393,7 +1393,7 @@ namespace GARTEDOR.MOD.LinQ
             return dict;
         }
 
-        public static IDictionary<T_KEY, T_VAL> GroupJoin<T_KEY, T_VAL>(IEnumerable<T_VAL> array, Func<T_VAL, T_KEY> func)
+        public static IDictionary<T_KEY, T_VAL> GroupJoin<T_KEY, T_VAL>(this IEnumerable<T_VAL> array, Func<T_VAL, T_KEY> func)
         {
             return null;
         }
@@ -1402,7 +1402,7 @@ namespace GARTEDOR.MOD.LinQ
         /// Results that Convert maps to null are left out, so the output can be shorter than the
         /// input.
         /// </summary>
-        public static IEnumerable<T_RESULT> Cast<T_SOURCE, T_RESULT>(IEnumerable<T_SOURCE> array, Func<T_SOURCE, T_RESULT> Convert)
+        public static IEnumerable<T_RESULT> Cast<T_SOURCE, T_RESULT>(this IEnumerable<T_SOURCE> array, Func<T_SOURCE, T_RESULT> Convert)
         {
             IList<T_RESULT> list = new List<T_RESULT>();
 
@@ -1438,7 +1438,7 @@ namespace GARTEDOR.MOD.LinQ
             return Cast(list, Convert);
         }
 
-        public static T_RESULT[] CastToArray<T_SOURCE, T_RESULT>(IEnumerable<T_SOURCE> array, Func<T_SOURCE, T_RESULT> Convert)
+        public static T_RESULT[] CastToArray<T_SOURCE, T_RESULT>(this IEnumerable<T_SOURCE> array, Func<T_SOURCE, T_RESULT> Convert)
         {
             List<T_RESULT> list = new List<T_RESULT>();
 
@@ -1460,7 +1460,7 @@ namespace GARTEDOR.MOD.LinQ
         /// A null match counts every non-null item. The two ifs are exclusive, so no item is
         /// counted twice.
         /// </summary>
-        public static int Count<T_RESULT>(IEnumerable<T_RESULT> array, Predicate<T_RESULT> match)
+        public static int Count<T_RESULT>(this IEnumerable<T_RESULT> array, Predicate<T_RESULT> match)
         {
             int count = 0;
 
@@ -1501,7 +1501,7 @@ namespace GARTEDOR.MOD.LinQ
         /// Unlike Find, null elements are passed to predicate. Returns -1 when no element matches
         /// or predicate is null.
         /// </summary>
-        public static int IndexOf<TINPUT>(IEnumerable<TINPUT> source, Predicate<TINPUT> predicate)
+        public static int IndexOf<TINPUT>(this IEnumerable<TINPUT> source, Predicate<TINPUT> predicate)
         {
             int index = 0;
             foreach (var input in source)

@@ -3,7 +3,7 @@ using GARTEDOR.BLL;
 
 namespace GARTEDOR.MOD
 {
-    [Java.JavaClass("GARTEDOR.MOD.ReportData")]
+    [JavaClass("GARTEDOR.MOD.ReportData")]
     public class ReportData : IEditableObject, INotifyPropertyChanged
     {
         /// <summary>

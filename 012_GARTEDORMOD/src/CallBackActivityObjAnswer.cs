@@ -1,0 +1,181 @@
+using System;
+using System.ComponentModel;
+namespace GARTEDOR.MOD
+{
+    [JavaClass("GARTEDOR.MOD.CallBackActivityObjAnswer")]
+    public class CallBackActivityObjAnswer : IEditableObject, INotifyPropertyChanged
+    {
+        private string activityId;
+        private string detailId;
+        private string objDetailId;
+        private DateTime version;
+        [NonSerialized]
+        private CallBackActivityObjAnswer bak;
+        [NonSerialized]
+        private bool isModified = false;
+
+        public bool IsModified
+        {
+            get
+            {
+                return isModified;
+            }
+            set
+            {
+                isModified = value;
+            }
+        }
+        public delegate void ChangedHandler(CallBackActivityObjAnswer src, EventFlag flag);
+
+        public enum EventFlag : int
+        {
+            BeginEdit,CancelEdit,EndEdit,FldActivityId,FldDetailId,FldObjDetailId,FldVersion
+        }
+
+        public event ChangedHandler Changed;
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        #region Properties
+
+        public string ActivityId
+        {
+            get { return activityId; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(activityId, v))
+                {
+                    activityId = v;
+                    OnChange(EventFlag.FldActivityId);
+                }
+            }
+        }
+
+        public string DetailId
+        {
+            get { return detailId; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(detailId, v))
+                {
+                    detailId = v;
+                    OnChange(EventFlag.FldDetailId);
+                }
+            }
+        }
+
+        public string ObjDetailId
+        {
+            get { return objDetailId; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(objDetailId, v))
+                {
+                    objDetailId = v;
+                    OnChange(EventFlag.FldObjDetailId);
+                }
+            }
+        }
+
+        public DateTime Version
+        {
+            get { return version; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(version, v))
+                {
+                    version = v;
+                    OnChange(EventFlag.FldVersion);
+                }
+            }
+        }
+
+        #endregion Properties
+
+        #region Methods
+
+        public CallBackActivityObjAnswer Copy()
+        {
+            CallBackActivityObjAnswer v = new CallBackActivityObjAnswer();
+            v.Copy(this);
+            return v;
+        }
+        public void Copy(CallBackActivityObjAnswer src)
+        {
+            activityId = src.activityId;
+            detailId = src.detailId;
+            objDetailId = src.objDetailId;
+            version = src.version;
+        }
+
+        void IEditableObject.BeginEdit()
+        {
+            if (bak == null)
+            {
+                bak = Copy();
+                OnChange(EventFlag.BeginEdit);
+            }
+        }
+        void IEditableObject.CancelEdit()
+        {
+            if (bak != null)
+            {
+                Copy(bak);
+                bak = null;
+                OnChange(EventFlag.CancelEdit);
+            }
+        }
+        void IEditableObject.EndEdit()
+        {
+            if (bak != null)
+            {
+                bak = null;
+                OnChange(EventFlag.EndEdit);
+            }
+        }
+        protected void OnChange(EventFlag flag)
+        {
+            switch (flag)
+            {
+                case EventFlag.BeginEdit:
+                case EventFlag.CancelEdit:
+                case EventFlag.EndEdit:
+                    break;
+                default:
+                    isModified = true;
+                    if (PropertyChanged != null)
+                        PropertyChanged(this, new PropertyChangedEventArgs(flag.ToString().Substring(3)));
+                    break;
+            }
+            if (Changed != null)
+                Changed(this, flag);
+        }
+        #endregion Methods
+
+        #region object override
+        public override bool Equals(object o)
+        {
+            if (o == null)
+                return false;
+            if (!(o is CallBackActivityObjAnswer))
+                return false;
+            CallBackActivityObjAnswer b = o as CallBackActivityObjAnswer;
+            return object.Equals(activityId, b.activityId)
+                && object.Equals(detailId, b.detailId)
+                && object.Equals(objDetailId, b.objDetailId)
+                && object.Equals(version, b.version)
+                ;
+        }
+        public override int GetHashCode()
+        {
+            if (detailId == null)
+                return 0;
+            return detailId.GetHashCode();
+        }
+        #endregion object override
+
+    }
+}

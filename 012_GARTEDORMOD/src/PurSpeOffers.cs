@@ -1,0 +1,266 @@
+using System;
+using System.ComponentModel;
+namespace GARTEDOR.MOD
+{
+    [JavaClass("GARTEDOR.MOD.PurSpeOffers")]
+    public class PurSpeOffers : IEditableObject, INotifyPropertyChanged
+    {
+        private DateTime beginDate;
+        private DateTime billDate;
+        private string billId;
+        private string createdBy;
+        private DateTime createdTime;
+        private DateTime endDate;
+        private string stateNameOfO;
+        private string statusFlag;
+        private DateTime version;
+        [NonSerialized]
+        private PurSpeOffers bak;
+        [NonSerialized]
+        private bool isModified = false;
+
+        public bool IsModified
+        {
+            get
+            {
+                return isModified;
+            }
+            set
+            {
+                isModified = value;
+            }
+        }
+        public delegate void ChangedHandler(PurSpeOffers src, EventFlag flag);
+
+        public enum EventFlag : int
+        {
+            BeginEdit,CancelEdit,EndEdit,FldBeginDate,FldBillDate,FldBillId,FldCreatedBy,FldCreatedTime,FldEndDate,FldStateNameOfO,FldStatusFlag,FldVersion,BeginDate,EndDate,SaleTypeOfSu
+        }
+
+        public event ChangedHandler Changed;
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        #region Properties
+
+        public DateTime BeginDate
+        {
+            get { return beginDate; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(beginDate, v))
+                {
+                    beginDate = v;
+                    OnChange(EventFlag.FldBeginDate);
+                }
+            }
+        }
+
+        public DateTime BillDate
+        {
+            get { return billDate; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(billDate, v))
+                {
+                    billDate = v;
+                    OnChange(EventFlag.FldBillDate);
+                }
+            }
+        }
+
+        public string BillId
+        {
+            get { return billId; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(billId, v))
+                {
+                    billId = v;
+                    OnChange(EventFlag.FldBillId);
+                }
+            }
+        }
+
+        public string CreatedBy
+        {
+            get { return createdBy; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(createdBy, v))
+                {
+                    createdBy = v;
+                    OnChange(EventFlag.FldCreatedBy);
+                }
+            }
+        }
+
+        public DateTime CreatedTime
+        {
+            get { return createdTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(createdTime, v))
+                {
+                    createdTime = v;
+                    OnChange(EventFlag.FldCreatedTime);
+                }
+            }
+        }
+
+        public DateTime EndDate
+        {
+            get { return endDate; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(endDate, v))
+                {
+                    endDate = v;
+                    OnChange(EventFlag.FldEndDate);
+                }
+            }
+        }
+
+        public string StateNameOfO
+        {
+            get { return stateNameOfO; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(stateNameOfO, v))
+                {
+                    stateNameOfO = v;
+                    OnChange(EventFlag.FldStateNameOfO);
+                }
+            }
+        }
+
+        public string StatusFlag
+        {
+            get { return statusFlag; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(statusFlag, v))
+                {
+                    statusFlag = v;
+                    OnChange(EventFlag.FldStatusFlag);
+                }
+            }
+        }
+
+        public DateTime Version
+        {
+            get { return version; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(version, v))
+                {
+                    version = v;
+                    OnChange(EventFlag.FldVersion);
+                }
+            }
+        }
+
+        #endregion Properties
+
+        #region Methods
+
+        public PurSpeOffers Copy()
+        {
+            PurSpeOffers v = new PurSpeOffers();
+            v.Copy(this);
+            return v;
+        }
+        public void Copy(PurSpeOffers src)
+        {
+            beginDate = src.beginDate;
+            billDate = src.billDate;
+            billId = src.billId;
+            createdBy = src.createdBy;
+            createdTime = src.createdTime;
+            endDate = src.endDate;
+            stateNameOfO = src.stateNameOfO;
+            statusFlag = src.statusFlag;
+            version = src.version;
+        }
+
+        void IEditableObject.BeginEdit()
+        {
+            if (bak == null)
+            {
+                bak = Copy();
+                OnChange(EventFlag.BeginEdit);
+            }
+        }
+        void IEditableObject.CancelEdit()
+        {
+            if (bak != null)
+            {
+                Copy(bak);
+                bak = null;
+                OnChange(EventFlag.CancelEdit);
+            }
+        }
+        void IEditableObject.EndEdit()
+        {
+            if (bak != null)
+            {
+                bak = null;
+                OnChange(EventFlag.EndEdit);
+            }
+        }
+        protected void OnChange(EventFlag flag)
+        {
+            switch (flag)
+            {
+                case EventFlag.BeginEdit:
+                case EventFlag.CancelEdit:
+                case EventFlag.EndEdit:
+                    break;
+                default:
+                    isModified = true;
+                    if (PropertyChanged != null)
+                        PropertyChanged(this, new PropertyChangedEventArgs(flag.ToString().Substring(3)));
+                    break;
+            }
+            if (Changed != null)
+                Changed(this, flag);
+        }
+        #endregion Methods
+
+        #region object override
+        public override bool Equals(object o)
+        {
+            if (o == null)
+                return false;
+            if (!(o is PurSpeOffers))
+                return false;
+            PurSpeOffers b = o as PurSpeOffers;
+            return object.Equals(beginDate, b.beginDate)
+                && object.Equals(billDate, b.billDate)
+                && object.Equals(billId, b.billId)
+                && object.Equals(createdBy, b.createdBy)
+                && object.Equals(createdTime, b.createdTime)
+                && object.Equals(endDate, b.endDate)
+                && object.Equals(stateNameOfO, b.stateNameOfO)
+                && object.Equals(statusFlag, b.statusFlag)
+                && object.Equals(version, b.version)
+                ;
+        }
+        public override int GetHashCode()
+        {
+            if (billId == null)
+                return 0;
+            return billId.GetHashCode();
+        }
+        #endregion object override
+
+    }
+}
