@@ -5,12 +5,19 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.ApplyDeliverGoods")]
     public class ApplyDeliverGoods : IEditableObject, INotifyPropertyChanged
     {
+        private string auditedBy;
+        private DateTime auditedTime;
         private DateTime billDate;
         private string billId;
         private string billNo;
+        private string billStateFlag;
+        private string createdBy;
+        private DateTime createdTime;
         private double qty;
         private string remark;
         private string stateNameOfD;
+        private string updatedBy;
+        private DateTime updatedTime;
         private DateTime version;
         private string warehouseId;
         private string warehouseNameOfW;
@@ -35,13 +42,41 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldBillDate,FldBillId,FldBillNo,FldQty,FldRemark,FldStateNameOfD,FldVersion,FldWarehouseId,FldWarehouseNameOfW,FldWarehouseNoOfW
+            BeginEdit,CancelEdit,EndEdit,FldAuditedBy,FldAuditedTime,FldBillDate,FldBillId,FldBillNo,FldBillStateFlag,FldCreatedBy,FldCreatedTime,FldQty,FldRemark,FldStateNameOfD,FldUpdatedBy,FldUpdatedTime,FldVersion,FldWarehouseId,FldWarehouseNameOfW,FldWarehouseNoOfW
         }
 
         public event ChangedHandler Changed;
         public event PropertyChangedEventHandler PropertyChanged;
 
         #region Properties
+
+        public string AuditedBy
+        {
+            get { return auditedBy; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(auditedBy, v))
+                {
+                    auditedBy = v;
+                    OnChange(EventFlag.FldAuditedBy);
+                }
+            }
+        }
+
+        public DateTime AuditedTime
+        {
+            get { return auditedTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(auditedTime, v))
+                {
+                    auditedTime = v;
+                    OnChange(EventFlag.FldAuditedTime);
+                }
+            }
+        }
 
         public DateTime BillDate
         {
@@ -85,6 +120,48 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string BillStateFlag
+        {
+            get { return billStateFlag; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(billStateFlag, v))
+                {
+                    billStateFlag = v;
+                    OnChange(EventFlag.FldBillStateFlag);
+                }
+            }
+        }
+
+        public string CreatedBy
+        {
+            get { return createdBy; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(createdBy, v))
+                {
+                    createdBy = v;
+                    OnChange(EventFlag.FldCreatedBy);
+                }
+            }
+        }
+
+        public DateTime CreatedTime
+        {
+            get { return createdTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(createdTime, v))
+                {
+                    createdTime = v;
+                    OnChange(EventFlag.FldCreatedTime);
+                }
+            }
+        }
+
         public double Qty
         {
             get { return qty; }
@@ -123,6 +200,34 @@ namespace GARTEDOR.MOD
                 {
                     stateNameOfD = v;
                     OnChange(EventFlag.FldStateNameOfD);
+                }
+            }
+        }
+
+        public string UpdatedBy
+        {
+            get { return updatedBy; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(updatedBy, v))
+                {
+                    updatedBy = v;
+                    OnChange(EventFlag.FldUpdatedBy);
+                }
+            }
+        }
+
+        public DateTime UpdatedTime
+        {
+            get { return updatedTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(updatedTime, v))
+                {
+                    updatedTime = v;
+                    OnChange(EventFlag.FldUpdatedTime);
                 }
             }
         }
@@ -187,6 +292,17 @@ namespace GARTEDOR.MOD
 
         #region Methods
 
+        public bool Verify(out string err)
+        {
+            String property;
+            return Verify(out property, out err);
+        }
+        public bool Verify(out string property, out string err)
+        {
+            err = null;
+            property = null;
+            return true;
+        }
         public ApplyDeliverGoods Copy()
         {
             ApplyDeliverGoods v = new ApplyDeliverGoods();
@@ -195,12 +311,19 @@ namespace GARTEDOR.MOD
         }
         public void Copy(ApplyDeliverGoods src)
         {
+            auditedBy = src.auditedBy;
+            auditedTime = src.auditedTime;
             billDate = src.billDate;
             billId = src.billId;
             billNo = src.billNo;
+            billStateFlag = src.billStateFlag;
+            createdBy = src.createdBy;
+            createdTime = src.createdTime;
             qty = src.qty;
             remark = src.remark;
             stateNameOfD = src.stateNameOfD;
+            updatedBy = src.updatedBy;
+            updatedTime = src.updatedTime;
             version = src.version;
             warehouseId = src.warehouseId;
             warehouseNameOfW = src.warehouseNameOfW;
@@ -259,12 +382,19 @@ namespace GARTEDOR.MOD
             if (!(o is ApplyDeliverGoods))
                 return false;
             ApplyDeliverGoods b = o as ApplyDeliverGoods;
-            return object.Equals(billDate, b.billDate)
+            return object.Equals(auditedBy, b.auditedBy)
+                && object.Equals(auditedTime, b.auditedTime)
+                && object.Equals(billDate, b.billDate)
                 && object.Equals(billId, b.billId)
                 && object.Equals(billNo, b.billNo)
+                && object.Equals(billStateFlag, b.billStateFlag)
+                && object.Equals(createdBy, b.createdBy)
+                && object.Equals(createdTime, b.createdTime)
                 && object.Equals(qty, b.qty)
                 && object.Equals(remark, b.remark)
                 && object.Equals(stateNameOfD, b.stateNameOfD)
+                && object.Equals(updatedBy, b.updatedBy)
+                && object.Equals(updatedTime, b.updatedTime)
                 && object.Equals(version, b.version)
                 && object.Equals(warehouseId, b.warehouseId)
                 && object.Equals(warehouseNameOfW, b.warehouseNameOfW)

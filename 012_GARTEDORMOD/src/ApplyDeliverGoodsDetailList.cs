@@ -8,6 +8,17 @@ namespace GARTEDOR.MOD
         {
         }
 
+        public bool IsGoodsIdProperty1Property2Property3SizeValueColorDuplicate()
+        {
+            ApplyDeliverGoodsDetail obj;
+            return IsGoodsIdProperty1Property2Property3SizeValueColorDuplicate(out obj);
+        }
+
+        public bool IsGoodsIdProperty1Property2Property3SizeValueColorDuplicate(out ApplyDeliverGoodsDetail obj)
+        {
+            return base.IsDuplicate(out obj, item => new object[] { item.GoodsId, item.Property1, item.Property2, item.Property3, item.SizeValue, item.Color });
+        }
+
         protected override void OnClear()
         {
             foreach (ApplyDeliverGoodsDetail item in this.List)

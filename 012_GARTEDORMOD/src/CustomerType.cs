@@ -9,6 +9,7 @@ namespace GARTEDOR.MOD
         private string customerTypeId;
         private string customerTypeName;
         private string insideId;
+        private string parentId;
         private string remark;
         private DateTime version;
         [NonSerialized]
@@ -31,7 +32,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldCompanyId,FldCustomerTypeId,FldCustomerTypeName,FldInsideId,FldRemark,FldVersion
+            BeginEdit,CancelEdit,EndEdit,FldCompanyId,FldCustomerTypeId,FldCustomerTypeName,FldInsideId,FldParentId,FldRemark,FldVersion
         }
 
         public event ChangedHandler Changed;
@@ -95,6 +96,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string ParentId
+        {
+            get { return parentId; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(parentId, v))
+                {
+                    parentId = v;
+                    OnChange(EventFlag.FldParentId);
+                }
+            }
+        }
+
         public string Remark
         {
             get { return remark; }
@@ -150,6 +165,7 @@ namespace GARTEDOR.MOD
             customerTypeId = src.customerTypeId;
             customerTypeName = src.customerTypeName;
             insideId = src.insideId;
+            parentId = src.parentId;
             remark = src.remark;
             version = src.version;
         }
@@ -210,6 +226,7 @@ namespace GARTEDOR.MOD
                 && object.Equals(customerTypeId, b.customerTypeId)
                 && object.Equals(customerTypeName, b.customerTypeName)
                 && object.Equals(insideId, b.insideId)
+                && object.Equals(parentId, b.parentId)
                 && object.Equals(remark, b.remark)
                 && object.Equals(version, b.version)
                 ;

@@ -8,6 +8,17 @@ namespace GARTEDOR.MOD
         {
         }
 
+        public bool IsGoodsIdDuplicate()
+        {
+            GoodsPriceAdjustDetail obj;
+            return IsGoodsIdDuplicate(out obj);
+        }
+
+        public bool IsGoodsIdDuplicate(out GoodsPriceAdjustDetail obj)
+        {
+            return base.IsDuplicate(out obj, item => new object[] { item.GoodsId });
+        }
+
         protected override void OnClear()
         {
             foreach (GoodsPriceAdjustDetail item in this.List)

@@ -7,12 +7,16 @@ namespace GARTEDOR.MOD
     {
         private string barcode;
         private Brand brand;
+        private bool checkBox;
         private string goodsDesc;
         private string goodsId;
         private string goodsName;
         private string goodsNo;
         private double hangPrice;
+        private string marketTime;
+        private string origin;
         private double purchPrice;
+        private string remark;
         private RetailPrice retailPrice;
         private string series;
         private string spec;
@@ -23,6 +27,7 @@ namespace GARTEDOR.MOD
         private string updatedBy;
         private DateTime updatedTime;
         private double wholesalePrice;
+        private string years;
         [NonSerialized]
         private GoodsWarehouse bak;
         [NonSerialized]
@@ -43,7 +48,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldBarcode,FldBrand,FldGoodsDesc,FldGoodsId,FldGoodsName,FldGoodsNo,FldHangPrice,FldPurchPrice,FldRetailPrice,FldSeries,FldSpec,FldType1,FldType2,FldType3,FldUnit,FldUpdatedBy,FldUpdatedTime,FldWholesalePrice
+            BeginEdit,CancelEdit,EndEdit,FldBarcode,FldBrand,FldCheckBox,FldGoodsDesc,FldGoodsId,FldGoodsName,FldGoodsNo,FldHangPrice,FldMarketTime,FldOrigin,FldPurchPrice,FldRemark,FldRetailPrice,FldSeries,FldSpec,FldType1,FldType2,FldType3,FldUnit,FldUpdatedBy,FldUpdatedTime,FldWholesalePrice,FldYears
         }
 
         public event ChangedHandler Changed;
@@ -75,6 +80,20 @@ namespace GARTEDOR.MOD
                 {
                     brand = v;
                     OnChange(EventFlag.FldBrand);
+                }
+            }
+        }
+
+        public bool CheckBox
+        {
+            get { return checkBox; }
+            set
+            {
+                bool v = value;
+                if (!object.Equals(checkBox, v))
+                {
+                    checkBox = v;
+                    OnChange(EventFlag.FldCheckBox);
                 }
             }
         }
@@ -149,6 +168,34 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string MarketTime
+        {
+            get { return marketTime; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(marketTime, v))
+                {
+                    marketTime = v;
+                    OnChange(EventFlag.FldMarketTime);
+                }
+            }
+        }
+
+        public string Origin
+        {
+            get { return origin; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(origin, v))
+                {
+                    origin = v;
+                    OnChange(EventFlag.FldOrigin);
+                }
+            }
+        }
+
         public double PurchPrice
         {
             get { return purchPrice; }
@@ -159,6 +206,20 @@ namespace GARTEDOR.MOD
                 {
                     purchPrice = v;
                     OnChange(EventFlag.FldPurchPrice);
+                }
+            }
+        }
+
+        public string Remark
+        {
+            get { return remark; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(remark, v))
+                {
+                    remark = v;
+                    OnChange(EventFlag.FldRemark);
                 }
             }
         }
@@ -303,6 +364,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string Years
+        {
+            get { return years; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(years, v))
+                {
+                    years = v;
+                    OnChange(EventFlag.FldYears);
+                }
+            }
+        }
+
         #endregion Properties
 
         #region Methods
@@ -328,12 +403,16 @@ namespace GARTEDOR.MOD
         {
             barcode = src.barcode;
             brand = src.brand;
+            checkBox = src.checkBox;
             goodsDesc = src.goodsDesc;
             goodsId = src.goodsId;
             goodsName = src.goodsName;
             goodsNo = src.goodsNo;
             hangPrice = src.hangPrice;
+            marketTime = src.marketTime;
+            origin = src.origin;
             purchPrice = src.purchPrice;
+            remark = src.remark;
             retailPrice = src.retailPrice;
             series = src.series;
             spec = src.spec;
@@ -344,6 +423,7 @@ namespace GARTEDOR.MOD
             updatedBy = src.updatedBy;
             updatedTime = src.updatedTime;
             wholesalePrice = src.wholesalePrice;
+            years = src.years;
         }
 
         void IEditableObject.BeginEdit()
@@ -400,12 +480,16 @@ namespace GARTEDOR.MOD
             GoodsWarehouse b = o as GoodsWarehouse;
             return object.Equals(barcode, b.barcode)
                 && object.Equals(brand, b.brand)
+                && object.Equals(checkBox, b.checkBox)
                 && object.Equals(goodsDesc, b.goodsDesc)
                 && object.Equals(goodsId, b.goodsId)
                 && object.Equals(goodsName, b.goodsName)
                 && object.Equals(goodsNo, b.goodsNo)
                 && object.Equals(hangPrice, b.hangPrice)
+                && object.Equals(marketTime, b.marketTime)
+                && object.Equals(origin, b.origin)
                 && object.Equals(purchPrice, b.purchPrice)
+                && object.Equals(remark, b.remark)
                 && object.Equals(retailPrice, b.retailPrice)
                 && object.Equals(series, b.series)
                 && object.Equals(spec, b.spec)
@@ -416,6 +500,7 @@ namespace GARTEDOR.MOD
                 && object.Equals(updatedBy, b.updatedBy)
                 && object.Equals(updatedTime, b.updatedTime)
                 && object.Equals(wholesalePrice, b.wholesalePrice)
+                && object.Equals(years, b.years)
                 ;
         }
         public override int GetHashCode()

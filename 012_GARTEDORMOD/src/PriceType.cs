@@ -6,15 +6,20 @@ namespace GARTEDOR.MOD
     public class PriceType : IEditableObject, INotifyPropertyChanged
     {
         private string basePriceType;
+        private DateTime beginDate;
         private string createdBy;
         private DateTime createdTime;
         private double discountRate;
         private string discountRateReadOnly;
+        private DateTime endDate;
         private string priceFlag;
         private string priceTypeId;
         private string priceTypeName;
+        private string priceTypeProp;
         private string remark;
+        private string statusFlag;
         private string updatedBy;
+        private DateTime updatedTime;
         private string updatedTimeText;
         private DateTime version;
         [NonSerialized]
@@ -37,7 +42,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldBasePriceType,FldCreatedBy,FldCreatedTime,FldDiscountRate,FldDiscountRateReadOnly,FldPriceFlag,FldPriceTypeId,FldPriceTypeName,FldRemark,FldUpdatedBy,FldUpdatedTimeText,FldVersion,DiscountRate,PriceFlag
+            BeginEdit,CancelEdit,EndEdit,FldBasePriceType,FldBeginDate,FldCreatedBy,FldCreatedTime,FldDiscountRate,FldDiscountRateReadOnly,FldEndDate,FldPriceFlag,FldPriceTypeId,FldPriceTypeName,FldPriceTypeProp,FldRemark,FldStatusFlag,FldUpdatedBy,FldUpdatedTime,FldUpdatedTimeText,FldVersion,DiscountRate,PriceFlag
         }
 
         public event ChangedHandler Changed;
@@ -55,6 +60,20 @@ namespace GARTEDOR.MOD
                 {
                     basePriceType = v;
                     OnChange(EventFlag.FldBasePriceType);
+                }
+            }
+        }
+
+        public DateTime BeginDate
+        {
+            get { return beginDate; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(beginDate, v))
+                {
+                    beginDate = v;
+                    OnChange(EventFlag.FldBeginDate);
                 }
             }
         }
@@ -115,6 +134,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public DateTime EndDate
+        {
+            get { return endDate; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(endDate, v))
+                {
+                    endDate = v;
+                    OnChange(EventFlag.FldEndDate);
+                }
+            }
+        }
+
         public string PriceFlag
         {
             get { return priceFlag; }
@@ -157,6 +190,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string PriceTypeProp
+        {
+            get { return priceTypeProp; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(priceTypeProp, v))
+                {
+                    priceTypeProp = v;
+                    OnChange(EventFlag.FldPriceTypeProp);
+                }
+            }
+        }
+
         public string Remark
         {
             get { return remark; }
@@ -171,6 +218,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string StatusFlag
+        {
+            get { return statusFlag; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(statusFlag, v))
+                {
+                    statusFlag = v;
+                    OnChange(EventFlag.FldStatusFlag);
+                }
+            }
+        }
+
         public string UpdatedBy
         {
             get { return updatedBy; }
@@ -181,6 +242,20 @@ namespace GARTEDOR.MOD
                 {
                     updatedBy = v;
                     OnChange(EventFlag.FldUpdatedBy);
+                }
+            }
+        }
+
+        public DateTime UpdatedTime
+        {
+            get { return updatedTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(updatedTime, v))
+                {
+                    updatedTime = v;
+                    OnChange(EventFlag.FldUpdatedTime);
                 }
             }
         }
@@ -217,6 +292,17 @@ namespace GARTEDOR.MOD
 
         #region Methods
 
+        public bool Verify(out string err)
+        {
+            String property;
+            return Verify(out property, out err);
+        }
+        public bool Verify(out string property, out string err)
+        {
+            err = null;
+            property = null;
+            return true;
+        }
         public PriceType Copy()
         {
             PriceType v = new PriceType();
@@ -226,15 +312,20 @@ namespace GARTEDOR.MOD
         public void Copy(PriceType src)
         {
             basePriceType = src.basePriceType;
+            beginDate = src.beginDate;
             createdBy = src.createdBy;
             createdTime = src.createdTime;
             discountRate = src.discountRate;
             discountRateReadOnly = src.discountRateReadOnly;
+            endDate = src.endDate;
             priceFlag = src.priceFlag;
             priceTypeId = src.priceTypeId;
             priceTypeName = src.priceTypeName;
+            priceTypeProp = src.priceTypeProp;
             remark = src.remark;
+            statusFlag = src.statusFlag;
             updatedBy = src.updatedBy;
+            updatedTime = src.updatedTime;
             updatedTimeText = src.updatedTimeText;
             version = src.version;
         }
@@ -292,15 +383,20 @@ namespace GARTEDOR.MOD
                 return false;
             PriceType b = o as PriceType;
             return object.Equals(basePriceType, b.basePriceType)
+                && object.Equals(beginDate, b.beginDate)
                 && object.Equals(createdBy, b.createdBy)
                 && object.Equals(createdTime, b.createdTime)
                 && object.Equals(discountRate, b.discountRate)
                 && object.Equals(discountRateReadOnly, b.discountRateReadOnly)
+                && object.Equals(endDate, b.endDate)
                 && object.Equals(priceFlag, b.priceFlag)
                 && object.Equals(priceTypeId, b.priceTypeId)
                 && object.Equals(priceTypeName, b.priceTypeName)
+                && object.Equals(priceTypeProp, b.priceTypeProp)
                 && object.Equals(remark, b.remark)
+                && object.Equals(statusFlag, b.statusFlag)
                 && object.Equals(updatedBy, b.updatedBy)
+                && object.Equals(updatedTime, b.updatedTime)
                 && object.Equals(updatedTimeText, b.updatedTimeText)
                 && object.Equals(version, b.version)
                 ;

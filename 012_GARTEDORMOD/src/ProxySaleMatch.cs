@@ -5,15 +5,21 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.ProxySaleMatch")]
     public class ProxySaleMatch : IEditableObject, INotifyPropertyChanged
     {
+        private string applicant;
         private DateTime billDate;
         private string billId;
         private string billNo;
+        private string createBy;
+        private DateTime createTime;
         private string descriptionOfState;
         private string empNameOfE;
+        private string empNoOfE;
         private double matcheAmount;
         private double paymentAmount;
         private string paymentTypeFlag;
         private string remark;
+        private string statusFlag;
+        private string supplierId;
         private string supplierNameOfSupplier;
         private string supplierNoOfSupplier;
         private DateTime version;
@@ -37,13 +43,27 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldBillDate,FldBillId,FldBillNo,FldDescriptionOfState,FldEmpNameOfE,FldMatcheAmount,FldPaymentAmount,FldPaymentTypeFlag,FldRemark,FldSupplierNameOfSupplier,FldSupplierNoOfSupplier,FldVersion
+            BeginEdit,CancelEdit,EndEdit,FldApplicant,FldBillDate,FldBillId,FldBillNo,FldCreateBy,FldCreateTime,FldDescriptionOfState,FldEmpNameOfE,FldEmpNoOfE,FldMatcheAmount,FldPaymentAmount,FldPaymentTypeFlag,FldRemark,FldStatusFlag,FldSupplierId,FldSupplierNameOfSupplier,FldSupplierNoOfSupplier,FldVersion
         }
 
         public event ChangedHandler Changed;
         public event PropertyChangedEventHandler PropertyChanged;
 
         #region Properties
+
+        public string Applicant
+        {
+            get { return applicant; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(applicant, v))
+                {
+                    applicant = v;
+                    OnChange(EventFlag.FldApplicant);
+                }
+            }
+        }
 
         public DateTime BillDate
         {
@@ -87,6 +107,34 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string CreateBy
+        {
+            get { return createBy; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(createBy, v))
+                {
+                    createBy = v;
+                    OnChange(EventFlag.FldCreateBy);
+                }
+            }
+        }
+
+        public DateTime CreateTime
+        {
+            get { return createTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(createTime, v))
+                {
+                    createTime = v;
+                    OnChange(EventFlag.FldCreateTime);
+                }
+            }
+        }
+
         public string DescriptionOfState
         {
             get { return descriptionOfState; }
@@ -111,6 +159,20 @@ namespace GARTEDOR.MOD
                 {
                     empNameOfE = v;
                     OnChange(EventFlag.FldEmpNameOfE);
+                }
+            }
+        }
+
+        public string EmpNoOfE
+        {
+            get { return empNoOfE; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(empNoOfE, v))
+                {
+                    empNoOfE = v;
+                    OnChange(EventFlag.FldEmpNoOfE);
                 }
             }
         }
@@ -171,6 +233,34 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string StatusFlag
+        {
+            get { return statusFlag; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(statusFlag, v))
+                {
+                    statusFlag = v;
+                    OnChange(EventFlag.FldStatusFlag);
+                }
+            }
+        }
+
+        public string SupplierId
+        {
+            get { return supplierId; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(supplierId, v))
+                {
+                    supplierId = v;
+                    OnChange(EventFlag.FldSupplierId);
+                }
+            }
+        }
+
         public string SupplierNameOfSupplier
         {
             get { return supplierNameOfSupplier; }
@@ -217,6 +307,17 @@ namespace GARTEDOR.MOD
 
         #region Methods
 
+        public bool Verify(out string err)
+        {
+            String property;
+            return Verify(out property, out err);
+        }
+        public bool Verify(out string property, out string err)
+        {
+            err = null;
+            property = null;
+            return true;
+        }
         public ProxySaleMatch Copy()
         {
             ProxySaleMatch v = new ProxySaleMatch();
@@ -225,15 +326,21 @@ namespace GARTEDOR.MOD
         }
         public void Copy(ProxySaleMatch src)
         {
+            applicant = src.applicant;
             billDate = src.billDate;
             billId = src.billId;
             billNo = src.billNo;
+            createBy = src.createBy;
+            createTime = src.createTime;
             descriptionOfState = src.descriptionOfState;
             empNameOfE = src.empNameOfE;
+            empNoOfE = src.empNoOfE;
             matcheAmount = src.matcheAmount;
             paymentAmount = src.paymentAmount;
             paymentTypeFlag = src.paymentTypeFlag;
             remark = src.remark;
+            statusFlag = src.statusFlag;
+            supplierId = src.supplierId;
             supplierNameOfSupplier = src.supplierNameOfSupplier;
             supplierNoOfSupplier = src.supplierNoOfSupplier;
             version = src.version;
@@ -291,15 +398,21 @@ namespace GARTEDOR.MOD
             if (!(o is ProxySaleMatch))
                 return false;
             ProxySaleMatch b = o as ProxySaleMatch;
-            return object.Equals(billDate, b.billDate)
+            return object.Equals(applicant, b.applicant)
+                && object.Equals(billDate, b.billDate)
                 && object.Equals(billId, b.billId)
                 && object.Equals(billNo, b.billNo)
+                && object.Equals(createBy, b.createBy)
+                && object.Equals(createTime, b.createTime)
                 && object.Equals(descriptionOfState, b.descriptionOfState)
                 && object.Equals(empNameOfE, b.empNameOfE)
+                && object.Equals(empNoOfE, b.empNoOfE)
                 && object.Equals(matcheAmount, b.matcheAmount)
                 && object.Equals(paymentAmount, b.paymentAmount)
                 && object.Equals(paymentTypeFlag, b.paymentTypeFlag)
                 && object.Equals(remark, b.remark)
+                && object.Equals(statusFlag, b.statusFlag)
+                && object.Equals(supplierId, b.supplierId)
                 && object.Equals(supplierNameOfSupplier, b.supplierNameOfSupplier)
                 && object.Equals(supplierNoOfSupplier, b.supplierNoOfSupplier)
                 && object.Equals(version, b.version)

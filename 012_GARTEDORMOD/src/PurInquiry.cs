@@ -6,19 +6,29 @@ namespace GARTEDOR.MOD
     public class PurInquiry : IEditableObject, INotifyPropertyChanged
     {
         private double amount;
+        private string applicant;
+        private string auditedBy;
+        private DateTime auditedTime;
         private DateTime beginDate;
         private DateTime billDate;
         private string billId;
         private string billNo;
+        private string billStateFlag;
+        private string createdBy;
+        private DateTime createdTime;
         private int efficiency;
         private string empNameOfE;
         private DateTime expiresDate;
         private double qty;
         private string remark;
+        private int saleTypeOfS;
         private string stateNameOfO;
         private string suppSaleTypeName;
+        private string supplierId;
         private string supplierNameOfS;
         private string supplierNoOfS;
+        private string updatedBy;
+        private DateTime updatedTime;
         private DateTime version;
         [NonSerialized]
         private PurInquiry bak;
@@ -40,7 +50,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldAmount,FldBeginDate,FldBillDate,FldBillId,FldBillNo,FldEfficiency,FldEmpNameOfE,FldExpiresDate,FldQty,FldRemark,FldStateNameOfO,FldSuppSaleTypeName,FldSupplierNameOfS,FldSupplierNoOfS,FldVersion,BeginDateChanged,ExpiresDateChanged,IsUsePriceTypeChanged
+            BeginEdit,CancelEdit,EndEdit,FldAmount,FldApplicant,FldAuditedBy,FldAuditedTime,FldBeginDate,FldBillDate,FldBillId,FldBillNo,FldBillStateFlag,FldCreatedBy,FldCreatedTime,FldEfficiency,FldEmpNameOfE,FldExpiresDate,FldQty,FldRemark,FldSaleTypeOfS,FldStateNameOfO,FldSuppSaleTypeName,FldSupplierId,FldSupplierNameOfS,FldSupplierNoOfS,FldUpdatedBy,FldUpdatedTime,FldVersion,BeginDateChanged,ExpiresDateChanged,IsUsePriceTypeChanged
         }
 
         public event ChangedHandler Changed;
@@ -58,6 +68,48 @@ namespace GARTEDOR.MOD
                 {
                     amount = v;
                     OnChange(EventFlag.FldAmount);
+                }
+            }
+        }
+
+        public string Applicant
+        {
+            get { return applicant; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(applicant, v))
+                {
+                    applicant = v;
+                    OnChange(EventFlag.FldApplicant);
+                }
+            }
+        }
+
+        public string AuditedBy
+        {
+            get { return auditedBy; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(auditedBy, v))
+                {
+                    auditedBy = v;
+                    OnChange(EventFlag.FldAuditedBy);
+                }
+            }
+        }
+
+        public DateTime AuditedTime
+        {
+            get { return auditedTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(auditedTime, v))
+                {
+                    auditedTime = v;
+                    OnChange(EventFlag.FldAuditedTime);
                 }
             }
         }
@@ -114,6 +166,48 @@ namespace GARTEDOR.MOD
                 {
                     billNo = v;
                     OnChange(EventFlag.FldBillNo);
+                }
+            }
+        }
+
+        public string BillStateFlag
+        {
+            get { return billStateFlag; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(billStateFlag, v))
+                {
+                    billStateFlag = v;
+                    OnChange(EventFlag.FldBillStateFlag);
+                }
+            }
+        }
+
+        public string CreatedBy
+        {
+            get { return createdBy; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(createdBy, v))
+                {
+                    createdBy = v;
+                    OnChange(EventFlag.FldCreatedBy);
+                }
+            }
+        }
+
+        public DateTime CreatedTime
+        {
+            get { return createdTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(createdTime, v))
+                {
+                    createdTime = v;
+                    OnChange(EventFlag.FldCreatedTime);
                 }
             }
         }
@@ -188,6 +282,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public int SaleTypeOfS
+        {
+            get { return saleTypeOfS; }
+            set
+            {
+                int v = value;
+                if (!object.Equals(saleTypeOfS, v))
+                {
+                    saleTypeOfS = v;
+                    OnChange(EventFlag.FldSaleTypeOfS);
+                }
+            }
+        }
+
         public string StateNameOfO
         {
             get { return stateNameOfO; }
@@ -212,6 +320,20 @@ namespace GARTEDOR.MOD
                 {
                     suppSaleTypeName = v;
                     OnChange(EventFlag.FldSuppSaleTypeName);
+                }
+            }
+        }
+
+        public string SupplierId
+        {
+            get { return supplierId; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(supplierId, v))
+                {
+                    supplierId = v;
+                    OnChange(EventFlag.FldSupplierId);
                 }
             }
         }
@@ -244,6 +366,34 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string UpdatedBy
+        {
+            get { return updatedBy; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(updatedBy, v))
+                {
+                    updatedBy = v;
+                    OnChange(EventFlag.FldUpdatedBy);
+                }
+            }
+        }
+
+        public DateTime UpdatedTime
+        {
+            get { return updatedTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(updatedTime, v))
+                {
+                    updatedTime = v;
+                    OnChange(EventFlag.FldUpdatedTime);
+                }
+            }
+        }
+
         public DateTime Version
         {
             get { return version; }
@@ -262,6 +412,17 @@ namespace GARTEDOR.MOD
 
         #region Methods
 
+        public bool Verify(out string err)
+        {
+            String property;
+            return Verify(out property, out err);
+        }
+        public bool Verify(out string property, out string err)
+        {
+            err = null;
+            property = null;
+            return true;
+        }
         public PurInquiry Copy()
         {
             PurInquiry v = new PurInquiry();
@@ -271,19 +432,29 @@ namespace GARTEDOR.MOD
         public void Copy(PurInquiry src)
         {
             amount = src.amount;
+            applicant = src.applicant;
+            auditedBy = src.auditedBy;
+            auditedTime = src.auditedTime;
             beginDate = src.beginDate;
             billDate = src.billDate;
             billId = src.billId;
             billNo = src.billNo;
+            billStateFlag = src.billStateFlag;
+            createdBy = src.createdBy;
+            createdTime = src.createdTime;
             efficiency = src.efficiency;
             empNameOfE = src.empNameOfE;
             expiresDate = src.expiresDate;
             qty = src.qty;
             remark = src.remark;
+            saleTypeOfS = src.saleTypeOfS;
             stateNameOfO = src.stateNameOfO;
             suppSaleTypeName = src.suppSaleTypeName;
+            supplierId = src.supplierId;
             supplierNameOfS = src.supplierNameOfS;
             supplierNoOfS = src.supplierNoOfS;
+            updatedBy = src.updatedBy;
+            updatedTime = src.updatedTime;
             version = src.version;
         }
 
@@ -340,19 +511,29 @@ namespace GARTEDOR.MOD
                 return false;
             PurInquiry b = o as PurInquiry;
             return object.Equals(amount, b.amount)
+                && object.Equals(applicant, b.applicant)
+                && object.Equals(auditedBy, b.auditedBy)
+                && object.Equals(auditedTime, b.auditedTime)
                 && object.Equals(beginDate, b.beginDate)
                 && object.Equals(billDate, b.billDate)
                 && object.Equals(billId, b.billId)
                 && object.Equals(billNo, b.billNo)
+                && object.Equals(billStateFlag, b.billStateFlag)
+                && object.Equals(createdBy, b.createdBy)
+                && object.Equals(createdTime, b.createdTime)
                 && object.Equals(efficiency, b.efficiency)
                 && object.Equals(empNameOfE, b.empNameOfE)
                 && object.Equals(expiresDate, b.expiresDate)
                 && object.Equals(qty, b.qty)
                 && object.Equals(remark, b.remark)
+                && object.Equals(saleTypeOfS, b.saleTypeOfS)
                 && object.Equals(stateNameOfO, b.stateNameOfO)
                 && object.Equals(suppSaleTypeName, b.suppSaleTypeName)
+                && object.Equals(supplierId, b.supplierId)
                 && object.Equals(supplierNameOfS, b.supplierNameOfS)
                 && object.Equals(supplierNoOfS, b.supplierNoOfS)
+                && object.Equals(updatedBy, b.updatedBy)
+                && object.Equals(updatedTime, b.updatedTime)
                 && object.Equals(version, b.version)
                 ;
         }

@@ -5,14 +5,21 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.PurSpeOffers")]
     public class PurSpeOffers : IEditableObject, INotifyPropertyChanged
     {
+        private string auditedBy;
+        private DateTime auditedTime;
         private DateTime beginDate;
         private DateTime billDate;
         private string billId;
         private string createdBy;
         private DateTime createdTime;
         private DateTime endDate;
+        private int saleTypeOfSu;
         private string stateNameOfO;
         private string statusFlag;
+        private string suppSaleTypeName;
+        private string supplierId;
+        private string supplierNameOfSu;
+        private string supplierNoOfSu;
         private DateTime version;
         [NonSerialized]
         private PurSpeOffers bak;
@@ -34,13 +41,41 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldBeginDate,FldBillDate,FldBillId,FldCreatedBy,FldCreatedTime,FldEndDate,FldStateNameOfO,FldStatusFlag,FldVersion,BeginDate,EndDate,SaleTypeOfSu
+            BeginEdit,CancelEdit,EndEdit,FldAuditedBy,FldAuditedTime,FldBeginDate,FldBillDate,FldBillId,FldCreatedBy,FldCreatedTime,FldEndDate,FldSaleTypeOfSu,FldStateNameOfO,FldStatusFlag,FldSuppSaleTypeName,FldSupplierId,FldSupplierNameOfSu,FldSupplierNoOfSu,FldVersion,BeginDate,EndDate,SaleTypeOfSu
         }
 
         public event ChangedHandler Changed;
         public event PropertyChangedEventHandler PropertyChanged;
 
         #region Properties
+
+        public string AuditedBy
+        {
+            get { return auditedBy; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(auditedBy, v))
+                {
+                    auditedBy = v;
+                    OnChange(EventFlag.FldAuditedBy);
+                }
+            }
+        }
+
+        public DateTime AuditedTime
+        {
+            get { return auditedTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(auditedTime, v))
+                {
+                    auditedTime = v;
+                    OnChange(EventFlag.FldAuditedTime);
+                }
+            }
+        }
 
         public DateTime BeginDate
         {
@@ -126,6 +161,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public int SaleTypeOfSu
+        {
+            get { return saleTypeOfSu; }
+            set
+            {
+                int v = value;
+                if (!object.Equals(saleTypeOfSu, v))
+                {
+                    saleTypeOfSu = v;
+                    OnChange(EventFlag.FldSaleTypeOfSu);
+                }
+            }
+        }
+
         public string StateNameOfO
         {
             get { return stateNameOfO; }
@@ -154,6 +203,62 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string SuppSaleTypeName
+        {
+            get { return suppSaleTypeName; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(suppSaleTypeName, v))
+                {
+                    suppSaleTypeName = v;
+                    OnChange(EventFlag.FldSuppSaleTypeName);
+                }
+            }
+        }
+
+        public string SupplierId
+        {
+            get { return supplierId; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(supplierId, v))
+                {
+                    supplierId = v;
+                    OnChange(EventFlag.FldSupplierId);
+                }
+            }
+        }
+
+        public string SupplierNameOfSu
+        {
+            get { return supplierNameOfSu; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(supplierNameOfSu, v))
+                {
+                    supplierNameOfSu = v;
+                    OnChange(EventFlag.FldSupplierNameOfSu);
+                }
+            }
+        }
+
+        public string SupplierNoOfSu
+        {
+            get { return supplierNoOfSu; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(supplierNoOfSu, v))
+                {
+                    supplierNoOfSu = v;
+                    OnChange(EventFlag.FldSupplierNoOfSu);
+                }
+            }
+        }
+
         public DateTime Version
         {
             get { return version; }
@@ -172,6 +277,17 @@ namespace GARTEDOR.MOD
 
         #region Methods
 
+        public bool Verify(out string err)
+        {
+            String property;
+            return Verify(out property, out err);
+        }
+        public bool Verify(out string property, out string err)
+        {
+            err = null;
+            property = null;
+            return true;
+        }
         public PurSpeOffers Copy()
         {
             PurSpeOffers v = new PurSpeOffers();
@@ -180,14 +296,21 @@ namespace GARTEDOR.MOD
         }
         public void Copy(PurSpeOffers src)
         {
+            auditedBy = src.auditedBy;
+            auditedTime = src.auditedTime;
             beginDate = src.beginDate;
             billDate = src.billDate;
             billId = src.billId;
             createdBy = src.createdBy;
             createdTime = src.createdTime;
             endDate = src.endDate;
+            saleTypeOfSu = src.saleTypeOfSu;
             stateNameOfO = src.stateNameOfO;
             statusFlag = src.statusFlag;
+            suppSaleTypeName = src.suppSaleTypeName;
+            supplierId = src.supplierId;
+            supplierNameOfSu = src.supplierNameOfSu;
+            supplierNoOfSu = src.supplierNoOfSu;
             version = src.version;
         }
 
@@ -243,14 +366,21 @@ namespace GARTEDOR.MOD
             if (!(o is PurSpeOffers))
                 return false;
             PurSpeOffers b = o as PurSpeOffers;
-            return object.Equals(beginDate, b.beginDate)
+            return object.Equals(auditedBy, b.auditedBy)
+                && object.Equals(auditedTime, b.auditedTime)
+                && object.Equals(beginDate, b.beginDate)
                 && object.Equals(billDate, b.billDate)
                 && object.Equals(billId, b.billId)
                 && object.Equals(createdBy, b.createdBy)
                 && object.Equals(createdTime, b.createdTime)
                 && object.Equals(endDate, b.endDate)
+                && object.Equals(saleTypeOfSu, b.saleTypeOfSu)
                 && object.Equals(stateNameOfO, b.stateNameOfO)
                 && object.Equals(statusFlag, b.statusFlag)
+                && object.Equals(suppSaleTypeName, b.suppSaleTypeName)
+                && object.Equals(supplierId, b.supplierId)
+                && object.Equals(supplierNameOfSu, b.supplierNameOfSu)
+                && object.Equals(supplierNoOfSu, b.supplierNoOfSu)
                 && object.Equals(version, b.version)
                 ;
         }

@@ -8,6 +8,17 @@ namespace GARTEDOR.MOD
         {
         }
 
+        public bool IsGoodsIdDuplicate()
+        {
+            PurSpeOffersDetail obj;
+            return IsGoodsIdDuplicate(out obj);
+        }
+
+        public bool IsGoodsIdDuplicate(out PurSpeOffersDetail obj)
+        {
+            return base.IsDuplicate(out obj, item => new object[] { item.GoodsId });
+        }
+
         protected override void OnClear()
         {
             foreach (PurSpeOffersDetail item in this.List)

@@ -5,12 +5,17 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.PurchOrder")]
     public class PurchOrder : IEditableObject, INotifyPropertyChanged
     {
+        private double amount;
         private string billId;
         private string billNo;
+        private int moneyBackDays;
+        private double qty;
         private string relationId;
+        private int saleType;
         private string supplierId;
         private string supplierNameOfSupplier;
         private string supplierNoOfSupplier;
+        private double tagAmt;
         private DateTime version;
         private string warehouseId;
         private string warehouseNameOfW;
@@ -35,13 +40,27 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldBillId,FldBillNo,FldRelationId,FldSupplierId,FldSupplierNameOfSupplier,FldSupplierNoOfSupplier,FldVersion,FldWarehouseId,FldWarehouseNameOfW,FldWarehouseNoOfW
+            BeginEdit,CancelEdit,EndEdit,FldAmount,FldBillId,FldBillNo,FldMoneyBackDays,FldQty,FldRelationId,FldSaleType,FldSupplierId,FldSupplierNameOfSupplier,FldSupplierNoOfSupplier,FldTagAmt,FldVersion,FldWarehouseId,FldWarehouseNameOfW,FldWarehouseNoOfW
         }
 
         public event ChangedHandler Changed;
         public event PropertyChangedEventHandler PropertyChanged;
 
         #region Properties
+
+        public double Amount
+        {
+            get { return amount; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(amount, v))
+                {
+                    amount = v;
+                    OnChange(EventFlag.FldAmount);
+                }
+            }
+        }
 
         public string BillId
         {
@@ -71,6 +90,34 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public int MoneyBackDays
+        {
+            get { return moneyBackDays; }
+            set
+            {
+                int v = value;
+                if (!object.Equals(moneyBackDays, v))
+                {
+                    moneyBackDays = v;
+                    OnChange(EventFlag.FldMoneyBackDays);
+                }
+            }
+        }
+
+        public double Qty
+        {
+            get { return qty; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(qty, v))
+                {
+                    qty = v;
+                    OnChange(EventFlag.FldQty);
+                }
+            }
+        }
+
         public string RelationId
         {
             get { return relationId; }
@@ -81,6 +128,20 @@ namespace GARTEDOR.MOD
                 {
                     relationId = v;
                     OnChange(EventFlag.FldRelationId);
+                }
+            }
+        }
+
+        public int SaleType
+        {
+            get { return saleType; }
+            set
+            {
+                int v = value;
+                if (!object.Equals(saleType, v))
+                {
+                    saleType = v;
+                    OnChange(EventFlag.FldSaleType);
                 }
             }
         }
@@ -123,6 +184,20 @@ namespace GARTEDOR.MOD
                 {
                     supplierNoOfSupplier = v;
                     OnChange(EventFlag.FldSupplierNoOfSupplier);
+                }
+            }
+        }
+
+        public double TagAmt
+        {
+            get { return tagAmt; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(tagAmt, v))
+                {
+                    tagAmt = v;
+                    OnChange(EventFlag.FldTagAmt);
                 }
             }
         }
@@ -206,12 +281,17 @@ namespace GARTEDOR.MOD
         }
         public void Copy(PurchOrder src)
         {
+            amount = src.amount;
             billId = src.billId;
             billNo = src.billNo;
+            moneyBackDays = src.moneyBackDays;
+            qty = src.qty;
             relationId = src.relationId;
+            saleType = src.saleType;
             supplierId = src.supplierId;
             supplierNameOfSupplier = src.supplierNameOfSupplier;
             supplierNoOfSupplier = src.supplierNoOfSupplier;
+            tagAmt = src.tagAmt;
             version = src.version;
             warehouseId = src.warehouseId;
             warehouseNameOfW = src.warehouseNameOfW;
@@ -270,12 +350,17 @@ namespace GARTEDOR.MOD
             if (!(o is PurchOrder))
                 return false;
             PurchOrder b = o as PurchOrder;
-            return object.Equals(billId, b.billId)
+            return object.Equals(amount, b.amount)
+                && object.Equals(billId, b.billId)
                 && object.Equals(billNo, b.billNo)
+                && object.Equals(moneyBackDays, b.moneyBackDays)
+                && object.Equals(qty, b.qty)
                 && object.Equals(relationId, b.relationId)
+                && object.Equals(saleType, b.saleType)
                 && object.Equals(supplierId, b.supplierId)
                 && object.Equals(supplierNameOfSupplier, b.supplierNameOfSupplier)
                 && object.Equals(supplierNoOfSupplier, b.supplierNoOfSupplier)
+                && object.Equals(tagAmt, b.tagAmt)
                 && object.Equals(version, b.version)
                 && object.Equals(warehouseId, b.warehouseId)
                 && object.Equals(warehouseNameOfW, b.warehouseNameOfW)

@@ -5,6 +5,7 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.ROSale009")]
     public class ROSale009 : IEditableObject, INotifyPropertyChanged
     {
+        private string empName;
         private string goodsNo;
         private double qty;
         private double saleAmount;
@@ -28,13 +29,27 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldGoodsNo,FldQty,FldSaleAmount
+            BeginEdit,CancelEdit,EndEdit,FldEmpName,FldGoodsNo,FldQty,FldSaleAmount
         }
 
         public event ChangedHandler Changed;
         public event PropertyChangedEventHandler PropertyChanged;
 
         #region Properties
+
+        public string EmpName
+        {
+            get { return empName; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(empName, v))
+                {
+                    empName = v;
+                    OnChange(EventFlag.FldEmpName);
+                }
+            }
+        }
 
         public string GoodsNo
         {
@@ -90,6 +105,7 @@ namespace GARTEDOR.MOD
         }
         public void Copy(ROSale009 src)
         {
+            empName = src.empName;
             goodsNo = src.goodsNo;
             qty = src.qty;
             saleAmount = src.saleAmount;
@@ -147,16 +163,17 @@ namespace GARTEDOR.MOD
             if (!(o is ROSale009))
                 return false;
             ROSale009 b = o as ROSale009;
-            return object.Equals(goodsNo, b.goodsNo)
+            return object.Equals(empName, b.empName)
+                && object.Equals(goodsNo, b.goodsNo)
                 && object.Equals(qty, b.qty)
                 && object.Equals(saleAmount, b.saleAmount)
                 ;
         }
         public override int GetHashCode()
         {
-            if (goodsNo == null)
+            if (empName == null)
                 return 0;
-            return goodsNo.GetHashCode();
+            return empName.GetHashCode();
         }
         #endregion object override
 

@@ -5,17 +5,23 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.ReceiveMatch")]
     public class ReceiveMatch : IEditableObject, INotifyPropertyChanged
     {
+        private string applicant;
         private DateTime billDate;
         private string billId;
         private string billNo;
+        private string createBy;
+        private DateTime createTime;
+        private string customerId;
         private string customerNameOfC;
         private string customerNoOfC;
         private string descriptionOfM;
         private string empNameOfE;
+        private string empNoOfE;
         private double matcheAmount;
         private double paymentAmount;
         private string receivedTypeId;
         private string remark;
+        private string statusFlag;
         private DateTime version;
         [NonSerialized]
         private ReceiveMatch bak;
@@ -37,13 +43,27 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldBillDate,FldBillId,FldBillNo,FldCustomerNameOfC,FldCustomerNoOfC,FldDescriptionOfM,FldEmpNameOfE,FldMatcheAmount,FldPaymentAmount,FldReceivedTypeId,FldRemark,FldVersion
+            BeginEdit,CancelEdit,EndEdit,FldApplicant,FldBillDate,FldBillId,FldBillNo,FldCreateBy,FldCreateTime,FldCustomerId,FldCustomerNameOfC,FldCustomerNoOfC,FldDescriptionOfM,FldEmpNameOfE,FldEmpNoOfE,FldMatcheAmount,FldPaymentAmount,FldReceivedTypeId,FldRemark,FldStatusFlag,FldVersion
         }
 
         public event ChangedHandler Changed;
         public event PropertyChangedEventHandler PropertyChanged;
 
         #region Properties
+
+        public string Applicant
+        {
+            get { return applicant; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(applicant, v))
+                {
+                    applicant = v;
+                    OnChange(EventFlag.FldApplicant);
+                }
+            }
+        }
 
         public DateTime BillDate
         {
@@ -83,6 +103,48 @@ namespace GARTEDOR.MOD
                 {
                     billNo = v;
                     OnChange(EventFlag.FldBillNo);
+                }
+            }
+        }
+
+        public string CreateBy
+        {
+            get { return createBy; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(createBy, v))
+                {
+                    createBy = v;
+                    OnChange(EventFlag.FldCreateBy);
+                }
+            }
+        }
+
+        public DateTime CreateTime
+        {
+            get { return createTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(createTime, v))
+                {
+                    createTime = v;
+                    OnChange(EventFlag.FldCreateTime);
+                }
+            }
+        }
+
+        public string CustomerId
+        {
+            get { return customerId; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(customerId, v))
+                {
+                    customerId = v;
+                    OnChange(EventFlag.FldCustomerId);
                 }
             }
         }
@@ -143,6 +205,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string EmpNoOfE
+        {
+            get { return empNoOfE; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(empNoOfE, v))
+                {
+                    empNoOfE = v;
+                    OnChange(EventFlag.FldEmpNoOfE);
+                }
+            }
+        }
+
         public double MatcheAmount
         {
             get { return matcheAmount; }
@@ -199,6 +275,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string StatusFlag
+        {
+            get { return statusFlag; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(statusFlag, v))
+                {
+                    statusFlag = v;
+                    OnChange(EventFlag.FldStatusFlag);
+                }
+            }
+        }
+
         public DateTime Version
         {
             get { return version; }
@@ -217,6 +307,17 @@ namespace GARTEDOR.MOD
 
         #region Methods
 
+        public bool Verify(out string err)
+        {
+            String property;
+            return Verify(out property, out err);
+        }
+        public bool Verify(out string property, out string err)
+        {
+            err = null;
+            property = null;
+            return true;
+        }
         public ReceiveMatch Copy()
         {
             ReceiveMatch v = new ReceiveMatch();
@@ -225,17 +326,23 @@ namespace GARTEDOR.MOD
         }
         public void Copy(ReceiveMatch src)
         {
+            applicant = src.applicant;
             billDate = src.billDate;
             billId = src.billId;
             billNo = src.billNo;
+            createBy = src.createBy;
+            createTime = src.createTime;
+            customerId = src.customerId;
             customerNameOfC = src.customerNameOfC;
             customerNoOfC = src.customerNoOfC;
             descriptionOfM = src.descriptionOfM;
             empNameOfE = src.empNameOfE;
+            empNoOfE = src.empNoOfE;
             matcheAmount = src.matcheAmount;
             paymentAmount = src.paymentAmount;
             receivedTypeId = src.receivedTypeId;
             remark = src.remark;
+            statusFlag = src.statusFlag;
             version = src.version;
         }
 
@@ -291,17 +398,23 @@ namespace GARTEDOR.MOD
             if (!(o is ReceiveMatch))
                 return false;
             ReceiveMatch b = o as ReceiveMatch;
-            return object.Equals(billDate, b.billDate)
+            return object.Equals(applicant, b.applicant)
+                && object.Equals(billDate, b.billDate)
                 && object.Equals(billId, b.billId)
                 && object.Equals(billNo, b.billNo)
+                && object.Equals(createBy, b.createBy)
+                && object.Equals(createTime, b.createTime)
+                && object.Equals(customerId, b.customerId)
                 && object.Equals(customerNameOfC, b.customerNameOfC)
                 && object.Equals(customerNoOfC, b.customerNoOfC)
                 && object.Equals(descriptionOfM, b.descriptionOfM)
                 && object.Equals(empNameOfE, b.empNameOfE)
+                && object.Equals(empNoOfE, b.empNoOfE)
                 && object.Equals(matcheAmount, b.matcheAmount)
                 && object.Equals(paymentAmount, b.paymentAmount)
                 && object.Equals(receivedTypeId, b.receivedTypeId)
                 && object.Equals(remark, b.remark)
+                && object.Equals(statusFlag, b.statusFlag)
                 && object.Equals(version, b.version)
                 ;
         }

@@ -7,6 +7,7 @@ namespace GARTEDOR.MOD
     {
         private double amount;
         private string auditedBy;
+        private DateTime auditedTime;
         private string auditedTimeText;
         private DateTime beginDate;
         private string beginDateText;
@@ -16,6 +17,8 @@ namespace GARTEDOR.MOD
         private string billNo;
         private string billStateFlag;
         private string brandNameOfB;
+        private string createdBy;
+        private DateTime createdTime;
         private string customerId;
         private string customerNameOfC;
         private string customerNoOfC;
@@ -30,9 +33,12 @@ namespace GARTEDOR.MOD
         private int isEfficiency;
         private double price;
         private double qty;
+        private string quoter;
         private string remark;
         private SaleQuoteDetailList saleQuoteDetailList;
         private string stateNameOfO;
+        private string updatedBy;
+        private DateTime updatedTime;
         private DateTime version;
         [NonSerialized]
         private SaleQuote bak;
@@ -54,7 +60,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldAmount,FldAuditedBy,FldAuditedTimeText,FldBeginDate,FldBeginDateText,FldBillDate,FldBillDateText,FldBillId,FldBillNo,FldBillStateFlag,FldBrandNameOfB,FldCustomerId,FldCustomerNameOfC,FldCustomerNoOfC,FldEfficiency,FldEmpNameOfE,FldExpiresDate,FldExpiresDateText,FldGoodsNameOfG,FldGoodsNoOfG,FldGoodsTypeNameOfT,FldHangPriceOfG,FldIsEfficiency,FldPrice,FldQty,FldRemark,FldSaleQuoteDetailList,FldStateNameOfO,FldVersion,BeginDate,CustomerId,ExpiresDate
+            BeginEdit,CancelEdit,EndEdit,FldAmount,FldAuditedBy,FldAuditedTime,FldAuditedTimeText,FldBeginDate,FldBeginDateText,FldBillDate,FldBillDateText,FldBillId,FldBillNo,FldBillStateFlag,FldBrandNameOfB,FldCreatedBy,FldCreatedTime,FldCustomerId,FldCustomerNameOfC,FldCustomerNoOfC,FldEfficiency,FldEmpNameOfE,FldExpiresDate,FldExpiresDateText,FldGoodsNameOfG,FldGoodsNoOfG,FldGoodsTypeNameOfT,FldHangPriceOfG,FldIsEfficiency,FldPrice,FldQty,FldQuoter,FldRemark,FldSaleQuoteDetailList,FldStateNameOfO,FldUpdatedBy,FldUpdatedTime,FldVersion,BeginDate,CustomerId,ExpiresDate
         }
 
         public event ChangedHandler Changed;
@@ -86,6 +92,20 @@ namespace GARTEDOR.MOD
                 {
                     auditedBy = v;
                     OnChange(EventFlag.FldAuditedBy);
+                }
+            }
+        }
+
+        public DateTime AuditedTime
+        {
+            get { return auditedTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(auditedTime, v))
+                {
+                    auditedTime = v;
+                    OnChange(EventFlag.FldAuditedTime);
                 }
             }
         }
@@ -212,6 +232,34 @@ namespace GARTEDOR.MOD
                 {
                     brandNameOfB = v;
                     OnChange(EventFlag.FldBrandNameOfB);
+                }
+            }
+        }
+
+        public string CreatedBy
+        {
+            get { return createdBy; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(createdBy, v))
+                {
+                    createdBy = v;
+                    OnChange(EventFlag.FldCreatedBy);
+                }
+            }
+        }
+
+        public DateTime CreatedTime
+        {
+            get { return createdTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(createdTime, v))
+                {
+                    createdTime = v;
+                    OnChange(EventFlag.FldCreatedTime);
                 }
             }
         }
@@ -412,6 +460,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string Quoter
+        {
+            get { return quoter; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(quoter, v))
+                {
+                    quoter = v;
+                    OnChange(EventFlag.FldQuoter);
+                }
+            }
+        }
+
         public string Remark
         {
             get { return remark; }
@@ -454,6 +516,34 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string UpdatedBy
+        {
+            get { return updatedBy; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(updatedBy, v))
+                {
+                    updatedBy = v;
+                    OnChange(EventFlag.FldUpdatedBy);
+                }
+            }
+        }
+
+        public DateTime UpdatedTime
+        {
+            get { return updatedTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(updatedTime, v))
+                {
+                    updatedTime = v;
+                    OnChange(EventFlag.FldUpdatedTime);
+                }
+            }
+        }
+
         public DateTime Version
         {
             get { return version; }
@@ -472,6 +562,17 @@ namespace GARTEDOR.MOD
 
         #region Methods
 
+        public bool Verify(out string err)
+        {
+            String property;
+            return Verify(out property, out err);
+        }
+        public bool Verify(out string property, out string err)
+        {
+            err = null;
+            property = null;
+            return true;
+        }
         public SaleQuote Copy()
         {
             SaleQuote v = new SaleQuote();
@@ -482,6 +583,7 @@ namespace GARTEDOR.MOD
         {
             amount = src.amount;
             auditedBy = src.auditedBy;
+            auditedTime = src.auditedTime;
             auditedTimeText = src.auditedTimeText;
             beginDate = src.beginDate;
             beginDateText = src.beginDateText;
@@ -491,6 +593,8 @@ namespace GARTEDOR.MOD
             billNo = src.billNo;
             billStateFlag = src.billStateFlag;
             brandNameOfB = src.brandNameOfB;
+            createdBy = src.createdBy;
+            createdTime = src.createdTime;
             customerId = src.customerId;
             customerNameOfC = src.customerNameOfC;
             customerNoOfC = src.customerNoOfC;
@@ -505,9 +609,12 @@ namespace GARTEDOR.MOD
             isEfficiency = src.isEfficiency;
             price = src.price;
             qty = src.qty;
+            quoter = src.quoter;
             remark = src.remark;
             saleQuoteDetailList = src.saleQuoteDetailList;
             stateNameOfO = src.stateNameOfO;
+            updatedBy = src.updatedBy;
+            updatedTime = src.updatedTime;
             version = src.version;
         }
 
@@ -565,6 +672,7 @@ namespace GARTEDOR.MOD
             SaleQuote b = o as SaleQuote;
             return object.Equals(amount, b.amount)
                 && object.Equals(auditedBy, b.auditedBy)
+                && object.Equals(auditedTime, b.auditedTime)
                 && object.Equals(auditedTimeText, b.auditedTimeText)
                 && object.Equals(beginDate, b.beginDate)
                 && object.Equals(beginDateText, b.beginDateText)
@@ -574,6 +682,8 @@ namespace GARTEDOR.MOD
                 && object.Equals(billNo, b.billNo)
                 && object.Equals(billStateFlag, b.billStateFlag)
                 && object.Equals(brandNameOfB, b.brandNameOfB)
+                && object.Equals(createdBy, b.createdBy)
+                && object.Equals(createdTime, b.createdTime)
                 && object.Equals(customerId, b.customerId)
                 && object.Equals(customerNameOfC, b.customerNameOfC)
                 && object.Equals(customerNoOfC, b.customerNoOfC)
@@ -588,9 +698,12 @@ namespace GARTEDOR.MOD
                 && object.Equals(isEfficiency, b.isEfficiency)
                 && object.Equals(price, b.price)
                 && object.Equals(qty, b.qty)
+                && object.Equals(quoter, b.quoter)
                 && object.Equals(remark, b.remark)
                 && object.Equals(saleQuoteDetailList, b.saleQuoteDetailList)
                 && object.Equals(stateNameOfO, b.stateNameOfO)
+                && object.Equals(updatedBy, b.updatedBy)
+                && object.Equals(updatedTime, b.updatedTime)
                 && object.Equals(version, b.version)
                 ;
         }

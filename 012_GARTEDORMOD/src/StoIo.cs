@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Text;
 namespace GARTEDOR.MOD
 {
     [JavaClass("GARTEDOR.MOD.StoIo")]
@@ -2122,6 +2123,250 @@ namespace GARTEDOR.MOD
 
         #region Methods
 
+        public bool Verify(out string err)
+        {
+            String property;
+            return Verify(out property, out err);
+        }
+        public bool Verify(out string property, out string err)
+        {
+            Encoding goggo = Encoding.GetEncoding("GB18030");
+            if (billId != null)
+                if (goggo.GetByteCount(billId) > 36)
+                {
+                    err = "bill_id 长度溢出";
+                    property = "BillId";
+                    return false;
+                }
+            if (billNo != null)
+                if (goggo.GetByteCount(billNo) > 36)
+                {
+                    err = "bill_no 长度溢出";
+                    property = "BillNo";
+                    return false;
+                }
+            if (supplierId != null)
+                if (goggo.GetByteCount(supplierId) > 36)
+                {
+                    err = "supplier_id 长度溢出";
+                    property = "SupplierId";
+                    return false;
+                }
+            if (empId != null)
+                if (goggo.GetByteCount(empId) > 36)
+                {
+                    err = "emp_id 长度溢出";
+                    property = "EmpId";
+                    return false;
+                }
+            if (warehouseId != null)
+                if (goggo.GetByteCount(warehouseId) > 36)
+                {
+                    err = "warehouse_id 长度溢出";
+                    property = "WarehouseId";
+                    return false;
+                }
+            if (ioTypeFlag != null)
+                if (goggo.GetByteCount(ioTypeFlag) > 2)
+                {
+                    err = "io_type_flag 长度溢出";
+                    property = "IoTypeFlag";
+                    return false;
+                }
+            if (refBillId != null)
+                if (goggo.GetByteCount(refBillId) > 36)
+                {
+                    err = "ref_bill_id 长度溢出";
+                    property = "RefBillId";
+                    return false;
+                }
+            if (billStateFlag != null)
+                if (goggo.GetByteCount(billStateFlag) > 2)
+                {
+                    err = "bill_state_flag 长度溢出";
+                    property = "BillStateFlag";
+                    return false;
+                }
+            if (shiftrecordId != null)
+                if (goggo.GetByteCount(shiftrecordId) > 36)
+                {
+                    err = "shiftrecord_id 长度溢出";
+                    property = "ShiftrecordId";
+                    return false;
+                }
+            if (auditedBy != null)
+                if (goggo.GetByteCount(auditedBy) > 36)
+                {
+                    err = "audited_by 长度溢出";
+                    property = "AuditedBy";
+                    return false;
+                }
+            if (costAuditedBy != null)
+                if (goggo.GetByteCount(costAuditedBy) > 36)
+                {
+                    err = "cost_audited_by 长度溢出";
+                    property = "CostAuditedBy";
+                    return false;
+                }
+            if (remark != null)
+                if (goggo.GetByteCount(remark) > 500)
+                {
+                    err = "remark 长度溢出";
+                    property = "Remark";
+                    return false;
+                }
+            if (createdBy != null)
+                if (goggo.GetByteCount(createdBy) > 36)
+                {
+                    err = "created_by 长度溢出";
+                    property = "CreatedBy";
+                    return false;
+                }
+            if (updatedBy != null)
+                if (goggo.GetByteCount(updatedBy) > 36)
+                {
+                    err = "updated_by 长度溢出";
+                    property = "UpdatedBy";
+                    return false;
+                }
+            if (inBillId != null)
+                if (goggo.GetByteCount(inBillId) > 36)
+                {
+                    err = "in_bill_id 长度溢出";
+                    property = "InBillId";
+                    return false;
+                }
+            if (inWarehouseId != null)
+                if (goggo.GetByteCount(inWarehouseId) > 36)
+                {
+                    err = "in_warehouse_id 长度溢出";
+                    property = "InWarehouseId";
+                    return false;
+                }
+            if (inStateFlag != null)
+                if (goggo.GetByteCount(inStateFlag) > 2)
+                {
+                    err = "in_state_flag 长度溢出";
+                    property = "InStateFlag";
+                    return false;
+                }
+            if (empNo != null)
+                if (goggo.GetByteCount(empNo) > 36)
+                {
+                    err = "emp_no 长度溢出";
+                    property = "EmpNo";
+                    return false;
+                }
+            if (customerId != null)
+                if (goggo.GetByteCount(customerId) > 36)
+                {
+                    err = "customer_id 长度溢出";
+                    property = "CustomerId";
+                    return false;
+                }
+            if (refBillNo != null)
+                if (goggo.GetByteCount(refBillNo) > 30)
+                {
+                    err = "ref_bill_no 长度溢出";
+                    property = "RefBillNo";
+                    return false;
+                }
+            if (purpose != null)
+                if (goggo.GetByteCount(purpose) > 36)
+                {
+                    err = "purpose 长度溢出";
+                    property = "Purpose";
+                    return false;
+                }
+            if (returnStateFlag != null)
+                if (goggo.GetByteCount(returnStateFlag) > 2)
+                {
+                    err = "return_state_flag 长度溢出";
+                    property = "ReturnStateFlag";
+                    return false;
+                }
+            if (returnBillNo != null)
+                if (goggo.GetByteCount(returnBillNo) > 20)
+                {
+                    err = "return_bill_no 长度溢出";
+                    property = "ReturnBillNo";
+                    return false;
+                }
+            if (deliverNo != null)
+                if (goggo.GetByteCount(deliverNo) > 20)
+                {
+                    err = "deliver_no 长度溢出";
+                    property = "DeliverNo";
+                    return false;
+                }
+            if (vipId != null)
+                if (goggo.GetByteCount(vipId) > 36)
+                {
+                    err = "vip_id 长度溢出";
+                    property = "VipId";
+                    return false;
+                }
+            if (rVipId != null)
+                if (goggo.GetByteCount(rVipId) > 36)
+                {
+                    err = "r_vip_id 长度溢出";
+                    property = "RVipId";
+                    return false;
+                }
+            if (companyId != null)
+                if (goggo.GetByteCount(companyId) > 36)
+                {
+                    err = "company_id 长度溢出";
+                    property = "CompanyId";
+                    return false;
+                }
+            if (relationId != null)
+                if (goggo.GetByteCount(relationId) > 36)
+                {
+                    err = "relation_id 长度溢出";
+                    property = "RelationId";
+                    return false;
+                }
+            if (joinDeliveryId != null)
+                if (goggo.GetByteCount(joinDeliveryId) > 36)
+                {
+                    err = "join_delivery_id 长度溢出";
+                    property = "JoinDeliveryId";
+                    return false;
+                }
+            if (receiver != null)
+                if (goggo.GetByteCount(receiver) > 36)
+                {
+                    err = "receiver 长度溢出";
+                    property = "Receiver";
+                    return false;
+                }
+            if (customerReceiveAddress != null)
+                if (goggo.GetByteCount(customerReceiveAddress) > 200)
+                {
+                    err = "customer_receive_address 长度溢出";
+                    property = "CustomerReceiveAddress";
+                    return false;
+                }
+            if (paymentTypeId != null)
+                if (goggo.GetByteCount(paymentTypeId) > 36)
+                {
+                    err = "payment_type_id 长度溢出";
+                    property = "PaymentTypeId";
+                    return false;
+                }
+            if (receiverName != null)
+                if (goggo.GetByteCount(receiverName) > 50)
+                {
+                    err = "receiver_name 长度溢出";
+                    property = "ReceiverName";
+                    return false;
+                }
+
+            err = null;
+            property = null;
+            return true;
+        }
         public StoIo Copy()
         {
             StoIo v = new StoIo();

@@ -7,6 +7,7 @@ namespace GARTEDOR.MOD
     {
         private double amount;
         private string amountDisplay;
+        private double amountForView;
         private double auxStoneCtOfJ;
         private double auxStoneQtyOfJ;
         private DateTime billDateOfMaster;
@@ -108,7 +109,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldAmount,FldAmountDisplay,FldAuxStoneCtOfJ,FldAuxStoneQtyOfJ,FldBillDateOfMaster,FldBillId,FldBillNoOfMaster,FldBillStateFlag,FldBillStateFlagOfMaster,FldCertificate1NoOfJ,FldColOfJ,FldColor,FldColorGroupIdOfGoods,FldCostAmt,FldDelivQtyOfS,FldDetailId,FldDiscount,FldFeeTypeIdOfGoods,FldFinishedWeightOfJ,FldGoldFinenessOfJ,FldGoldWeightOfJ,FldGoodsId,FldGoodsNameOfGoods,FldGoodsNoOfGoods,FldHangPriceAmt,FldHangPriceOfGoods,FldIconOfGoods,FldInvoiceTypeOfGoods,FldIoModeOfMaster,FldIoTypeFlagOfMaster,FldIsPresent,FldJewelrySizeOfJ,FldJfdhUnitPoint,FldLeftQty,FldMainStoneCtOfJ,FldMainStoneQtyOfJ,FldOriginalSalePrice,FldPrice,FldPriceRatio,FldProperty1,FldProperty2,FldProperty3,FldPurityOfJ,FldQty,FldQtyOfI,FldQtyOfO,FldQtyOfS,FldRecAbleQty,FldRecQtyOfO,FldRefDetailId,FldRelationId,FldRelationIdOfMaster,FldRemark,FldRetailAmt,FldRetailPriceOfG,FldReturnAbleQty,FldReturnDetailId,FldReturnQty,FldReturnQtyOfI,FldReturnQtyOfO,FldReturnQtyOfS,FldSaleAmt,FldSaleIntegral,FldSalePrice,FldSalePriceRatio,FldSaleReturnQty,FldSeqId,FldSizeValue,FldSizeValueGroupIdOfGoods,FldSpecOfGoods,FldSqnDetail,FldStockId,FldStockQty,FldStockQty2,FldTagPrice,FldTaxAmount,FldTaxRate,FldTransferIntegral,FldUnRetrunQtyOfStoIo,FldUnitOfGoods,FldVersion,FldVipNo,FldWarehouseIdOfMaster,BARCODE,Barcode,BarcodeChange,ColorChanged,DataChanged_GoodsNO,DataChanged_Price,DataChanged_Qty,Date,Detail_Discount_Modified,Detail_GoodsNoOfGoods_Modified,Detail_Qty_Modified,Detail_SalePrice_Modified,GOODS_ID,GiftQtyChanged,GoodsChanged,GoodsIdChanged,GoodsNoChanged,GoodsNoOfGoods,GoodsNoOfGoodsOfF2,GoodsPropertyChanged,NewSelected,PRICE,Price,PriceChanged,QTY,Qty,QtyChanged,QtyOfO,SizeValue,SizeValueCode,TAXRATE,TagPrice,TaxRate
+            BeginEdit,CancelEdit,EndEdit,FldAmount,FldAmountDisplay,FldAmountForView,FldAuxStoneCtOfJ,FldAuxStoneQtyOfJ,FldBillDateOfMaster,FldBillId,FldBillNoOfMaster,FldBillStateFlag,FldBillStateFlagOfMaster,FldCertificate1NoOfJ,FldColOfJ,FldColor,FldColorGroupIdOfGoods,FldCostAmt,FldDelivQtyOfS,FldDetailId,FldDiscount,FldFeeTypeIdOfGoods,FldFinishedWeightOfJ,FldGoldFinenessOfJ,FldGoldWeightOfJ,FldGoodsId,FldGoodsNameOfGoods,FldGoodsNoOfGoods,FldHangPriceAmt,FldHangPriceOfGoods,FldIconOfGoods,FldInvoiceTypeOfGoods,FldIoModeOfMaster,FldIoTypeFlagOfMaster,FldIsPresent,FldJewelrySizeOfJ,FldJfdhUnitPoint,FldLeftQty,FldMainStoneCtOfJ,FldMainStoneQtyOfJ,FldOriginalSalePrice,FldPrice,FldPriceRatio,FldProperty1,FldProperty2,FldProperty3,FldPurityOfJ,FldQty,FldQtyOfI,FldQtyOfO,FldQtyOfS,FldRecAbleQty,FldRecQtyOfO,FldRefDetailId,FldRelationId,FldRelationIdOfMaster,FldRemark,FldRetailAmt,FldRetailPriceOfG,FldReturnAbleQty,FldReturnDetailId,FldReturnQty,FldReturnQtyOfI,FldReturnQtyOfO,FldReturnQtyOfS,FldSaleAmt,FldSaleIntegral,FldSalePrice,FldSalePriceRatio,FldSaleReturnQty,FldSeqId,FldSizeValue,FldSizeValueGroupIdOfGoods,FldSpecOfGoods,FldSqnDetail,FldStockId,FldStockQty,FldStockQty2,FldTagPrice,FldTaxAmount,FldTaxRate,FldTransferIntegral,FldUnRetrunQtyOfStoIo,FldUnitOfGoods,FldVersion,FldVipNo,FldWarehouseIdOfMaster,BARCODE,Barcode,BarcodeChange,ColorChanged,DataChanged_GoodsNO,DataChanged_Price,DataChanged_Qty,Date,Detail_Discount_Modified,Detail_GoodsNoOfGoods_Modified,Detail_Qty_Modified,Detail_SalePrice_Modified,GOODS_ID,GiftQtyChanged,GoodsChanged,GoodsIdChanged,GoodsNoChanged,GoodsNoOfGoods,GoodsNoOfGoodsOfF2,GoodsPropertyChanged,NewSelected,PRICE,Price,PriceChanged,QTY,Qty,QtyChanged,QtyOfO,SizeValue,SizeValueCode,TAXRATE,TagPrice,TaxRate
         }
 
         public event ChangedHandler Changed;
@@ -140,6 +141,20 @@ namespace GARTEDOR.MOD
                 {
                     amountDisplay = v;
                     OnChange(EventFlag.FldAmountDisplay);
+                }
+            }
+        }
+
+        public double AmountForView
+        {
+            get { return amountForView; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(amountForView, v))
+                {
+                    amountForView = v;
+                    OnChange(EventFlag.FldAmountForView);
                 }
             }
         }
@@ -1303,6 +1318,7 @@ namespace GARTEDOR.MOD
         {
             amount = src.amount;
             amountDisplay = src.amountDisplay;
+            amountForView = src.amountForView;
             auxStoneCtOfJ = src.auxStoneCtOfJ;
             auxStoneQtyOfJ = src.auxStoneQtyOfJ;
             billDateOfMaster = src.billDateOfMaster;
@@ -1440,6 +1456,7 @@ namespace GARTEDOR.MOD
             StoIoDetail b = o as StoIoDetail;
             return object.Equals(amount, b.amount)
                 && object.Equals(amountDisplay, b.amountDisplay)
+                && object.Equals(amountForView, b.amountForView)
                 && object.Equals(auxStoneCtOfJ, b.auxStoneCtOfJ)
                 && object.Equals(auxStoneQtyOfJ, b.auxStoneQtyOfJ)
                 && object.Equals(billDateOfMaster, b.billDateOfMaster)

@@ -8,6 +8,28 @@ namespace GARTEDOR.MOD
         {
         }
 
+        public bool VerifyEach(out string err)
+        {
+            foreach (StoIoDetail entity in this)
+            {
+                if (!entity.Verify(out err))
+                    return false;
+            }
+            err = null;
+            return true;
+        }
+
+        public bool IsGoodsIdColorSizeValueProperty1Property2Property3Duplicate()
+        {
+            StoIoDetail obj;
+            return IsGoodsIdColorSizeValueProperty1Property2Property3Duplicate(out obj);
+        }
+
+        public bool IsGoodsIdColorSizeValueProperty1Property2Property3Duplicate(out StoIoDetail obj)
+        {
+            return base.IsDuplicate(out obj, item => new object[] { item.GoodsId, item.Color, item.SizeValue, item.Property1, item.Property2, item.Property3 });
+        }
+
         /// <summary>
         /// 以 source 的明细取代本集合的内容, 并给每项挂上 handler。
         /// </summary>

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Text;
 namespace GARTEDOR.MOD
 {
     [JavaClass("GARTEDOR.MOD.Stock")]
@@ -427,6 +428,82 @@ namespace GARTEDOR.MOD
 
         #region Methods
 
+        public bool Verify(out string err)
+        {
+            String property;
+            return Verify(out property, out err);
+        }
+        public bool Verify(out string property, out string err)
+        {
+            Encoding goggo = Encoding.GetEncoding("GB18030");
+            if (stockId != null)
+                if (goggo.GetByteCount(stockId) > 36)
+                {
+                    err = "stock_id 长度溢出";
+                    property = "StockId";
+                    return false;
+                }
+            if (warehouseId != null)
+                if (goggo.GetByteCount(warehouseId) > 36)
+                {
+                    err = "warehouse_id 长度溢出";
+                    property = "WarehouseId";
+                    return false;
+                }
+            if (goodsId != null)
+                if (goggo.GetByteCount(goodsId) > 36)
+                {
+                    err = "goods_id 长度溢出";
+                    property = "GoodsId";
+                    return false;
+                }
+            if (sizeValue != null)
+                if (goggo.GetByteCount(sizeValue) > 10)
+                {
+                    err = "size_value 长度溢出";
+                    property = "SizeValue";
+                    return false;
+                }
+            if (color != null)
+                if (goggo.GetByteCount(color) > 10)
+                {
+                    err = "color 长度溢出";
+                    property = "Color";
+                    return false;
+                }
+            if (property1 != null)
+                if (goggo.GetByteCount(property1) > 36)
+                {
+                    err = "property1 长度溢出";
+                    property = "Property1";
+                    return false;
+                }
+            if (property2 != null)
+                if (goggo.GetByteCount(property2) > 36)
+                {
+                    err = "property2 长度溢出";
+                    property = "Property2";
+                    return false;
+                }
+            if (property3 != null)
+                if (goggo.GetByteCount(property3) > 36)
+                {
+                    err = "property3 长度溢出";
+                    property = "Property3";
+                    return false;
+                }
+            if (companyId != null)
+                if (goggo.GetByteCount(companyId) > 36)
+                {
+                    err = "company_id 长度溢出";
+                    property = "CompanyId";
+                    return false;
+                }
+
+            err = null;
+            property = null;
+            return true;
+        }
         public Stock Copy()
         {
             Stock v = new Stock();

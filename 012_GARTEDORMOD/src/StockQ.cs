@@ -28,6 +28,7 @@ namespace GARTEDOR.MOD
         private double supplyQty;
         private string unit;
         private double vagueQty;
+        private string warehouseId;
         private string warehouseName;
         private string warehouseNo;
         private string years;
@@ -51,7 +52,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldBarcode,FldBrandName,FldColor,FldEnRouteQty,FldGoodsId,FldGoodsName,FldGoodsNo,FldGoodsTypeName,FldHangPrice,FldHangPriceAmount,FldIcon,FldOutRouteQty,FldProperty1,FldProperty2,FldProperty3,FldQty,FldSeries,FldSizeValue,FldSizeValueGroupId,FldSpec,FldSupplyQty,FldUnit,FldVagueQty,FldWarehouseName,FldWarehouseNo,FldYears
+            BeginEdit,CancelEdit,EndEdit,FldBarcode,FldBrandName,FldColor,FldEnRouteQty,FldGoodsId,FldGoodsName,FldGoodsNo,FldGoodsTypeName,FldHangPrice,FldHangPriceAmount,FldIcon,FldOutRouteQty,FldProperty1,FldProperty2,FldProperty3,FldQty,FldSeries,FldSizeValue,FldSizeValueGroupId,FldSpec,FldSupplyQty,FldUnit,FldVagueQty,FldWarehouseId,FldWarehouseName,FldWarehouseNo,FldYears
         }
 
         public event ChangedHandler Changed;
@@ -381,6 +382,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string WarehouseId
+        {
+            get { return warehouseId; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(warehouseId, v))
+                {
+                    warehouseId = v;
+                    OnChange(EventFlag.FldWarehouseId);
+                }
+            }
+        }
+
         public string WarehouseName
         {
             get { return warehouseName; }
@@ -458,6 +473,7 @@ namespace GARTEDOR.MOD
             supplyQty = src.supplyQty;
             unit = src.unit;
             vagueQty = src.vagueQty;
+            warehouseId = src.warehouseId;
             warehouseName = src.warehouseName;
             warehouseNo = src.warehouseNo;
             years = src.years;
@@ -538,6 +554,7 @@ namespace GARTEDOR.MOD
                 && object.Equals(supplyQty, b.supplyQty)
                 && object.Equals(unit, b.unit)
                 && object.Equals(vagueQty, b.vagueQty)
+                && object.Equals(warehouseId, b.warehouseId)
                 && object.Equals(warehouseName, b.warehouseName)
                 && object.Equals(warehouseNo, b.warehouseNo)
                 && object.Equals(years, b.years)

@@ -60,6 +60,7 @@ namespace GARTEDOR.MOD
         private string applystandardOfVt;
         private string birthdayText;
         private bool checkBox;
+        private double conversionIntegralOfT;
         private string createdTimeText;
         private double discountOfT;
         private string email;
@@ -95,7 +96,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldVipId,FldVipName,FldIsPermanent,FldFromDate,FldToDate,FldVipTypeId,FldVipNo,FldVipInnerNo,FldVipIntegral,FldCumulativeAmount,FldCumulativeIntegral,FldSex,FldCertId,FldIdCard,FldBirthday,FldDegreeTypeId,FldBornOn,FldMarriage,FldAddress,FldPostCode,FldMobile,FldPhone,FldEMail,FldStature,FldWeight,FldApplyDate,FldRemark,FldIsUsed,FldStatusFlag,FldCreatedBy,FldCreatedTime,FldUpdatedBy,FldUpdatedTime,FldAuditedBy,FldAuditedTime,FldVersion,FldPassWord,FldRecommender,FldCompanyId,FldOcWarehoseId,FldBirthdayMap,FldUpgradedTime,FldUsedTimes,FldMoneyAddTotal,FldMoneyPresentTotal,FldMoneyNow,FldMoneyUsed,FldRecommendingQty,FldRecommendingAmt,FldRecommendingPoint,FldApplyDateText,FldApplystandardOfVt,FldBirthdayText,FldCheckBox,FldCreatedTimeText,FldDiscountOfT,FldEmail,FldFromDateText,FldIsPermanentText,FldIsUsedText,FldNextLevelIdOfT,FldToDateText,FldUpdatedTimeText,FldUseTimesOfT,FldVipNameOfVi,FldVipNoOfVi,FldVipTypeNameOfT,FldVipTypeNameOfVt,FldWarehouseNameOfW,IsPermanent,VipNo
+            BeginEdit,CancelEdit,EndEdit,FldVipId,FldVipName,FldIsPermanent,FldFromDate,FldToDate,FldVipTypeId,FldVipNo,FldVipInnerNo,FldVipIntegral,FldCumulativeAmount,FldCumulativeIntegral,FldSex,FldCertId,FldIdCard,FldBirthday,FldDegreeTypeId,FldBornOn,FldMarriage,FldAddress,FldPostCode,FldMobile,FldPhone,FldEMail,FldStature,FldWeight,FldApplyDate,FldRemark,FldIsUsed,FldStatusFlag,FldCreatedBy,FldCreatedTime,FldUpdatedBy,FldUpdatedTime,FldAuditedBy,FldAuditedTime,FldVersion,FldPassWord,FldRecommender,FldCompanyId,FldOcWarehoseId,FldBirthdayMap,FldUpgradedTime,FldUsedTimes,FldMoneyAddTotal,FldMoneyPresentTotal,FldMoneyNow,FldMoneyUsed,FldRecommendingQty,FldRecommendingAmt,FldRecommendingPoint,FldApplyDateText,FldApplystandardOfVt,FldBirthdayText,FldCheckBox,FldConversionIntegralOfT,FldCreatedTimeText,FldDiscountOfT,FldEmail,FldFromDateText,FldIsPermanentText,FldIsUsedText,FldNextLevelIdOfT,FldToDateText,FldUpdatedTimeText,FldUseTimesOfT,FldVipNameOfVi,FldVipNoOfVi,FldVipTypeNameOfT,FldVipTypeNameOfVt,FldWarehouseNameOfW,IsPermanent,VipNo
         }
 
         public event ChangedHandler Changed;
@@ -859,6 +860,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public double ConversionIntegralOfT
+        {
+            get { return conversionIntegralOfT; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(conversionIntegralOfT, v))
+                {
+                    conversionIntegralOfT = v;
+                    OnChange(EventFlag.FldConversionIntegralOfT);
+                }
+            }
+        }
+
         public string CreatedTimeText
         {
             get { return createdTimeText; }
@@ -1309,6 +1324,7 @@ namespace GARTEDOR.MOD
             applystandardOfVt = src.applystandardOfVt;
             birthdayText = src.birthdayText;
             checkBox = src.checkBox;
+            conversionIntegralOfT = src.conversionIntegralOfT;
             createdTimeText = src.createdTimeText;
             discountOfT = src.discountOfT;
             email = src.email;
@@ -1432,6 +1448,7 @@ namespace GARTEDOR.MOD
                 && object.Equals(applystandardOfVt, b.applystandardOfVt)
                 && object.Equals(birthdayText, b.birthdayText)
                 && object.Equals(checkBox, b.checkBox)
+                && object.Equals(conversionIntegralOfT, b.conversionIntegralOfT)
                 && object.Equals(createdTimeText, b.createdTimeText)
                 && object.Equals(discountOfT, b.discountOfT)
                 && object.Equals(email, b.email)

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Text;
 namespace GARTEDOR.MOD
 {
     [JavaClass("GARTEDOR.MOD.Warehouse")]
@@ -472,6 +473,138 @@ namespace GARTEDOR.MOD
 
         #region Methods
 
+        public bool Verify(out string err)
+        {
+            String property;
+            return Verify(out property, out err);
+        }
+        public bool Verify(out string property, out string err)
+        {
+            Encoding goggo = Encoding.GetEncoding("GB18030");
+            if (warehouseId != null)
+                if (goggo.GetByteCount(warehouseId) > 36)
+                {
+                    err = "warehouse_id 长度溢出";
+                    property = "WarehouseId";
+                    return false;
+                }
+            if (warehouseNo != null)
+                if (goggo.GetByteCount(warehouseNo) > 50)
+                {
+                    err = "warehouse_no 长度溢出";
+                    property = "WarehouseNo";
+                    return false;
+                }
+            if (warehouseName != null)
+                if (goggo.GetByteCount(warehouseName) > 50)
+                {
+                    err = "warehouse_name 长度溢出";
+                    property = "WarehouseName";
+                    return false;
+                }
+            if (warehouseType != null)
+                if (goggo.GetByteCount(warehouseType) > 2)
+                {
+                    err = "warehouse_type 长度溢出";
+                    property = "WarehouseType";
+                    return false;
+                }
+            if (address != null)
+                if (goggo.GetByteCount(address) > 200)
+                {
+                    err = "address 长度溢出";
+                    property = "Address";
+                    return false;
+                }
+            if (area != null)
+                if (goggo.GetByteCount(area) > 50)
+                {
+                    err = "area 长度溢出";
+                    property = "Area";
+                    return false;
+                }
+            if (principalId != null)
+                if (goggo.GetByteCount(principalId) > 36)
+                {
+                    err = "principal_id 长度溢出";
+                    property = "PrincipalId";
+                    return false;
+                }
+            if (tel != null)
+                if (goggo.GetByteCount(tel) > 50)
+                {
+                    err = "tel 长度溢出";
+                    property = "Tel";
+                    return false;
+                }
+            if (fax != null)
+                if (goggo.GetByteCount(fax) > 50)
+                {
+                    err = "fax 长度溢出";
+                    property = "Fax";
+                    return false;
+                }
+            if (remark != null)
+                if (goggo.GetByteCount(remark) > 500)
+                {
+                    err = "remark 长度溢出";
+                    property = "Remark";
+                    return false;
+                }
+            if (deptBy != null)
+                if (goggo.GetByteCount(deptBy) > 36)
+                {
+                    err = "dept_by 长度溢出";
+                    property = "DeptBy";
+                    return false;
+                }
+            if (createdBy != null)
+                if (goggo.GetByteCount(createdBy) > 36)
+                {
+                    err = "created_by 长度溢出";
+                    property = "CreatedBy";
+                    return false;
+                }
+            if (updatedBy != null)
+                if (goggo.GetByteCount(updatedBy) > 36)
+                {
+                    err = "updated_by 长度溢出";
+                    property = "UpdatedBy";
+                    return false;
+                }
+            if (parentId != null)
+                if (goggo.GetByteCount(parentId) > 36)
+                {
+                    err = "parent_id 长度溢出";
+                    property = "ParentId";
+                    return false;
+                }
+            if (priceTypeId != null)
+                if (goggo.GetByteCount(priceTypeId) > 36)
+                {
+                    err = "price_type_id 长度溢出";
+                    property = "PriceTypeId";
+                    return false;
+                }
+            if (companyId != null)
+                if (goggo.GetByteCount(companyId) > 36)
+                {
+                    err = "company_id 长度溢出";
+                    property = "CompanyId";
+                    return false;
+                }
+            if (k3Id != null)
+                if (goggo.GetByteCount(k3Id) > 36)
+                {
+                    err = "k3_id 长度溢出";
+                    property = "K3Id";
+                    return false;
+                }
+
+            err = null;
+            property = null;
+            return true;
+        }
         public Warehouse Copy()
         {
             Warehouse v = new Warehouse();
