@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+using GARTEDOR.MOD;
+using GARTEDOR.RPC.SYS;
+using GARTEDOR.UtilityTools;
+using Xunit;
+
+namespace GARTEDOR.Tests
+{
+    public class SerializerTests
+    {
+        private static LoginResponse Sample()
+        {
+            LoginResponse r = new LoginResponse();
+            r.Code = LoginResponse.CodeEnum.IsLoginIn;
+            r.Identity = "tok<&>";
+            r.ServerTime = new DateTime(2011, 7, 6, 15, 53, 12, 345);
+            r.EmpInfo = new Employee { EmpNo = "001", EmpName = "张三" };
+            r.UserViewsList = new UserViewsList();
+            r.UserViewsList.Add(new UserViews { Module = "GoodsList", Action = "View" });
+            r.UserViewsList.Add(new UserViews { Module = "StoIo", Action = "Save" });
+            return r;
+        }
+
+        private static void AssertSample(LoginResponse r)
+        {
+            Assert.Equal(LoginResponse.CodeEnum.IsLoginIn, r.Code);
+            Assert.Equal("tok<&>", r.Identity);
+            Assert.Equal(new DateTime(2011, 7, 6, 15, 53, 12, 345), r.ServerTime);
+            Assert.Null(r.Message);
+            Assert.Null(r.DeptInfo);
+            Assert.Equal("张三", r.EmpInfo.EmpName);
+            Assert.Equal(2, r.UserViewsList.Count);
+            Assert.Equal("StoIo", r.UserViewsList[1].Module);
+            Assert.Equal("Save", r.UserViewsList[1].Action);
+        }
+
+        // What XmlSerializer writes (as Rpc sends it), XmlDeserializer reads back: nested object, list,
+        // enum, date, special characters and null fields.
+        [Fact]
+        public void ObjectGraphRoundTrip()
+        {
+            XmlSerializer serializer = XmlSerializer.Create("Request");
+            serializer.Serialize(Sample());
+            using (XmlReader reader = XmlReader.Create(new StringReader(serializer.ToXml())))
+            {
+                List<object> objects = (List<object>)XmlDeserializer.Create(reader).Deserialize();
+                AssertSample((LoginResponse)objects[0]);
+            }
+        }
+
+        // The indented file form (settings, upgrade scripts) reads back through Deserialize(path).
+        [Fact]
+        public void FileRoundTrip()
+        {
+            string path = Path.GetTempFileName();
+            try
+            {
+                XmlSerializer.Serialize(Sample(), path);
+                AssertSample((LoginResponse)XmlDeserializer.Deserialize(path));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+    }
+}
