@@ -1,0 +1,267 @@
+// Stand-in for the DevExpress library: the base of all editors, a WinForms control around an inner control.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public enum ImageLocation { Default, MiddleCenter }
+
+    /// <summary>
+    /// An editor: a value (EditValue) shown and edited by an inner WinForms control, with its settings in
+    /// Properties. Keys, clicks and focus of the inner control are passed on as this control's own events.
+    /// </summary>
+    public abstract class BaseEdit : Control
+    {
+        private RepositoryItem properties;
+        private object editValue;
+        private Control inner;
+        private ToolTip toolTipControl;
+        private string toolTip;
+        private string toolTipTitle;
+        private ToolTipIconType toolTipIconType;
+
+        protected BaseEdit()
+        {
+            SetStyle(ControlStyles.Selectable, false);
+        }
+
+        /// <summary>The editor's settings; an editor made by RepositoryItem.CreateEditor shares the item it was made from.</summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItem Properties
+        {
+            get
+            {
+                if (properties == null)
+                {
+                    SetProperties(CreateRepositoryItem());
+                }
+                return properties;
+            }
+        }
+
+        public event EventHandler EditValueChanged;
+
+        public event ChangingEventHandler EditValueChanging;
+
+        /// <summary>The value being edited.</summary>
+        [Bindable(true)]
+        public virtual object EditValue
+        {
+            get { return editValue; }
+            set { SetEditValue(value, true); }
+        }
+
+        /// <summary>Enter moves the focus to the next control.</summary>
+        public bool EnterMoveNextControl { get; set; }
+
+        /// <summary>The bar manager giving the editor's context menu (not shown by the stand-in).</summary>
+        public object MenuManager { get; set; }
+
+        /// <summary>The control whose style the editor takes (not used by the stand-in).</summary>
+        public object StyleController { get; set; }
+
+        [Bindable(true)]
+        public string ToolTip
+        {
+            get { return toolTip; }
+            set { toolTip = value; UpdateToolTip(); }
+        }
+
+        public string ToolTipTitle
+        {
+            get { return toolTipTitle; }
+            set { toolTipTitle = value; UpdateToolTip(); }
+        }
+
+        public ToolTipIconType ToolTipIconType
+        {
+            get { return toolTipIconType; }
+            set { toolTipIconType = value; UpdateToolTip(); }
+        }
+
+        public override bool Focused
+        {
+            get { return base.Focused || (inner != null && inner.Focused); }
+        }
+
+        /// <summary>Makes the editor use another settings item (the one it is to edit a cell with).</summary>
+        internal void SetProperties(RepositoryItem item)
+        {
+            if (properties != null)
+            {
+                properties.PropertiesChanged -= PropertiesChangedHandler;
+            }
+            properties = item;
+            properties.PropertiesChanged += PropertiesChangedHandler;
+            OnPropertiesChanged();
+        }
+
+        /// <summary>The settings item an editor of this kind owns.</summary>
+        protected abstract RepositoryItem CreateRepositoryItem();
+
+        /// <summary>Shows the settings: appearance, read-only state, then the value again.</summary>
+        protected virtual void OnPropertiesChanged()
+        {
+            properties.Appearance.ApplyTo(this);
+            UpdateDisplay();
+        }
+
+        /// <summary>Shows the current value in the inner control.</summary>
+        protected virtual void UpdateDisplay()
+        {
+        }
+
+        /// <summary>
+        /// Sets the value; updateDisplay is false when the value comes from what the user typed, which already shows.
+        /// EditValueChanging may refuse the value; then the old one stays and is shown again.
+        /// </summary>
+        internal bool SetEditValue(object value, bool updateDisplay)
+        {
+            if (Equals(editValue, value))
+            {
+                if (updateDisplay) UpdateDisplay();
+                return true;
+            }
+            if (EditValueChanging != null)
+            {
+                ChangingEventArgs e = new ChangingEventArgs(editValue, value);
+                EditValueChanging(this, e);
+                if (e.Cancel)
+                {
+                    UpdateDisplay();
+                    return false;
+                }
+                value = e.NewValue;
+            }
+            editValue = value;
+            if (updateDisplay) UpdateDisplay();
+            OnEditValueChanged();
+            return true;
+        }
+
+        protected virtual void OnEditValueChanged()
+        {
+            if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
+        }
+
+        /// <summary>Raised each time the editor's handle is made, after the designer code has set it up.</summary>
+        protected virtual void OnLoaded()
+        {
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            OnLoaded();
+        }
+
+        /// <summary>Makes the control the one that takes focus, keys and clicks for the editor.</summary>
+        protected void SetInnerControl(Control control)
+        {
+            inner = control;
+            control.KeyDown += delegate(object sender, KeyEventArgs e) { OnKeyDown(e); };
+            control.KeyUp += delegate(object sender, KeyEventArgs e) { OnKeyUp(e); };
+            control.KeyPress += delegate(object sender, KeyPressEventArgs e) { OnKeyPress(e); };
+            control.Click += delegate(object sender, EventArgs e) { OnClick(e); };
+            control.DoubleClick += delegate(object sender, EventArgs e) { OnDoubleClick(e); };
+            control.MouseDown += delegate(object sender, MouseEventArgs e) { OnMouseDown(TranslateMouse(control, e)); };
+            control.MouseUp += delegate(object sender, MouseEventArgs e) { OnMouseUp(TranslateMouse(control, e)); };
+            UpdateToolTip();
+        }
+
+        private MouseEventArgs TranslateMouse(Control control, MouseEventArgs e)
+        {
+            return new MouseEventArgs(e.Button, e.Clicks, e.X + control.Left, e.Y + control.Top, e.Delta);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (!e.Handled && e.KeyCode == Keys.Enter && e.Modifiers == Keys.None && EnterMoveNextControl && !AcceptsEnter
+                && Parent != null)
+            {
+                e.Handled = true;
+                e.SuppressKeyPress = true;
+                Parent.SelectNextControl(this, true, true, true, true);
+            }
+        }
+
+        /// <summary>Whether Enter is input for the editor (a new line) rather than a move to the next control.</summary>
+        internal virtual bool AcceptsEnter
+        {
+            get { return false; }
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            if (inner != null && inner.CanFocus)
+            {
+                inner.Focus();
+            }
+        }
+
+        protected override void Select(bool directed, bool forward)
+        {
+            if (inner != null)
+            {
+                inner.Select();
+            }
+            else
+            {
+                base.Select(directed, forward);
+            }
+        }
+
+        protected override void OnBackColorChanged(EventArgs e)
+        {
+            base.OnBackColorChanged(e);
+            if (inner != null) inner.BackColor = BackColor;
+        }
+
+        protected override void OnForeColorChanged(EventArgs e)
+        {
+            base.OnForeColorChanged(e);
+            if (inner != null) inner.ForeColor = ForeColor;
+        }
+
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            UpdateDisplay();
+        }
+
+        private void UpdateToolTip()
+        {
+            if (toolTipControl == null)
+            {
+                if (string.IsNullOrEmpty(toolTip)) return;
+                toolTipControl = new ToolTip();
+            }
+            toolTipControl.ToolTipTitle = toolTipTitle ?? string.Empty;
+            toolTipControl.ToolTipIcon = toolTipIconType == ToolTipIconType.Information ? ToolTipIcon.Info : ToolTipIcon.None;
+            toolTipControl.SetToolTip(this, toolTip);
+            if (inner != null) toolTipControl.SetToolTip(inner, toolTip);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (properties != null) properties.PropertiesChanged -= PropertiesChangedHandler;
+                if (toolTipControl != null) toolTipControl.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void PropertiesChangedHandler(object sender, EventArgs e)
+        {
+            OnPropertiesChanged();
+        }
+    }
+}
