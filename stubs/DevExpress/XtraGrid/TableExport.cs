@@ -127,6 +127,92 @@ namespace DevExpress.XtraGrid.StandIn
             }
         }
 
+        /// <summary>
+        /// A PDF of the grid's text, one line per row with the cells in columns, in a CJK font every PDF reader has
+        /// (STSong-Light, UCS-2 encoded), A4 landscape.
+        /// </summary>
+        internal static void ToPdf(DataGridView grid, string path, string title)
+        {
+            List<DataGridViewColumn> cols = Columns(grid);
+            List<string[]> lines = new List<string[]>();
+            List<string> head = new List<string>();
+            foreach (DataGridViewColumn c in cols) head.Add(c.HeaderText);
+            lines.Add(head.ToArray());
+            foreach (DataGridViewRow r in Rows(grid))
+            {
+                List<string> line = new List<string>();
+                foreach (DataGridViewColumn c in cols) line.Add(Cell(r, c));
+                lines.Add(line.ToArray());
+            }
+            int total = 0;
+            foreach (DataGridViewColumn c in cols) total += Math.Max(1, c.Width);
+            const float pageW = 842, pageH = 595, margin = 30, size = 8, lead = 12;
+            int perPage = (int)((pageH - 2 * margin) / lead) - 1;
+            List<string> pages = new List<string>();
+            for (int start = 0; start < lines.Count || pages.Count == 0; start += perPage)
+            {
+                StringBuilder sb = new StringBuilder();
+                float y = pageH - margin;
+                if (start == 0 && !string.IsNullOrEmpty(title))
+                {
+                    sb.AppendFormat("BT /F1 {0} Tf {1} {2} Td <{3}> Tj ET\n", size + 4, margin, y - size - 4, Hex(title));
+                    y -= lead * 2;
+                }
+                for (int i = start; i < Math.Min(lines.Count, start + perPage); i++)
+                {
+                    y -= lead;
+                    float x = margin;
+                    for (int j = 0; j < cols.Count; j++)
+                    {
+                        float w = (pageW - 2 * margin) * Math.Max(1, cols[j].Width) / total;
+                        string text = lines[i][j];
+                        int fit = Math.Max(1, (int)(w / size));
+                        if (text.Length > fit) text = text.Substring(0, fit);
+                        sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "BT /F1 {0} Tf {1:0.##} {2:0.##} Td <{3}> Tj ET\n", size, x, y, Hex(text));
+                        x += w;
+                    }
+                }
+                pages.Add(sb.ToString());
+                if (lines.Count == 0) break;
+            }
+            List<string> objs = new List<string>();
+            objs.Add("<< /Type /Catalog /Pages 2 0 R >>");
+            StringBuilder kids = new StringBuilder();
+            for (int i = 0; i < pages.Count; i++) kids.AppendFormat("{0} 0 R ", 5 + i * 2);
+            objs.Add("<< /Type /Pages /Kids [" + kids + "] /Count " + pages.Count + " >>");
+            objs.Add("<< /Type /Font /Subtype /Type0 /BaseFont /STSong-Light /Encoding /UniGB-UCS2-H /DescendantFonts [4 0 R] >>");
+            objs.Add("<< /Type /Font /Subtype /CIDFontType0 /BaseFont /STSong-Light /CIDSystemInfo << /Registry (Adobe) /Ordering (GB1) /Supplement 2 >> /FontDescriptor << /Type /FontDescriptor /FontName /STSong-Light /Flags 6 /FontBBox [-25 -254 1000 880] /ItalicAngle 0 /Ascent 880 /Descent -120 /CapHeight 880 /StemV 93 >> /DW 1000 >>");
+            for (int i = 0; i < pages.Count; i++)
+            {
+                objs.Add("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 " + pageW + " " + pageH + "] /Resources << /Font << /F1 3 0 R >> >> /Contents " + (6 + i * 2) + " 0 R >>");
+                byte[] content = Encoding.ASCII.GetBytes(pages[i]);
+                objs.Add("<< /Length " + content.Length + " >>\nstream\n" + pages[i] + "endstream");
+            }
+            using (MemoryStream ms = new MemoryStream())
+            {
+                List<long> offsets = new List<long>();
+                Action<string> write = delegate(string s) { byte[] b = Encoding.ASCII.GetBytes(s); ms.Write(b, 0, b.Length); };
+                write("%PDF-1.4\n");
+                for (int i = 0; i < objs.Count; i++)
+                {
+                    offsets.Add(ms.Position);
+                    write((i + 1) + " 0 obj\n" + objs[i] + "\nendobj\n");
+                }
+                long xref = ms.Position;
+                write("xref\n0 " + (objs.Count + 1) + "\n0000000000 65535 f \n");
+                foreach (long o in offsets) write(o.ToString("0000000000") + " 00000 n \n");
+                write("trailer\n<< /Size " + (objs.Count + 1) + " /Root 1 0 R >>\nstartxref\n" + xref + "\n%%EOF\n");
+                File.WriteAllBytes(path, ms.ToArray());
+            }
+        }
+
+        private static string Hex(string s)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in s) sb.Append(((int)c).ToString("X4"));
+            return sb.ToString();
+        }
+
         internal static void Preview(DataGridView grid, string title)
         {
             using (PrintPreviewDialog dlg = new PrintPreviewDialog())
