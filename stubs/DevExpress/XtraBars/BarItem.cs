@@ -143,6 +143,7 @@ namespace DevExpress.XtraBars
             ToolStripDropDownItem v = top ? (ToolStripDropDownItem)new ToolStripDropDownButton() : new ToolStripMenuItem();
             v.ShowDropDownArrow(top);
             Fill(v.DropDownItems, links, false);
+            v.DropDownOpening += delegate { Fill(v.DropDownItems, links, false); };
             return v;
         }
 

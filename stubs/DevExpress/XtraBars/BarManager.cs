@@ -240,6 +240,7 @@ namespace DevExpress.XtraBars
         private readonly Action changed;
         internal LinksInfo(Action changed) { this.changed = changed; }
         public int Count { get { return list.Count; } }
+        public LinkPersistInfo this[int index] { get { return list[index]; } }
         public void Add(LinkPersistInfo link) { list.Add(link); changed(); }
         public void AddRange(LinkPersistInfo[] links) { list.AddRange(links); changed(); }
         public void Insert(int index, LinkPersistInfo link) { list.Insert(index, link); changed(); }

@@ -273,7 +273,13 @@ namespace DevExpress.XtraTreeList
 
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType == ListChangedType.ItemChanged) { Invalidate(true); return; }
+            if (e.ListChangedType == ListChangedType.ItemChanged)
+            {
+                IList rows = ListData.GetList(dataSource, null);
+                TreeListNode n = rows != null && e.NewIndex >= 0 && e.NewIndex < rows.Count ? FindByRow(nodes, rows[e.NewIndex]) : null;
+                if (n != null) NodeChanged(n);
+                return;
+            }
             if (updating == 0) LoadData();
         }
 
@@ -323,6 +329,17 @@ namespace DevExpress.XtraTreeList
                 view.EndUpdate();
             }
             OnFocusChanged();
+        }
+
+        private static TreeListNode FindByRow(TreeListNodes list, object row)
+        {
+            foreach (TreeListNode n in list)
+            {
+                if (ReferenceEquals(n.Row, row)) return n;
+                TreeListNode c = FindByRow(n.Nodes, row);
+                if (c != null) return c;
+            }
+            return null;
         }
 
         private static bool IsAncestor(TreeListNode node, TreeListNode of)

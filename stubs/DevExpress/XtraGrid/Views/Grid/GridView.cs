@@ -565,6 +565,29 @@ namespace DevExpress.XtraGrid.Views.Grid
             int h = HandleOf(grid.CurrentCell.RowIndex);
             if (h == lastFocused) return;
             int prev = lastFocused;
+            if (prev == GridControl.NewItemRowHandle && pendingNew != null)
+            {
+                // Leaving the row being added ends it (after ValidateRow), or goes back to it.
+                grid.BeginInvoke((MethodInvoker)delegate
+                {
+                    if (pendingNew != null && !CommitNewRow()) FocusRow(GridControl.NewItemRowHandle);
+                });
+            }
+            else if (rowModified && prev >= 0 && prev < order.Count)
+            {
+                if (!RaiseValidateRow(prev))
+                {
+                    grid.BeginInvoke((MethodInvoker)delegate { FocusRow(prev); });
+                    return;
+                }
+                rowModified = false;
+                if (currency != null)
+                {
+                    syncing = true;
+                    try { currency.EndCurrentEdit(); }
+                    finally { syncing = false; }
+                }
+            }
             lastFocused = h;
             if (currency != null && h >= 0 && h < order.Count && currency.Position != order[h])
             {
@@ -648,8 +671,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             pendingNew = null;
             rowModified = false;
             RefreshRows();
-            int h = list == null ? -1 : GetRowHandle(list.IndexOf(row));
-            lastFocused = h;
+            lastFocused = FocusedRowHandle;
+            if (currency != null && lastFocused >= 0 && lastFocused < order.Count && currency.Position != order[lastFocused])
+            {
+                syncing = true;
+                try { currency.Position = order[lastFocused]; }
+                finally { syncing = false; }
+            }
             if (optionsNavigation.AutoFocusNewRow && grid != null) grid.BeginInvoke((MethodInvoker)delegate { if (grid != null) FocusRow(GridControl.NewItemRowHandle); });
             return true;
         }
@@ -669,15 +697,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (syncing || building) return;
             if (editor != null && !CloseEditor()) { e.Cancel = true; return; }
             int h = HandleOf(e.RowIndex);
-            if (h == GridControl.NewItemRowHandle)
-            {
-                if (pendingNew != null)
-                {
-                    if (!RaiseValidateRow(h)) { e.Cancel = true; return; }
-                    grid.BeginInvoke((MethodInvoker)delegate { if (pendingNew != null) CommitNewRow(); });
-                }
-                return;
-            }
+            if (h == GridControl.NewItemRowHandle) return;
             if (rowModified)
             {
                 if (!RaiseValidateRow(h)) { e.Cancel = true; return; }
