@@ -73,8 +73,22 @@ namespace DevExpress.Utils
     /// <summary>How a value is turned into text: FormatType picks the kind, FormatString the .NET format.</summary>
     public class FormatInfo
     {
-        public FormatType FormatType { get; set; }
-        public string FormatString { get; set; }
+        private FormatType formatType;
+        private string formatString;
+
+        internal event EventHandler Changed;
+
+        public FormatType FormatType
+        {
+            get { return formatType; }
+            set { formatType = value; if (Changed != null) Changed(this, EventArgs.Empty); }
+        }
+
+        public string FormatString
+        {
+            get { return formatString; }
+            set { formatString = value; if (Changed != null) Changed(this, EventArgs.Empty); }
+        }
 
         /// <summary>The value as text under this format; values that don't fit the format type are shown as they are.</summary>
         public string GetDisplayText(object value)

@@ -27,6 +27,7 @@ namespace DevExpress.Utils
             ClientSize = new Size(260, 50);
             Text = title;
             label.Dock = DockStyle.Fill;
+            label.BorderStyle = BorderStyle.FixedSingle;
             label.TextAlign = ContentAlignment.MiddleCenter;
             Controls.Add(label);
             Caption = caption;

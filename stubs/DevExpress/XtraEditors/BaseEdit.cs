@@ -36,10 +36,7 @@ namespace DevExpress.XtraEditors
         {
             get
             {
-                if (properties == null)
-                {
-                    SetProperties(CreateRepositoryItem());
-                }
+                InitProperties();
                 return properties;
             }
         }
@@ -87,6 +84,15 @@ namespace DevExpress.XtraEditors
         public override bool Focused
         {
             get { return base.Focused || (inner != null && inner.Focused); }
+        }
+
+        /// <summary>Gives the editor its own settings item, if it has none yet; called at the end of the constructors.</summary>
+        protected void InitProperties()
+        {
+            if (properties == null)
+            {
+                SetProperties(CreateRepositoryItem());
+            }
         }
 
         /// <summary>Makes the editor use another settings item (the one it is to edit a cell with).</summary>
@@ -187,7 +193,9 @@ namespace DevExpress.XtraEditors
             {
                 e.Handled = true;
                 e.SuppressKeyPress = true;
-                Parent.SelectNextControl(this, true, true, true, true);
+                // as the Tab key does; from the inner control, so the search doesn't step into this editor again
+                Control container = GetContainerControl() as Control ?? Parent;
+                container.SelectNextControl(inner ?? this, true, true, true, true);
             }
         }
 

@@ -30,6 +30,7 @@ namespace DevExpress.XtraEditors
             Controls.Add(checkBox);
             SetInnerControl(checkBox);
             Size = new Size(75, 19);
+            InitProperties();
             base.EditValue = false;
         }
 
@@ -104,6 +105,7 @@ namespace DevExpress.XtraEditors
         public RadioGroup()
         {
             Size = new Size(100, 25);
+            InitProperties();
         }
 
         public new RepositoryItemRadioGroup Properties
@@ -210,6 +212,7 @@ namespace DevExpress.XtraEditors
             Controls.Add(pictureBox);
             SetInnerControl(pictureBox);
             Size = new Size(100, 96);
+            InitProperties();
         }
 
         public new RepositoryItemPictureEdit Properties

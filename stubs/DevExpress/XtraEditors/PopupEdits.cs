@@ -15,6 +15,8 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public abstract class PopupBaseEdit : ButtonEdit
     {
+        /// <summary>The editor whose drop-down is open; one is open at a time.</summary>
+        private static PopupBaseEdit openEdit;
         private ToolStripDropDown dropDown;
 
         protected PopupBaseEdit()
@@ -33,19 +35,35 @@ namespace DevExpress.XtraEditors
         public void ShowPopup()
         {
             if (Properties.ReadOnly || !Enabled) return;
-            ClosePopup();
+            if (openEdit != null) openEdit.ClosePopup();
+            openEdit = this;
             Control content = CreatePopupControl();
             if (content == null) return;
             content.Width = Math.Max(content.Width, Properties.PopupWidth > 0 ? Properties.PopupWidth : Width);
             ToolStripControlHost host = new ToolStripControlHost(content);
+            if (!(content is MonthCalendar)) host.Font = content.Font;
             host.AutoSize = false;
             host.Size = content.Size;
             host.Margin = Padding.Empty;
             host.Padding = Padding.Empty;
             dropDown = new ToolStripDropDown();
             dropDown.Padding = Padding.Empty;
+            dropDown.Closed += delegate(object sender, ToolStripDropDownClosedEventArgs e)
+            {
+                // closed by a click elsewhere: forget it and dispose of it once the closing is over
+                if (dropDown != sender) return;
+                dropDown = null;
+                if (IsHandleCreated) BeginInvoke(new MethodInvoker(((ToolStripDropDown)sender).Dispose));
+            };
             dropDown.Items.Add(host);
             dropDown.Show(this, new Point(0, Height));
+            if (content is MonthCalendar)
+            {
+                // Mono's calendar draws no days after a font change of its own, so it takes the host's font and is
+                // sized in it once shown
+                content.Size = ((MonthCalendar)content).SingleMonthSize;
+                host.Size = content.Size;
+            }
             content.Focus();
         }
 
@@ -101,9 +119,10 @@ namespace DevExpress.XtraEditors
         internal ListBox CreateListPopup(IList items, object selected, Action<object> choose)
         {
             ListBox list = new ListBox();
+            list.Font = Font;
             list.IntegralHeight = false;
             foreach (object item in items) list.Items.Add(item);
-            list.Height = Math.Min(Math.Max(items.Count, 1), 12) * list.ItemHeight + 4;
+            list.Height = Math.Min(Math.Max(items.Count, 1), 12) * Math.Max(list.ItemHeight, list.Font.Height + 3) + 10;
             list.SelectedItem = selected;
             list.Click += delegate { if (list.SelectedItem != null) choose(list.SelectedItem); };
             list.KeyDown += delegate(object sender, KeyEventArgs e)
@@ -381,6 +400,7 @@ namespace DevExpress.XtraEditors
             }
             if (columns.Count == 0) columns.Add(new LookUpColumnInfo(Properties.DisplayMember, string.Empty, Width));
             ListView view = new ListView();
+            view.Font = Font;
             view.View = View.Details;
             view.FullRowSelect = true;
             view.MultiSelect = false;
@@ -412,7 +432,8 @@ namespace DevExpress.XtraEditors
                     item.Focused = true;
                 }
             }
-            view.Size = new Size(width, Math.Min(Math.Max(rows.Count, 1), 12) * 18 + 28);
+            int rowHeight = view.Font.Height + 8;
+            view.Size = new Size(width, (Math.Min(Math.Max(rows.Count, 1), 12) + 1) * rowHeight + 8);
             Action choose = delegate
             {
                 if (view.SelectedItems.Count > 0)

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 
@@ -34,6 +35,7 @@ namespace DevExpress.XtraEditors
             SetInnerControl(textBox);
             BackColor = SystemColors.Window;
             Size = new Size(100, 21);
+            InitProperties();
         }
 
         public new RepositoryItemTextEdit Properties
@@ -70,6 +72,8 @@ namespace DevExpress.XtraEditors
             textBox.PasswordChar = p.PasswordChar;
             textBox.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
             textBox.CharacterCasing = p.CharacterCasing;
+            textBox.BorderStyle = p.BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None
+                : System.Windows.Forms.BorderStyle.FixedSingle;
             base.OnPropertiesChanged();
         }
 
@@ -190,10 +194,13 @@ namespace DevExpress.XtraEditors
     {
         public MemoEdit()
         {
+            textBox.AutoSize = false;
             textBox.Multiline = true;
             textBox.AcceptsReturn = true;
             textBox.WordWrap = true;
             textBox.ScrollBars = ScrollBars.Vertical;
+            // Mono doesn't stretch a multiline text box docked in a plain control, so it is sized in OnLayout
+            textBox.Dock = DockStyle.None;
         }
 
         public new RepositoryItemMemoEdit Properties
@@ -220,6 +227,12 @@ namespace DevExpress.XtraEditors
         internal override bool AcceptsEnter
         {
             get { return true; }
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            textBox.SetBounds(0, 0, ClientSize.Width, ClientSize.Height);
         }
     }
 }

@@ -24,6 +24,8 @@ namespace DevExpress.XtraEditors.Repository
         {
             AutoHeight = true;
             appearance.Changed += delegate { OnPropertiesChanged(); };
+            displayFormat.Changed += delegate { OnPropertiesChanged(); };
+            editFormat.Changed += delegate { OnPropertiesChanged(); };
         }
 
         /// <summary>Raised when a setting changes, so the editors using this item show it.</summary>
