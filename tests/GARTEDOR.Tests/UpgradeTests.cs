@@ -5,6 +5,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using GARTEDOR.Shell;
+using GARTEDOR.UtilityTools;
 using Xunit;
 
 namespace GARTEDOR.Tests
@@ -53,14 +54,17 @@ namespace GARTEDOR.Tests
             }
         }
 
-        private static TaskList Script(params string[] files)
+        // The script as the server holds it: a TaskList written by XmlSerializer, read back as the upgrader reads it.
+        private TaskList Script(params string[] files)
         {
             TaskList tasks = new TaskList();
             foreach (string file in files)
             {
                 tasks.Add(file == null ? (ITask)new CopyTask() : new DownloadTask { FileName = file });
             }
-            return tasks;
+            string script = Path.Combine(root, "test.script");
+            XmlSerializer.Serialize(tasks, script);
+            return XmlDeserializer.Deserialize(script) as TaskList;
         }
 
         [Fact]
