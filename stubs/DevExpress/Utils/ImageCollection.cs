@@ -1,5 +1,4 @@
 // Stand-in for the DevExpress library: image lists and key shortcuts.
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -9,14 +8,11 @@ namespace DevExpress.Utils
     /// <summary>The serialized form of an image collection in a form's resources.</summary>
     public class ImageCollectionStreamer
     {
-        internal readonly List<Image> Images = new List<Image>();
     }
 
-    /// <summary>A list of images of one size, filled from the form's resources (none exist here, so it is usually empty).</summary>
+    /// <summary>A list of images of one size, filled from the form's resources; as none exist here it stays empty.</summary>
     public class ImageCollection : Component, ISupportInitialize
     {
-        private readonly List<Image> images = new List<Image>();
-
         public ImageCollection()
         {
         }
@@ -28,24 +24,8 @@ namespace DevExpress.Utils
 
         public Size ImageSize { get; set; }
 
-        /// <summary>Replaces the images with those of the streamer; null (no resources) leaves the collection empty.</summary>
-        public ImageCollectionStreamer ImageStream
-        {
-            set
-            {
-                images.Clear();
-                if (value != null)
-                {
-                    images.AddRange(value.Images);
-                }
-            }
-        }
-
-        /// <summary>The image at the index, or null when there is none.</summary>
-        public Image this[int index]
-        {
-            get { return index >= 0 && index < images.Count ? images[index] : null; }
-        }
+        /// <summary>The images from the resources (always null here: there are none).</summary>
+        public ImageCollectionStreamer ImageStream { get; set; }
 
         public void BeginInit()
         {
@@ -60,9 +40,6 @@ namespace DevExpress.Utils
     {
         public KeyShortcut(Keys key)
         {
-            Key = key;
         }
-
-        public Keys Key { get; private set; }
     }
 }

@@ -142,7 +142,6 @@ namespace DevExpress.XtraEditors
                     UpdateDisplay();
                     return false;
                 }
-                value = e.NewValue;
             }
             editValue = value;
             if (updateDisplay) UpdateDisplay();
@@ -236,12 +235,6 @@ namespace DevExpress.XtraEditors
         {
             base.OnForeColorChanged(e);
             if (inner != null) inner.ForeColor = ForeColor;
-        }
-
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            base.OnEnabledChanged(e);
-            UpdateDisplay();
         }
 
         private void UpdateToolTip()

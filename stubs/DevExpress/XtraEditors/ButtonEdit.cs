@@ -16,6 +16,7 @@ namespace DevExpress.XtraEditors
     public class ButtonEdit : TextEdit
     {
         private readonly List<Control> buttonControls = new List<Control>();
+        private string buttonsShown;
 
         public new RepositoryItemButtonEdit Properties
         {
@@ -63,6 +64,13 @@ namespace DevExpress.XtraEditors
         /// <summary>Puts a WinForms button for each visible editor button, right (or left) of the text.</summary>
         private void LayoutButtons()
         {
+            string shown = string.Empty;
+            foreach (EditorButton button in Properties.Buttons)
+            {
+                shown += button.GetHashCode() + button.DisplayText + (button.Visible ? "v" : "h") + (button.Enabled ? "e;" : "d;");
+            }
+            if (shown == buttonsShown) return;
+            buttonsShown = shown;
             SuspendLayout();
             foreach (Control control in buttonControls)
             {

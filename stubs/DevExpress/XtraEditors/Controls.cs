@@ -16,8 +16,6 @@ namespace DevExpress.XtraEditors
     {
         private readonly AppearanceObject appearance = new AppearanceObject();
         private readonly UserLookAndFeel lookAndFeel;
-        private ImageCollection imageList;
-        private int imageIndex = -1;
         private ToolTip toolTipControl;
         private string toolTip;
         private string toolTipTitle;
@@ -46,17 +44,10 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        public new ImageCollection ImageList
-        {
-            get { return imageList; }
-            set { imageList = value; ShowListImage(); }
-        }
+        /// <summary>Images for ImageIndex; as image collections stay empty here, the button shows none from it.</summary>
+        public new ImageCollection ImageList { get; set; }
 
-        public new int ImageIndex
-        {
-            get { return imageIndex; }
-            set { imageIndex = value; ShowListImage(); }
-        }
+        public new int ImageIndex { get; set; }
 
         public string ToolTip
         {
@@ -74,14 +65,6 @@ namespace DevExpress.XtraEditors
         {
             get { return toolTipIconType; }
             set { toolTipIconType = value; UpdateToolTip(); }
-        }
-
-        private void ShowListImage()
-        {
-            if (imageList != null && imageList[imageIndex] != null)
-            {
-                Image = imageList[imageIndex];
-            }
         }
 
         private void UpdateToolTip()

@@ -143,7 +143,7 @@ namespace DevExpress.XtraEditors
             {
                 if (filling || e.Index >= items.Count) return;
                 items[e.Index].SetCheckState(e.NewValue, false);
-                if (ItemCheck != null) ItemCheck(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(e.Index, e.NewValue));
+                if (ItemCheck != null) ItemCheck(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs());
             };
         }
 

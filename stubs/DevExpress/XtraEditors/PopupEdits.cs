@@ -112,6 +112,7 @@ namespace DevExpress.XtraEditors
         protected override void Dispose(bool disposing)
         {
             if (disposing) ClosePopup();
+            if (openEdit == this) openEdit = null;
             base.Dispose(disposing);
         }
 
@@ -255,6 +256,19 @@ namespace DevExpress.XtraEditors
         {
             get { return (ImageComboBoxItem)base.SelectedItem; }
             set { base.SelectedItem = value; }
+        }
+
+        /// <summary>Fills the items from a list: each element is an item showing itself as its value.</summary>
+        public object DataSource
+        {
+            set
+            {
+                Properties.Items.Clear();
+                foreach (object element in (IEnumerable)value)
+                {
+                    Properties.Items.Add(new ImageComboBoxItem(Convert.ToString(element), element));
+                }
+            }
         }
 
         protected override RepositoryItem CreateRepositoryItem()

@@ -13,6 +13,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         private bool visible = true;
         private bool enabled = true;
+        private ButtonPredefines kind;
 
         public EditorButton() : this(ButtonPredefines.Ellipsis)
         {
@@ -41,19 +42,18 @@ namespace DevExpress.XtraEditors.Controls
             object tag, SuperToolTip superTip, bool enableImageTransparency)
             : this(kind, caption, width, enabled, visible, isLeft, HorzAlignment.Center, image)
         {
-            Shortcut = shortcut;
-            ToolTip = toolTip;
-            Tag = tag;
         }
 
-        public ButtonPredefines Kind { get; set; }
+        public ButtonPredefines Kind
+        {
+            get { return kind; }
+            set { kind = value; OnChanged(); }
+        }
+
         public string Caption { get; set; }
         public int Width { get; set; }
         public bool IsLeft { get; set; }
         public Image Image { get; set; }
-        public KeyShortcut Shortcut { get; set; }
-        public string ToolTip { get; set; }
-        public object Tag { get; set; }
 
         public bool Visible
         {

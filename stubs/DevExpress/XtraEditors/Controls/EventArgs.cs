@@ -43,7 +43,7 @@ namespace DevExpress.XtraEditors.Controls
         }
 
         public object OldValue { get; private set; }
-        public object NewValue { get; set; }
+        public object NewValue { get; private set; }
     }
 
     public delegate void CustomDisplayTextEventHandler(object sender, CustomDisplayTextEventArgs e);
@@ -64,14 +64,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ItemCheckEventArgs : EventArgs
     {
-        public ItemCheckEventArgs(int index, System.Windows.Forms.CheckState state)
-        {
-            Index = index;
-            State = state;
-        }
-
-        public int Index { get; private set; }
-        public System.Windows.Forms.CheckState State { get; private set; }
     }
 
     /// <summary>A value typed into an in-place editor, to be accepted (Valid) or refused with ErrorText.</summary>

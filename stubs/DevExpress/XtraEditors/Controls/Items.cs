@@ -47,7 +47,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         public ImageComboBoxItem()
         {
-            ImageIndex = -1;
         }
 
         public ImageComboBoxItem(string description, object value) : this(description, value, -1)
@@ -57,11 +56,9 @@ namespace DevExpress.XtraEditors.Controls
         public ImageComboBoxItem(string description, object value, int imageIndex) : base(value)
         {
             Description = description;
-            ImageIndex = imageIndex;
         }
 
         public string Description { get; set; }
-        public int ImageIndex { get; set; }
 
         public override string ToString()
         {
