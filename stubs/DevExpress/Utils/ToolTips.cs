@@ -40,6 +40,37 @@ namespace DevExpress.Utils
         }
     }
 
+    /// <summary>The tool tip of one control (an editor or button): text, title and icon.</summary>
+    internal class ControlToolTip
+    {
+        private ToolTip toolTip;
+
+        public string Text;
+        public string Title;
+        public ToolTipIconType IconType;
+
+        /// <summary>Puts the tool tip on the controls; nothing is made while there is no text.</summary>
+        public void Show(params Control[] controls)
+        {
+            if (toolTip == null)
+            {
+                if (string.IsNullOrEmpty(Text)) return;
+                toolTip = new ToolTip();
+            }
+            toolTip.ToolTipTitle = Title ?? string.Empty;
+            toolTip.ToolTipIcon = IconType == ToolTipIconType.Information ? ToolTipIcon.Info : ToolTipIcon.None;
+            foreach (Control control in controls)
+            {
+                if (control != null) toolTip.SetToolTip(control, Text);
+            }
+        }
+
+        public void Dispose()
+        {
+            if (toolTip != null) toolTip.Dispose();
+        }
+    }
+
     /// <summary>Shows tool tips for the controls it is given, through one WinForms ToolTip.</summary>
     public class ToolTipController : Component
     {

@@ -20,10 +20,7 @@ namespace DevExpress.XtraEditors
         private RepositoryItem properties;
         private object editValue;
         private Control inner;
-        private ToolTip toolTipControl;
-        private string toolTip;
-        private string toolTipTitle;
-        private ToolTipIconType toolTipIconType;
+        private readonly ControlToolTip toolTip = new ControlToolTip();
 
         protected BaseEdit()
         {
@@ -31,7 +28,6 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>The editor's settings; an editor made by RepositoryItem.CreateEditor shares the item it was made from.</summary>
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItem Properties
         {
             get
@@ -46,7 +42,6 @@ namespace DevExpress.XtraEditors
         public event ChangingEventHandler EditValueChanging;
 
         /// <summary>The value being edited.</summary>
-        [Bindable(true)]
         public virtual object EditValue
         {
             get { return editValue; }
@@ -62,23 +57,22 @@ namespace DevExpress.XtraEditors
         /// <summary>The control whose style the editor takes (not used by the stand-in).</summary>
         public object StyleController { get; set; }
 
-        [Bindable(true)]
         public string ToolTip
         {
-            get { return toolTip; }
-            set { toolTip = value; UpdateToolTip(); }
+            get { return toolTip.Text; }
+            set { toolTip.Text = value; toolTip.Show(this, inner); }
         }
 
         public string ToolTipTitle
         {
-            get { return toolTipTitle; }
-            set { toolTipTitle = value; UpdateToolTip(); }
+            get { return toolTip.Title; }
+            set { toolTip.Title = value; toolTip.Show(this, inner); }
         }
 
         public ToolTipIconType ToolTipIconType
         {
-            get { return toolTipIconType; }
-            set { toolTipIconType = value; UpdateToolTip(); }
+            get { return toolTip.IconType; }
+            set { toolTip.IconType = value; toolTip.Show(this, inner); }
         }
 
         public override bool Focused
@@ -176,7 +170,7 @@ namespace DevExpress.XtraEditors
             control.DoubleClick += delegate(object sender, EventArgs e) { OnDoubleClick(e); };
             control.MouseDown += delegate(object sender, MouseEventArgs e) { OnMouseDown(TranslateMouse(control, e)); };
             control.MouseUp += delegate(object sender, MouseEventArgs e) { OnMouseUp(TranslateMouse(control, e)); };
-            UpdateToolTip();
+            toolTip.Show(this, inner);
         }
 
         private MouseEventArgs TranslateMouse(Control control, MouseEventArgs e)
@@ -237,25 +231,12 @@ namespace DevExpress.XtraEditors
             if (inner != null) inner.ForeColor = ForeColor;
         }
 
-        private void UpdateToolTip()
-        {
-            if (toolTipControl == null)
-            {
-                if (string.IsNullOrEmpty(toolTip)) return;
-                toolTipControl = new ToolTip();
-            }
-            toolTipControl.ToolTipTitle = toolTipTitle ?? string.Empty;
-            toolTipControl.ToolTipIcon = toolTipIconType == ToolTipIconType.Information ? ToolTipIcon.Info : ToolTipIcon.None;
-            toolTipControl.SetToolTip(this, toolTip);
-            if (inner != null) toolTipControl.SetToolTip(inner, toolTip);
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
                 if (properties != null) properties.PropertiesChanged -= PropertiesChangedHandler;
-                if (toolTipControl != null) toolTipControl.Dispose();
+                toolTip.Dispose();
             }
             base.Dispose(disposing);
         }

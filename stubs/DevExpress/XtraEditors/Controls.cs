@@ -16,10 +16,7 @@ namespace DevExpress.XtraEditors
     {
         private readonly AppearanceObject appearance = new AppearanceObject();
         private readonly UserLookAndFeel lookAndFeel;
-        private ToolTip toolTipControl;
-        private string toolTip;
-        private string toolTipTitle;
-        private ToolTipIconType toolTipIconType;
+        private readonly ControlToolTip toolTip = new ControlToolTip();
         private BorderStyles buttonStyle;
 
         public SimpleButton()
@@ -51,37 +48,25 @@ namespace DevExpress.XtraEditors
 
         public string ToolTip
         {
-            get { return toolTip; }
-            set { toolTip = value; UpdateToolTip(); }
+            get { return toolTip.Text; }
+            set { toolTip.Text = value; toolTip.Show(this); }
         }
 
         public string ToolTipTitle
         {
-            get { return toolTipTitle; }
-            set { toolTipTitle = value; UpdateToolTip(); }
+            get { return toolTip.Title; }
+            set { toolTip.Title = value; toolTip.Show(this); }
         }
 
         public ToolTipIconType ToolTipIconType
         {
-            get { return toolTipIconType; }
-            set { toolTipIconType = value; UpdateToolTip(); }
-        }
-
-        private void UpdateToolTip()
-        {
-            if (toolTipControl == null)
-            {
-                if (string.IsNullOrEmpty(toolTip)) return;
-                toolTipControl = new ToolTip();
-            }
-            toolTipControl.ToolTipTitle = toolTipTitle ?? string.Empty;
-            toolTipControl.ToolTipIcon = toolTipIconType == ToolTipIconType.Information ? ToolTipIcon.Info : ToolTipIcon.None;
-            toolTipControl.SetToolTip(this, toolTip);
+            get { return toolTip.IconType; }
+            set { toolTip.IconType = value; toolTip.Show(this); }
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && toolTipControl != null) toolTipControl.Dispose();
+            if (disposing) toolTip.Dispose();
             base.Dispose(disposing);
         }
     }
