@@ -116,7 +116,7 @@ namespace DevExpress.XtraEditors
             base.Dispose(disposing);
         }
 
-        /// <summary>A list box for a drop-down: a click or Enter chooses the item, Escape closes.</summary>
+        /// <summary>A list box for a drop-down: a click or Enter chooses the item, Escape keeps the value.</summary>
         internal ListBox CreateListPopup(IList items, object selected, Action<object> choose)
         {
             ListBox list = new ListBox();
@@ -129,7 +129,7 @@ namespace DevExpress.XtraEditors
             list.KeyDown += delegate(object sender, KeyEventArgs e)
             {
                 if (e.KeyCode == Keys.Enter && list.SelectedItem != null) choose(list.SelectedItem);
-                else if (e.KeyCode == Keys.Escape) ClosePopup();
+                else if (e.KeyCode == Keys.Escape) AcceptPopupValue(EditValue);
             };
             return list;
         }
@@ -357,7 +357,7 @@ namespace DevExpress.XtraEditors
             };
             calendar.KeyDown += delegate(object sender, KeyEventArgs e)
             {
-                if (e.KeyCode == Keys.Escape) ClosePopup();
+                if (e.KeyCode == Keys.Escape) AcceptPopupValue(EditValue);
                 else if (e.KeyCode == Keys.Enter) AcceptPopupValue(calendar.SelectionStart.Date);
             };
             return calendar;
@@ -459,7 +459,7 @@ namespace DevExpress.XtraEditors
             view.KeyDown += delegate(object sender, KeyEventArgs e)
             {
                 if (e.KeyCode == Keys.Enter) choose();
-                else if (e.KeyCode == Keys.Escape) ClosePopup();
+                else if (e.KeyCode == Keys.Escape) AcceptPopupValue(EditValue);
             };
             return view;
         }
