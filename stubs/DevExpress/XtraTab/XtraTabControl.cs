@@ -74,6 +74,7 @@ namespace DevExpress.XtraTab
         private readonly PageAppearance appearancePage = new PageAppearance();
         private readonly AppearanceObject appearance = new AppearanceObject();
         private XtraTabPage selected;
+        private XtraTabPage wanted;
         private DefaultBoolean showTabHeader = DefaultBoolean.Default;
         private TabHeaderLocation headerLocation = TabHeaderLocation.Top;
 
@@ -126,7 +127,12 @@ namespace DevExpress.XtraTab
             get { return selected; }
             set
             {
-                if (value == selected || (value != null && pages.IndexOf(value) < 0)) return;
+                if (value != null && pages.IndexOf(value) < 0)
+                {
+                    wanted = value;
+                    return;
+                }
+                if (value == selected) return;
                 XtraTabPage prev = selected;
                 if (SelectedPageChanging != null)
                 {
@@ -160,7 +166,7 @@ namespace DevExpress.XtraTab
             Controls.Add(page);
             page.BringToFront();
             RebuildHeader();
-            if (selected == null && page.PageVisible) SelectedTabPage = page;
+            if ((selected == null || page == wanted) && page.PageVisible) SelectedTabPage = page;
             else if (selected != null) selected.BringToFront();
         }
 

@@ -118,6 +118,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.Scroll += OnScroll;
                 grid.ColumnWidthChanged += OnColumnWidthChanged;
                 grid.Resize += OnScroll;
+                grid.Paint += OnGridPaint;
                 if (indicatorWidth > 0) grid.RowHeadersWidth = indicatorWidth;
             }
             Bind();
@@ -140,6 +141,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.Scroll -= OnScroll;
             grid.ColumnWidthChanged -= OnColumnWidthChanged;
             grid.Resize -= OnScroll;
+            grid.Paint -= OnGridPaint;
             grid.View = null;
             grid = null;
             Unbind();
@@ -358,6 +360,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.ListChangedType == ListChangedType.Reset) pendingNew = null;
             if (pendingNew != null && list.IndexOf(pendingNew) < 0) pendingNew = null;
             RefreshRows();
+        }
+
+        /// <summary>Options set after the data is shown (footer, new item row, editable, auto width) take effect here.</summary>
+        private void OnGridPaint(object sender, PaintEventArgs e)
+        {
+            if (GridControl.Footer.Visible != optionsView.ShowFooter) GridControl.Footer.Visible = optionsView.ShowFooter;
+            DataGridViewAutoSizeColumnsMode mode = optionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            if (grid.RowCount != order.Count + Offset || grid.AutoSizeColumnsMode != mode)
+                grid.BeginInvoke((MethodInvoker)delegate { if (grid != null) BuildColumns(); RefreshRows(); });
         }
 
         private void UpdateFooter()
