@@ -20,10 +20,7 @@ namespace DevExpress.XtraEditors
         private RepositoryItem properties;
         private object editValue;
         private Control inner;
-        private ToolTip toolTipControl;
-        private string toolTip;
-        private string toolTipTitle;
-        private ToolTipIconType toolTipIconType;
+        private readonly ControlToolTip toolTip = new ControlToolTip();
 
         protected BaseEdit()
         {
@@ -31,15 +28,11 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>The editor's settings; an editor made by RepositoryItem.CreateEditor shares the item it was made from.</summary>
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItem Properties
         {
             get
             {
-                if (properties == null)
-                {
-                    SetProperties(CreateRepositoryItem());
-                }
+                InitProperties();
                 return properties;
             }
         }
@@ -49,7 +42,6 @@ namespace DevExpress.XtraEditors
         public event ChangingEventHandler EditValueChanging;
 
         /// <summary>The value being edited.</summary>
-        [Bindable(true)]
         public virtual object EditValue
         {
             get { return editValue; }
@@ -65,28 +57,36 @@ namespace DevExpress.XtraEditors
         /// <summary>The control whose style the editor takes (not used by the stand-in).</summary>
         public object StyleController { get; set; }
 
-        [Bindable(true)]
         public string ToolTip
         {
-            get { return toolTip; }
-            set { toolTip = value; UpdateToolTip(); }
+            get { return toolTip.Text; }
+            set { toolTip.Text = value; toolTip.Show(this, inner); }
         }
 
         public string ToolTipTitle
         {
-            get { return toolTipTitle; }
-            set { toolTipTitle = value; UpdateToolTip(); }
+            get { return toolTip.Title; }
+            set { toolTip.Title = value; toolTip.Show(this, inner); }
         }
 
         public ToolTipIconType ToolTipIconType
         {
-            get { return toolTipIconType; }
-            set { toolTipIconType = value; UpdateToolTip(); }
+            get { return toolTip.IconType; }
+            set { toolTip.IconType = value; toolTip.Show(this, inner); }
         }
 
         public override bool Focused
         {
             get { return base.Focused || (inner != null && inner.Focused); }
+        }
+
+        /// <summary>Gives the editor its own settings item, if it has none yet; called at the end of the constructors.</summary>
+        protected void InitProperties()
+        {
+            if (properties == null)
+            {
+                SetProperties(CreateRepositoryItem());
+            }
         }
 
         /// <summary>Makes the editor use another settings item (the one it is to edit a cell with).</summary>
@@ -136,7 +136,6 @@ namespace DevExpress.XtraEditors
                     UpdateDisplay();
                     return false;
                 }
-                value = e.NewValue;
             }
             editValue = value;
             if (updateDisplay) UpdateDisplay();
@@ -171,7 +170,7 @@ namespace DevExpress.XtraEditors
             control.DoubleClick += delegate(object sender, EventArgs e) { OnDoubleClick(e); };
             control.MouseDown += delegate(object sender, MouseEventArgs e) { OnMouseDown(TranslateMouse(control, e)); };
             control.MouseUp += delegate(object sender, MouseEventArgs e) { OnMouseUp(TranslateMouse(control, e)); };
-            UpdateToolTip();
+            toolTip.Show(this, inner);
         }
 
         private MouseEventArgs TranslateMouse(Control control, MouseEventArgs e)
@@ -187,7 +186,9 @@ namespace DevExpress.XtraEditors
             {
                 e.Handled = true;
                 e.SuppressKeyPress = true;
-                Parent.SelectNextControl(this, true, true, true, true);
+                // as the Tab key does; from the inner control, so the search doesn't step into this editor again
+                Control container = GetContainerControl() as Control ?? Parent;
+                container.SelectNextControl(inner ?? this, true, true, true, true);
             }
         }
 
@@ -230,31 +231,12 @@ namespace DevExpress.XtraEditors
             if (inner != null) inner.ForeColor = ForeColor;
         }
 
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            base.OnEnabledChanged(e);
-            UpdateDisplay();
-        }
-
-        private void UpdateToolTip()
-        {
-            if (toolTipControl == null)
-            {
-                if (string.IsNullOrEmpty(toolTip)) return;
-                toolTipControl = new ToolTip();
-            }
-            toolTipControl.ToolTipTitle = toolTipTitle ?? string.Empty;
-            toolTipControl.ToolTipIcon = toolTipIconType == ToolTipIconType.Information ? ToolTipIcon.Info : ToolTipIcon.None;
-            toolTipControl.SetToolTip(this, toolTip);
-            if (inner != null) toolTipControl.SetToolTip(inner, toolTip);
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
                 if (properties != null) properties.PropertiesChanged -= PropertiesChangedHandler;
-                if (toolTipControl != null) toolTipControl.Dispose();
+                toolTip.Dispose();
             }
             base.Dispose(disposing);
         }
