@@ -222,8 +222,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             try
             {
                 CancelEditor();
-                string focusedName = grid.CurrentCell != null && grid.Columns[grid.CurrentCell.ColumnIndex].Tag is GridColumn
-                    ? null : null;
                 grid.Columns.Clear();
                 foreach (GridColumn c in Columns.Shown())
                 {
