@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress library: the Chinese localizers of the grid, tree, bars, charts, pivot grid, printing
-// and reports (no table: the stand-in's own texts are Chinese already). Kept apart for the editors part to take over.
+// and reports (no table: the stand-in's own texts are Chinese already).
 namespace DevExpress.LocalizationCHS
 {
     public class DevExpressXtraBarsLocalizationCHS : DevExpress.XtraBars.Localization.BarLocalizer
