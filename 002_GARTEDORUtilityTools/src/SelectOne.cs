@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using GARTEDOR.OEM;
 
 namespace GARTEDOR.UtilityTools
 {
