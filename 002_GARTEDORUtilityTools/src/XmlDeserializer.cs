@@ -200,6 +200,18 @@ namespace GARTEDOR.UtilityTools
             if (e.HasAttribute("ref"))
                 return GetObject(e.GetAttribute("ref"));
             Type type = e.HasAttribute("type") ? GetType(e.GetAttribute("type")) : declaredType;
+            if (type == typeof(object))
+            {
+                // XmlSerializer writes no type for a field declared as object: items make a list
+                // (or a table, when they hold keys), anything else reads as text.
+                XmlElement first = null;
+                foreach (XmlElement item in Items(e))
+                {
+                    first = item;
+                    break;
+                }
+                type = first == null ? typeof(string) : first["key"] != null ? typeof(Hashtable) : typeof(List<object>);
+            }
 
             if (ObjectUtil.IsPrimritive(type))
             {
