@@ -220,6 +220,18 @@ namespace GARTEDOR.MOD
             ForReverse(action);
         }
 
+        /// <summary>
+        /// 从后往前, 对满足 where 的项执行 action。
+        /// </summary>
+        public void ReseveFor(LinQ.Func<T, bool> where, Action<T> action)
+        {
+            ForReverse(delegate(T item)
+            {
+                if (where(item))
+                    action(item);
+            });
+        }
+
         public IList<TRESULT> Select<TRESULT>(LinQ.Func<T, bool> where, LinQ.Func<T, TRESULT> resultReturn)
         {
             return LinQ_VS_05.Select(this, where, resultReturn);

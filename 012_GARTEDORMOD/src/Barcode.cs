@@ -33,7 +33,7 @@ namespace GARTEDOR.MOD
         private string propertyValue;
         private double retailPrice;
         private int saleTypeOfG;
-        private double scanQty;
+        private int scanQty;
         private string seriesOfG;
         private string size;
         private string sizeValueGroupIdOfG;
@@ -445,12 +445,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public double ScanQty
+        public int ScanQty
         {
             get { return scanQty; }
             set
             {
-                double v = value;
+                int v = value;
                 if (!object.Equals(scanQty, v))
                 {
                     scanQty = v;

@@ -6,7 +6,7 @@ namespace GARTEDOR.MOD
     public class BillType : IEditableObject, INotifyPropertyChanged
     {
         private string module;
-        private BillType typeId;
+        private string typeId;
         private string typeName;
         [NonSerialized]
         private BillType bak;
@@ -50,12 +50,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public BillType TypeId
+        public string TypeId
         {
             get { return typeId; }
             set
             {
-                BillType v = value;
+                string v = value == null ? null : value.Trim();
                 if (!object.Equals(typeId, v))
                 {
                     typeId = v;
@@ -154,9 +154,9 @@ namespace GARTEDOR.MOD
         }
         public override int GetHashCode()
         {
-            if (module == null)
+            if (typeId == null)
                 return 0;
-            return module.GetHashCode();
+            return typeId.GetHashCode();
         }
         #endregion object override
 

@@ -9,7 +9,7 @@ namespace GARTEDOR.MOD
         private string brandId;
         private string brandNo;
         private string brandName;
-        private Supplier supplier;
+        private string supplier;
         private string contact;
         private string tel;
         private string eMail;
@@ -90,12 +90,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public Supplier Supplier
+        public string Supplier
         {
             get { return supplier; }
             set
             {
-                Supplier v = value;
+                string v = value == null ? null : value.Trim();
                 if (!object.Equals(supplier, v))
                 {
                     supplier = v;
@@ -275,6 +275,13 @@ namespace GARTEDOR.MOD
                 {
                     err = "brand_name 长度溢出";
                     property = "BrandName";
+                    return false;
+                }
+            if (supplier != null)
+                if (goggo.GetByteCount(supplier) > 200)
+                {
+                    err = "supplier 长度溢出";
+                    property = "Supplier";
                     return false;
                 }
             if (contact != null)

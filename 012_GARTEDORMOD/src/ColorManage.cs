@@ -5,7 +5,7 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.ColorManage")]
     public class ColorManage : IEditableObject, INotifyPropertyChanged
     {
-        private Barcode barcode;
+        private string barcode;
         private string color;
         private string colorId;
         private DateTime version;
@@ -37,12 +37,12 @@ namespace GARTEDOR.MOD
 
         #region Properties
 
-        public Barcode Barcode
+        public string Barcode
         {
             get { return barcode; }
             set
             {
-                Barcode v = value;
+                string v = value == null ? null : value.Trim();
                 if (!object.Equals(barcode, v))
                 {
                     barcode = v;

@@ -8,7 +8,7 @@ namespace GARTEDOR.MOD
         private string companyId;
         private string propertyId;
         private string goodsId;
-        private RetailPrice retailPrice;
+        private double retailPrice;
         private double purchPrice;
         private double wholesalePrice;
         private double stockMin;
@@ -109,12 +109,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public RetailPrice RetailPrice
+        public double RetailPrice
         {
             get { return retailPrice; }
             set
             {
-                RetailPrice v = value;
+                double v = value;
                 if (!object.Equals(retailPrice, v))
                 {
                     retailPrice = v;

@@ -9,7 +9,7 @@ namespace GARTEDOR.MOD
         private string goodsId;
         private string parentId;
         private double goodsQty;
-        private RetailPrice retailPrice;
+        private double retailPrice;
         private double retailAmount;
         private double generationRate;
         private string remark;
@@ -103,12 +103,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public RetailPrice RetailPrice
+        public double RetailPrice
         {
             get { return retailPrice; }
             set
             {
-                RetailPrice v = value;
+                double v = value;
                 if (!object.Equals(retailPrice, v))
                 {
                     retailPrice = v;

@@ -14,7 +14,7 @@ namespace GARTEDOR.MOD
         private string certificate1NoOfJ;
         private string colOfJ;
         private string detailId;
-        private int diffPrice;
+        private double diffPrice;
         private double finishedWeightOfJ;
         private string goldFinenessOfJ;
         private double goldWeightOfJ;
@@ -187,12 +187,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public int DiffPrice
+        public double DiffPrice
         {
             get { return diffPrice; }
             set
             {
-                int v = value;
+                double v = value;
                 if (!object.Equals(diffPrice, v))
                 {
                     diffPrice = v;

@@ -6,7 +6,7 @@ namespace GARTEDOR.MOD
     public class GoodsWarehouse : IEditableObject, INotifyPropertyChanged
     {
         private string barcode;
-        private Brand brand;
+        private string brand;
         private bool checkBox;
         private string goodsDesc;
         private string goodsId;
@@ -17,7 +17,7 @@ namespace GARTEDOR.MOD
         private string origin;
         private double purchPrice;
         private string remark;
-        private RetailPrice retailPrice;
+        private double retailPrice;
         private string series;
         private string spec;
         private string type1;
@@ -70,12 +70,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public Brand Brand
+        public string Brand
         {
             get { return brand; }
             set
             {
-                Brand v = value;
+                string v = value == null ? null : value.Trim();
                 if (!object.Equals(brand, v))
                 {
                     brand = v;
@@ -224,12 +224,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public RetailPrice RetailPrice
+        public double RetailPrice
         {
             get { return retailPrice; }
             set
             {
-                RetailPrice v = value;
+                double v = value;
                 if (!object.Equals(retailPrice, v))
                 {
                     retailPrice = v;

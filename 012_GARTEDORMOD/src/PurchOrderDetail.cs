@@ -10,7 +10,7 @@ namespace GARTEDOR.MOD
         private string billId;
         private string color;
         private string colorGroupIdOfGoods;
-        private int cutRate;
+        private double cutRate;
         private string detailId;
         private string goodsId;
         private string goodsNameOfGoods;
@@ -130,12 +130,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public int CutRate
+        public double CutRate
         {
             get { return cutRate; }
             set
             {
-                int v = value;
+                double v = value;
                 if (!object.Equals(cutRate, v))
                 {
                     cutRate = v;

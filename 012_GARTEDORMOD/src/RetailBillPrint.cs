@@ -11,15 +11,15 @@ namespace GARTEDOR.MOD
         private string footer2;
         private string footer3;
         private string footer4;
-        private double printOrgPrice;
+        private int printOrgPrice;
         private int printEmpName;
-        private double printIntegral;
-        private double printTotalIntegral;
+        private int printIntegral;
+        private int printTotalIntegral;
         private int printTel;
         private string companyId;
         private string reportType;
         private string dailyCloseReportType;
-        private double printVipMoney;
+        private int printVipMoney;
         private DateTime version;
         [NonSerialized]
         private RetailBillPrint bak;
@@ -133,12 +133,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public double PrintOrgPrice
+        public int PrintOrgPrice
         {
             get { return printOrgPrice; }
             set
             {
-                double v = value;
+                int v = value;
                 if (!object.Equals(printOrgPrice, v))
                 {
                     printOrgPrice = v;
@@ -161,12 +161,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public double PrintIntegral
+        public int PrintIntegral
         {
             get { return printIntegral; }
             set
             {
-                double v = value;
+                int v = value;
                 if (!object.Equals(printIntegral, v))
                 {
                     printIntegral = v;
@@ -175,12 +175,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public double PrintTotalIntegral
+        public int PrintTotalIntegral
         {
             get { return printTotalIntegral; }
             set
             {
-                double v = value;
+                int v = value;
                 if (!object.Equals(printTotalIntegral, v))
                 {
                     printTotalIntegral = v;
@@ -245,12 +245,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public double PrintVipMoney
+        public int PrintVipMoney
         {
             get { return printVipMoney; }
             set
             {
-                double v = value;
+                int v = value;
                 if (!object.Equals(printVipMoney, v))
                 {
                     printVipMoney = v;

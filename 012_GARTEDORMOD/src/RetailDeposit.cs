@@ -5,7 +5,7 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.RetailDeposit")]
     public class RetailDeposit : IEditableObject, INotifyPropertyChanged
     {
-        private int amount;
+        private double amount;
         private DateTime arrivalDate;
         private double billAmount;
         private DateTime billDate;
@@ -22,7 +22,7 @@ namespace GARTEDOR.MOD
         private string empNameOfE;
         private string empNoOfE;
         private string idCard;
-        private int matchedAmount;
+        private double matchedAmount;
         private string matchedStateFlag;
         private string payTypeId;
         private string remark;
@@ -64,12 +64,12 @@ namespace GARTEDOR.MOD
 
         #region Properties
 
-        public int Amount
+        public double Amount
         {
             get { return amount; }
             set
             {
-                int v = value;
+                double v = value;
                 if (!object.Equals(amount, v))
                 {
                     amount = v;
@@ -302,12 +302,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public int MatchedAmount
+        public double MatchedAmount
         {
             get { return matchedAmount; }
             set
             {
-                int v = value;
+                double v = value;
                 if (!object.Equals(matchedAmount, v))
                 {
                     matchedAmount = v;
@@ -502,6 +502,17 @@ namespace GARTEDOR.MOD
 
         #region Methods
 
+        public bool Verify(out string err)
+        {
+            String property;
+            return Verify(out property, out err);
+        }
+        public bool Verify(out string property, out string err)
+        {
+            err = null;
+            property = null;
+            return true;
+        }
         public RetailDeposit Copy()
         {
             RetailDeposit v = new RetailDeposit();

@@ -33,7 +33,7 @@ namespace GARTEDOR.MOD
         private string sizeValue;
         private double stockQty;
         private double taxRate;
-        private double totalIntegral;
+        private int totalIntegral;
         private string unitOfG;
         private string vipNo;
         [NonSerialized]
@@ -442,12 +442,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public double TotalIntegral
+        public int TotalIntegral
         {
             get { return totalIntegral; }
             set
             {
-                double v = value;
+                int v = value;
                 if (!object.Equals(totalIntegral, v))
                 {
                     totalIntegral = v;

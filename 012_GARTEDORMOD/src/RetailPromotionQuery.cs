@@ -5,9 +5,9 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.RetailPromotionQuery")]
     public class RetailPromotionQuery : IEditableObject, INotifyPropertyChanged
     {
-        private int cuteRate;
+        private double cuteRate;
         private int isIntegral;
-        private double price;
+        private string price;
         private string promotionTypeId;
         private string promotionTypeName;
         private double purRadix;
@@ -41,12 +41,12 @@ namespace GARTEDOR.MOD
 
         #region Properties
 
-        public int CuteRate
+        public double CuteRate
         {
             get { return cuteRate; }
             set
             {
-                int v = value;
+                double v = value;
                 if (!object.Equals(cuteRate, v))
                 {
                     cuteRate = v;
@@ -69,12 +69,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public double Price
+        public string Price
         {
             get { return price; }
             set
             {
-                double v = value;
+                string v = value == null ? null : value.Trim();
                 if (!object.Equals(price, v))
                 {
                     price = v;

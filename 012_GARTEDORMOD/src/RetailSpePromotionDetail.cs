@@ -24,7 +24,7 @@ namespace GARTEDOR.MOD
         private double hangPriceOfG;
         private string purRadix;
         private string remark;
-        private int spePrice;
+        private double spePrice;
         private string spePriceTypeId;
         private string unitOfG;
         private DateTime version;
@@ -323,12 +323,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public int SpePrice
+        public double SpePrice
         {
             get { return spePrice; }
             set
             {
-                int v = value;
+                double v = value;
                 if (!object.Equals(spePrice, v))
                 {
                     spePrice = v;

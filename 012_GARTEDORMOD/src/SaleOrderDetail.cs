@@ -9,7 +9,7 @@ namespace GARTEDOR.MOD
         private string batchNo;
         private string color;
         private string colorGroupIdOfG;
-        private int cutRate;
+        private double cutRate;
         private string detailId;
         private string goodsId;
         private string goodsNameOfG;
@@ -114,12 +114,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public int CutRate
+        public double CutRate
         {
             get { return cutRate; }
             set
             {
-                int v = value;
+                double v = value;
                 if (!object.Equals(cutRate, v))
                 {
                     cutRate = v;

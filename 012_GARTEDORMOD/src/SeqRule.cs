@@ -5,7 +5,7 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.SeqRule")]
     public class SeqRule : IEditableObject, INotifyPropertyChanged
     {
-        private BillType billType;
+        private string billType;
         private string companyId;
         private int ruleNo;
         private string ruleType;
@@ -40,12 +40,12 @@ namespace GARTEDOR.MOD
 
         #region Properties
 
-        public BillType BillType
+        public string BillType
         {
             get { return billType; }
             set
             {
-                BillType v = value;
+                string v = value == null ? null : value.Trim();
                 if (!object.Equals(billType, v))
                 {
                     billType = v;

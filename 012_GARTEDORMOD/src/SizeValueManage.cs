@@ -7,7 +7,7 @@ namespace GARTEDOR.MOD
     {
         private string sizeValueId;
         private string sizeValue;
-        private Barcode barcode;
+        private string barcode;
         private DateTime version;
         [NonSerialized]
         private SizeValueManage bak;
@@ -65,12 +65,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public Barcode Barcode
+        public string Barcode
         {
             get { return barcode; }
             set
             {
-                Barcode v = value;
+                string v = value == null ? null : value.Trim();
                 if (!object.Equals(barcode, v))
                 {
                     barcode = v;

@@ -204,6 +204,15 @@ namespace GARTEDOR.MOD
         }
         public double HangPriceAmtForView { get { return this.HangPriceOfGoods * this.SubTotal; } }
         public double SaleAmountForView { get { return this.SalePrice * this.SubTotal; } }
+        public double AmountForView { get { return this.Price * this.SubTotal; } }
+        /// <summary>
+        /// 同一货号、颜色与三个属性的行视为同一行。
+        /// </summary>
+        public bool IsMatch(StoIoDetailView other)
+        {
+            return other != null && CombineKey.IsSame(new CombineKey(GoodsNoOfGoods, Property1, Property2, Property3), other.GoodsNoOfGoods, other.Property1, other.Property2, other.Property3)
+                && Color == other.Color;
+        }
         public void RaiseSubTotalChange()
         {
             OnChange(EventFlag.FldQty);

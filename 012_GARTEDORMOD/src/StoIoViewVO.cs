@@ -5,7 +5,7 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.StoIoViewVO")]
     public class StoIoViewVO : IEditableObject, INotifyPropertyChanged
     {
-        private string detailListView;
+        private StoIoDetailViewList detailListView;
         [NonSerialized]
         private StoIoViewVO bak;
         [NonSerialized]
@@ -34,12 +34,12 @@ namespace GARTEDOR.MOD
 
         #region Properties
 
-        public string DetailListView
+        public StoIoDetailViewList DetailListView
         {
             get { return detailListView; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                StoIoDetailViewList v = value;
                 if (!object.Equals(detailListView, v))
                 {
                     detailListView = v;

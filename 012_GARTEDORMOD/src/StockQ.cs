@@ -5,7 +5,7 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.StockQ")]
     public class StockQ : IEditableObject, INotifyPropertyChanged
     {
-        private Barcode barcode;
+        private string barcode;
         private string brandName;
         private string color;
         private double enRouteQty;
@@ -60,12 +60,12 @@ namespace GARTEDOR.MOD
 
         #region Properties
 
-        public Barcode Barcode
+        public string Barcode
         {
             get { return barcode; }
             set
             {
-                Barcode v = value;
+                string v = value == null ? null : value.Trim();
                 if (!object.Equals(barcode, v))
                 {
                     barcode = v;

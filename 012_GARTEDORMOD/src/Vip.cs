@@ -51,7 +51,7 @@ namespace GARTEDOR.MOD
         private int usedTimes;
         private double moneyAddTotal;
         private double moneyPresentTotal;
-        private string moneyNow;
+        private double moneyNow;
         private double moneyUsed;
         private int recommendingQty;
         private int recommendingAmt;
@@ -734,12 +734,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string MoneyNow
+        public double MoneyNow
         {
             get { return moneyNow; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(moneyNow, v))
                 {
                     moneyNow = v;

@@ -15,7 +15,7 @@ namespace GARTEDOR.MOD
         private int isUsed;
         private string isUsedText;
         private string mobile;
-        private string moneyNow;
+        private double moneyNow;
         private string recommendingAmt;
         private double recommendingPoint;
         private double recommendingQty;
@@ -199,12 +199,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string MoneyNow
+        public double MoneyNow
         {
             get { return moneyNow; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(moneyNow, v))
                 {
                     moneyNow = v;

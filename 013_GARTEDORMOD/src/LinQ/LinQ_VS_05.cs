@@ -27,7 +27,7 @@ namespace GARTEDOR.MOD.LinQ
         /// <summary>
         /// The null check runs before the cast, so null entries never reach the cast.
         /// </summary>
-        public static void ForEach<T_INPUT>(IEnumerable array, Action<T_INPUT> action)
+        public static void ForEach<T_INPUT>(this IEnumerable array, Action<T_INPUT> action)
         {
             foreach (var input in array)
             {
@@ -56,7 +56,7 @@ namespace GARTEDOR.MOD.LinQ
             }
         }
 
-        public static void ForEach<T_INPUT>(IEnumerable array, ActionAndIndex<T_INPUT> action)
+        public static void ForEach<T_INPUT>(this IEnumerable array, ActionAndIndex<T_INPUT> action)
         {
             int index = 0;
 
@@ -85,7 +85,7 @@ namespace GARTEDOR.MOD.LinQ
         /// The foreach casts every element to T_INPUT while copying, and nulls are passed on to
         /// action.
         /// </summary>
-        public static void ForReverse<T_INPUT>(IEnumerable array, Action<T_INPUT> action)
+        public static void ForReverse<T_INPUT>(this IEnumerable array, Action<T_INPUT> action)
         {
             ArrayList list = new ArrayList();
 
@@ -176,7 +176,7 @@ namespace GARTEDOR.MOD.LinQ
             return list;
         }
 
-        public static IList<T_RESULT> Select<T_INPUT, T_RESULT>(IEnumerable array, Func<T_INPUT, bool> where, Predicate<T_RESULT> valid, Func<T_INPUT, T_RESULT> resultReturn)
+        public static IList<T_RESULT> Select<T_INPUT, T_RESULT>(this IEnumerable array, Func<T_INPUT, bool> where, Predicate<T_RESULT> valid, Func<T_INPUT, T_RESULT> resultReturn)
         {
             IList<T_RESULT> list = new List<T_RESULT>();
 
@@ -223,7 +223,7 @@ namespace GARTEDOR.MOD.LinQ
             }
         }
 
-        public static void While<T_INPUT>(IEnumerable array, Predicate<T_INPUT> condition, Action<T_INPUT> action)
+        public static void While<T_INPUT>(this IEnumerable array, Predicate<T_INPUT> condition, Action<T_INPUT> action)
         {
             foreach (T_INPUT input in array)
             {
@@ -258,7 +258,7 @@ namespace GARTEDOR.MOD.LinQ
             return sum;
         }
 
-        public static int Sum<T_INPUT>(IEnumerable array, Func<T_INPUT, int> func)
+        public static int Sum<T_INPUT>(this IEnumerable array, Func<T_INPUT, int> func)
         {
             int sum = 0;
 
@@ -297,7 +297,7 @@ namespace GARTEDOR.MOD.LinQ
             return sum;
         }
 
-        public static int? Sum<T_INPUT>(IEnumerable array, Func<T_INPUT, int?> func)
+        public static int? Sum<T_INPUT>(this IEnumerable array, Func<T_INPUT, int?> func)
         {
             int? sum = null;
 
@@ -334,7 +334,7 @@ namespace GARTEDOR.MOD.LinQ
             return sum;
         }
 
-        public static decimal Sum<T_INPUT>(IEnumerable array, Func<T_INPUT, decimal> func)
+        public static decimal Sum<T_INPUT>(this IEnumerable array, Func<T_INPUT, decimal> func)
         {
             decimal sum = 0;
 
@@ -371,7 +371,7 @@ namespace GARTEDOR.MOD.LinQ
             return sum;
         }
 
-        public static decimal? Sum<T_INPUT>(IEnumerable array, Func<T_INPUT, decimal?> func)
+        public static decimal? Sum<T_INPUT>(this IEnumerable array, Func<T_INPUT, decimal?> func)
         {
             decimal? sum = null;
 
@@ -408,7 +408,7 @@ namespace GARTEDOR.MOD.LinQ
             return sum;
         }
 
-        public static double Sum<T_INPUT>(IEnumerable array, Func<T_INPUT, double> func)
+        public static double Sum<T_INPUT>(this IEnumerable array, Func<T_INPUT, double> func)
         {
             double sum = 0;
 
@@ -445,7 +445,7 @@ namespace GARTEDOR.MOD.LinQ
             return sum;
         }
 
-        public static double? Sum<T_INPUT>(IEnumerable array, Func<T_INPUT, double?> func)
+        public static double? Sum<T_INPUT>(this IEnumerable array, Func<T_INPUT, double?> func)
         {
             double? sum = null;
 
@@ -482,7 +482,7 @@ namespace GARTEDOR.MOD.LinQ
             return sum;
         }
 
-        public static long Sum<T_INPUT>(IEnumerable array, Func<T_INPUT, long> func)
+        public static long Sum<T_INPUT>(this IEnumerable array, Func<T_INPUT, long> func)
         {
             long sum = 0;
 
@@ -519,7 +519,7 @@ namespace GARTEDOR.MOD.LinQ
             return sum;
         }
 
-        public static long? Sum<T_INPUT>(IEnumerable array, Func<T_INPUT, long?> func)
+        public static long? Sum<T_INPUT>(this IEnumerable array, Func<T_INPUT, long?> func)
         {
             long? sum = null;
 
@@ -563,7 +563,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static int Average<T_INPUT>(IEnumerable array, Func<T_INPUT, int> func)
+        public static int Average<T_INPUT>(this IEnumerable array, Func<T_INPUT, int> func)
         {
             int bal = 0;
             int count = 0;
@@ -604,7 +604,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static int? Average<T_INPUT>(IEnumerable array, Func<T_INPUT, int?> func)
+        public static int? Average<T_INPUT>(this IEnumerable array, Func<T_INPUT, int?> func)
         {
             int? bal = 0;
             int count = 0;
@@ -644,7 +644,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static decimal Average<T_INPUT>(IEnumerable array, Func<T_INPUT, decimal> func)
+        public static decimal Average<T_INPUT>(this IEnumerable array, Func<T_INPUT, decimal> func)
         {
             decimal bal = 0;
             int count = 0;
@@ -683,7 +683,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static decimal? Average<T_INPUT>(IEnumerable array, Func<T_INPUT, decimal?> func)
+        public static decimal? Average<T_INPUT>(this IEnumerable array, Func<T_INPUT, decimal?> func)
         {
             decimal? bal = 0;
             int count = 0;
@@ -723,7 +723,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static double Average<T_INPUT>(IEnumerable array, Func<T_INPUT, double> func)
+        public static double Average<T_INPUT>(this IEnumerable array, Func<T_INPUT, double> func)
         {
             double bal = 0;
             int count = 0;
@@ -763,7 +763,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static double? Average<T_INPUT>(IEnumerable array, Func<T_INPUT, double?> func)
+        public static double? Average<T_INPUT>(this IEnumerable array, Func<T_INPUT, double?> func)
         {
             double? bal = 0;
             int count = 0;
@@ -804,7 +804,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static long Average<T_INPUT>(IEnumerable array, Func<T_INPUT, long> func)
+        public static long Average<T_INPUT>(this IEnumerable array, Func<T_INPUT, long> func)
         {
             long bal = 0;
             int count = 0;
@@ -843,7 +843,7 @@ namespace GARTEDOR.MOD.LinQ
             return bal / count;
         }
 
-        public static long? Average<T_INPUT>(IEnumerable array, Func<T_INPUT, long?> func)
+        public static long? Average<T_INPUT>(this IEnumerable array, Func<T_INPUT, long?> func)
         {
             long? bal = 0;
             int count = 0;
@@ -880,7 +880,7 @@ namespace GARTEDOR.MOD.LinQ
             return default(T_RESULT);
         }
 
-        public static T_RESULT FirstOrDefault<T_RESULT>(IEnumerable array, Predicate<T_RESULT> condition)
+        public static T_RESULT FirstOrDefault<T_RESULT>(this IEnumerable array, Predicate<T_RESULT> condition)
         {
             foreach (T_RESULT input in array)
             {
@@ -925,7 +925,7 @@ namespace GARTEDOR.MOD.LinQ
         /// <summary>
         /// Each element is cast to T_RESULT while buffering, before any null check is made.
         /// </summary>
-        public static T_RESULT LastOrDefault<T_RESULT>(IEnumerable array, Predicate<T_RESULT> condition)
+        public static T_RESULT LastOrDefault<T_RESULT>(this IEnumerable array, Predicate<T_RESULT> condition)
         {
             IList<T_RESULT> list = new List<T_RESULT>();
 
@@ -973,7 +973,7 @@ namespace GARTEDOR.MOD.LinQ
             return dict.Values;
         }
         
-        public static ICollection<T_RESULT> Distinct<T_RESULT, T_KEY>(IEnumerable array, Func<T_RESULT, T_KEY> func)
+        public static ICollection<T_RESULT> Distinct<T_RESULT, T_KEY>(this IEnumerable array, Func<T_RESULT, T_KEY> func)
         {
             IDictionary<T_KEY, T_RESULT> dict = new Dictionary<T_KEY, T_RESULT>();
 
@@ -1008,7 +1008,7 @@ namespace GARTEDOR.MOD.LinQ
             return false;
         }
         
-        public static bool Any<T_INPUT>(IEnumerable array, Func<T_INPUT, bool> func)
+        public static bool Any<T_INPUT>(this IEnumerable array, Func<T_INPUT, bool> func)
         {
             foreach (T_INPUT input in array)
             {
@@ -1030,7 +1030,7 @@ namespace GARTEDOR.MOD.LinQ
             return true;
         }
 
-        public static bool OrderBy<T_INPUT, T_KEY>(IEnumerable array, Func<T_INPUT, T_KEY> selector)
+        public static bool OrderBy<T_INPUT, T_KEY>(this IEnumerable array, Func<T_INPUT, T_KEY> selector)
         {
             return true;
         }
@@ -1040,7 +1040,7 @@ namespace GARTEDOR.MOD.LinQ
             return true;
         }
 
-        public static bool OrderByDescending<T_INPUT, T_KEY>(IEnumerable array, Func<T_INPUT, T_KEY> selector)
+        public static bool OrderByDescending<T_INPUT, T_KEY>(this IEnumerable array, Func<T_INPUT, T_KEY> selector)
         {
             return true;
         }
@@ -1075,7 +1075,7 @@ namespace GARTEDOR.MOD.LinQ
             return list;
         }
 
-        public static IEnumerable<T_RESULT> Take<T_RESULT>(IEnumerable array, int count)
+        public static IEnumerable<T_RESULT> Take<T_RESULT>(this IEnumerable array, int count)
         {
             IList<T_RESULT> list = new List<T_RESULT>();
 
@@ -1124,7 +1124,7 @@ namespace GARTEDOR.MOD.LinQ
             return list;
         }
 
-        public static IEnumerable<T_RESULT> TakeWhile<T_RESULT>(IEnumerable array, Func<T_RESULT, int, bool> match)
+        public static IEnumerable<T_RESULT> TakeWhile<T_RESULT>(this IEnumerable array, Func<T_RESULT, int, bool> match)
         {
             IList<T_RESULT> list = new List<T_RESULT>();
 
@@ -1151,7 +1151,7 @@ namespace GARTEDOR.MOD.LinQ
             return null;
         }
 
-        public static IEnumerable<T_RESULT> Union<T_RESULT>(IEnumerable array1, IEnumerable array2, Predicate<T_RESULT> compare)
+        public static IEnumerable<T_RESULT> Union<T_RESULT>(this IEnumerable array1, IEnumerable array2, Predicate<T_RESULT> compare)
         {
             return null;
         }
@@ -1199,7 +1199,7 @@ namespace GARTEDOR.MOD.LinQ
         /// Every element is cast to T_RESULT and buffered before the scan, so one element of
         /// another type throws before any key is read.
         /// </summary>
-        public static T_RESULT Max<T_RESULT, T_KEY>(IEnumerable array, Func<T_RESULT, T_KEY> readKey) where T_KEY : IComparable
+        public static T_RESULT Max<T_RESULT, T_KEY>(this IEnumerable array, Func<T_RESULT, T_KEY> readKey) where T_KEY : IComparable
         {
             IList<T_RESULT> list = new List<T_RESULT>();
 
@@ -1278,7 +1278,7 @@ namespace GARTEDOR.MOD.LinQ
         /// The returned index counts null elements too, so it is the position in the source.
         /// Returns -1 when nothing matches or match is null.
         /// </summary>
-        public static int Find<T_INPUT>(IEnumerable array, Predicate<T_INPUT> match)
+        public static int Find<T_INPUT>(this IEnumerable array, Predicate<T_INPUT> match)
         {
             int index = 0;
 
@@ -1363,7 +1363,7 @@ namespace GARTEDOR.MOD.LinQ
             return dict;
         }
 
-        public static IDictionary<TFIELD, List<TRESULT>> GroupBy<TRESULT, TFIELD>(IEnumerable source, Func<TRESULT, TFIELD> func)
+        public static IDictionary<TFIELD, List<TRESULT>> GroupBy<TRESULT, TFIELD>(this IEnumerable source, Func<TRESULT, TFIELD> func)
         {
             IDictionary<TFIELD, List<TRESULT>> dict = new Dictionary<TFIELD, List<TRESULT>>();
 
@@ -1424,7 +1424,7 @@ namespace GARTEDOR.MOD.LinQ
         /// Casts and buffers every element first, then delegates to the generic overload, which
         /// does the null filtering.
         /// </summary>
-        public static IEnumerable<T_RESULT> Cast<T_SOURCE, T_RESULT>(IEnumerable array, Func<T_SOURCE, T_RESULT> Convert)
+        public static IEnumerable<T_RESULT> Cast<T_SOURCE, T_RESULT>(this IEnumerable array, Func<T_SOURCE, T_RESULT> Convert)
         {
             IList<T_SOURCE> list = new List<T_SOURCE>();
 
@@ -1483,7 +1483,7 @@ namespace GARTEDOR.MOD.LinQ
         /// Every element is cast before counting, including nulls, which pass the cast only for
         /// reference or nullable types.
         /// </summary>
-        public static int Count<T_RESULT>(IEnumerable array, Predicate<T_RESULT> match)
+        public static int Count<T_RESULT>(this IEnumerable array, Predicate<T_RESULT> match)
         {
             IList<T_RESULT> list = new List<T_RESULT>();
 
