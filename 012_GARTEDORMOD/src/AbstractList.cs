@@ -247,11 +247,6 @@ namespace GARTEDOR.MOD
             return LinQ_VS_05.GroupBy(this, func);
         }
 
-        public IDictionary<TFIELD, List<TRESULT>> GroupBy<TRESULT, TFIELD>(LinQ.Func<TRESULT, TFIELD> func)
-        {
-            return LinQ_VS_05.GroupBy((IEnumerable)this, func);
-        }
-
         /// <summary>
         /// 每个键只保留第一项, 保持原顺序。
         /// </summary>

@@ -20,7 +20,7 @@ namespace GARTEDOR.MOD
         private int immAuditAccount;
         private int immPrint;
         private int vagueQty;
-        private string vagueCount;
+        private double vagueCount;
         private string scrapeZero;
         private int isStartUsing;
         private int dailyCloseDate;
@@ -344,12 +344,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string VagueCount
+        public double VagueCount
         {
             get { return vagueCount; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(vagueCount, v))
                 {
                     vagueCount = v;

@@ -12,7 +12,7 @@ namespace GARTEDOR.MOD
         private string goodsNo;
         private string goodsTypeName;
         private double hangPrice;
-        private string hangPriceAmt;
+        private double hangPriceAmt;
         private string ioTypeNameOfType;
         private string property1;
         private string property2;
@@ -148,12 +148,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string HangPriceAmt
+        public double HangPriceAmt
         {
             get { return hangPriceAmt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(hangPriceAmt, v))
                 {
                     hangPriceAmt = v;

@@ -14,7 +14,7 @@ namespace GARTEDOR.MOD
         private string goodsNo;
         private string goodsTypeName;
         private double hangPrice;
-        private string hangPriceAmt;
+        private double hangPriceAmt;
         private string ioTypeNameOfType;
         private double outRouteQty;
         private double price;
@@ -180,12 +180,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string HangPriceAmt
+        public double HangPriceAmt
         {
             get { return hangPriceAmt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(hangPriceAmt, v))
                 {
                     hangPriceAmt = v;

@@ -11,7 +11,7 @@ namespace GARTEDOR.MOD
         private string goodsId;
         private string goodsNameOfG;
         private string goodsNoOfG;
-        private string hangPriceAmt;
+        private double hangPriceAmt;
         private double hangPriceOfG;
         private double price;
         private double qty;
@@ -129,12 +129,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string HangPriceAmt
+        public double HangPriceAmt
         {
             get { return hangPriceAmt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(hangPriceAmt, v))
                 {
                     hangPriceAmt = v;

@@ -27,7 +27,7 @@ namespace GARTEDOR.MOD
         private double goldWeightOfJ;
         private string goodsNameOfGoods;
         private string goodsNoOfGoods;
-        private string hangPriceAmt;
+        private double hangPriceAmt;
         private double hangPriceOfGoods;
         private int isAccount;
         private string isAccountText;
@@ -55,7 +55,7 @@ namespace GARTEDOR.MOD
         private string stateNameOfState;
         private StoIoDetailList stoIoDetail;
         private string supplierNameOfSupplier;
-        private string tagAmt;
+        private double tagAmt;
         private string updatedBy;
         private string updatedTimeText;
         private DateTime version;
@@ -399,12 +399,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string HangPriceAmt
+        public double HangPriceAmt
         {
             get { return hangPriceAmt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(hangPriceAmt, v))
                 {
                     hangPriceAmt = v;
@@ -791,12 +791,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string TagAmt
+        public double TagAmt
         {
             get { return tagAmt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(tagAmt, v))
                 {
                     tagAmt = v;

@@ -18,7 +18,7 @@ namespace GARTEDOR.MOD
         private string goodsNameOfG;
         private string goodsNoOfG;
         private string goodsTypeNameOfT;
-        private string hangPriceAmt;
+        private double hangPriceAmt;
         private double hangPriceOfG;
         private string ioTypeNameOfIt;
         private int isPresent;
@@ -247,12 +247,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string HangPriceAmt
+        public double HangPriceAmt
         {
             get { return hangPriceAmt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(hangPriceAmt, v))
                 {
                     hangPriceAmt = v;

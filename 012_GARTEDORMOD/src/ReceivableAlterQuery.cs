@@ -8,12 +8,12 @@ namespace GARTEDOR.MOD
         private string bizBillTypeName;
         private string customerName;
         private string customerNo;
-        private string estaAmt;
+        private double estaAmt;
         private string estaDateText;
         private string lastPayDateText;
         private int leftDate;
         private string matchStateName;
-        private string matchedAmt;
+        private double matchedAmt;
         private string orderNo;
         private string receivableNo;
         private string remark;
@@ -90,12 +90,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string EstaAmt
+        public double EstaAmt
         {
             get { return estaAmt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(estaAmt, v))
                 {
                     estaAmt = v;
@@ -160,12 +160,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string MatchedAmt
+        public double MatchedAmt
         {
             get { return matchedAmt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(matchedAmt, v))
                 {
                     matchedAmt = v;

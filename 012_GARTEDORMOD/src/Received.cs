@@ -21,17 +21,17 @@ namespace GARTEDOR.MOD
         private string customerId;
         private string customerNameOfC;
         private string customerNoOfC;
-        private string estaAmt;
+        private double estaAmt;
         private DateTime estaDate;
         private bool isSelected;
         private DateTime lastPayDate;
         private double lastUnAmount;
         private double leftAmount;
-        private int matchedAmt;
+        private double matchedAmt;
         private string paymentTypeNameOfP;
         private string receivableId;
         private string receivableNo;
-        private int receivedAmt;
+        private double receivedAmt;
         private string receivedId;
         private string receivedNo;
         private string receivedPaymentType;
@@ -293,12 +293,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string EstaAmt
+        public double EstaAmt
         {
             get { return estaAmt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(estaAmt, v))
                 {
                     estaAmt = v;
@@ -377,12 +377,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public int MatchedAmt
+        public double MatchedAmt
         {
             get { return matchedAmt; }
             set
             {
-                int v = value;
+                double v = value;
                 if (!object.Equals(matchedAmt, v))
                 {
                     matchedAmt = v;
@@ -433,12 +433,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public int ReceivedAmt
+        public double ReceivedAmt
         {
             get { return receivedAmt; }
             set
             {
-                int v = value;
+                double v = value;
                 if (!object.Equals(receivedAmt, v))
                 {
                     receivedAmt = v;

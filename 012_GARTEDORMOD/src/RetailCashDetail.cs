@@ -6,7 +6,7 @@ namespace GARTEDOR.MOD
     public class RetailCashDetail : IEditableObject, INotifyPropertyChanged
     {
         private double amount;
-        private string amountOfI;
+        private double amountOfI;
         private DateTime billDateOfI;
         private DateTime billDateOfIText;
         private string billNoOfI;
@@ -36,7 +36,7 @@ namespace GARTEDOR.MOD
         private double originalSalePrice;
         private string payTypeId;
         private double qty;
-        private string qtyOfI;
+        private double qtyOfI;
         private double receivableAmount;
         private double receivedAmount;
         private string refBillId;
@@ -94,12 +94,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string AmountOfI
+        public double AmountOfI
         {
             get { return amountOfI; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(amountOfI, v))
                 {
                     amountOfI = v;
@@ -514,12 +514,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string QtyOfI
+        public double QtyOfI
         {
             get { return qtyOfI; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(qtyOfI, v))
                 {
                     qtyOfI = v;

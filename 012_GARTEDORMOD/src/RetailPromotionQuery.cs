@@ -7,7 +7,7 @@ namespace GARTEDOR.MOD
     {
         private double cuteRate;
         private int isIntegral;
-        private string price;
+        private double price;
         private string promotionTypeId;
         private string promotionTypeName;
         private double purRadix;
@@ -69,12 +69,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string Price
+        public double Price
         {
             get { return price; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(price, v))
                 {
                     price = v;

@@ -7,7 +7,7 @@ namespace GARTEDOR.MOD
     {
         private double amount;
         private string billId;
-        private double conversionRate;
+        private int conversionRate;
         private string detailId;
         private double integral;
         private int ioFlag;
@@ -69,12 +69,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public double ConversionRate
+        public int ConversionRate
         {
             get { return conversionRate; }
             set
             {
-                double v = value;
+                int v = value;
                 if (!object.Equals(conversionRate, v))
                 {
                     conversionRate = v;

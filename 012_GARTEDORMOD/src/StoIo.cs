@@ -96,7 +96,7 @@ namespace GARTEDOR.MOD
         private string goodsNoOfG;
         private string goodsNoOfGoods;
         private double hangPriceAmount;
-        private string hangPriceAmt;
+        private double hangPriceAmt;
         private double hangPriceOfG;
         private double hangPriceOfGoods;
         private string ioTypeNameOfIoType;
@@ -1433,12 +1433,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string HangPriceAmt
+        public double HangPriceAmt
         {
             get { return hangPriceAmt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(hangPriceAmt, v))
                 {
                     hangPriceAmt = v;

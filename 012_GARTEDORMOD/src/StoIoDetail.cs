@@ -19,7 +19,7 @@ namespace GARTEDOR.MOD
         private string colOfJ;
         private string color;
         private string colorGroupIdOfGoods;
-        private string costAmt;
+        private double costAmt;
         private double delivQtyOfS;
         private string detailId;
         private double discount;
@@ -30,7 +30,7 @@ namespace GARTEDOR.MOD
         private string goodsId;
         private string goodsNameOfGoods;
         private string goodsNoOfGoods;
-        private string hangPriceAmt;
+        private double hangPriceAmt;
         private double hangPriceOfGoods;
         private string iconOfGoods;
         private string invoiceTypeOfGoods;
@@ -59,7 +59,7 @@ namespace GARTEDOR.MOD
         private string relationId;
         private string relationIdOfMaster;
         private string remark;
-        private string retailAmt;
+        private double retailAmt;
         private double retailPriceOfG;
         private int returnAbleQty;
         private string returnDetailId;
@@ -313,12 +313,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string CostAmt
+        public double CostAmt
         {
             get { return costAmt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(costAmt, v))
                 {
                     costAmt = v;
@@ -467,12 +467,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string HangPriceAmt
+        public double HangPriceAmt
         {
             get { return hangPriceAmt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(hangPriceAmt, v))
                 {
                     hangPriceAmt = v;
@@ -873,12 +873,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string RetailAmt
+        public double RetailAmt
         {
             get { return retailAmt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(retailAmt, v))
                 {
                     retailAmt = v;

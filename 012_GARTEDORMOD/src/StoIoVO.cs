@@ -6,13 +6,13 @@ namespace GARTEDOR.MOD
     public class StoIoVO : StoIo
     {
         private StoIoDetailList detailList = new StoIoDetailList();
-        private RetailDetail retailDetail;
+        private RetailDetailList retailDetail = new RetailDetailList();
         public RetailGsDetailList gsDetailList = new RetailGsDetailList();
         public bool isDateChanged;
         public RetailCashDetailList retailCashDetailList = new RetailCashDetailList();
         public RetailCustomer retailCustomer;
-        public string retailDeposit;
-        public string retailMultiSalesmanList;
+        public RetailDeposit retailDeposit;
+        public RetailMultiSalesmanList retailMultiSalesmanList = new RetailMultiSalesmanList();
         public RetailDetailList retaildetaillist = new RetailDetailList();
         public StoIoSqnDetailList sqnList = new StoIoSqnDetailList();
         public Vip vip;
@@ -27,7 +27,7 @@ namespace GARTEDOR.MOD
             set { detailList = value; }
         }
 
-        public RetailDetail RetailDetail
+        public RetailDetailList RetailDetail
         {
             get { return retailDetail; }
             set { retailDetail = value; }

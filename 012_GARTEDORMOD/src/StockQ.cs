@@ -27,7 +27,7 @@ namespace GARTEDOR.MOD
         private string spec;
         private double supplyQty;
         private string unit;
-        private double vagueQty;
+        private string vagueQty;
         private string warehouseId;
         private string warehouseName;
         private string warehouseNo;
@@ -368,12 +368,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public double VagueQty
+        public string VagueQty
         {
             get { return vagueQty; }
             set
             {
-                double v = value;
+                string v = value == null ? null : value.Trim();
                 if (!object.Equals(vagueQty, v))
                 {
                     vagueQty = v;

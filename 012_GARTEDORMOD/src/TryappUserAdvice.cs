@@ -392,7 +392,7 @@ namespace GARTEDOR.MOD
                 OnChange(EventFlag.EndEdit);
             }
         }
-        protected void OnChange(EventFlag flag)
+        protected virtual void OnChange(EventFlag flag)
         {
             switch (flag)
             {

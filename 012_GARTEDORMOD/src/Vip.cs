@@ -57,7 +57,7 @@ namespace GARTEDOR.MOD
         private int recommendingAmt;
         private int recommendingPoint;
         private string applyDateText;
-        private string applystandardOfVt;
+        private int applystandardOfVt;
         private string birthdayText;
         private bool checkBox;
         private double conversionIntegralOfT;
@@ -818,12 +818,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string ApplystandardOfVt
+        public int ApplystandardOfVt
         {
             get { return applystandardOfVt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                int v = value;
                 if (!object.Equals(applystandardOfVt, v))
                 {
                     applystandardOfVt = v;

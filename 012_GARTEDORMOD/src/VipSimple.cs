@@ -16,7 +16,7 @@ namespace GARTEDOR.MOD
         private string isUsedText;
         private string mobile;
         private double moneyNow;
-        private string recommendingAmt;
+        private double recommendingAmt;
         private double recommendingPoint;
         private double recommendingQty;
         private string toDateText;
@@ -213,12 +213,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string RecommendingAmt
+        public double RecommendingAmt
         {
             get { return recommendingAmt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(recommendingAmt, v))
                 {
                     recommendingAmt = v;
