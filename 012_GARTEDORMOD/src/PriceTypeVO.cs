@@ -7,7 +7,7 @@ namespace GARTEDOR.MOD
     {
         private CustomerList customerList;
         private GoodsPriceList goodsPriceList;
-        private string priceAdjustList;
+        private GoodsPriceAdjustList priceAdjustList;
         private PriceType priceType;
         [NonSerialized]
         private PriceTypeVO bak;
@@ -65,12 +65,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string PriceAdjustList
+        public GoodsPriceAdjustList PriceAdjustList
         {
             get { return priceAdjustList; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                GoodsPriceAdjustList v = value;
                 if (!object.Equals(priceAdjustList, v))
                 {
                     priceAdjustList = v;

@@ -5,7 +5,7 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.StoCheckInputVO")]
     public class StoCheckInputVO : IEditableObject, INotifyPropertyChanged
     {
-        private string masterBill;
+        private StoCheckInput masterBill;
         [NonSerialized]
         private StoCheckInputVO bak;
         [NonSerialized]
@@ -34,12 +34,12 @@ namespace GARTEDOR.MOD
 
         #region Properties
 
-        public string MasterBill
+        public StoCheckInput MasterBill
         {
             get { return masterBill; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                StoCheckInput v = value;
                 if (!object.Equals(masterBill, v))
                 {
                     masterBill = v;
