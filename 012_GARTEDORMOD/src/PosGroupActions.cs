@@ -18,10 +18,10 @@ namespace GARTEDOR.MOD
         private double maxBillDiscount;
         private double maxScrapeZero;
         private bool isCanCash;
-        private int isCanPresent;
-        private int isCanReturn;
+        private bool isCanPresent;
+        private bool isCanReturn;
         private bool isCanSpeDiscount;
-        private int isCanSpeVIP;
+        private bool isCanSpeVIP;
         private bool selectAll;
         [NonSerialized]
         private PosGroupActions bak;
@@ -233,12 +233,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public int IsCanPresent
+        public bool IsCanPresent
         {
             get { return isCanPresent; }
             set
             {
-                int v = value;
+                bool v = value;
                 if (!object.Equals(isCanPresent, v))
                 {
                     isCanPresent = v;
@@ -247,12 +247,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public int IsCanReturn
+        public bool IsCanReturn
         {
             get { return isCanReturn; }
             set
             {
-                int v = value;
+                bool v = value;
                 if (!object.Equals(isCanReturn, v))
                 {
                     isCanReturn = v;
@@ -275,12 +275,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public int IsCanSpeVIP
+        public bool IsCanSpeVIP
         {
             get { return isCanSpeVIP; }
             set
             {
-                int v = value;
+                bool v = value;
                 if (!object.Equals(isCanSpeVIP, v))
                 {
                     isCanSpeVIP = v;

@@ -29,6 +29,7 @@ namespace GARTEDOR.MOD
         private double qty;
         private string refDetailId;
         private double returnAbleQty;
+        private double returnQty;
         private double salePrice;
         private string sizeValue;
         private double stockQty;
@@ -56,7 +57,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldRetailPriceType,FldAmount,FldBillId,FldColor,FldColorOfC,FldDetailId,FldDiscount,FldGoodsId,FldGoodsNameOfG,FldGoodsNoOfG,FldHangPriceOfG,FldIsIntegral,FldIsPresent,FldIsRedemptionPoints,FldIsReturn,FldOriginalSalePrice,FldPerIntegral,FldProperty1,FldProperty2,FldProperty3,FldQty,FldRefDetailId,FldReturnAbleQty,FldSalePrice,FldSizeValue,FldStockQty,FldTaxRate,FldTotalIntegral,FldUnitOfG,FldVipNo,Column_Discount,Column_GoodsName,Column_GoodsNo,Column_Qty,Column_SalePrice
+            BeginEdit,CancelEdit,EndEdit,FldRetailPriceType,FldAmount,FldBillId,FldColor,FldColorOfC,FldDetailId,FldDiscount,FldGoodsId,FldGoodsNameOfG,FldGoodsNoOfG,FldHangPriceOfG,FldIsIntegral,FldIsPresent,FldIsRedemptionPoints,FldIsReturn,FldOriginalSalePrice,FldPerIntegral,FldProperty1,FldProperty2,FldProperty3,FldQty,FldRefDetailId,FldReturnAbleQty,FldReturnQty,FldSalePrice,FldSizeValue,FldStockQty,FldTaxRate,FldTotalIntegral,FldUnitOfG,FldVipNo,Column_Discount,Column_GoodsName,Column_GoodsNo,Column_Qty,Column_SalePrice
         }
 
         public event ChangedHandler Changed;
@@ -386,6 +387,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public double ReturnQty
+        {
+            get { return returnQty; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(returnQty, v))
+                {
+                    returnQty = v;
+                    OnChange(EventFlag.FldReturnQty);
+                }
+            }
+        }
+
         public double SalePrice
         {
             get { return salePrice; }
@@ -539,6 +554,7 @@ namespace GARTEDOR.MOD
             qty = src.qty;
             refDetailId = src.refDetailId;
             returnAbleQty = src.returnAbleQty;
+            returnQty = src.returnQty;
             salePrice = src.salePrice;
             sizeValue = src.sizeValue;
             stockQty = src.stockQty;
@@ -623,6 +639,7 @@ namespace GARTEDOR.MOD
                 && object.Equals(qty, b.qty)
                 && object.Equals(refDetailId, b.refDetailId)
                 && object.Equals(returnAbleQty, b.returnAbleQty)
+                && object.Equals(returnQty, b.returnQty)
                 && object.Equals(salePrice, b.salePrice)
                 && object.Equals(sizeValue, b.sizeValue)
                 && object.Equals(stockQty, b.stockQty)

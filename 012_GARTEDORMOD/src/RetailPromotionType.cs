@@ -5,7 +5,7 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.RetailPromotionType")]
     public class RetailPromotionType : IEditableObject, INotifyPropertyChanged
     {
-        private string priority;
+        private int priority;
         private string promotionTypeId;
         private string promotionTypeName;
         private DateTime version;
@@ -37,12 +37,12 @@ namespace GARTEDOR.MOD
 
         #region Properties
 
-        public string Priority
+        public int Priority
         {
             get { return priority; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                int v = value;
                 if (!object.Equals(priority, v))
                 {
                     priority = v;

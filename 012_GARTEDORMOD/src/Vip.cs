@@ -60,7 +60,7 @@ namespace GARTEDOR.MOD
         private int applystandardOfVt;
         private string birthdayText;
         private bool checkBox;
-        private double conversionIntegralOfT;
+        private int conversionIntegralOfT;
         private string createdTimeText;
         private double discountOfT;
         private string email;
@@ -860,12 +860,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public double ConversionIntegralOfT
+        public int ConversionIntegralOfT
         {
             get { return conversionIntegralOfT; }
             set
             {
-                double v = value;
+                int v = value;
                 if (!object.Equals(conversionIntegralOfT, v))
                 {
                     conversionIntegralOfT = v;

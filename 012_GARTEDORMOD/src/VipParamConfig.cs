@@ -10,7 +10,7 @@ namespace GARTEDOR.MOD
         private int useRecommendType;
         private int useDoubleIntegral;
         private DateTime version;
-        private double integral2cashRate;
+        private int integral2cashRate;
         private int newVipDiscount;
         private string companyId;
         private int vipBirthdayBefore;
@@ -124,12 +124,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public double Integral2cashRate
+        public int Integral2cashRate
         {
             get { return integral2cashRate; }
             set
             {
-                double v = value;
+                int v = value;
                 if (!object.Equals(integral2cashRate, v))
                 {
                     integral2cashRate = v;
