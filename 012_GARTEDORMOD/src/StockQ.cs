@@ -5,7 +5,7 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.StockQ")]
     public class StockQ : IEditableObject, INotifyPropertyChanged
     {
-        private Barcode barcode;
+        private string barcode;
         private string brandName;
         private string color;
         private double enRouteQty;
@@ -27,7 +27,7 @@ namespace GARTEDOR.MOD
         private string spec;
         private double supplyQty;
         private string unit;
-        private double vagueQty;
+        private string vagueQty;
         private string warehouseId;
         private string warehouseName;
         private string warehouseNo;
@@ -60,12 +60,12 @@ namespace GARTEDOR.MOD
 
         #region Properties
 
-        public Barcode Barcode
+        public string Barcode
         {
             get { return barcode; }
             set
             {
-                Barcode v = value;
+                string v = value == null ? null : value.Trim();
                 if (!object.Equals(barcode, v))
                 {
                     barcode = v;
@@ -368,12 +368,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public double VagueQty
+        public string VagueQty
         {
             get { return vagueQty; }
             set
             {
-                double v = value;
+                string v = value == null ? null : value.Trim();
                 if (!object.Equals(vagueQty, v))
                 {
                     vagueQty = v;

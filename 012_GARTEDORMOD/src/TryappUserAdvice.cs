@@ -337,6 +337,17 @@ namespace GARTEDOR.MOD
 
         #region Methods
 
+        public bool Verify(out string err)
+        {
+            String property;
+            return Verify(out property, out err);
+        }
+        public bool Verify(out string property, out string err)
+        {
+            err = null;
+            property = null;
+            return true;
+        }
         public TryappUserAdvice Copy()
         {
             TryappUserAdvice v = new TryappUserAdvice();
@@ -392,7 +403,7 @@ namespace GARTEDOR.MOD
                 OnChange(EventFlag.EndEdit);
             }
         }
-        protected void OnChange(EventFlag flag)
+        protected virtual void OnChange(EventFlag flag)
         {
             switch (flag)
             {
