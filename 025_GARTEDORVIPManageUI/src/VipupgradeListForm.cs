@@ -71,8 +71,8 @@ namespace GARTEDOR.VIPManageUI
             {
                 CommonTools.ShowWait("正在检索数据...");
                 bindingSource.Clear();
-                string str_fromTime = txtApplyDate.BeginDate.ToString("yyyy-MM-dd") + "00:00:00";
-                string str_toTime = txtApplyDate.EndDate.ToString("yyyy-MM-dd") + "23:59:59";
+                string str_fromTime = txtApplyDate.BeginDate.ToString("yyyy-MM-dd") + " 00:00:00";
+                string str_toTime = txtApplyDate.EndDate.ToString("yyyy-MM-dd") + " 23:59:59";
                 SqlBuilder sql = SqlBuilder.And()
                     .Add(SqlBuilder.Left(" vi.vip_no", txtVipNo.Text))
                     .Add(SqlBuilder.Left(" vi.vip_name", txtVipName.Text))
