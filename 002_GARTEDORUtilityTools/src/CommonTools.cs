@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace GARTEDOR.UtilityTools
@@ -23,14 +24,15 @@ namespace GARTEDOR.UtilityTools
         private static Form waitForm;
 
         /// <summary>
-        /// 显示异常信息，并交给 SaveException 保存
+        /// 显示异常信息，并在后台线程交给 SaveException 保存（提交日志不阻塞界面）
         /// </summary>
         public static void ShowError(this Exception ex)
         {
             if (ex == null)
                 return;
-            if (SaveException != null)
-                SaveException(ex);
+            SaveExceptionHandler save = SaveException;
+            if (save != null)
+                ThreadPool.QueueUserWorkItem(delegate { save(ex); });
             Show(ex.Message, "错误", MessageBoxIcon.Error);
         }
 
