@@ -15,8 +15,8 @@ namespace GARTEDOR.MOD
         private int isUsed;
         private string isUsedText;
         private string mobile;
-        private string moneyNow;
-        private string recommendingAmt;
+        private double moneyNow;
+        private double recommendingAmt;
         private double recommendingPoint;
         private double recommendingQty;
         private string toDateText;
@@ -199,12 +199,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string MoneyNow
+        public double MoneyNow
         {
             get { return moneyNow; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(moneyNow, v))
                 {
                     moneyNow = v;
@@ -213,12 +213,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string RecommendingAmt
+        public double RecommendingAmt
         {
             get { return recommendingAmt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(recommendingAmt, v))
                 {
                     recommendingAmt = v;
