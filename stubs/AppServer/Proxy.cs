@@ -1,0 +1,226 @@
+// Stand-in for the application server (stubs/AppServer): the generic proxy calls.
+// ProxyRequest{Script = "XxxDO.select(p0,p1)", Params = {p0, p1}} runs over one table per DO name, with the
+// alias and joins the client's where/orderBy fragments use; joined columns come back as <column>Of<Alias>.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using GARTEDOR.MOD;
+
+namespace GARTEDOR.AppServer
+{
+    public class Proxy
+    {
+        private class DoTable
+        {
+            public string Table;
+            public string Alias;
+            /// <summary>
+            /// alias, table, on; alias, table, on; ...
+            /// </summary>
+            public string[] Joins;
+
+            public DoTable(string table, string alias, params string[] joins)
+            {
+                Table = table;
+                Alias = alias;
+                Joins = joins;
+            }
+        }
+
+        private static readonly Dictionary<string, DoTable> DoTables = new Dictionary<string, DoTable>
+        {
+            { "AspCustomerDO", new DoTable("asp_customer", "a") },
+            { "CompanyDO", new DoTable("pub_company", "c") },
+            { "DeptDO", new DoTable("pub_dept", "d") },
+            { "EmployeeDO", new DoTable("pub_employee", "e",
+                "d", "pub_dept", "d.dept_id = e.dept_id") },
+            { "WarehouseDO", new DoTable("pub_warehouse", "w") },
+            { "BizParamConfigDO", new DoTable("pub_biz_param_config", "b") },
+            { "VipParamConfigDO", new DoTable("pub_vip_param_config", "v") },
+            { "GoodsTypeDO", new DoTable("pub_goods_type", "t") },
+            { "GoodsDO", new DoTable("pub_goods", "g",
+                "p", "pub_goods_biz_property", "p.goods_id = g.goods_id",
+                "t", "pub_goods_type", "t.goods_type_id = g.goods_type_id") },
+            { "GoodsBizPropertyDO", new DoTable("pub_goods_biz_property", "g") },
+            { "BarcodeDO", new DoTable("pub_barcode", "b",
+                "g", "pub_goods", "g.goods_id = b.goods_id",
+                "p", "pub_goods_biz_property", "p.goods_id = b.goods_id") },
+            { "VipTypeDO", new DoTable("vip_type", "v",
+                "t", "vip_type", "t.vip_type_id = v.next_level_id") },
+            { "VipDO", new DoTable("vip", "v",
+                "t", "vip_type", "t.vip_type_id = v.vip_type_id") },
+            { "PosUserActionsDO", new DoTable("sys_pos_user_actions", "p",
+                "e", "pub_employee", "e.emp_id = p.user_id") },
+            { "UserPosActionsQuery", new DoTable("sys_pos_user_actions", "p",
+                "e", "pub_employee", "e.emp_id = p.user_id") },
+            { "UserPrivilegeDO", new DoTable("sys_user_privilege", "u") },
+            { "UserViewsDO", new DoTable("sys_user_views", "u") },
+            { "ModCollectionDO", new DoTable("mod_collection", "m") },
+            { "HelpMapDO", new DoTable("help_map", "h") },
+            { "AspModuleExpDO", new DoTable("asp_module_exp", "a") },
+            { "TryappUserInfoDO", new DoTable("tryapp_user_info", "t") },
+        };
+
+        private readonly Db db;
+
+        public Proxy(Db db)
+        {
+            this.db = db;
+        }
+
+        /// <summary>
+        /// 执行 "XxxDO.method(p0,p1,...)"
+        /// </summary>
+        public object Call(string script, DataPack ps)
+        {
+            Match m = Regex.Match(script ?? "", @"^(\w+)\.(\w+)\(([\w,\s]*)\)$");
+            if (!m.Success) throw new ArgumentException("无效的调用: " + script);
+            List<object> args = new List<object>();
+            foreach (string p in m.Groups[3].Value.Split(new char[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries))
+                args.Add(ps[p]);
+            return Call(m.Groups[1].Value, m.Groups[2].Value, args);
+        }
+
+        /// <summary>
+        /// select/count/get/sum/max/min[With][Column][ByXAndY]
+        /// </summary>
+        private object Call(string name, string method, List<object> args)
+        {
+            DoTable d = Table(name);
+            Match m = Regex.Match(method, @"^(select|get|count|sum|max|min)(With)?(\w*?)(?:By([A-Z]\w*))?$");
+            if (!m.Success) throw new NotSupportedException("替身服务器不支持: " + name + "." + method);
+            string verb = m.Groups[1].Value;
+
+            List<string> conds = new List<string>();
+            List<object> values = new List<object>();
+            int next = 0;
+            if (m.Groups[4].Success)
+            {
+                foreach (string part in Regex.Split(m.Groups[4].Value, "And(?=[A-Z])"))
+                {
+                    conds.Add(Column(d, Snake(part)) + " = @a" + values.Count);
+                    values.Add(args[next++]);
+                }
+            }
+            else if (verb == "get")
+            {
+                conds.Add(d.Alias + "." + db.PrimaryKey(d.Table) + " = @a0");
+                values.Add(args[next++]);
+            }
+            else if (next < args.Count)
+            {
+                string where = args[next++] as string;
+                if (!string.IsNullOrEmpty(where) && where.Trim().Length > 0) conds.Add("(" + where + ")");
+            }
+            string orderBy = null;
+            List<int> records = new List<int>();
+            for (; next < args.Count; next++)
+            {
+                if (args[next] is string) orderBy = (string)args[next];
+                else if (args[next] is int) records.Add((int)args[next]);
+            }
+
+            string from = From(d) + (conds.Count > 0 ? " where " + string.Join(" and ", conds.ToArray()) : "");
+            switch (verb)
+            {
+                case "count":
+                    return Convert.ToInt32(db.Scalar("select count(*) from " + from, values.ToArray()));
+                case "sum":
+                    return Convert.ToDouble(db.Scalar("select coalesce(sum(" + Column(d, Snake(m.Groups[3].Value)) + "), 0) from " + from, values.ToArray()));
+                case "max":
+                case "min":
+                    object v = db.Scalar("select " + verb + "(" + Column(d, Snake(m.Groups[3].Value)) + ") from " + from, values.ToArray());
+                    return v == null ? null : v is DateTime ? v : (object)DateTime.Parse(v.ToString(), System.Globalization.CultureInfo.InvariantCulture);
+            }
+
+            string sql = "select " + Select(d) + " from " + from;
+            if (!string.IsNullOrEmpty(orderBy) && orderBy.Trim().Length > 0) sql += " order by " + orderBy;
+            if (verb == "get" || records.Count > 0)
+            {
+                // record0, record1: 从 1 起、含两端的行号
+                int record0 = records.Count > 1 ? records[0] : 1;
+                int record1 = verb == "get" ? 1 : records[records.Count - 1];
+                sql += " limit @a" + values.Count + " offset @a" + (values.Count + 1);
+                values.Add(Math.Max(0, record1 - record0 + 1));
+                values.Add(record0 - 1);
+            }
+            IList list = Select(name, sql, values.ToArray());
+            if (verb == "get") return list.Count > 0 ? list[0] : null;
+            return list;
+        }
+
+        /// <summary>
+        /// 按 DO 名取一组对象：where 用 DO 的别名，参数写作 @a0, @a1, ...
+        /// </summary>
+        public IList Select(string name, string where, params object[] args)
+        {
+            DoTable d = Table(name);
+            return Select(name, "select " + Select(d) + " from " + From(d) + " where " + where, args);
+        }
+
+        public object First(string name, string where, params object[] args)
+        {
+            IList list = Select(name, where, args);
+            return list.Count > 0 ? list[0] : null;
+        }
+
+        private IList Select(string name, string sql, object[] args)
+        {
+            string entityName = "GARTEDOR.MOD." + (name.EndsWith("DO") ? name.Substring(0, name.Length - 2) : name);
+            Type entityType = typeof(JavaClassAttribute).Assembly.GetType(entityName, true);
+            Type listType = typeof(JavaClassAttribute).Assembly.GetType(entityName + "List", true);
+            return db.Fill((IList)Activator.CreateInstance(listType), entityType, sql, args);
+        }
+
+        private static DoTable Table(string name)
+        {
+            DoTable d;
+            if (!DoTables.TryGetValue(name, out d)) throw new NotSupportedException("替身服务器没有 " + name + " 的数据");
+            return d;
+        }
+
+        private static string From(DoTable d)
+        {
+            string from = d.Table + " " + d.Alias;
+            for (int i = 0; i < d.Joins.Length; i += 3)
+                from += " left join " + d.Joins[i + 1] + " " + d.Joins[i] + " on " + d.Joins[i + 2];
+            return from;
+        }
+
+        /// <summary>
+        /// 主表各列，外加所连表的各列：列名_of_别名，即对象字段 列名Of别名（如 deptNameOfD）
+        /// </summary>
+        private string Select(DoTable d)
+        {
+            string cols = d.Alias + ".*";
+            for (int i = 0; i < d.Joins.Length; i += 3)
+            {
+                foreach (string c in db.Columns(d.Joins[i + 1]))
+                    cols += string.Format(", {0}.{1} as {1}_of_{0}", d.Joins[i], c);
+            }
+            return cols;
+        }
+
+        /// <summary>
+        /// 列所在的表：先主表，后所连的表
+        /// </summary>
+        private string Column(DoTable d, string column)
+        {
+            if (db.Columns(d.Table).Contains(column)) return d.Alias + "." + column;
+            for (int i = 0; i < d.Joins.Length; i += 3)
+            {
+                if (db.Columns(d.Joins[i + 1]).Contains(column)) return d.Joins[i] + "." + column;
+            }
+            return d.Alias + "." + column;
+        }
+
+        /// <summary>
+        /// VipInnerNo -> vip_inner_no
+        /// </summary>
+        private static string Snake(string name)
+        {
+            return Regex.Replace(name, "(?<=[a-z0-9])([A-Z])", "_$1").ToLowerInvariant();
+        }
+    }
+}
