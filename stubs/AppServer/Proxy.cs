@@ -145,7 +145,7 @@ namespace GARTEDOR.AppServer
                 values.Add(Math.Max(0, record1 - record0 + 1));
                 values.Add(record0 - 1);
             }
-            IList list = Select(name, sql, values.ToArray());
+            IList list = Query(name, sql, values.ToArray());
             if (verb == "get") return list.Count > 0 ? list[0] : null;
             return list;
         }
@@ -156,7 +156,7 @@ namespace GARTEDOR.AppServer
         public IList Select(string name, string where, params object[] args)
         {
             DoTable d = Table(name);
-            return Select(name, "select " + Select(d) + " from " + From(d) + " where " + where, args);
+            return Query(name, "select " + Select(d) + " from " + From(d) + " where " + where, args);
         }
 
         public object First(string name, string where, params object[] args)
@@ -165,7 +165,7 @@ namespace GARTEDOR.AppServer
             return list.Count > 0 ? list[0] : null;
         }
 
-        private IList Select(string name, string sql, object[] args)
+        private IList Query(string name, string sql, object[] args)
         {
             string entityName = "GARTEDOR.MOD." + (name.EndsWith("DO") ? name.Substring(0, name.Length - 2) : name);
             Type entityType = typeof(JavaClassAttribute).Assembly.GetType(entityName, true);

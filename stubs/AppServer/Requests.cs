@@ -111,7 +111,7 @@ namespace GARTEDOR.AppServer
             if (customer == null) return Code(res, LoginResponse.CodeEnum.InvalidCustomer, null);
             Dictionary<string, object> emp = db.Row("select emp_id, password, is_valid, allow_login, com_id, dept_id"
                 + " from pub_employee where emp_no = @a0", r.LoginCode);
-            if (emp == null || !string.Equals((string)emp["password"], r.Password, StringComparison.OrdinalIgnoreCase))
+            if (emp == null || (string)emp["password"] != r.Password)
                 return Code(res, LoginResponse.CodeEnum.InvalidLogin, null);
             if (Convert.ToInt32(emp["is_valid"] ?? 1) == 0) return Code(res, LoginResponse.CodeEnum.Disable, null);
             if (Convert.ToInt32(emp["allow_login"] ?? 1) == 0) return Code(res, LoginResponse.CodeEnum.DoesNotHavePermission, null);
