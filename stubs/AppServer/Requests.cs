@@ -42,7 +42,7 @@ namespace GARTEDOR.AppServer
             if (request is ClientReportRequest)
             {
                 ClientReportResponse report = new ClientReportResponse();
-                report.State = Find(identity) == null ? ClientReportResponse.LoginStateEnu.ClientExited : ClientReportResponse.LoginStateEnu.Online;
+                report.State = Find(identity) == null ? ClientReportResponse.LoginStateEnu.Offline : ClientReportResponse.LoginStateEnu.Online;
                 report.ServerTime = DateTime.Now;
                 return report;
             }
@@ -61,7 +61,7 @@ namespace GARTEDOR.AppServer
                 return pack;
             }
             if (request is SpeedTestRequest) return new byte[8192];
-            if (request is ErrorLogRequest && ((ErrorLogRequest)request).ActionMode == ErrorLogRequest.ActionType.InsertSql)
+            if (request is ErrorLogRequest && ((ErrorLogRequest)request).ActionMode == ErrorLogRequest.ActionType.Insert)
             {
                 db.Insert("error_log", ((ErrorLogRequest)request).ErrorLog, null);
                 return true;
@@ -95,26 +95,26 @@ namespace GARTEDOR.AppServer
                 + " from tryapp_account where login_code = @a0", r.LoginCode, r.Mac);
             if (trial != null)
             {
-                if (!r.IsTryingMode) return Code(res, LoginResponse.CodeEnum.InvalidLogin, null);
+                if (!r.IsTryingMode) return Code(res, LoginResponse.CodeEnum.UserNotFound, null);
                 if (trial["first_date"] == null)
-                    return Code(res, LoginResponse.CodeEnum.DoesNotHavePermission, "请先登记试用用户资料，再开始试用。");
+                    return Code(res, LoginResponse.CodeEnum.NotAllowLogin, "请先登记试用用户资料，再开始试用。");
                 if (Convert.ToDateTime(trial["first_date"]).AddDays(Convert.ToInt32(trial["trial_days"])) < DateTime.Now)
-                    return Code(res, LoginResponse.CodeEnum.DoesNotHavePermission, "本机的试用期已结束。");
+                    return Code(res, LoginResponse.CodeEnum.NotAllowLogin, "本机的试用期已结束。");
                 customerCode = (string)trial["customer_code"];
             }
             else if (r.IsTryingMode)
             {
-                return Code(res, LoginResponse.CodeEnum.DoesNotHavePermission, "试用模式只能使用试用账号。");
+                return Code(res, LoginResponse.CodeEnum.NotAllowLogin, "试用模式只能使用试用账号。");
             }
 
             Dictionary<string, object> customer = db.Row("select login_num from asp_customer where customer_code = @a0", customerCode);
-            if (customer == null) return Code(res, LoginResponse.CodeEnum.InvalidCustomer, null);
+            if (customer == null) return Code(res, LoginResponse.CodeEnum.AspCustomerNotFound, null);
             Dictionary<string, object> emp = db.Row("select emp_id, password, is_valid, allow_login, com_id, dept_id"
                 + " from pub_employee where emp_no = @a0", r.LoginCode);
             if (emp == null || (string)emp["password"] != r.Password)
-                return Code(res, LoginResponse.CodeEnum.InvalidLogin, null);
+                return Code(res, LoginResponse.CodeEnum.UserNotFound, null);
             if (Convert.ToInt32(emp["is_valid"] ?? 1) == 0) return Code(res, LoginResponse.CodeEnum.Disable, null);
-            if (Convert.ToInt32(emp["allow_login"] ?? 1) == 0) return Code(res, LoginResponse.CodeEnum.DoesNotHavePermission, null);
+            if (Convert.ToInt32(emp["allow_login"] ?? 1) == 0) return Code(res, LoginResponse.CodeEnum.NotAllowLogin, null);
 
             string empId = (string)emp["emp_id"];
             res.AspCustomer = (AspCustomer)proxy.First("AspCustomerDO", "a.customer_code = @a0", customerCode);
@@ -129,7 +129,7 @@ namespace GARTEDOR.AppServer
             res.FavouriteInfo = (ModCollectionList)proxy.Select("ModCollectionDO", "m.user_id = @a0", empId);
 
             if (string.CompareOrdinal(r.ProjectVersion ?? "", settings.ServerVersion) < 0)
-                return Code(res, LoginResponse.CodeEnum.NeedUpgrade, null);
+                return Code(res, LoginResponse.CodeEnum.Upgrade, null);
 
             lock (sessions)
             {
@@ -154,7 +154,7 @@ namespace GARTEDOR.AppServer
                 if (other != null)
                 {
                     if (!r.IsKickout)
-                        return Code(res, LoginResponse.CodeEnum.CrackisLogin,
+                        return Code(res, LoginResponse.CodeEnum.IsLoginIn,
                             string.Format("账号“{0}”已在另一台电脑上登录，是否让其退出并在本机登录？", r.LoginCode));
                     other.IsExited = true;
                 }
@@ -165,7 +165,7 @@ namespace GARTEDOR.AppServer
                 res.Identity = Guid.NewGuid().ToString("N");
                 sessions[res.Identity] = session;
             }
-            return Code(res, LoginResponse.CodeEnum.OK, null);
+            return Code(res, LoginResponse.CodeEnum.Ok, null);
         }
 
         private static LoginResponse Code(LoginResponse res, LoginResponse.CodeEnum code, string message)

@@ -7,7 +7,10 @@ CREATE TABLE asp_customer
 (
   customer_id varchar(36) NOT NULL,
   customer_code varchar(20) NOT NULL,
+  customer_no varchar(20),
   name varchar(200) NOT NULL,
+  is_reg integer DEFAULT 1,
+  status_flag varchar(2),
   login_num integer DEFAULT 0,
   version datetime,
   PRIMARY KEY (customer_id)
@@ -34,11 +37,16 @@ CREATE TABLE tryapp_user_info
   address varchar(200),
   email varchar(100),
   qq varchar(50),
+  tel1 varchar(50),
+  tel2 varchar(50),
+  mobile1 varchar(50),
+  mobile2 varchar(50),
   operation_categories varchar(200),
   remark varchar(500),
   oem_product_id varchar(50),
   created_by varchar(50),
   created_time datetime,
+  version datetime,
   PRIMARY KEY (user_id)
 );
 
@@ -68,6 +76,7 @@ CREATE TABLE asp_module_exp
 (
   pk_id varchar(36) NOT NULL,
   module_name varchar(100) NOT NULL,
+  explain varchar(500),
   version datetime,
   PRIMARY KEY (pk_id)
 );

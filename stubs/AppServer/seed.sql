@@ -2,8 +2,8 @@
 -- Tenant (customer code) DEMO; sign in as admin / 123. Passwords are stored as the client sends them: MD5 in hex.
 -- The trial account TRIAL_ACCOUNT / TRIAL_PASSWORD signs in only through the client's trial flow.
 
-INSERT INTO asp_customer (customer_id, customer_code, name, login_num, version)
-VALUES ('DEMO', 'DEMO', '演示企业', 10, '2024-01-01 00:00:00');
+INSERT INTO asp_customer (customer_id, customer_code, customer_no, name, is_reg, status_flag, login_num, version)
+VALUES ('DEMO', 'DEMO', 'DEMO', '演示企业', 1, 'OP', 10, '2024-01-01 00:00:00');
 
 INSERT INTO pub_company (com_id, com_no, com_name, com_desc, bill_prefix, small_bill_title, is_valid, created_by, created_time, version)
 VALUES ('COM0001', '001', '演示总部', '演示总部', 'A', '演示总部', 1, 'administrator', '2024-01-01 00:00:00', '2024-01-01 00:00:00');

@@ -71,7 +71,7 @@ namespace GARTEDOR.Tests
         {
             LoginResponse result = Login("admin", "123");
 
-            Assert.Equal(LoginResponse.CodeEnum.OK, result.Code);
+            Assert.Equal(LoginResponse.CodeEnum.Ok, result.Code);
             Assert.False(string.IsNullOrEmpty(result.Identity));
             Assert.Equal("admin", result.EmpInfo.EmpNo);
             Assert.Equal("总经办", result.EmpInfo.DeptNameOfD);
@@ -84,7 +84,7 @@ namespace GARTEDOR.Tests
         {
             LoginResponse result = Login("admin", "wrong");
 
-            Assert.Equal(LoginResponse.CodeEnum.InvalidLogin, result.Code);
+            Assert.Equal(LoginResponse.CodeEnum.UserNotFound, result.Code);
             Assert.Null(result.Identity);
         }
 
@@ -113,6 +113,15 @@ namespace GARTEDOR.Tests
 
             Assert.True(response.IsDone, response.Exception == null ? "" : response.Exception.ToString());
             Assert.True(response.Value);
+
+            // once the machine is registered, it is no longer a first trial
+            request.ActionMode = TryappUserRequest.ActionType.Save;
+            request.TryappUserInfo = new TryappUserInfo();
+            request.TryappUserInfo.UserId = Guid.NewGuid().ToString("N");
+            request.TryappUserInfo.Mac = request.Mac;
+            Assert.Equal(request.TryappUserInfo.UserId, Rpc.Call<TryappUserInfo>(request).Value.UserId);
+            request.ActionMode = TryappUserRequest.ActionType.Exists;
+            Assert.False(Rpc.Call<bool>(request).Value);
         }
     }
 }
