@@ -42,24 +42,44 @@ namespace GARTEDOR.AppServer
             { "BizParamConfigDO", new DoTable("pub_biz_param_config", "b") },
             { "VipParamConfigDO", new DoTable("pub_vip_param_config", "v") },
             { "GoodsTypeDO", new DoTable("pub_goods_type", "t") },
+            { "BrandDO", new DoTable("pub_brand", "b") },
             { "GoodsDO", new DoTable("pub_goods", "g",
                 "p", "pub_goods_biz_property", "p.goods_id = g.goods_id",
-                "t", "pub_goods_type", "t.goods_type_id = g.goods_type_id") },
+                "t", "pub_goods_type", "t.goods_type_id = g.goods_type_id",
+                "b", "pub_brand", "b.brand_id = g.brand_id") },
             { "GoodsBizPropertyDO", new DoTable("pub_goods_biz_property", "g",
                 "go", "pub_goods", "go.goods_id = g.goods_id") },
+            { "GoodsDetailDO", new DoTable("pub_goods_detail", "g") },
             { "BarcodeDO", new DoTable("pub_barcode", "b",
                 "g", "pub_goods", "g.goods_id = b.goods_id",
                 "t", "pub_goods_type", "t.goods_type_id = g.goods_type_id",
+                "br", "pub_brand", "br.brand_id = g.brand_id",
                 "p", "pub_goods_biz_property", "p.goods_id = b.goods_id") },
+            { "StockDO", new DoTable("stock", "s",
+                "g", "pub_goods", "g.goods_id = s.goods_id",
+                "w", "pub_warehouse", "w.warehouse_id = s.warehouse_id") },
+            { "SupplierDO", new DoTable("pub_supplier", "s",
+                "w", "pub_warehouse", "w.warehouse_id = s.default_warehouse_id") },
             { "VipTypeDO", new DoTable("vip_type", "v",
                 "t", "vip_type", "t.vip_type_id = v.next_level_id") },
             { "VipDO", new DoTable("vip", "v",
                 "t", "vip_type", "t.vip_type_id = v.vip_type_id",
                 "w", "pub_warehouse", "w.warehouse_id = v.oc_warehose_id") },
+            { "PosConfigDO", new DoTable("sys_pos_config", "p",
+                "w", "pub_warehouse", "w.warehouse_id = p.warehouse_id") },
+            { "PosGroupActionsDO", new DoTable("sys_pos_group_actions", "p") },
             { "PosUserActionsDO", new DoTable("sys_pos_user_actions", "p",
                 "e", "pub_employee", "e.emp_id = p.user_id") },
-            { "UserPosActionsQuery", new DoTable("sys_pos_user_actions", "p",
-                "e", "pub_employee", "e.emp_id = p.user_id") },
+            { "UserPosActionsQuery", new DoTable("sys_pos_user_actions", "p") },
+            { "UserGroupDO", new DoTable("sys_user_group", "u") },
+            { "GroupUserDO", new DoTable("sys_group_user", "g",
+                "u", "sys_user_group", "u.group_id = g.group_id",
+                "e", "pub_employee", "e.emp_id = g.user_id") },
+            { "UserDatasDO", new DoTable("sys_user_datas", "u",
+                "e", "pub_employee", "e.emp_id = u.user_id") },
+            { "PubCodeDO", new DoTable("pub_code", "p") },
+            { "RetailBillPrintDO", new DoTable("retail_bill_print", "r") },
+            { "BillDeletedDO", new DoTable("bill_deleted", "b") },
             { "UserPrivilegeDO", new DoTable("sys_user_privilege", "u") },
             { "UserViewsDO", new DoTable("sys_user_views", "u") },
             { "ModCollectionDO", new DoTable("mod_collection", "m") },
@@ -89,14 +109,14 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// select/count/get/sum/max/min[With][Column][ByXAndY]
+        /// select/count/get/sum/max/min[With][Column][ByXAndY]: 只有 ...With... 连接其他表，其余只查主表
         /// </summary>
         private object Call(string name, string method, List<object> args)
         {
-            DoTable d = Table(name);
             Match m = Regex.Match(method, @"^(select|get|count|sum|max|min)(With)?(\w*?)(?:By([A-Z]\w*))?$");
             if (!m.Success) throw new NotSupportedException("替身服务器不支持: " + name + "." + method);
             string verb = m.Groups[1].Value;
+            DoTable d = Table(name, m.Groups[2].Success);
 
             List<string> conds = new List<string>();
             List<object> values = new List<object>();
@@ -161,7 +181,7 @@ namespace GARTEDOR.AppServer
         /// </summary>
         public IList Select(string name, string where, params object[] args)
         {
-            DoTable d = Table(name);
+            DoTable d = Table(name, true);
             return Query(name, "select " + Select(d) + " from " + From(d) + " where " + where, args);
         }
 
@@ -179,11 +199,11 @@ namespace GARTEDOR.AppServer
             return db.Fill((IList)Activator.CreateInstance(listType), entityType, sql, args);
         }
 
-        private static DoTable Table(string name)
+        private static DoTable Table(string name, bool with)
         {
             DoTable d;
             if (!DoTables.TryGetValue(name, out d)) throw new NotSupportedException("替身服务器没有 " + name + " 的数据");
-            return d;
+            return with ? d : new DoTable(d.Table, d.Alias);
         }
 
         private static string From(DoTable d)

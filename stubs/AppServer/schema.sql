@@ -1,7 +1,7 @@
 -- Stand-in for the application server (stubs/AppServer): the schema of its SQLite database.
--- The pub_*, vip*, sys_pos_user_actions tables are the client's own definitions of the server tables (its local copy
--- in 009 SQLiteUpgrade.CreateSQL, with the columns its upgrade scripts add); the rest are the stand-in's own tables
--- for the tenant, sessions' data, trial and logs.
+-- The tables the client's local copy also has (009 SQLiteUpgrade.CreateSQL) keep the client's definitions, with the
+-- columns its upgrade scripts add; asp_customer, tryapp_*, error_log, help_map, asp_module_exp, sys_user_privilege,
+-- sys_user_views and mod_collection are the stand-in's own (tenant, trial, logs, sign-in lists).
 
 CREATE TABLE asp_customer
 (
@@ -540,4 +540,198 @@ CREATE TABLE sys_pos_user_actions
   max_bill_discount double precision DEFAULT 0,
   max_scrape_zero double precision,
   PRIMARY KEY (pk_id)
+);
+
+CREATE TABLE pub_brand
+(
+  brand_id varchar(36) NOT NULL,
+  brand_no varchar(20) NOT NULL,
+  brand_name varchar(50) NOT NULL,
+  supplier varchar(200),
+  contact varchar(50),
+  tel varchar(50),
+  e_mail varchar(50),
+  remark varchar(300),
+  version datetime,
+  brand_code character(4),
+  company_id varchar(36) NOT NULL,
+  is_valid integer NOT NULL DEFAULT 1,
+  PRIMARY KEY (brand_id)
+);
+
+CREATE TABLE pub_supplier
+(
+  supplier_id varchar(36) NOT NULL,
+  supplier_no varchar(30) NOT NULL,
+  supplier_name varchar(50) NOT NULL,
+  supplier_desc varchar(50),
+  address varchar(200),
+  website varchar(200),
+  licence varchar(50),
+  artificial_person varchar(50),
+  registered_capital numeric(16,6),
+  remark varchar(500),
+  is_stop integer NOT NULL DEFAULT 0,
+  balance numeric(16,6) NOT NULL,
+  created_by varchar(36) NOT NULL,
+  created_time datetime NOT NULL,
+  updated_by varchar(36),
+  updated_time datetime,
+  version datetime,
+  supplier_type_id varchar(36),
+  money_period integer,
+  default_warehouse_id varchar(36),
+  sale_type integer NOT NULL DEFAULT 1,
+  supplier_code varchar(10),
+  tel varchar(50),
+  company_id varchar(36) NOT NULL,
+  ref_com_id varchar(36),
+  contact varchar(50),
+  mobile varchar(50),
+  fax varchar(30),
+  PRIMARY KEY (supplier_id)
+);
+
+CREATE TABLE stock
+(
+  stock_id varchar(36) NOT NULL,
+  warehouse_id varchar(36),
+  goods_id varchar(36) NOT NULL,
+  qty numeric(16,4) NOT NULL,
+  en_route_qty numeric(16,4) NOT NULL,
+  out_route_qty numeric(16,4) NOT NULL,
+  version datetime,
+  price numeric(16,6),
+  size_value varchar(10),
+  color varchar(10),
+  property1 varchar(36) DEFAULT '-',
+  property2 varchar(36) DEFAULT '-',
+  property3 varchar(36) DEFAULT '-',
+  company_id varchar(36) NOT NULL,
+  cost_money numeric(16,4) NOT NULL DEFAULT 0,
+  PRIMARY KEY (stock_id)
+);
+
+CREATE TABLE pub_goods_detail
+(
+  detail_id varchar(36) NOT NULL,
+  goods_id varchar(36) NOT NULL,
+  parent_id varchar(36) NOT NULL,
+  goods_qty numeric(16,4) NOT NULL,
+  retail_price double precision NOT NULL,
+  retail_amount double precision NOT NULL,
+  generation_rate double precision NOT NULL,
+  remark varchar(500),
+  version datetime,
+  color varchar(10),
+  size_value varchar(10),
+  property1 varchar(36) DEFAULT '-',
+  property2 varchar(36) DEFAULT '-',
+  property3 varchar(36) DEFAULT '-',
+  PRIMARY KEY (detail_id)
+);
+
+CREATE TABLE sys_pos_config
+(
+  pk_id varchar(36) NOT NULL,
+  emp_id varchar(36) NOT NULL,
+  warehouse_id varchar(36) NOT NULL,
+  com_port integer,
+  baud integer,
+  machine_no integer,
+  is_print_report integer,
+  version datetime,
+  is_auto_remind integer DEFAULT 1,
+  is_scrape integer DEFAULT 0,
+  scrape_zero varchar(50),
+  footer_empty_row integer DEFAULT 0,
+  PRIMARY KEY (pk_id)
+);
+
+CREATE TABLE sys_pos_group_actions
+(
+  pk_id varchar(36) NOT NULL,
+  group_id varchar(36),
+  can_present integer,
+  can_spe_discount integer,
+  max_discount double precision,
+  can_spe_vip integer,
+  can_return integer,
+  can_cash integer,
+  version datetime,
+  company_id varchar(36),
+  max_bill_discount double precision DEFAULT 0,
+  max_scrape_zero double precision,
+  PRIMARY KEY (pk_id)
+);
+
+CREATE TABLE sys_user_group
+(
+  group_id varchar(36) NOT NULL,
+  group_name varchar(200) NOT NULL,
+  updated_time datetime,
+  updated_by varchar(36),
+  created_time datetime,
+  created_by varchar(36),
+  remark varchar(500),
+  version datetime,
+  company_id varchar(36),
+  PRIMARY KEY (group_id)
+);
+
+CREATE TABLE sys_group_user
+(
+  pk_id varchar(36) NOT NULL,
+  user_id varchar(36),
+  group_id varchar(36) NOT NULL,
+  version datetime,
+  PRIMARY KEY (pk_id)
+);
+
+CREATE TABLE sys_user_datas
+(
+  pk_id varchar(36) NOT NULL,
+  user_id varchar(36) NOT NULL,
+  data_type varchar(2) NOT NULL,
+  data_id varchar(36) NOT NULL,
+  version datetime,
+  PRIMARY KEY (pk_id)
+);
+
+CREATE TABLE pub_code
+(
+  code_id varchar(36) NOT NULL,
+  type varchar(10) NOT NULL,
+  code varchar(50) NOT NULL,
+  version datetime,
+  PRIMARY KEY (code_id)
+);
+
+CREATE TABLE retail_bill_print
+(
+  bill_id varchar(36) NOT NULL,
+  tital varchar(200),
+  footer1 varchar(200),
+  footer2 varchar(200),
+  footer3 varchar(200),
+  footer4 varchar(200),
+  print_org_price integer,
+  print_emp_name integer,
+  print_integral integer,
+  print_total_integral integer,
+  print_tel integer,
+  company_id varchar(36) NOT NULL,
+  report_type varchar(50),
+  daily_close_report_type varchar(10),
+  print_vip_money integer DEFAULT 0,
+  version datetime,
+  PRIMARY KEY (bill_id)
+);
+
+CREATE TABLE bill_deleted
+(
+  bill_id varchar(36) NOT NULL,
+  table_name varchar(50) NOT NULL,
+  deleted_time datetime,
+  PRIMARY KEY (bill_id)
 );

@@ -93,7 +93,7 @@ namespace GARTEDOR.Tests
         {
             Rpc.ClientIdentity = Login("admin", "123").Identity;
 
-            GoodsList list = GoodsProxy.Select("g.goods_no like 'A%' and p.company_id = 'COM0001'", "g.goods_no desc");
+            GoodsList list = GoodsProxy.Select("g.goods_no like 'A%'", "g.goods_no desc");
 
             Assert.Equal(new[] { "A002", "A001" }, new[] { list[0].GoodsNo, list[1].GoodsNo });
             Assert.Equal(2, list.Count);
