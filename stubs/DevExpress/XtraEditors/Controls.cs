@@ -16,12 +16,7 @@ namespace DevExpress.XtraEditors
     {
         private readonly AppearanceObject appearance = new AppearanceObject();
         private readonly UserLookAndFeel lookAndFeel;
-        private ImageCollection imageList;
-        private int imageIndex = -1;
-        private ToolTip toolTipControl;
-        private string toolTip;
-        private string toolTipTitle;
-        private ToolTipIconType toolTipIconType;
+        private readonly ControlToolTip toolTip = new ControlToolTip();
         private BorderStyles buttonStyle;
 
         public SimpleButton()
@@ -46,59 +41,32 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        public new ImageCollection ImageList
-        {
-            get { return imageList; }
-            set { imageList = value; ShowListImage(); }
-        }
+        /// <summary>Images for ImageIndex; as image collections stay empty here, the button shows none from it.</summary>
+        public new ImageCollection ImageList { get; set; }
 
-        public new int ImageIndex
-        {
-            get { return imageIndex; }
-            set { imageIndex = value; ShowListImage(); }
-        }
+        public new int ImageIndex { get; set; }
 
         public string ToolTip
         {
-            get { return toolTip; }
-            set { toolTip = value; UpdateToolTip(); }
+            get { return toolTip.Text; }
+            set { toolTip.Text = value; toolTip.Show(this); }
         }
 
         public string ToolTipTitle
         {
-            get { return toolTipTitle; }
-            set { toolTipTitle = value; UpdateToolTip(); }
+            get { return toolTip.Title; }
+            set { toolTip.Title = value; toolTip.Show(this); }
         }
 
         public ToolTipIconType ToolTipIconType
         {
-            get { return toolTipIconType; }
-            set { toolTipIconType = value; UpdateToolTip(); }
-        }
-
-        private void ShowListImage()
-        {
-            if (imageList != null && imageList[imageIndex] != null)
-            {
-                Image = imageList[imageIndex];
-            }
-        }
-
-        private void UpdateToolTip()
-        {
-            if (toolTipControl == null)
-            {
-                if (string.IsNullOrEmpty(toolTip)) return;
-                toolTipControl = new ToolTip();
-            }
-            toolTipControl.ToolTipTitle = toolTipTitle ?? string.Empty;
-            toolTipControl.ToolTipIcon = toolTipIconType == ToolTipIconType.Information ? ToolTipIcon.Info : ToolTipIcon.None;
-            toolTipControl.SetToolTip(this, toolTip);
+            get { return toolTip.IconType; }
+            set { toolTip.IconType = value; toolTip.Show(this); }
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && toolTipControl != null) toolTipControl.Dispose();
+            if (disposing) toolTip.Dispose();
             base.Dispose(disposing);
         }
     }

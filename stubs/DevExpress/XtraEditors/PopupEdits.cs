@@ -112,10 +112,11 @@ namespace DevExpress.XtraEditors
         protected override void Dispose(bool disposing)
         {
             if (disposing) ClosePopup();
+            if (openEdit == this) openEdit = null;
             base.Dispose(disposing);
         }
 
-        /// <summary>A list box for a drop-down: a click or Enter chooses the item, Escape closes.</summary>
+        /// <summary>A list box for a drop-down: a click or Enter chooses the item, Escape keeps the value.</summary>
         internal ListBox CreateListPopup(IList items, object selected, Action<object> choose)
         {
             ListBox list = new ListBox();
@@ -128,7 +129,7 @@ namespace DevExpress.XtraEditors
             list.KeyDown += delegate(object sender, KeyEventArgs e)
             {
                 if (e.KeyCode == Keys.Enter && list.SelectedItem != null) choose(list.SelectedItem);
-                else if (e.KeyCode == Keys.Escape) ClosePopup();
+                else if (e.KeyCode == Keys.Escape) AcceptPopupValue(EditValue);
             };
             return list;
         }
@@ -257,6 +258,19 @@ namespace DevExpress.XtraEditors
             set { base.SelectedItem = value; }
         }
 
+        /// <summary>Fills the items from a list: each element is an item showing itself as its value.</summary>
+        public object DataSource
+        {
+            set
+            {
+                Properties.Items.Clear();
+                foreach (object element in (IEnumerable)value)
+                {
+                    Properties.Items.Add(new ImageComboBoxItem(Convert.ToString(element), element));
+                }
+            }
+        }
+
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemImageComboBox();
@@ -343,7 +357,7 @@ namespace DevExpress.XtraEditors
             };
             calendar.KeyDown += delegate(object sender, KeyEventArgs e)
             {
-                if (e.KeyCode == Keys.Escape) ClosePopup();
+                if (e.KeyCode == Keys.Escape) AcceptPopupValue(EditValue);
                 else if (e.KeyCode == Keys.Enter) AcceptPopupValue(calendar.SelectionStart.Date);
             };
             return calendar;
@@ -445,7 +459,7 @@ namespace DevExpress.XtraEditors
             view.KeyDown += delegate(object sender, KeyEventArgs e)
             {
                 if (e.KeyCode == Keys.Enter) choose();
-                else if (e.KeyCode == Keys.Escape) ClosePopup();
+                else if (e.KeyCode == Keys.Escape) AcceptPopupValue(EditValue);
             };
             return view;
         }
