@@ -137,7 +137,7 @@ namespace GARTEDOR.AppServer
             else if (next < args.Count)
             {
                 string where = args[next++] as string;
-                if (!string.IsNullOrEmpty(where) && where.Trim().Length > 0) conds.Add("(" + where + ")");
+                if (where != null && where.Trim().Length > 0) conds.Add("(" + where + ")");
             }
             string orderBy = null;
             List<int> records = new List<int>();
@@ -161,7 +161,7 @@ namespace GARTEDOR.AppServer
             }
 
             string sql = "select " + Select(d) + " from " + from;
-            if (!string.IsNullOrEmpty(orderBy) && orderBy.Trim().Length > 0) sql += " order by " + orderBy;
+            if (orderBy != null && orderBy.Trim().Length > 0) sql += " order by " + orderBy;
             if (verb == "get" || records.Count > 0)
             {
                 // record0, record1: 从 1 起、含两端的行号
