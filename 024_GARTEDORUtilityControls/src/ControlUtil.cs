@@ -89,7 +89,7 @@ namespace GARTEDOR.UtilityControls
 		/// <typeparam name="T">数据对象类型</typeparam>
 		/// <param name="container">父容器</param>
 		/// <returns>数据传输对象</returns>
-		public static T Map<T>(Control container) where T : new()
+		public static T Map<T>(this Control container) where T : new()
 		{
 			T request = new T();
 			Dictionary<string, FieldInfo> dct = new Dictionary<string, FieldInfo>();
@@ -391,7 +391,13 @@ namespace GARTEDOR.UtilityControls
 		{
 			Excel,
 			CSV,
-			PDF
+			PDF,
+			XLS = Excel,
+			Xls = Excel,
+			FileXLS = Excel,
+			File = Excel,
+			BrowserOutput = Excel,
+			FileCSV = CSV
 		};
 
 		/// <summary>
