@@ -15,13 +15,18 @@ namespace GARTEDOR.CommonData
         /// 批发价格
         /// </summary>
         WholesalePrice = 1,
+        // 其他名称：成本/采购价格类视图同 Cost，销售价格同 WholesalePrice
+        Hidden = Cost, Tag = Cost, Browse = Cost, Column = Cost, ColumnView = Cost, Sensitive = Cost,
+        HiddenSensitive = Cost, Normal = Cost, None = Cost, OpenOrHide = Cost,
+        Plain = WholesalePrice,
     }
 
     public enum SeparatePos
     {
         None,       //无
         Before,     //前分割
-        After	    //后分割
+        After,	    //后分割
+        Top = Before, First = Before, Front = Before, Start = Before, StartNewGroup = Before
     }
 
     public enum FormStateType
@@ -29,7 +34,11 @@ namespace GARTEDOR.CommonData
         None = 0,
         All = 1,
         View = 2,
-        Edit = 3
+        Edit = 3,
+        New = 4,
+        Undefined = 5,
+        // 其他名称：查看状态下的动作同 View
+        Normal = View, Browsed = View, ViewMode = View, LOAD = View, Modify = View, Account = View, EditData = View
     }
 
     public interface IMainForm
@@ -219,7 +228,24 @@ namespace GARTEDOR.CommonData
         /// <summary>
         /// Global uses this value as the marker that the module flags have not been built yet.
         /// </summary>
-        none = 16384
+        none = 16384,
+
+        // 模块与动作上使用的其他名称。与功能有关的取对应的功能位，尺码横排等打印格式取 hasSize；
+        // 只描述窗口种类的名称取 all（总是显示）；用于排除的名称取 none（从不排除）。
+        Jewelry = hasJewelry,
+        Wholesale = hasWholesale,
+        Retail = hasRetail,
+        SupperCommerceVersion = hasSize,
+        Standard = hasSize,
+        NotPlugInApp = none,
+        ViewForm = none,
+        EditorForm = none,
+        AboveForm = all, AddRule = all, AnalyseReport = all, aux = all, Base = all, BaseInformation = all,
+        BasicInfo = all, BillEdit = all, Common = all, DefaultEdit = all, Detail = all, Edit = all,
+        ForBill = all, Form = all, form = all, InnerModule = all, List = all, ListForm = all,
+        Modeless = all, None = all, Other = all, Override = all, PosModule = all, Property = all,
+        Query = all, Report = all, Reported = all, ReportExport = all, ReportSelection = all,
+        SalesRetail = all, SalesRptForm = all, Stock = all, SubForm = all, Table = all, WinForm = all
     }
 
 

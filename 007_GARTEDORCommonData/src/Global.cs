@@ -209,7 +209,19 @@ namespace GARTEDOR.CommonData
             POS,		
             POSOffline, 
             SysManagerUI,
-            UuUI
+            UuUI,
+            /// <summary>
+            /// 批发系统（本程序没有单独的批发子系统）
+            /// </summary>
+            WholeSale,
+            // 其他名称：后台、前台(POS/店铺)、离线前台、调整工具、UU 系统各取同一个值
+            MainSystem = MainUI, BackendSystem = MainUI, Erp = MainUI, BOS = MainUI, SaleSystem = MainUI,
+            PosSale = POS, PosSystem = POS, Pos = POS, POS系统 = POS, POSSHOP = POS, Shop = POS, LOWPOS = POS,
+            IntegratedSystem = POS, CSPlantform = POS, P0301 = POS, TerminalSale = POS, StoreManage = POS,
+            RetailStore = POS, 门对门管理系统 = POS,
+            ShopMonitor = POSOffline,
+            AdjustmentTool = SysManagerUI,
+            UUSystem = UuUI
         }
 
         public static SubSystemType StartUpSystem = SubSystemType.NoName;
@@ -381,6 +393,9 @@ namespace GARTEDOR.CommonData
             Small,
             Normal,
             Big,
+            // 其他名称：各种小屏、窄屏都同 Small
+            小 = Small, 小屏 = Small, SmallSize = Small, S800X600 = Small, s10N800_600 = Small, Size800 = Small,
+            Width800 = Small, Width1024 = Small, SINGLE_17 = Small, Medium = Small, seven_twenty_four = Small,
         }
         public static MonitorSizeType MonitorSize = MonitorSizeType.Normal;
 

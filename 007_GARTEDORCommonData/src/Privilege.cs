@@ -23,7 +23,10 @@ namespace GARTEDOR.CommonData
             Return,
             Present,
             SpeVip,
-            SpeDiscount
+            SpeDiscount,
+            // 其他名称；普通折扣只受最大折扣限制，有前台动作即可
+            收银操作 = Cash, 退货 = Return, 赠品管理 = Present, VIP销售 = SpeVip, 特殊折扣 = SpeDiscount,
+            Discount = SpeDiscount, 普通折扣 = None
         }
 
         public static Privilege Instance

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace GARTEDOR.UtilityControls
@@ -8,8 +9,10 @@ namespace GARTEDOR.UtilityControls
     /// </summary>
     public class PictureForm : Form
     {
-        public static void ShowDialog(IWin32Window owner, Image image)
+        public static void ShowDialog(IWin32Window owner, byte[] imageBytes)
         {
+            using (MemoryStream stream = new MemoryStream(imageBytes))
+            using (Image image = Image.FromStream(stream))
             using (PictureForm form = new PictureForm())
             {
                 PictureBox box = new PictureBox();
