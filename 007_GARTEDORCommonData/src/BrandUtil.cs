@@ -31,7 +31,7 @@ namespace GARTEDOR.CommonData
                 brand.Remark = "导入商品资料所添加的品牌。";
                 brand.IsValid = 1;
                 RPC.Response<MOD.Brand> res =  RPC.Rpc.Call<MOD.Brand>(
-                    new RPC.BrandRequest { ActionMode = RPC.BrandRequest.ActionType.SaveBrand, Brand = brand });
+                    new RPC.BrandRequest { ActionMode = RPC.BrandRequest.ActionType.Insert, Brand = brand });
                 if (res.IsDone)
                     return res.Value;
                 // A failed save is shown to the user and null is returned, so callers must handle
@@ -56,7 +56,7 @@ namespace GARTEDOR.CommonData
             brand.Remark = "导入商品资料所添加的品牌。";
             brand.IsValid = 1;
             RPC.Response<MOD.Brand> res = RPC.Rpc.Call<MOD.Brand>(
-                new RPC.BrandRequest { ActionMode = RPC.BrandRequest.ActionType.SaveBrand, Brand = brand });
+                new RPC.BrandRequest { ActionMode = RPC.BrandRequest.ActionType.Insert, Brand = brand });
             if (res.IsDone)
                 return res.Value;
             UtilityTools.CommonTools.ShowError(res.Exception);
