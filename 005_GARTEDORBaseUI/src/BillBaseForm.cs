@@ -1,0 +1,58 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using GARTEDOR.CommonData;
+using GARTEDOR.UtilityControls;
+
+namespace GARTEDOR.BaseUI
+{
+    /// <summary>
+    /// 单据窗体：pnlHeader 放表头（MasterSource），pnlBody 放明细表格（DetailSource），pnlFooter 放合计。
+    /// 编辑状态可输入，查看状态表头表尾只读；关闭时单据有未保存的修改要确认。
+    /// </summary>
+    public class BillBaseForm : ToolbarBaseForm
+    {
+        protected BindingSource MasterSource;
+        protected BindingSource DetailSource;
+        protected PanelControl pnlHeader;
+        protected PanelControl pnlBody;
+        protected PanelControl pnlFooter;
+        protected GridStyleController GridStyleController;
+
+        public BillBaseForm()
+        {
+            MasterSource = new BindingSource(components);
+            DetailSource = new BindingSource(components);
+            GridStyleController = new GridStyleController(components);
+            pnlHeader = NewPanel("pnlHeader", DockStyle.Top);
+            pnlFooter = NewPanel("pnlFooter", DockStyle.Bottom);
+            pnlBody = NewPanel("pnlBody", DockStyle.Fill);
+        }
+
+        private PanelControl NewPanel(string name, DockStyle dock)
+        {
+            PanelControl panel = new PanelControl();
+            panel.Name = name;
+            panel.Dock = dock;
+            Controls.Add(panel);
+            panel.BringToFront();
+            return panel;
+        }
+
+        protected virtual void SetViewState()
+        {
+            FormState = FormStateType.View;
+            SetInputReadOnly(true, pnlHeader, pnlFooter);
+        }
+
+        protected virtual void SetEditState()
+        {
+            FormState = FormStateType.Edit;
+            SetInputReadOnly(false, pnlHeader, pnlFooter);
+        }
+
+        protected override bool IsDataModified()
+        {
+            return IsModified(MasterSource.Current) || IsModified(MasterSource.DataSource) || IsModified(DetailSource.DataSource);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace GARTEDOR.BaseUI
+{
+    /// <summary>
+    /// 按位置整理 Panel0 中控件的 Tab 顺序：从上到下、同一行从左到右。
+    /// </summary>
+    public class TabIndexCtl : Component
+    {
+        /// <summary>
+        /// 要整理 Tab 顺序的容器
+        /// </summary>
+        public Control Panel0 { get; set; }
+
+        public void SetTabIndex()
+        {
+            if (Panel0 == null) return;
+            List<Control> controls = new List<Control>();
+            foreach (Control control in Panel0.Controls)
+            {
+                controls.Add(control);
+            }
+            controls.Sort(delegate(Control a, Control b)
+            {
+                return a.Top != b.Top ? a.Top.CompareTo(b.Top) : a.Left.CompareTo(b.Left);
+            });
+            for (int i = 0; i < controls.Count; i++)
+            {
+                controls[i].TabIndex = i;
+            }
+        }
+    }
+}
