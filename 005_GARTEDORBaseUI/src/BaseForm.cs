@@ -3,10 +3,15 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPivotGrid;
 using GARTEDOR.CommonData;
+using GARTEDOR.MOD;
+using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;
 
 namespace GARTEDOR.BaseUI
@@ -47,6 +52,7 @@ namespace GARTEDOR.BaseUI
         protected TabIndexCtl tabIndexCtl1;
         private FormParam formParam;
         private bool viewVisible = true;
+        internal readonly GridLayout layout = new GridLayout();
 
         /// <summary>
         /// 数据保存后的通知；子类保存成功后调用
@@ -87,6 +93,65 @@ namespace GARTEDOR.BaseUI
             }
             set { formParam = value; }
         }
+
+        /// <summary>
+        /// 界面皮肤（整个程序使用同一皮肤）
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string SkinName
+        {
+            get { return UserLookAndFeel.Default.SkinName; }
+            set { UserLookAndFeel.Default.SetSkinStyle(value); }
+        }
+
+        /// <summary>
+        /// 窗体的界面动作（带 [MethodProperty] 的方法）；inherit 为 false 时只取本类声明的
+        /// </summary>
+        public List<MethodInfo> GetAllUIMethods(bool inherit)
+        {
+            List<MethodInfo> methods = new List<MethodInfo>();
+            foreach (MethodPropertyAttribute property in ModuleInfoAnalyse.Instance.GetMethodPropertyList(GetType()))
+            {
+                if (inherit || property.Method.DeclaringType == GetType())
+                {
+                    methods.Add(property.Method);
+                }
+            }
+            return methods;
+        }
+
+        #region 定位到出错的输入
+
+        /// <summary>
+        /// 把焦点放到绑定了该属性的控件上
+        /// </summary>
+        protected void Focus(string property)
+        {
+            ControlUtil.Focus(this, property);
+        }
+
+        protected void Focus(Control container, string property)
+        {
+            ControlUtil.Focus(container, property);
+        }
+
+        /// <summary>
+        /// 把焦点放到绑定了该对象该属性的控件上
+        /// </summary>
+        protected void Focus(object dataSource, string property)
+        {
+            ControlUtil.Focus(this, dataSource, property);
+        }
+
+        /// <summary>
+        /// 把焦点放到表格中该字段的列上
+        /// </summary>
+        protected void Focus(GridView view, string property)
+        {
+            ControlUtil.Focus(view, property);
+        }
+
+        #endregion
 
         /// <summary>
         /// 工具栏按钮执行前调用，返回 false 取消执行；btn 为按钮标题
@@ -266,6 +331,68 @@ namespace GARTEDOR.BaseUI
 
         #endregion
 
+        #region 表格列
+
+        /// <summary>
+        /// 为装载后才创建的表格和透视表记下布局并套用保存过的布局
+        /// </summary>
+        protected void ReLoadGridControlsAndPivotGridControls()
+        {
+            layout.Restore(this);
+        }
+
+        /// <summary>
+        /// 按业务参数显示颜色、尺码、属性列（未启用的隐藏），属性列的标题用业务参数中的属性名
+        /// </summary>
+        protected void InitGridColumnByBizParamConfig()
+        {
+            BizParamConfig config = Global.BizParamConfig;
+            foreach (GridView view in FindGridViews(this))
+            {
+                foreach (GridColumn column in view.Columns)
+                {
+                    switch (column.FieldName)
+                    {
+                        case "Color": column.Visible = column.Visible && config.UseColor; break;
+                        case "SizeValue": column.Visible = column.Visible && config.UseSizeValue; break;
+                        case "Property1": SetPropertyColumn(column, config.UseProperty1, config.Property1Name); break;
+                        case "Property2": SetPropertyColumn(column, config.UseProperty2, config.Property2Name); break;
+                        case "Property3": SetPropertyColumn(column, config.UseProperty3, config.Property3Name); break;
+                    }
+                }
+            }
+        }
+
+        private static void SetPropertyColumn(GridColumn column, bool use, string caption)
+        {
+            column.Visible = column.Visible && use;
+            if (!string.IsNullOrEmpty(caption))
+            {
+                column.Caption = caption;
+            }
+        }
+
+        private static IEnumerable<GridView> FindGridViews(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                GridControl grid = control as GridControl;
+                if (grid != null)
+                {
+                    foreach (object view in grid.Views)
+                    {
+                        if (view is GridView) yield return (GridView)view;
+                    }
+                }
+                foreach (GridView view in FindGridViews(control))
+                {
+                    yield return view;
+                }
+            }
+        }
+
+        #endregion
+
         #region 关闭
 
         /// <summary>
@@ -316,6 +443,7 @@ namespace GARTEDOR.BaseUI
                 {
                     if (control.Dock == DockStyle.Fill) control.BringToFront();
                 }
+                layout.Restore(this);
                 ApplyViewPrivilege();
                 IUIFormat format = this as IUIFormat;
                 if (format != null)

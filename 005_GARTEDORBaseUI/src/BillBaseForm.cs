@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.CommonData;
 using GARTEDOR.UtilityControls;
 
@@ -48,6 +49,14 @@ namespace GARTEDOR.BaseUI
         {
             FormState = FormStateType.Edit;
             SetInputReadOnly(false, pnlHeader, pnlFooter);
+        }
+
+        /// <summary>
+        /// 尺码横排表格按窗体状态决定能否编辑：编辑状态可编辑，查看状态只读
+        /// </summary>
+        protected void SetSizeGridEditable(GridView view)
+        {
+            view.OptionsBehavior.Editable = FormState == FormStateType.Edit || FormState == FormStateType.New;
         }
 
         protected override bool IsDataModified()

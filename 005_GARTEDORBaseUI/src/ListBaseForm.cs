@@ -19,7 +19,6 @@ namespace GARTEDOR.BaseUI
         protected SplitContainerControl pnlBase;
         protected PanelControl pnlGrid;
         protected GridStyleController gridStyleController;
-        private readonly GridLayout layout = new GridLayout();
 
         public ListBaseForm()
         {
@@ -53,7 +52,7 @@ namespace GARTEDOR.BaseUI
         [MethodProperty(MethodName = "ESC:重置", Image = "Reset", Sequence = 2, IsPrivilege = false, ShortcutKey = Keys.Escape)]
         protected virtual void ResetControl()
         {
-            ControlUtil.ResetControlText(pnlBase.Panel1);
+            ResetControl(pnlBase.Panel1);
             OnAfterReset();
         }
 
@@ -145,14 +144,5 @@ namespace GARTEDOR.BaseUI
         }
 
         #endregion
-
-        protected override void OnLoad(System.EventArgs e)
-        {
-            if (!DesignMode)
-            {
-                layout.Restore(this);
-            }
-            base.OnLoad(e);
-        }
     }
 }

@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using GARTEDOR.CommonData;
 using GARTEDOR.RPC;
+using GARTEDOR.UtilityControls;
 
 namespace GARTEDOR.BaseUI
 {
@@ -19,6 +20,12 @@ namespace GARTEDOR.BaseUI
         /// </summary>
         protected Actions RequestAction;
 
+        /// <summary>
+        /// 对话框的确定、取消按钮，默认不显示
+        /// </summary>
+        protected ButtonEx btnOK;
+        protected ButtonEx btnCancel;
+
         public SingleBaseForm()
         {
             bindingSource = new BindingSource(components);
@@ -27,6 +34,19 @@ namespace GARTEDOR.BaseUI
             pnlBase.Dock = DockStyle.Fill;
             Controls.Add(pnlBase);
             pnlBase.BringToFront();
+            btnOK = NewButton("btnOK", ButtonEx.ButtonActionType.OK, DialogResult.OK);
+            btnCancel = NewButton("btnCancel", ButtonEx.ButtonActionType.Cancel, DialogResult.Cancel);
+        }
+
+        private ButtonEx NewButton(string name, ButtonEx.ButtonActionType action, DialogResult result)
+        {
+            ButtonEx button = new ButtonEx();
+            button.Name = name;
+            button.ButtonAction = action;
+            button.DialogResult = result;
+            button.Visible = false;
+            pnlBase.Controls.Add(button);
+            return button;
         }
 
         protected virtual void SetViewState()

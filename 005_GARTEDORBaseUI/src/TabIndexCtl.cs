@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace GARTEDOR.BaseUI
 {
     /// <summary>
-    /// 按位置整理 Panel0 中控件的 Tab 顺序：从上到下、同一行从左到右。
+    /// 按位置整理 Panel0、Panel1、Panel2 中控件的 Tab 顺序：从上到下、同一行从左到右。
     /// </summary>
     public class TabIndexCtl : Component
     {
@@ -13,12 +13,21 @@ namespace GARTEDOR.BaseUI
         /// 要整理 Tab 顺序的容器
         /// </summary>
         public Control Panel0 { get; set; }
+        public Control Panel1 { get; set; }
+        public Control Panel2 { get; set; }
 
         public void SetTabIndex()
         {
-            if (Panel0 == null) return;
+            SetTabIndex(Panel0);
+            SetTabIndex(Panel1);
+            SetTabIndex(Panel2);
+        }
+
+        private static void SetTabIndex(Control panel)
+        {
+            if (panel == null) return;
             List<Control> controls = new List<Control>();
-            foreach (Control control in Panel0.Controls)
+            foreach (Control control in panel.Controls)
             {
                 controls.Add(control);
             }

@@ -21,7 +21,7 @@ namespace GARTEDOR.BaseUI
         private Toolbar toolbar;
         private FormStateType formState = FormStateType.None;
         private List<IControlExpand> fixedReadOnly;
-        protected ToolbarTitle lblTitle;
+        public ToolbarTitle lblTitle;
 
         public ToolbarBaseForm()
         {
@@ -90,6 +90,22 @@ namespace GARTEDOR.BaseUI
                     Toolbar.SetToolbarViewState();
                 }
             }
+        }
+
+        /// <summary>
+        /// 生成工具栏按钮（已生成则不再生成）
+        /// </summary>
+        public void BuildToolbar()
+        {
+            CreateToolbar();
+        }
+
+        /// <summary>
+        /// 清空容器中的输入控件
+        /// </summary>
+        protected void ResetControl(Control container)
+        {
+            ControlUtil.ResetControlText(container);
         }
 
         /// <summary>

@@ -109,7 +109,8 @@ namespace GARTEDOR.CommonData
 
     public enum CollectionChangedType
     {
-        Insert, Delete
+        Insert, Delete,
+        Add = Insert, Remove = Delete
     }
 
     public enum ActionDict

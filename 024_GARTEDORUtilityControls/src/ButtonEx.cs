@@ -101,7 +101,12 @@ namespace GARTEDOR.UtilityControls
             /// <summary>
             /// 保存按钮
             /// </summary>
-            Save
+            Save,
+
+            // 其他名称：提交同确定，其余为不预设图片和文字的按钮
+            Submit = OK,
+            NONE = None, NORMAL = None, Normal = None, Nothing = None, Custom = None, UserDefined = None,
+            Click = None, Query = None, Report = None, LockOrder = None, LoadMaxForm = None
         }
 
         /// <summary>

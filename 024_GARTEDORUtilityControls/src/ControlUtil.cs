@@ -372,7 +372,7 @@ namespace GARTEDOR.UtilityControls
 		/// <typeparam name="T">控件类型</typeparam>
 		/// <param name="parentControl">该控件在父控件中</param>
 		/// <returns></returns>
-		public static T GetControl<T>(Control parentControl) where T : Control
+		public static T GetControl<T>(this Control parentControl) where T : Control
 		{
 			// Only direct children are searched; null is returned when none matches.
 			foreach (Control ctl in parentControl.Controls)

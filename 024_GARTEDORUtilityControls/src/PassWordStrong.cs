@@ -7,7 +7,7 @@ namespace GARTEDOR.UtilityControls
     /// <summary>
     /// 密码强度显示：弱、中、强三格，按密码包含的字符种类点亮。
     /// </summary>
-    public class PassWordStrong : XtraUserControl
+    public class PassWordStrong : PanelControl
     {
         private static readonly string[] LEVEL_TEXTS = { "弱", "中", "强" };
         private static readonly Color[] LEVEL_COLORS = { Color.OrangeRed, Color.Orange, Color.LimeGreen };

@@ -90,6 +90,12 @@ namespace GARTEDOR.UtilityControls
             }
         }
 
+        /// <summary>
+        /// 是否显示收藏标记（收藏由窗体工具栏的“常用－收藏”完成）
+        /// </summary>
+        [DefaultValue(true)]
+        public bool IsShowFav { get; set; } = true;
+
         private string caption = string.Empty;
 
         /// <summary>
