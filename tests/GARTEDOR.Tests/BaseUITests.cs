@@ -1,0 +1,60 @@
+using System;
+using System.Windows.Forms;
+using GARTEDOR.BaseUI;
+using GARTEDOR.UtilityControls;
+using Xunit;
+
+namespace GARTEDOR.Tests
+{
+    public class BaseUITests
+    {
+        private class ActionForm : BaseForm
+        {
+            public string Called;
+            private void Add(string item) { Called = "Add:" + item; }
+            private void Modify(string item, int version) { Called = "Modify:" + item + version; }
+        }
+
+        // The action named in the form parameter runs with the parameters passed on.
+        [Fact]
+        public void InvokeActionMatchesParameters()
+        {
+            using (ActionForm form = new ActionForm())
+            {
+                Assert.True(form.InvokeAction("Modify", new object[] { "A", 2 }));
+                Assert.Equal("Modify:A2", form.Called);
+                Assert.True(form.InvokeAction("Add", null));
+                Assert.Equal("Add:", form.Called);
+                Assert.False(form.InvokeAction("Delete", null));
+            }
+        }
+
+        private class BillQuery
+        {
+            public string BillDate1;
+            public string BillDate2;
+        }
+
+        // A month range fills the request from the first day 00:00:00 to the last day 23:59:59.
+        [Fact]
+        public void DateSelectorMonthMapsToRequest()
+        {
+            using (Panel panel = new Panel())
+            {
+                DateSelector selector = new DateSelector();
+                selector.Name = "txtBillDate";
+                selector.BeginDateFieldName = "BillDate1";
+                selector.EndDateFieldName = "BillDate2";
+                panel.Controls.Add(selector);
+                selector.DateSelectorType = DateSelectorType.本月;
+                BillQuery query = panel.Map<BillQuery>();
+                DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                Assert.Equal(first.ToString("yyyy-MM-dd 00:00:00"), query.BillDate1);
+                Assert.Equal(first.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd 23:59:59"), query.BillDate2);
+
+                selector.DateSelectorType = DateSelectorType.None;
+                Assert.Null(panel.Map<BillQuery>().BillDate1);
+            }
+        }
+    }
+}
