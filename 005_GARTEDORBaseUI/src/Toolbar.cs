@@ -360,8 +360,8 @@ namespace GARTEDOR.BaseUI
                 }
                 else
                 {
-                    button.Enabled = ((button.FormState == FormStateType.Edit) ||
-                                      (button.FormState == FormStateType.New));
+                    button.Enabled = ((button.FormState == FormStateType.View) ||
+                                      (button.FormState == FormStateType.Edit));
                 }
             }
         }

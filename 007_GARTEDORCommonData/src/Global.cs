@@ -228,6 +228,11 @@ namespace GARTEDOR.CommonData
 
         public static bool IsDevelopMode = false;
 
+        /// <summary>
+        /// 只在服务端程序中使用的模块类型；客户端的 ModuleType 不含它，用于排除时从不排除
+        /// </summary>
+        public const ModuleTypes ServerAppTypes = ModuleTypes.none;
+
 
         public static VersionInfo VersionInfo;
 

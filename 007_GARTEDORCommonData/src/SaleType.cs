@@ -17,6 +17,7 @@ namespace GARTEDOR.CommonData
         /// 代销
         /// </summary>
         public const int DX = 2;
+        public const int 代销 = DX;
 
         /// <summary>
         /// 根据销售类型获取销售类型名称

@@ -35,6 +35,14 @@ namespace GARTEDOR.UtilityControls
         #endregion
 
         #region 构造函数
+        public ComBoxEx()
+        {
+            InitializeComponent();
+            this.BackColorChanged += new EventHandler(ComBoxEx_BackColorChanged);
+            this.Enter += new EventHandler(ComBoxEx_Enter);
+            this.Leave += new EventHandler(ComBoxEx_Leave);
+        }
+
 
         /// <summary>
         /// 背景颜色更改事件

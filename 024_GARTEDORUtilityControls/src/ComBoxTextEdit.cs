@@ -29,6 +29,14 @@ namespace GARTEDOR.UtilityControls
             base.Dispose(disposing);
         }
 
+        public ComBoxTextEdit()
+        {
+            InitializeComponent();
+            this.BackColorChanged += new EventHandler(ComBoxTextEdit_BackColorChanged);
+            this.Enter += new EventHandler(ComBoxTextEdit_Enter);
+            this.Leave += new EventHandler(ComBoxTextEdit_Leave);
+        }
+
         #region Component Designer generated code
         /// <summary> 
         /// Required method for Designer support - do not modify 

@@ -17,6 +17,14 @@ namespace GARTEDOR.UtilityControls
         Color focusColor;
         private bool readOnly;
 
+        public MemoEditEx()
+        {
+            InitializeComponent();
+            this.BackColorChanged += new EventHandler(MemoEditEx_BackColorChanged);
+            this.Enter += new EventHandler(MemoEditEx_Enter);
+            this.Leave += new EventHandler(MemoEditEx_Leave);
+        }
+
         #region IControlExpand 成员
 
         private void MemoEditEx_BackColorChanged(object sender, EventArgs e)

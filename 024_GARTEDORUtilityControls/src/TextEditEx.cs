@@ -59,6 +59,14 @@ namespace GARTEDOR.UtilityControls
         private System.ComponentModel.IContainer components;
         #endregion
 
+        public TextEditEx()
+        {
+            InitializeComponent();
+            this.BackColorChanged += new EventHandler(TextEditEx_BackColorChanged);
+            this.Enter += new EventHandler(TextEditEx_Enter);
+            this.Leave += new EventHandler(TextEditEx_Leave);
+        }
+
         #region 公共方法
         /// <summary>
         /// 设置控件格式。
