@@ -3,7 +3,8 @@
 set -u
 cd "$(dirname "$0")/.."
 dotnet build GARTEDOR.slnx -nologo -v q -clp:NoSummary || { echo "0 passed, 1 failed"; exit 1; }
-runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The runner is copied beside the tests (see the project file): the start-up folder is then the tests' bin/.
+runner=tests/GARTEDOR.Tests/bin/xunit.console.exe
 export MONO_IOMAP=all
 out=$(xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/GARTEDOR.Tests/bin/GARTEDOR.Tests.dll -noappdomain -parallel none 2>&1)
 rc=$?

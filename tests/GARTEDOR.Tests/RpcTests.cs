@@ -21,7 +21,7 @@ namespace GARTEDOR.Tests
     /// </summary>
     public class RpcTests
     {
-        private sealed class OneShotServer : IDisposable
+        internal sealed class OneShotServer : IDisposable
         {
             private readonly HttpListener listener = new HttpListener();
             private readonly Thread thread;
@@ -69,7 +69,7 @@ namespace GARTEDOR.Tests
             { "java.lang.Boolean", typeof(bool) }, { "java.lang.Double", typeof(double) },
         };
 
-        private static object Read(string xml)
+        internal static object Read(string xml)
         {
             XmlDeserializer deserializer = XmlDeserializer.Create(XmlReader.Create(new StringReader(xml)));
             foreach (string name in deserializer.EnvolvedTypes)
@@ -83,7 +83,7 @@ namespace GARTEDOR.Tests
         /// <summary>
         /// Writes the [JavaClass] names and java.lang.String, as the server does.
         /// </summary>
-        private static string Write(object obj)
+        internal static string Write(object obj)
         {
             XmlSerializer serializer = XmlSerializer.Create("Response");
             serializer.Serialize(obj);
@@ -98,7 +98,7 @@ namespace GARTEDOR.Tests
             return serializer.ToXml();
         }
 
-        private static ServerResponse Answer(string content, params ResponseHeader[] trueHeaders)
+        internal static ServerResponse Answer(string content, params ResponseHeader[] trueHeaders)
         {
             ServerResponse response = new ServerResponse();
             response.Content = content;

@@ -14,7 +14,8 @@ namespace GARTEDOR.LocalDataAccess
 
         public SQLiteManager(string customerNo)
         {
-            string path = Path.Combine(Application.StartupPath, "data\\" + customerNo.ToLower() + ".db");
+            // "Data" as DB40Pool spells it, so that where file names are case-sensitive both keep their files in one folder.
+            string path = Path.Combine(Application.StartupPath, "Data\\" + customerNo.ToLower() + ".db");
             templatePath = Path.Combine(Application.StartupPath, "SQLiteTemplate.db");
             DatasourceContext.DBPath = path;
             DatasourceContext.CloseTransaction();
@@ -53,6 +54,7 @@ namespace GARTEDOR.LocalDataAccess
 
         private void CreateDB()
         {
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Data"));
             if (!Exists()) File.Copy(templatePath, DatasourceContext.DBPath);
 
             string createSql = new SQLiteUpgrade().CreateSQL;
