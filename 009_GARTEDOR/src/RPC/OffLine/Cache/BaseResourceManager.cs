@@ -381,6 +381,9 @@ namespace GARTEDOR.RPC.OffLine.Cache
             UserDatasLoader loader23 = new UserDatasLoader(this.CompanyId);
             loaders.Add(loader23);
 
+            BillDeletedLoader loader24 = new BillDeletedLoader(this.CompanyId);
+            loaders.Add(loader24);
+
 
 
             return loaders;
