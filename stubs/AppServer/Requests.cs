@@ -1,5 +1,6 @@
 // Stand-in for the application server (stubs/AppServer): the hand-written requests, answered from its database.
-// Sign-in, sign-out, the 60-second client report, system info, the trial registration, speed test and error log;
+// Sign-in, sign-out, the 60-second client report, system info, the trial registration, speed test, error log and
+// the VIP type list of the VIP screens;
 // ProxyRequest goes to Proxy. Sessions (the Identity header) live in memory.
 using System;
 using System.Collections.Generic;
@@ -58,6 +59,12 @@ namespace GARTEDOR.AppServer
                 DataPack pack = new DataPack();
                 pack["AspModuleExpList"] = proxy.Select("AspModuleExpDO", "1 = 1");
                 pack["HelpMapList"] = proxy.Select("HelpMapDO", "1 = 1");
+                return pack;
+            }
+            if (request is VipCardListRequest && ((VipCardListRequest)request).ActionMode == VipCardListRequest.ActionType.GetCombolist)
+            {
+                DataPack pack = new DataPack();
+                pack["Vip类型"] = proxy.Select("VipTypeDO", "1 = 1");
                 return pack;
             }
             if (request is SpeedTestRequest) return new byte[8192];

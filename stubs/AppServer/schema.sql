@@ -471,6 +471,22 @@ CREATE TABLE vip_type
   PRIMARY KEY (vip_type_id)
 );
 
+CREATE TABLE vip_upgrade
+(
+  pk_id varchar(36) NOT NULL,
+  vip_id varchar(36) NOT NULL,
+  org_vip_type_id varchar(36),
+  new_vip_type_id varchar(36),
+  upgrade_time datetime,
+  upgraded_flag_name varchar(10),
+  ref_bill_id varchar(36),
+  remark varchar(300),
+  created_by varchar(20),
+  created_time datetime,
+  version datetime,
+  PRIMARY KEY (pk_id)
+);
+
 CREATE TABLE vip
 (
   vip_id varchar(36) NOT NULL,

@@ -35,6 +35,18 @@ VALUES ('VPC0001', 100, 0, 'COM0001', 'V1', '2024-01-01 00:00:00');
 
 INSERT INTO vip_type (vip_type_id, rank, vip_type_name, applystandard, discount, conversion_integral, company_id, version)
 VALUES ('VT0001', 1, '普通会员', 0, 0.95, 1, 'COM0001', '2024-01-01 00:00:00');
+INSERT INTO vip_type (vip_type_id, rank, vip_type_name, applystandard, discount, conversion_integral, company_id, version)
+VALUES ('VT0002', 2, '金卡会员', 1000, 0.9, 1, 'COM0001', '2024-01-01 00:00:00');
+
+INSERT INTO vip (vip_id, vip_no, vip_inner_no, vip_name, vip_type_id, mobile, apply_date, is_used, company_id, oc_warehose_id, version)
+VALUES ('V0001', 'V001', 'V001', '张三', 'VT0002', '13800000001', '2024-01-05 00:00:00', 1, 'COM0001', 'WH0001', '2024-01-05 00:00:00');
+INSERT INTO vip (vip_id, vip_no, vip_inner_no, vip_name, vip_type_id, mobile, apply_date, is_used, company_id, oc_warehose_id, version)
+VALUES ('V0002', 'V002', 'V002', '李四', 'VT0002', '13800000002', '2024-01-06 00:00:00', 1, 'COM0001', 'WH0001', '2024-01-06 00:00:00');
+
+INSERT INTO vip_upgrade (pk_id, vip_id, org_vip_type_id, new_vip_type_id, upgrade_time, upgraded_flag_name, remark, created_by, created_time, version)
+VALUES ('VU0001', 'V0001', 'VT0001', 'VT0002', datetime('now', 'start of month', '+1 day'), '升级', '累计消费达标', 'admin', datetime('now', 'start of month', '+1 day'), '2024-01-01 00:00:00');
+INSERT INTO vip_upgrade (pk_id, vip_id, org_vip_type_id, new_vip_type_id, upgrade_time, upgraded_flag_name, remark, created_by, created_time, version)
+VALUES ('VU0002', 'V0002', 'VT0001', 'VT0002', datetime('now', 'start of month', '+2 days'), '升级', '手工调整', 'admin', datetime('now', 'start of month', '+2 days'), '2024-01-01 00:00:00');
 
 INSERT INTO pub_goods_type (goods_type_id, goods_type_name, code, goods_type_code, company_id, created_by, created_time, version)
 VALUES ('GT0001', '服装', '01', '01', 'COM0001', 'administrator', '2024-01-01 00:00:00', '2024-01-01 00:00:00');

@@ -115,8 +115,20 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>A form whose Appearance (font, colours in force) is put on the form as it is set.</summary>
     public class XtraForm : Form
     {
+        private readonly AppearanceObject appearance = new AppearanceObject();
+
+        public XtraForm()
+        {
+            appearance.Changed += delegate { appearance.ApplyTo(this); };
+        }
+
+        public AppearanceObject Appearance
+        {
+            get { return appearance; }
+        }
     }
 
     /// <summary>A user control with a look and feel of its own.</summary>
