@@ -1,0 +1,94 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using GARTEDOR.CommonData;
+using GARTEDOR.RPC;
+using GARTEDOR.RPC.SYS;
+using GARTEDOR.UtilityTools;
+using GARTEDOR.VIPManageUI;
+using Xunit;
+
+namespace GARTEDOR.Tests
+{
+    /// <summary>
+    /// Screens opened as the back office opens them, signed in to the application server stand-in.
+    /// </summary>
+    public class ScreenTests : IClassFixture<AppServerFixture>
+    {
+        /// <summary>The back office's main form, as far as the screens ask it.</summary>
+        private class MainForm : IMainForm
+        {
+            public void ShowPopForm(Form destForm) { destForm.Show(); }
+            public void MinimizeForm() { }
+            public bool IsWatchIdle { get { return false; } }
+            public int LoginTimes { get; set; }
+            public Global.SubSystemType SystemType { get { return Global.SubSystemType.SaleSystem; } }
+            public Type InstanceType { get { return GetType(); } }
+            public FormList FormList { get { return null; } }
+            public int OpenFormsCount { get { return 0; } }
+        }
+
+        private readonly AppServerFixture fixture;
+
+        public ScreenTests(AppServerFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        private void SignIn()
+        {
+            LoginRequest request = new LoginRequest();
+            request.LoginCode = "admin";
+            request.CustomerCode = "DEMO";
+            request.Host = "test-host";
+            request.Mac = "00-11-22-33-44-55";
+            request.Password = Security.MD5("123");
+            request.ProjectId = "GARTEDOR.EShang";
+            request.ProjectVersion = fixture.Settings.ServerVersion;
+            request.ProjectPurview = "GARTEDOR.MainUI";
+            Global.Login(Rpc.Call<LoginResponse>(request).Value);
+            Global.ExecutingForm = new MainForm();
+        }
+
+        // VIP升级记录: the VIP type list comes into its combo on load; with this month (ESC:重置), a typed VIP number
+        // and a chosen type, 查询 fills the grid with that VIP's upgrade records from the server.
+        [Fact]
+        public void VipUpgradeListShowsTheRecordsOfTheTypedVip()
+        {
+            SignIn();
+            // a message box (the screen's error report) is closed, so a failing step fails the test instead of waiting
+            Timer closer = new Timer();
+            closer.Interval = 500;
+            closer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open.Modal) open.Close();
+                }
+            };
+            closer.Start();
+            using (VipupgradeListForm form = new VipupgradeListForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                form.InvokeAction("ResetControl", null);
+                TextEdit vipNo = (TextEdit)form.Controls.Find("txtVipNo", true)[0];
+                vipNo.Text = "V001";
+                ComboBoxEdit vipType = (ComboBoxEdit)form.Controls.Find("cmbVipTypeId", true)[0];
+                vipType.EditValue = "VT0002";
+                Assert.Equal("金卡会员", vipType.Text);
+
+                Assert.True(form.InvokeAction("Query", null));
+
+                GridView view = (GridView)((GridControl)form.Controls.Find("grdList", true)[0]).MainView;
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal("张三", view.GetRowCellValue(0, view.Columns["VipNameOfVi"]));
+                Assert.Equal("普通会员", view.GetRowCellValue(0, view.Columns["VipTypeNameOfT1"]));
+                Assert.Equal("V001", vipNo.Text);
+            }
+            closer.Dispose();
+        }
+    }
+}
