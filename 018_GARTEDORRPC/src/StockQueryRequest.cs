@@ -33,7 +33,15 @@ namespace GARTEDOR.RPC
             GetStockQty,
             进销存查询_店铺,
             QueryByDay,
-            NoImage
+            NoImage,
+            /// <summary>
+            /// 按商品编号、颜色、尺码和属性查一个库存（加锁，取最新数据）
+            /// </summary>
+            QueryStockSingleWithLock,
+            /// <summary>
+            /// 查仓库中一组商品的库存
+            /// </summary>
+            QueryStockList
         }
 
         public ActionType ActionMode;

@@ -12,7 +12,6 @@ using GARTEDOR.RPC.PROXY;
 
 namespace GARTEDOR.SelectData
 {
-    public delegate void ScanedNewBarcodeHandler(Barcode barcode, ScanBarcodeType ScanType);
 
     /// <summary>
     /// 确认条形码的UI，因为多处使用，所以需要进行独立处理。

@@ -473,7 +473,7 @@ namespace GARTEDOR.SelectData
             }
             request.Employee.ComId = Global.LoginInfo.CompInfo.ComId;
             request.Employee.IsAutoRemind = 1;
-            request.Action = GARTEDOR.RPC.EmployeeRequest.ActionType.ADD;
+            request.Action = GARTEDOR.RPC.EmployeeRequest.ActionType.Insert;
             request.IconBytes = empIcon.Icon; ;
             request.ImageBytes = empImage.Image;
             request.ProjectList = GetProjectList();
@@ -524,7 +524,7 @@ namespace GARTEDOR.SelectData
         private bool SaveModify()
         {
             GARTEDOR.RPC.EmployeeRequest request = new GARTEDOR.RPC.EmployeeRequest();
-            request.Action = GARTEDOR.RPC.EmployeeRequest.ActionType.UPDATE;
+            request.Action = GARTEDOR.RPC.EmployeeRequest.ActionType.Update;
             request.Employee = employee;
             request.ProjectList = GetProjectList();
             request.AnnexList = annexList;

@@ -170,7 +170,7 @@ namespace GARTEDOR.SelectData
         public static bool GetBarcode(string goodsNo, out Barcode barcode)
         {
             // Unlike the simple overload, this path does not read local data first.
-            Goods goods = GoodsUtil.GetGoodsByNo(goodsNo);
+            Goods goods = GoodsVO.GetGoodsByNo(goodsNo);
             if (goods == null)
             {
                 barcode = null;

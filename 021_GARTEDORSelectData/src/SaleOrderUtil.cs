@@ -59,7 +59,7 @@ namespace GARTEDOR.SelectData {
                     detail.GoodsNoOfG = goods.GoodsNo;
                     detail.GoodsNameOfG = goods.GoodsName;
                     // The tax rate comes from the global business setting, not from the item.
-                    detail.TaxRate = BizParamConfig.TaxRate;
+                    detail.TaxRate = CommonData.Global.BizParamConfig.TaxRate;
                     detail.HangPriceOfG = goods.HangPrice;
                     // The tag price starts at the item's list price. Price itself is left
                     // unchanged here.

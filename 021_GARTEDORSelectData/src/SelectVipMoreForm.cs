@@ -162,7 +162,7 @@ namespace GARTEDOR.SelectData
         private void txtGoodsNo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             GoodsList list = null;
-            if (SelectGoodsForm.Get(false,out list))
+            if (SelectGoodsForm.Get(false,ref list))
             {
                 String text = "";
                 foreach (Goods goods in list)

@@ -299,7 +299,7 @@ namespace GARTEDOR.SelectData
 		{
 			try
 			{
-				Goods goodsByNo = GoodsUtil.GetGoodsByNo(goodsNo);
+				Goods goodsByNo = GoodsVO.GetGoodsByNo(goodsNo);
 				SetGoods(stoIoDetail, goodsByNo);
 			}
 			catch (Exception e)

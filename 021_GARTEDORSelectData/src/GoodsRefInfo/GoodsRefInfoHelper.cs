@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Reflection;
 using System.Drawing;
-using GARTEDOR.SelectData.SelectData.GoodsRefInfo;
 
 namespace GARTEDOR.SelectData.GoodsRefInfo
 {

@@ -6,6 +6,7 @@ using GARTEDOR.MOD;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.RPC.PROXY;
 using System.Collections;
+using System.Linq;
 
 namespace GARTEDOR.SelectData.SizCross {
    public static class GridPrivilage {
@@ -50,7 +51,7 @@ namespace GARTEDOR.SelectData.SizCross {
            BarcodeList lst = GetBarCodeByGoods(goodsNo, property1);
            if (lst == null) return new BarcodeList();
            BarcodeList result = new BarcodeList();
-           lst.ForEach(delegate(Barcode eachCode) {
+           QUERY.ForEach(lst, delegate(Barcode eachCode) {
                return eachCode.SizeValue == size;
            }, delegate(Barcode eachCode) {
                result.Add(eachCode);
@@ -100,7 +101,7 @@ namespace GARTEDOR.SelectData.SizCross {
            BarcodeList lst = GetBarCodeByGoods(goodsNo, property1);
            if (lst == null) return new BarcodeList();
            BarcodeList result = new BarcodeList();
-           lst.ForEach(delegate(Barcode eachCode) {
+           QUERY.ForEach(lst, delegate(Barcode eachCode) {
                return eachCode.Color == color;
            }, delegate(Barcode eachCode) {
                result.Add(eachCode);

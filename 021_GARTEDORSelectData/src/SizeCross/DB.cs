@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using System.Windows.Forms;
-using Enums = GARTEDOR.MOD.Enums;
 using GARTEDOR.RPC;
 using GARTEDOR.MOD;
 using GARTEDOR.UtilityTools;

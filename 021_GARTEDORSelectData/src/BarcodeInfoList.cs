@@ -1,0 +1,8 @@
+using GARTEDOR.MOD;
+
+namespace GARTEDOR.SelectData
+{
+    public class BarcodeInfoList : AbstractList<BarcodeInfo>
+    {
+    }
+}
