@@ -28,6 +28,13 @@ namespace GARTEDOR.SelectData
         Default,
         W,
         S,
-        POSShop
+        POSShop,
+        /// <summary>
+        /// 店铺的其他写法，同 S
+        /// </summary>
+        Shop = S,
+        店铺 = S,
+        Store = S,
+        零售 = S
     }      
 }

@@ -31,6 +31,12 @@ namespace GARTEDOR.SelectData
             };
         }
 
+        public GoodsButtonEdit(IContainer container)
+            : this()
+        {
+            container.Add(this);
+        }
+
         /// <summary>
         /// 当前商品；未选或编号不存在时为 null
         /// </summary>

@@ -188,7 +188,7 @@ namespace GARTEDOR.SelectData
                     }
                     break;
                 case WarehouseType.S:
-                    if (w != null && string.Equals(w.WarehouseType, WarehouseType.S.ToString()))
+                    if (w != null && string.Equals(w.WarehouseType, "S"))
                     {
                         SetWarehouse(w);
                     }

@@ -32,6 +32,21 @@ namespace GARTEDOR.SelectData.GoodsRefInfo
         /// 库存信息
         /// </summary>
         GoodsStockInfo,
+        /// <summary>
+        /// 各窗体中的其他写法：商品资料、供应商价格对比、商品零售价格信息、商品销售情况
+        /// </summary>
+        Info = GoodsInfo,
+        GOODS_INFO = GoodsInfo,
+        CommonInfo = GoodsInfo,
+        ViewGoodsInfo = GoodsInfo,
+        Normal = GoodsInfo,
+        PurchHisPrice = GoodsPurchHisPrice,
+        GOODS_PURCH_HIS_PRICE = GoodsPurchHisPrice,
+        CommonPurchaseInfo = GoodsPurchHisPrice,
+        SupplierPriceInfo = GoodsPurchHisPrice,
+        GoodsRetailPriceInfo = GoodsRetailPriceinfo,
+        SaleInfo = GoodsSaleInfo,
+        CommonSaleInfo = GoodsSaleInfo,
     }
 
     public enum StockRefInfoType

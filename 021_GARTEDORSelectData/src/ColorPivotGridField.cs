@@ -1,0 +1,11 @@
+using DevExpress.XtraPivotGrid;
+
+namespace GARTEDOR.SelectData
+{
+    /// <summary>
+    /// 报表中颜色（Color）的透视字段
+    /// </summary>
+    public class ColorPivotGridField : PivotGridField
+    {
+    }
+}
