@@ -1,0 +1,96 @@
+using System.Collections.Generic;
+using GARTEDOR.AppServer;
+using GARTEDOR.CommonData;
+using GARTEDOR.MOD;
+using GARTEDOR.RPC;
+using GARTEDOR.RPC.SYS;
+using GARTEDOR.SelectData;
+using GARTEDOR.UtilityTools;
+using Xunit;
+
+namespace GARTEDOR.Tests
+{
+    /// <summary>
+    /// SelectData's lookups against the application server stand-in, signed in as admin of COM0001.
+    /// </summary>
+    public class SelectDataTests : IClassFixture<AppServerFixture>
+    {
+        private readonly Db db;
+
+        public SelectDataTests(AppServerFixture fixture)
+        {
+            db = new Db(fixture.Settings.DbPath, null);
+            LoginRequest request = new LoginRequest();
+            request.LoginCode = "admin";
+            request.CustomerCode = "DEMO";
+            request.Mac = "00-11-22-33-44-66";
+            request.Password = Security.MD5("123");
+            request.ProjectId = "GARTEDOR.EShang";
+            request.ProjectVersion = fixture.Settings.ServerVersion;
+            request.ProjectPurview = "GARTEDOR.MainUI";
+            LoginResponse login = Rpc.Call<LoginResponse>(request).Value;
+            Rpc.ClientIdentity = login.Identity;
+            Global.User = login.EmpInfo;
+        }
+
+        // The warehouse box lists the company's warehouses and shops still in use and shows the bound one.
+        [Fact]
+        public void WarehouseLookUpEditListsOpenWarehousesAndShowsTheBoundOne()
+        {
+            db.Execute("insert or ignore into pub_warehouse (warehouse_id, warehouse_no, warehouse_name, warehouse_type, is_stop,"
+                + " can_return, can_ration, can_retail, company_id) values ('WH0009', '009', '旧仓库', 'W', 1, 1, 1, 0, 'COM0001')");
+            using (WarehouseLookUpEdit edit = new WarehouseLookUpEdit())
+            {
+                edit.ShowWarehouseName = true;
+                edit.CreateControl();
+                List<string> ids = new List<string>();
+                foreach (Warehouse w in (WarehouseList)edit.Properties.DataSource) ids.Add(w.WarehouseId);
+                Assert.Contains("WH0001", ids);
+                Assert.DoesNotContain("WH0009", ids);
+
+                edit.WarehouseId = "WH0001";
+                Assert.Equal("一号店", edit.Text);
+            }
+        }
+
+        // The colour group of a goods holds one barcode per colour.
+        [Fact]
+        public void ColorGroupHasOneBarcodePerColour()
+        {
+            db.Execute("insert or ignore into pub_barcode (barcode_id, goods_id, barcode_no, color, size_value, created_by) values"
+                + " ('BC0091', 'G0003', '690000000091', '红', 'S', 'admin'), ('BC0092', 'G0003', '690000000092', '红', 'M', 'admin'),"
+                + " ('BC0093', 'G0003', '690000000093', '蓝', 'S', 'admin')");
+
+            List<string> colors = new List<string>();
+            foreach (Barcode b in SelectBarcodeForm1.GetColorGroup("B001")) colors.Add(b.Color);
+
+            colors.Sort();
+            Assert.Equal(new[] { "-", "红", "蓝" }, colors.ToArray());
+        }
+
+        // Imported rows name their goods type, which is found by that name.
+        [Fact]
+        public void GoodsTypeIsFoundByName()
+        {
+            Assert.Equal("GT0001", SelectGoodsTypeForm.GetByName("服装").GoodsTypeId);
+            Assert.Null(SelectGoodsTypeForm.GetByName("没有的类别"));
+        }
+
+        // What this settlement already used from a receipt counts as available again while it is edited.
+        [Fact]
+        public void ReceivedListAddsBackTheAmountThisSettlementUsed()
+        {
+            ReceivedList list = new ReceivedList();
+            list.Add(new Received { ReceivedId = "R1", MatchedAmt = 700, LeftAmount = 300 });
+            list.Add(new Received { ReceivedId = "R2", MatchedAmt = 0, LeftAmount = 50 });
+            ReceiveMatchDetail2List used = new ReceiveMatchDetail2List();
+            used.Add(new ReceiveMatchDetail2 { PaymentId = "R1", UsedAmount = 200 });
+
+            SelectReceivedForm.ReceivedList(list, used);
+
+            Assert.Equal(500, list[0].MatchedAmt);
+            Assert.Equal(500, list[0].LeftAmount);
+            Assert.Equal(50, list[1].LeftAmount);
+        }
+    }
+}
