@@ -26,7 +26,7 @@ namespace GARTEDOR.SelectData
 
         protected override IList Query(string key)
         {
-            WarehouseList list = isDataPopedom && !Global.User.AllShopPurviewBool
+            WarehouseList list = isDataPopedom && Global.User.AllShopPurview == 0
                 ? WarehouseProxy.SelectWith(DataPurview.GetWarehouseSqlClause("w.warehouse_id", Global.User.EmpId), "w.warehouse_no")
                 : WarehouseProxy.SelectWithByCompanyId(Global.User.ComId, "w.warehouse_no");
             return Filter(list, delegate(Warehouse w)
