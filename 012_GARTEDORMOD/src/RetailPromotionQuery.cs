@@ -5,7 +5,7 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.RetailPromotionQuery")]
     public class RetailPromotionQuery : IEditableObject, INotifyPropertyChanged
     {
-        private int cuteRate;
+        private double cuteRate;
         private int isIntegral;
         private double price;
         private string promotionTypeId;
@@ -41,12 +41,12 @@ namespace GARTEDOR.MOD
 
         #region Properties
 
-        public int CuteRate
+        public double CuteRate
         {
             get { return cuteRate; }
             set
             {
-                int v = value;
+                double v = value;
                 if (!object.Equals(cuteRate, v))
                 {
                     cuteRate = v;

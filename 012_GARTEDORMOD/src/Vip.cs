@@ -51,13 +51,13 @@ namespace GARTEDOR.MOD
         private int usedTimes;
         private double moneyAddTotal;
         private double moneyPresentTotal;
-        private string moneyNow;
+        private double moneyNow;
         private double moneyUsed;
         private int recommendingQty;
         private int recommendingAmt;
         private int recommendingPoint;
         private string applyDateText;
-        private string applystandardOfVt;
+        private int applystandardOfVt;
         private string birthdayText;
         private bool checkBox;
         private double conversionIntegralOfT;
@@ -734,12 +734,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string MoneyNow
+        public double MoneyNow
         {
             get { return moneyNow; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                double v = value;
                 if (!object.Equals(moneyNow, v))
                 {
                     moneyNow = v;
@@ -818,12 +818,12 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string ApplystandardOfVt
+        public int ApplystandardOfVt
         {
             get { return applystandardOfVt; }
             set
             {
-                string v = value == null ? null : value.Trim();
+                int v = value;
                 if (!object.Equals(applystandardOfVt, v))
                 {
                     applystandardOfVt = v;
