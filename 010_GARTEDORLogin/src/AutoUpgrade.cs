@@ -6,6 +6,7 @@ using System.IO;
 using System.Diagnostics;
 using System.Reflection;
 using GARTEDOR.OEM;
+using GARTEDOR.UtilityTools;
 using System.Windows.Forms;
 namespace GARTEDOR.Login
 {

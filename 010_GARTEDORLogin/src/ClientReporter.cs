@@ -58,10 +58,10 @@ namespace GARTEDOR.Login
                     //如果响应时间< 1分钟，则更改时间
                     if (timeSpane < PERIOD) GARTEDOR.CommonData.Global.Now = response.Value.ServerTime.AddMilliseconds(timeSpane);
 
-                    ClientReportResponse.LoginStateEnu state = result.State;
-                    switch (state)
+                    ClientReportResponse.LoginStateEnu loginState = result.State;
+                    switch (loginState)
                     {
-                        case GARTEDOR.RPC.ClientReportResponse.LoginStateEnu.ClientExited:
+                        case GARTEDOR.RPC.ClientReportResponse.LoginStateEnu.Offline:
                             Stop();
                             break;
                     }
