@@ -1,3 +1,5 @@
+using GARTEDOR.PosUI;
+
 namespace GARTEDOR.MainUI
 {
     /// <summary>

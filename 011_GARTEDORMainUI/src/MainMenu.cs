@@ -6,6 +6,7 @@ using DevExpress.XtraBars;
 
 using GARTEDOR.CommonData;
 using GARTEDOR.UtilityTools;
+using GARTEDOR.PosUI;
 
 namespace GARTEDOR.MainUI
 {

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-namespace GARTEDOR.MainUI.Navigation
+namespace GARTEDOR.MainUI
 {
     public class ModuleButtonCtl : System.Windows.Forms.UserControl
     {

@@ -1,4 +1,4 @@
-namespace GARTEDOR.MainUI.Navigation
+namespace GARTEDOR.MainUI
 {
     partial class ModuleSmallButton
     {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 using GARTEDOR.CommonData;
 
-namespace GARTEDOR.MainUI.Navigation
+namespace GARTEDOR.MainUI
 {
     /// <summary>
     /// 导航模块按钮
