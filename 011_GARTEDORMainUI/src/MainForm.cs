@@ -21,11 +21,6 @@ namespace GARTEDOR.MainUI
     /// </summary>
     public class MainForm : XtraForm, IMainForm
     {
-        /// <summary>
-        /// 导航界面的模块名
-        /// </summary>
-        private const string NAVIGATION_MODULE = "系统管理.导航界面";
-
         private FormList formList = new FormList();
         private ModuleProxy moduleProxy;
         private MainMenu menu;
@@ -47,7 +42,7 @@ namespace GARTEDOR.MainUI
             ModuleInfoAnalyse.Instance.AssignModulePrivilege();
             BuildMenu();
             SetBackGround();
-            OpenModule(NAVIGATION_MODULE);
+            ShowForm(new FormTypeParam(typeof(NavigationForm), this, null, null, FormInvokeMode.OnlyInvoke, false, FormShowMode.None));
         }
 
         /// <summary>
@@ -76,20 +71,24 @@ namespace GARTEDOR.MainUI
         }
 
         /// <summary>
-        /// 按模块名打开模块窗口
+        /// 打开模块窗口
         /// </summary>
-        private void OpenModule(string nodeName)
+        private void ShowForm(FormParam param)
         {
-            if (string.IsNullOrEmpty(nodeName)) return;
-            FormNodeParam param = new FormNodeParam(nodeName, this, null, null, FormInvokeMode.OnlyInvoke, false, FormShowMode.None);
             Form form = ModuleProxy.GetDestForm(param);
             if (form == null)
             {
                 CommonTools.ShowWarning("没有找到要打开的窗口，或者您没有运行该窗口的权限。");
                 return;
             }
-            Global.LastLoadModuleName = nodeName;
             moduleProxy.InvokeForm(form, param);
+        }
+
+        private void OpenModule(string nodeName)
+        {
+            if (string.IsNullOrEmpty(nodeName)) return;
+            Global.LastLoadModuleName = nodeName;
+            ShowForm(new FormNodeParam(nodeName, this, null, null, FormInvokeMode.OnlyInvoke, false, FormShowMode.None));
         }
 
         #region 菜单和导航的点击
@@ -138,7 +137,12 @@ namespace GARTEDOR.MainUI
         {
             // 导航界面总是拒绝关闭，主窗口关闭时不受它影响
             e.Cancel = false;
-            if (!isExit)
+            if (this.Modal)
+            {
+                // 从前台切换来的后台以对话框显示，关闭时切换回前台
+                if (Global.ExecutingForm == this) ApplicationLoader.SwitchSystem(Global.StartUpSystem);
+            }
+            else if (!isExit)
             {
                 if (!CommonTools.Confirm("确定要退出系统吗？"))
                 {
