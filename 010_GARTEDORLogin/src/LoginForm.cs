@@ -201,16 +201,16 @@ namespace GARTEDOR.Login
             this.lblTitle.TabIndex = 1;
             this.lblTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // loginCtl
+            // loginCtl（比控件本身高一些：字体放大时收起的服务器一行之上仍能完整显示企业代码）
             // 
             this.loginCtl.Location = new System.Drawing.Point(12, 70);
             this.loginCtl.Name = "loginCtl";
-            this.loginCtl.Size = new System.Drawing.Size(391, 118);
+            this.loginCtl.Size = new System.Drawing.Size(391, 140);
             this.loginCtl.TabIndex = 2;
             // 
             // btnServer
             // 
-            this.btnServer.Location = new System.Drawing.Point(12, 200);
+            this.btnServer.Location = new System.Drawing.Point(12, 222);
             this.btnServer.Name = "btnServer";
             this.btnServer.Size = new System.Drawing.Size(75, 25);
             this.btnServer.TabIndex = 3;
@@ -219,7 +219,7 @@ namespace GARTEDOR.Login
             // 
             // chkOffline
             // 
-            this.chkOffline.Location = new System.Drawing.Point(93, 203);
+            this.chkOffline.Location = new System.Drawing.Point(93, 225);
             this.chkOffline.Name = "chkOffline";
             this.chkOffline.Size = new System.Drawing.Size(75, 19);
             this.chkOffline.TabIndex = 4;
@@ -228,7 +228,7 @@ namespace GARTEDOR.Login
             // 
             // btnTryApp
             // 
-            this.btnTryApp.Location = new System.Drawing.Point(174, 200);
+            this.btnTryApp.Location = new System.Drawing.Point(174, 222);
             this.btnTryApp.Name = "btnTryApp";
             this.btnTryApp.Size = new System.Drawing.Size(75, 25);
             this.btnTryApp.TabIndex = 5;
@@ -237,7 +237,7 @@ namespace GARTEDOR.Login
             // 
             // btnLogin
             // 
-            this.btnLogin.Location = new System.Drawing.Point(255, 200);
+            this.btnLogin.Location = new System.Drawing.Point(255, 222);
             this.btnLogin.Name = "btnLogin";
             this.btnLogin.Size = new System.Drawing.Size(75, 25);
             this.btnLogin.TabIndex = 6;
@@ -246,7 +246,7 @@ namespace GARTEDOR.Login
             // 
             // btnCancel
             // 
-            this.btnCancel.Location = new System.Drawing.Point(336, 200);
+            this.btnCancel.Location = new System.Drawing.Point(336, 222);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 25);
             this.btnCancel.TabIndex = 7;
@@ -258,7 +258,7 @@ namespace GARTEDOR.Login
             this.AcceptButton = this.btnLogin;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(423, 237);
+            this.ClientSize = new System.Drawing.Size(423, 259);
             this.Controls.Add(this.picLogo);
             this.Controls.Add(this.lblTitle);
             this.Controls.Add(this.loginCtl);

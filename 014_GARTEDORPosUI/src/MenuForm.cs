@@ -96,7 +96,8 @@ namespace GARTEDOR.PosUI
         {
             BarButtonItem item = new BarButtonItem();
             item.Caption = caption;
-            item.ItemClick += click;
+            // 等菜单关闭、鼠标放开后再执行：这些操作会弹出对话框或关闭本窗口
+            item.ItemClick += delegate(object sender, ItemClickEventArgs e) { BeginInvoke(click, sender, e); };
             barManager.Items.Add(item);
             parent.LinksPersistInfo.Add(new LinkPersistInfo(item));
         }
