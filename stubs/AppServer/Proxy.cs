@@ -65,6 +65,7 @@ namespace GARTEDOR.AppServer
             { "VipDO", new DoTable("vip", "v",
                 "t", "vip_type", "t.vip_type_id = v.vip_type_id",
                 "w", "pub_warehouse", "w.warehouse_id = v.oc_warehose_id") },
+            { "EmployeeProjectDO", new DoTable("employee_project", "e") },
             { "PosConfigDO", new DoTable("sys_pos_config", "p",
                 "w", "pub_warehouse", "w.warehouse_id = p.warehouse_id") },
             { "PosGroupActionsDO", new DoTable("sys_pos_group_actions", "p") },

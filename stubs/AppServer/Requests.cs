@@ -9,7 +9,7 @@ using GARTEDOR.RPC.SYS;
 
 namespace GARTEDOR.AppServer
 {
-    public class Requests
+    public partial class Requests
     {
         private class Session
         {
@@ -66,6 +66,8 @@ namespace GARTEDOR.AppServer
                 db.Insert("error_log", ((ErrorLogRequest)request).ErrorLog, null);
                 return true;
             }
+            object pending;
+            if (HandlePending(request, identity, out pending)) return pending;
             throw new NotSupportedException("替身服务器尚不处理 " + request.GetType().Name);
         }
 

@@ -631,6 +631,13 @@ CREATE TABLE pub_goods_detail
   PRIMARY KEY (detail_id)
 );
 
+CREATE TABLE employee_project
+(
+  emp_id varchar(36) NOT NULL,
+  project_id varchar(50) NOT NULL,
+  PRIMARY KEY (emp_id, project_id)
+);
+
 CREATE TABLE sys_pos_config
 (
   pk_id varchar(36) NOT NULL,

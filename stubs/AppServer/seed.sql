@@ -59,3 +59,12 @@ INSERT INTO pub_barcode (barcode_id, goods_id, barcode_no, color, size_value, cr
 VALUES ('BC0002', 'G0002', '6900000000028', '-', '-', 'administrator', '2024-01-01 00:00:00', '2024-01-02 00:00:00');
 INSERT INTO pub_barcode (barcode_id, goods_id, barcode_no, color, size_value, created_by, created_time, version)
 VALUES ('BC0003', 'G0003', '6900000000035', '-', '-', 'administrator', '2024-01-01 00:00:00', '2024-01-03 00:00:00');
+
+-- Which programs each employee may sign in to (the back office switches to the till and back only then), and the till settings of admin.
+INSERT INTO employee_project (emp_id, project_id) VALUES ('administrator', 'GARTEDOR.MainUI');
+INSERT INTO employee_project (emp_id, project_id) VALUES ('administrator', 'GARTEDOR.PosUI');
+INSERT INTO sys_pos_config (pk_id, emp_id, warehouse_id, com_port, baud, machine_no, is_print_report, version)
+VALUES ('PC0001', 'administrator', 'WH0001', 1, 9600, 1, 0, '2024-01-01 00:00:00');
+-- The trial account may open the navigation pages of both programs.
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('UP0001', 'TRIAL0001', '系统管理.导航界面', '运行');
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('UP0002', 'TRIAL0001', '销售管理.零售管理.模块导航', '运行');
