@@ -70,6 +70,7 @@ namespace GARTEDOR.AppServer
                 "t1", "vip_type", "t1.vip_type_id = v.org_vip_type_id",
                 "t2", "vip_type", "t2.vip_type_id = v.new_vip_type_id",
                 "w", "pub_warehouse", "w.warehouse_id = vi.oc_warehose_id") },
+            { "EmployeeProjectDO", new DoTable("employee_project", "e") },
             { "PosConfigDO", new DoTable("sys_pos_config", "p",
                 "w", "pub_warehouse", "w.warehouse_id = p.warehouse_id") },
             { "PosGroupActionsDO", new DoTable("sys_pos_group_actions", "p") },
