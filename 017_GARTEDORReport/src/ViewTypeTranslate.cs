@@ -6,12 +6,12 @@ namespace GARTEDOR.Report
     /// Static lookup from XtraCharts ViewType to a Chinese label shown when users choose a chart
     /// style; it holds no state.
     /// </summary>
-    public class ViewTypeTranslate
+    public static class ViewTypeTranslate
     {
         /// <summary>
         /// 将ViewType转换成对应的中文名
         /// </summary>
-        public static string GetViewTypeName(ViewType type)
+        public static string GetViewTypeName(this ViewType type)
         {
             // Each case returns directly, so order does not matter, but a type that appears in no
             // case falls to the empty default; add a case here whenever a new chart style should

@@ -270,7 +270,7 @@ namespace GARTEDOR.Report.Combined
             this.pnlBase.BeginInit();
             this.pnlBase.SuspendLayout();
             this.pnlGrid.BeginInit();
-            this.bindingSource.BeginInit();
+            ((ISupportInitialize)this.bindingSource).BeginInit();
             this.lblTitle.BeginInit();
             this.grdViewDetail.BeginInit();
             this.grdList.BeginInit();
@@ -860,7 +860,7 @@ namespace GARTEDOR.Report.Combined
             this.pnlBase.EndInit();
             this.pnlBase.ResumeLayout(false);
             this.pnlGrid.EndInit();
-            this.bindingSource.EndInit();
+            ((ISupportInitialize)this.bindingSource).EndInit();
             this.lblTitle.EndInit();
             this.grdViewDetail.EndInit();
             this.grdList.EndInit();

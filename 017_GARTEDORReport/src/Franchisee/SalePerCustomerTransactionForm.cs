@@ -154,7 +154,7 @@ namespace GARTEDOR.Report.Franchisee
                     }
                     else
                     {
-                        ControlUtil.ExportGrid(Text, grid);
+                        ControlUtil.ExportGrid(Text, grid, ControlUtil.ExportDocumentType.XLS);
                     }
                 }
             }

@@ -69,7 +69,7 @@ namespace GARTEDOR.Report.Sale
         public Sale006FormA(Object formParam)
         {
             InitializeComponent();
-            this.FormParam = formParam;
+            this.FormParam = formParam as FormParam;
             this.txtBillDate.DateSelectorType = DateSelectorType.本月;
 
             // In the shop subsystem the shop filter is fixed to the current shop and made
