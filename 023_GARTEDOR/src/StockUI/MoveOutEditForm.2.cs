@@ -34,7 +34,6 @@ namespace GARTEDOR.StockUI {
 
         #region 公有成員
 
-        private System.ComponentModel.IContainer components = null;
         public ActionType Action = ActionType.View;
         private bool isBatchTriggerDetailChanged = false;
         private Dictionary<string, Stock> dicStockQty = new Dictionary<string, Stock>();
@@ -53,6 +52,8 @@ namespace GARTEDOR.StockUI {
         #region 公有方法
         public MoveOutEditForm() {
             InitializeComponent();
+            this.ControlBox = false;
+            UIUtil.ImplUIFormat(this);
             this.gridViewDetail.InitNewRow += new InitNewRowEventHandler(gridView1_InitNewRow);
             this.gridViewDetail.FocusedRowChanged += new FocusedRowChangedEventHandler(gridViewDetail_FocusedRowChanged);
 

@@ -29,31 +29,6 @@ namespace GARTEDOR.StockUI
 	[ModuleInfo(ModuleName = "库存管理.调出单编辑", IsShowInMenu = false, IsPop = true, Image = "调出单")]
     public partial class MoveOutEditForm : BillBaseForm, IUIFormat, IStockRefInfoUser, IGoodsRefInfoUser
     {
-        public MoveOutEditForm()
-        {
-            InitializeComponent();
-            this.ControlBox = false;
-			UIUtil.ImplUIFormat(this);
-        }
-
-        public enum ActionType
-        {
-            //   制单，完整的可编辑的界面， 通过Add函数调用
-            Create=0,
-            //   修改，已经送出，可编辑的界面，通过Edit函数调用
-            Modify,
-            //   查看，只能查看，且权限受限, 通过View函数调用
-            View,
-            //   审核， 只能使用审核和退出两个按钮
-            Audit,
-            //   反审核， 只能使用反审核和退出两个按钮
-            AntiAudit,
-            //   取消， 只能使用取消和退出两个按钮
-            Cancel,
-            //   生成仓库出货单
-            Deliver
-        }
-
         #region 界面操作表现
         
         private void RefreshView(StoIoVO newVO)
@@ -82,9 +57,9 @@ namespace GARTEDOR.StockUI
 
         private void SetActionButton()
         {
-            // Create and Modify get the full set of editing buttons. Each other action shows only
+            // Add and Modify get the full set of editing buttons. Each other action shows only
             // its own command plus export and stock refresh.
-            if (Action == ActionType.Create || Action == ActionType.Modify)
+            if (Action == ActionType.Add || Action == ActionType.Modify)
             {
                 Toolbar.ShowOnly("Save", "DelRow", "Matrix", "ScanBarCode", "ImportExcel", "Export2Excel", "RefreshStock");
             }
