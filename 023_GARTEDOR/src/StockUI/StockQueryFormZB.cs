@@ -7,6 +7,7 @@ using GARTEDOR.BaseUI;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
 using GARTEDOR.BLL;
+using StockManager = GARTEDOR.BLL.StockManager;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.UtilityControls;

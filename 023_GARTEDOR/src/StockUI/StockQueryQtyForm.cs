@@ -14,6 +14,8 @@ namespace GARTEDOR.StockUI
     using GARTEDOR.SelectData;
     using GARTEDOR.BaseUI;
     using GARTEDOR.BLL;
+    using StockManager = GARTEDOR.BLL.StockManager;
+    using PROXY = GARTEDOR.RPC.PROXY;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Repository;
