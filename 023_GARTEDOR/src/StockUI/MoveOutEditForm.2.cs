@@ -23,6 +23,7 @@ using GARTEDOR.SelectData.SizCross;
 using GARTEDOR.SelectData.TempBackup;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;
+using StockManager = GARTEDOR.SelectData.StockManager;
 
 namespace GARTEDOR.StockUI {
     public partial class MoveOutEditForm : BillBaseForm, IUIFormat, IStockRefInfoUser, IGoodsRefInfoUser {
@@ -450,12 +451,12 @@ namespace GARTEDOR.StockUI {
 
             try {
                 StoIo newBill = null;
-                var backupFileName = TempBackup.NewFileName(ModuleName.部门采购, GARTEDOR.SelectData.TempBackup.ActionType.Add);
+                var backupFileName = TempBackup.NewFileName(ModuleName.调出单, GARTEDOR.SelectData.TempBackup.ActionType.新增);
                 // A backup copy of the bill is written before the server call and deleted only
                 // after the call succeeds. A failed call or an exception leaves the file behind so
                 // the input can be recovered through AddBackup or ModifyBackup.
                 TempBackup.Serialize(vo, backupFileName);
-                if (StoIoHandler.Insert(vo, ref newBill)) {
+                if (StoIoHandler.Insert(vo, out newBill)) {
                     TempBackup.Delete(backupFileName);
                     CommonTools.ShowMsg("保存成功！" + SimpleGuideForEdit);
                     SetViewState();
@@ -491,9 +492,9 @@ namespace GARTEDOR.StockUI {
         private void SaveModify() {
             try {
                 StoIo newBill = null;
-                var backupFileName = TempBackup.NewFileName(ModuleName.部门采购, GARTEDOR.SelectData.TempBackup.ActionType.Modify);
+                var backupFileName = TempBackup.NewFileName(ModuleName.调出单, GARTEDOR.SelectData.TempBackup.ActionType.修改);
                 TempBackup.Serialize(vo, backupFileName);
-                if (StoIoHandler.Update(vo, ref newBill)) {
+                if (StoIoHandler.Update(vo, out newBill)) {
                     TempBackup.Delete(backupFileName);
                     CommonTools.ShowMsg("保存成功！" + SimpleGuideForEdit);
                     SetViewState();

@@ -481,7 +481,7 @@ namespace GARTEDOR.StockUI
 		{
 			StoIoDetail stoIoDetail = this.DetailSource.Current as StoIoDetail;
 			string goodsId = stoIoDetail == null ? null : stoIoDetail.GoodsId;
-			GoodsRefInfoHelper helper = new GoodsRefInfoHelper(this, GoodsRefInfoType.ImageList, goodsId);
+			GoodsRefInfoHelper helper = new GoodsRefInfoHelper(this, GoodsRefInfoType.GoodsPhoto, goodsId);
 		}
 
 		[MethodProperty(MethodName = "库存参考", ParentItemName = "辅助", Sequence = 10.3)]
@@ -492,7 +492,7 @@ namespace GARTEDOR.StockUI
 			{
 				return;
 			}
-			GoodsRefInfoHelper helper = new GoodsRefInfoHelper(this, StockRefInfoType.StockRef, stoIoDetail.GoodsId, stoIoDetail.Color, stoIoDetail.SizeValue, stoIoDetail.Property1,stoIoDetail.Property2,stoIoDetail.Property3, vo.StoIo.InWarehouseId);
+			GoodsRefInfoHelper helper = new GoodsRefInfoHelper(this, StockRefInfoType.GoodsStockInfo, stoIoDetail.GoodsId, stoIoDetail.Color, stoIoDetail.SizeValue, stoIoDetail.Property1,stoIoDetail.Property2,stoIoDetail.Property3, vo.StoIo.InWarehouseId);
 		}
 		#endregion
 
@@ -637,7 +637,7 @@ namespace GARTEDOR.StockUI
 			{
 				if (CommonTools.Confirm("有明细数据存在,如果导入数据可能会造成重复商品出现，是否清空？")) this.vo.DetailList.Clear();
 			}
-			SelectData.SelectStoIoForm.Show(this, "验收入库单", ref stoio, "PI");
+			SelectData.SelectStoIoForm.Show(this, "验收入库单", out stoio, "PI");
 			if (stoio == null) return;
 			using (WaitDialogForm waitDialogForm = new WaitDialogForm())
 			{

@@ -13,7 +13,6 @@ using GARTEDOR.RPC;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.SelectData;
-using GARTEDOR.SelectData.SizeCross;
 using GARTEDOR.SelectData.SizCross;
 using GARTEDOR.MOD;
 using GARTEDOR.MOD.LinQ;
@@ -343,7 +342,7 @@ namespace GARTEDOR.StockUI
                 source.ForReverse(
                 delegate(StoIoDetailView view)
                 {
-                    if (view.SizeCrossList.Sum() == 0)
+                    if (view.SubTotal == 0)
                     {
                         source.Remove(view);
                     }
@@ -354,7 +353,7 @@ namespace GARTEDOR.StockUI
             string message = "";
             // If the lines cannot be shown as a size grid, a warning is shown and the form falls
             // back to the detail tab. The grid source is left untouched.
-            if (!StoIoUtil.ValidSizeMode(this.vo.DetailList, source, ref message))
+            if (!StoIoUtil.ValidSizeMode(this.vo.DetailList, source, out message))
             {
                 CommonTools.ShowWarning(message);
                 this.style = DisplayStyle.Detail;

@@ -10,6 +10,7 @@ using GARTEDOR.BaseUI;
 using GARTEDOR.MOD;
 using GARTEDOR.SelectData;
 using GARTEDOR.Report;
+using SizeCross = GARTEDOR.SelectData.SizeCross;
 
 namespace GARTEDOR.StockUI
 {
