@@ -23,6 +23,7 @@ using GARTEDOR.SelectData.SizCross;
 using GARTEDOR.SelectData.TempBackup;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;
+using StockManager = GARTEDOR.SelectData.StockManager;
 
 namespace GARTEDOR.StockUI {
     public partial class MoveOutEditForm : BillBaseForm, IUIFormat, IStockRefInfoUser, IGoodsRefInfoUser {
@@ -34,7 +35,6 @@ namespace GARTEDOR.StockUI {
 
         #region 公有成員
 
-        private System.ComponentModel.IContainer components = null;
         public ActionType Action = ActionType.View;
         private bool isBatchTriggerDetailChanged = false;
         private Dictionary<string, Stock> dicStockQty = new Dictionary<string, Stock>();
@@ -53,6 +53,8 @@ namespace GARTEDOR.StockUI {
         #region 公有方法
         public MoveOutEditForm() {
             InitializeComponent();
+            this.ControlBox = false;
+            UIUtil.ImplUIFormat(this);
             this.gridViewDetail.InitNewRow += new InitNewRowEventHandler(gridView1_InitNewRow);
             this.gridViewDetail.FocusedRowChanged += new FocusedRowChangedEventHandler(gridViewDetail_FocusedRowChanged);
 
@@ -449,12 +451,12 @@ namespace GARTEDOR.StockUI {
 
             try {
                 StoIo newBill = null;
-                var backupFileName = TempBackup.NewFileName(ModuleName.部门采购, GARTEDOR.SelectData.TempBackup.ActionType.Add);
+                var backupFileName = TempBackup.NewFileName(ModuleName.调出单, GARTEDOR.SelectData.TempBackup.ActionType.新增);
                 // A backup copy of the bill is written before the server call and deleted only
                 // after the call succeeds. A failed call or an exception leaves the file behind so
                 // the input can be recovered through AddBackup or ModifyBackup.
                 TempBackup.Serialize(vo, backupFileName);
-                if (StoIoHandler.Insert(vo, ref newBill)) {
+                if (StoIoHandler.Insert(vo, out newBill)) {
                     TempBackup.Delete(backupFileName);
                     CommonTools.ShowMsg("保存成功！" + SimpleGuideForEdit);
                     SetViewState();
@@ -490,9 +492,9 @@ namespace GARTEDOR.StockUI {
         private void SaveModify() {
             try {
                 StoIo newBill = null;
-                var backupFileName = TempBackup.NewFileName(ModuleName.部门采购, GARTEDOR.SelectData.TempBackup.ActionType.Modify);
+                var backupFileName = TempBackup.NewFileName(ModuleName.调出单, GARTEDOR.SelectData.TempBackup.ActionType.修改);
                 TempBackup.Serialize(vo, backupFileName);
-                if (StoIoHandler.Update(vo, ref newBill)) {
+                if (StoIoHandler.Update(vo, out newBill)) {
                     TempBackup.Delete(backupFileName);
                     CommonTools.ShowMsg("保存成功！" + SimpleGuideForEdit);
                     SetViewState();
