@@ -55,7 +55,7 @@ namespace GARTEDOR.BaseDocumentUI
                 frm.lblTitle.Caption = "加盟商资料新增";
                 if (frm.ShowDialog(owner) == DialogResult.OK)
                 {
-                    if (handler != null) handler(RefreshUIType.Add, frm._Franchisee);
+                    if (handler != null) handler(RefreshUIType.New, frm._Franchisee);
                 }
             }
         }
@@ -73,7 +73,7 @@ namespace GARTEDOR.BaseDocumentUI
                 frm._SaveSuccessMsg = "保存成功。";
                 if (frm.ShowDialog(owner) == DialogResult.OK)
                 {
-                    if (handler != null) handler(RefreshUIType.Modify, frm._Franchisee);
+                    if (handler != null) handler(RefreshUIType.Update, frm._Franchisee);
                 }
             }
         }

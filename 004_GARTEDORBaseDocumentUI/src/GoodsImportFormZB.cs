@@ -1,4 +1,5 @@
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.Utils;
 using System;
 using System.Collections.Generic;
 using System.Data;

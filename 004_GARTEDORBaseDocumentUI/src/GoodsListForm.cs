@@ -13,6 +13,7 @@ namespace GARTEDOR.BaseDocumentUI
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraTreeList.Columns;
     using DevExpress.XtraTreeList.Nodes;
+    using DevExpress.XtraTreeList;
     using System.Data;
     using GARTEDOR.RPC.OffLine.Downloader;
     using GARTEDOR.LocalDataAccess;
@@ -1198,7 +1199,7 @@ namespace GARTEDOR.BaseDocumentUI
             // 
             // ImageList16
             // 
-            this.ImageList16.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("ImageList16.ImageStream")));
+            this.ImageList16.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ImageList16.ImageStream")));
             this.ImageList16.Images.SetKeyName(0, "(07,42).png");
             this.ImageList16.Images.SetKeyName(1, "(08,33).png");
             this.ImageList16.Images.SetKeyName(2, "(10,35).png");

@@ -105,7 +105,7 @@ namespace GARTEDOR.BaseDocumentUI
         {
             GARTEDOR.RPC.GoodsTypeRequest request
                         = new GARTEDOR.RPC.GoodsTypeRequest();
-            request.Action = GARTEDOR.RPC.Actions.Add;
+            request.Action = GARTEDOR.RPC.Actions.Insert;
             request.GoodsType = this.goodsType;
             GARTEDOR.RPC.Response<GARTEDOR.MOD.GoodsType> response
                 = GARTEDOR.RPC.Rpc.Call<GARTEDOR.MOD.GoodsType>(request);

@@ -150,7 +150,7 @@ namespace GARTEDOR.BaseDocumentUI
                                 return;
                             }
                         }
-                        "条码资料保存成功！".ShowTips();
+                        CommonTools.ShowMsg("条码资料保存成功！");
                         SetViewState();
                     }
                 }

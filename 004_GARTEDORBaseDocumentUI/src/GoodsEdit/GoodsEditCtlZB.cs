@@ -24,6 +24,12 @@ namespace GARTEDOR.BaseDocumentUI.GoodsEdit
         private Goods goods_bak = new Goods();
         private GoodsBizProperty bizProperty_bak = new GoodsBizProperty();
         private GoodsJewelry goodsJewelry_bak = new GoodsJewelry();
+        private Goods goods;
+        private GoodsBizProperty bizProperty;
+        private GoodsJewelry goodsJewelry;
+        private ActionType _action;
+        private bool _isSelfGoods;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage;
         # endregion
 
         #region - 构造函数 -
@@ -669,7 +675,7 @@ namespace GARTEDOR.BaseDocumentUI.GoodsEdit
         {
             // The number of decimal places comes from the price format setting and applies to all
             // five price editors.
-            int digits = Global.BizParamConfig.FormatPrice;
+            string digits = Global.BizParamConfig.FormatPrice;
             FormatHelper.KeepDecimalDigits(digits, spinHangPrice, spinPurchPrice, spinWholeSalePrice, spinRetailPrice, spinVipPrice);
         }
         #endregion

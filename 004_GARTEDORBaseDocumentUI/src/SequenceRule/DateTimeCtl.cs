@@ -6,7 +6,7 @@ namespace GARTEDOR.BaseDocumentUI.SequenceRule
     /// 年月日控件
     /// </summary>
     [System.ComponentModel.ToolboxItem(false)]
-    public class DateTimeCtl : GARTEDOR.BaseUI.RuleCtl
+    public class DateTimeCtl : RuleCtl
     {
         private GARTEDOR.UtilityControls.LabelEx lblTitle;
         private GARTEDOR.UtilityControls.CheckEditEx chk0;
@@ -16,7 +16,7 @@ namespace GARTEDOR.BaseDocumentUI.SequenceRule
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.ComboBoxEdit cmbFormat;
         // 拖拽控件辅助
-        private BaseUI.CtlDragHelper helper = new BaseUI.CtlDragHelper();
+        private CtlDragHelper helper = new CtlDragHelper();
         public DateTimeCtl()
         {
             InitializeComponent();

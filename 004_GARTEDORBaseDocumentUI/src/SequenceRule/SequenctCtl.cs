@@ -6,7 +6,7 @@ namespace GARTEDOR.BaseDocumentUI.SequenceRule
     /// 流水号控件
     /// </summary>
     [System.ComponentModel.ToolboxItem(false)]
-    public class SequenctCtl : GARTEDOR.BaseUI.RuleCtl
+    public class SequenctCtl : RuleCtl
     {
         #region - 组件设计 -
 
@@ -23,7 +23,7 @@ namespace GARTEDOR.BaseDocumentUI.SequenceRule
         private DevExpress.XtraEditors.TextEdit txtChar;
 
         // 拖拽控件辅助
-        private BaseUI.CtlDragHelper helper = new BaseUI.CtlDragHelper();
+        private CtlDragHelper helper = new CtlDragHelper();
         /// <summary>
         /// Fills the length list with 2 through 8 and binds lblTitle as the drag handle, which the
         /// SizeAll cursor on lblTitle also indicates.

@@ -154,7 +154,7 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
 
             // Takes one size group per distinct size-group id. Rows that are null or lack an
             // article number or group id are skipped, and so are groups with no sizes.
-            result = hostSource.Select(o =>
+            result = hostSource.Select<object, string[]>(o =>
             {
                 return false == ReferenceEquals(o, null)
 

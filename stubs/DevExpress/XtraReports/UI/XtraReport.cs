@@ -290,6 +290,11 @@ namespace DevExpress.XtraReports.UI
             return queue;
         }
 
+        /// <summary>A saved layout is in the library's own format, which the stand-in doesn't read: the report keeps the bands it was built with.</summary>
+        public void LoadLayout(System.IO.Stream stream)
+        {
+        }
+
         public void ShowPreview()
         {
             using (PrintPreviewDialog dlg = new PrintPreviewDialog())
