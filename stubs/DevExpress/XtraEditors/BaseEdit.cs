@@ -25,6 +25,8 @@ namespace DevExpress.XtraEditors
         protected BaseEdit()
         {
             SetStyle(ControlStyles.Selectable, false);
+            // Editors may be given a transparent back colour (a check box over a coloured panel).
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
         /// <summary>The editor's settings; an editor made by RepositoryItem.CreateEditor shares the item it was made from.</summary>
