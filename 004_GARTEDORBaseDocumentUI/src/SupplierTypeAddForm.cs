@@ -153,7 +153,7 @@ namespace GARTEDOR.BaseDocumentUI
                 {
                     // Listeners are told about the new entry only after a successful insert, and
                     // they receive the updated object.
-                    this.dataChanged(supplierType, ActionEnum.ADD);
+                    this.dataChanged(supplierType, ActionEnum.Add);
                 }
 
                 // Clearing the flag after a successful save lets the close that follows in Save go
