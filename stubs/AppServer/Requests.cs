@@ -10,7 +10,7 @@ using GARTEDOR.RPC.SYS;
 
 namespace GARTEDOR.AppServer
 {
-    public class Requests
+    public partial class Requests
     {
         private class Session
         {
@@ -73,6 +73,8 @@ namespace GARTEDOR.AppServer
                 db.Insert("error_log", ((ErrorLogRequest)request).ErrorLog, null);
                 return true;
             }
+            object pending;
+            if (HandlePending(request, identity, out pending)) return pending;
             throw new NotSupportedException("替身服务器尚不处理 " + request.GetType().Name);
         }
 
