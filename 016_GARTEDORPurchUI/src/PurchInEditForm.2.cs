@@ -14,7 +14,6 @@ using GARTEDOR.UtilityControls;
 
 namespace GARTEDOR.PurchUI
 {
-    [ModuleInfo(ModuleName = "采购管理.入库验收单编辑", IsShowInMenu = false, IsPop = true)]
     public partial class PurchInEditForm : BillBaseForm, IUIFormat, IGoodsRefInfoUser, IGoodsOrderPerformUser
     {
     }

@@ -20,7 +20,6 @@ namespace GARTEDOR.PurchUI
 	public partial class PurchInEditForm : BillBaseForm,IGoodsRefInfoUser, IGoodsOrderPerformUser, IUIFormat
 	{
 
-		private System.ComponentModel.IContainer components = null;
 		#region 全局变量
 		//是否需要重新刷新列表。
 		private bool RefreshList = true;
@@ -144,7 +143,7 @@ namespace GARTEDOR.PurchUI
 			{
 				// Selecting a purchase order starts a fresh receipt from it. dataChangedHandler is
 				// null because no list callback applies here.
-				if (SelectPurOrderForm.Show(this, GARTEDOR.MOD.PurchOrderType.OldSale, out order))
+				if (SelectPurOrderForm.Show(this, new GARTEDOR.MOD.PurchOrderType(), out order))
 				{
 					Receive(order, null);
 					GridStyleController.IsAutoAddNew = true;

@@ -38,7 +38,7 @@ namespace GARTEDOR.PurchUI
             }
 
             StoIo savedVO = null;
-            if (StoIoHandler.Insert(vo, ref savedVO))
+            if (StoIoHandler.Insert(vo, out savedVO))
             {
                 CommonTools.ShowMsg("保存成功！\r\n\r\n\r\n提示：\r\n保存后，只影响库存的待收货数量，只有在审核后，才形成正式的库存数据。");
 
@@ -76,7 +76,7 @@ namespace GARTEDOR.PurchUI
         private void SaveModify()
         {
             StoIo savedVO = null;
-            if (StoIoHandler.Update(vo, ref savedVO))
+            if (StoIoHandler.Update(vo, out savedVO))
             {
                 CommonTools.ShowMsg("保存成功！\r\n\r\n\r\n提示：\r\n保存后，只影响库存的待收货数量，只有在审核后，才形成正式的库存数据。");
                 SetViewState();

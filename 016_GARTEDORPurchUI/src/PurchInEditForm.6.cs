@@ -14,6 +14,7 @@ using GARTEDOR.SelectData.SizeCross;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.BaseUI;
+using StoIoModeConvert = GARTEDOR.SelectData.SizCross.StoIoModeConvert;
 
 namespace GARTEDOR.PurchUI
 {

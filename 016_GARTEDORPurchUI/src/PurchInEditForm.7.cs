@@ -499,7 +499,7 @@ namespace GARTEDOR.PurchUI
                         var arry = GARTEDOR.SelectData.SizeCross.DB._Instance.GetColor(src.GoodsNoOfGoods);
 
                         QUERY.ForEach<string>(arry,
-                            new ActionAndIndex<string>(delegate(string varColorValue, int idx)
+                            new GARTEDOR.MOD.ActionAndIndex<string>(delegate(string varColorValue, int idx)
                             {
                             }));
 

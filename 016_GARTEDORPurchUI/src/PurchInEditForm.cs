@@ -249,31 +249,14 @@ namespace GARTEDOR.PurchUI
         /// Delegate field for the goods-reference workflow; it stays null unless a handler is
         /// assigned, so it must be checked before being invoked.
         /// </summary>
-        private NewGoodsIdHandler newGoodsIdHandler;
+        private NewGoodsIdHandler gu;
         /// <summary>
         /// Delegate field for the purchase-order-performance workflow; like the goods handler it is
         /// null until assigned.
         /// </summary>
-        private NewOrderDetailIdHandler newOrderDetailIdHandler;
+        private NewOrderDetailIdHandler gv;
 
         #endregion 变量结束
 
-        #region Dispose
-        /// <summary>
-        /// Releases the designer-created component container only when disposing is true, because
-        /// managed objects must not be touched from a finalizer. The base call comes last so the
-        /// form's own resources are released before the base class tears down its controls.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            // components is null when the designer added no non-visual components, so this check
-            // avoids a null dereference.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-        #endregion
     }
 }

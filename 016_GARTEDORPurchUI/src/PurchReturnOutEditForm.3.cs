@@ -141,7 +141,6 @@ namespace GARTEDOR.PurchUI
 
         #region 资源绑定
 
-        public StoIoVO vo;
         private void BindUI()
         {
             // 绑定数据源找不到跳转必须重新绑定数据源

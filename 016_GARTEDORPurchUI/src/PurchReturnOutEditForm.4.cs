@@ -13,6 +13,7 @@ namespace GARTEDOR.PurchUI
     using System.Text;
     using System.Windows.Forms;
     using GARTEDOR.BaseUI;
+    using StockManager = GARTEDOR.SelectData.StockManager;
     using GARTEDOR.BLL;
     using GARTEDOR.CommonData;
     using GARTEDOR.MOD;
@@ -174,15 +175,15 @@ namespace GARTEDOR.PurchUI
             bool isNewRow = false;
             switch (type)
             {
-                case ScanBarcodeType.ScanBarCode:
-                case ScanBarcodeType.ScanLabelCode:
+                case ScanBarcodeType.ByGoodsNo:
+                case ScanBarcodeType.ByMainBarcodeNo:
                 {
                     newDetail = this.NewDetail();
                     newDetail.Changed += new StoIoDetail.ChangedHandler(this.Detail_Changed);
                     newDetail.GoodsNoOfGoods = barcode.GoodsNoOfG;
                     break;
                 }
-                case ScanBarcodeType.ScanLabeRowlCode:
+                case ScanBarcodeType.ByAssBarcode:
                 {
                     StoIoDetail existRow;
                     // When IsExist finds a match, isNewRow is true and ScanQty is added to the
@@ -578,6 +579,36 @@ namespace GARTEDOR.PurchUI
         private void DetailSource_PositionChanged(object sender, EventArgs e)
         {
             this.RaiseNewGoodsIdEvent();
+        }
+
+        public event NewGoodsIdHandler NewGoodsIdEvent
+        {
+            add
+            {
+                iGoodsIdHandler += value;
+            }
+            remove
+            {
+                iGoodsIdHandler -= value;
+            }
+        }
+
+        public event NewOrderDetailIdHandler NewOrderDetailIdEvent
+        {
+            add
+            {
+                iOrderDetailIdHandler += value;
+            }
+            remove
+            {
+                iOrderDetailIdHandler -= value;
+            }
+        }
+
+        private void RaiseNewGoodsIdEvent()
+        {
+            if (iGoodsIdHandler != null && DetailSource.Current != null) iGoodsIdHandler(((StoIoDetail)DetailSource.Current).GoodsId);
+            if (iOrderDetailIdHandler != null && DetailSource.Current != null) iOrderDetailIdHandler(((StoIoDetail)DetailSource.Current).DetailId);
         }
 
         private void Detail_Changed(StoIoDetail src, StoIoDetail.EventFlag flag)

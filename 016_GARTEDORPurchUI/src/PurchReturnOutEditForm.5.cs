@@ -13,6 +13,7 @@ using GARTEDOR.MOD.LinQ;
 
 using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BaseUI;
+using StoIoModeConvert = GARTEDOR.SelectData.SizCross.StoIoModeConvert;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -182,7 +183,7 @@ namespace GARTEDOR.PurchUI
                         }
                         if (barcodes.Any(c => c.SizeValue == sizeValue))
                         {
-                            int index = gridViewSize.Columns.Find(delegate(GridColumn col)
+                            GridColumn index = gridViewSize.Columns.Find(delegate(GridColumn col)
                             {
                                 return col.FieldName.IndexOf("Property_") > -1 && int.Parse(col.FieldName.Substring(col.FieldName.LastIndexOf("_") + 1)) == propIdx;
                             });
@@ -191,7 +192,7 @@ namespace GARTEDOR.PurchUI
                             // FocusedColumn assignment.
                             gridViewSize.FocusedRowHandle = gridViewSize.FocusedRowHandle;
                             gridViewSize.FocusedRowHandle = gridViewSize.FocusedRowHandle;
-                            gridViewSize.FocusedColumn = gridViewSize.Columns[index];
+                            gridViewSize.FocusedColumn = index;
                             break;
                         }
                         propIdx++;
@@ -322,7 +323,7 @@ namespace GARTEDOR.PurchUI
                     StoIoDetailView detail = gridViewSize.GetRow(e.RowHandle) as StoIoDetailView;
                     detail.BillId = this.vo.StoIo.BillId;
                     detail.DetailId = Sequence.NewKey();
-                    detail.TaxRate = BizParamConfig.TaxRate;
+                    detail.TaxRate = Global.BizParamConfig.TaxRate;
                     DetailSource_PositionChanged(null, null);
                     detail.Changed -= new StoIoDetail.ChangedHandler(Detail_Changed_For_Size);
                     detail.Changed += new StoIoDetail.ChangedHandler(Detail_Changed_For_Size);
@@ -332,7 +333,7 @@ namespace GARTEDOR.PurchUI
 
             // When Property1 is not used, its column is absent, so the fixed-column boundary
             // shifts left by one.
-            offSet += BizParamConfig.UseProperty1 ? 0 : -1;
+            offSet += Global.BizParamConfig.UseProperty1 ? 0 : -1;
         }
         #endregion
 
@@ -432,14 +433,14 @@ namespace GARTEDOR.PurchUI
                                 ReDrawGridHeader();
                                 ///强制重定位,用goodsId做参数防止因多种商品导致无法定位的问题
                                 int idx = -1;
-                                ((StoIoDetailViewList)this.gridControl2.DataSource).ForEach((data, index) =>
+                                QUERY.ForEach<StoIoDetailView>((StoIoDetailViewList)this.gridControl2.DataSource, (data, index) =>
                                 {
                                     if (data.GoodsNoOfGoods == src.GoodsNoOfGoods && data.Color == src.Color && data.Property1 == src.Property1)
                                     {
                                         idx = index;
-                                        return true;
+                                        return false;
                                     }
-                                    return false;
+                                    return true;
                                 });
                                 FixedPosition(idx, src.GoodsNoOfGoods, src.Color, src.Property1);
                             }

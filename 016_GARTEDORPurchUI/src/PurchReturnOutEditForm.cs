@@ -15,7 +15,6 @@ using GARTEDOR.UtilityControls;
 
 namespace GARTEDOR.PurchUI
 {
-    [ModuleInfo(ModuleName = "采购管理.编辑采购退货单", IsShowInMenu = false, IsPop = true)]
     public partial class PurchReturnOutEditForm : BillBaseForm
         , IGoodsRefInfoUser, IGoodsOrderPerformUser, IUIFormat
     {

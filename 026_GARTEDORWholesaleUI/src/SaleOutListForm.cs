@@ -17,6 +17,7 @@ namespace GARTEDOR.WholesaleUI
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using GARTEDOR.BaseDocumentUI;
+    using GARTEDOR.BaseUI;
     using GARTEDOR.BaseUI.Report;
     using GARTEDOR.BLL;
     using GARTEDOR.CommonData;
