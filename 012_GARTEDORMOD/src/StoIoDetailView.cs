@@ -202,6 +202,12 @@ namespace GARTEDOR.MOD
             get { return _XsVipRefId; }
             set { _XsVipRefId = value; }
         }
+        private int _NotWFlag;
+        public int NotWFlag
+        {
+            get { return _NotWFlag; }
+            set { _NotWFlag = value; }
+        }
         public double HangPriceAmtForView { get { return this.HangPriceOfGoods * this.SubTotal; } }
         public double SaleAmountForView { get { return this.SalePrice * this.SubTotal; } }
         public double AmountForView { get { return this.Price * this.SubTotal; } }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 namespace GARTEDOR.MOD
 {
@@ -6,6 +7,7 @@ namespace GARTEDOR.MOD
     public class StoIoViewVO : IEditableObject, INotifyPropertyChanged
     {
         private StoIoDetailViewList detailListView;
+        private StoIo stoIo;
         [NonSerialized]
         private StoIoViewVO bak;
         [NonSerialized]
@@ -48,6 +50,14 @@ namespace GARTEDOR.MOD
             }
         }
 
+        /// <summary>
+        /// 单据主表（尺码横排打印的表头）
+        /// </summary>
+        public StoIo StoIo
+        {
+            get { return stoIo; }
+        }
+
         #endregion Properties
 
         #region Methods
@@ -61,6 +71,15 @@ namespace GARTEDOR.MOD
         public void Copy(StoIoViewVO src)
         {
             detailListView = src.detailListView;
+        }
+
+        /// <summary>
+        /// 由单据生成尺码横排的明细：每个货号、属性1、颜色一行，尺码按 sizeGroup 中的顺序成列
+        /// </summary>
+        public void Copy(StoIoVO vo, IDictionary<string, string[]> sizeGroup, IDictionary<string, string[]> colorGroup, IDictionary<string, string> colorDic)
+        {
+            stoIo = vo.StoIo;
+            DetailListView = StoIoModeConvert2.ToViewListByStyle(vo.DetailList, colorGroup, sizeGroup, colorDic, DisplayStyle.尺码横排);
         }
 
         void IEditableObject.BeginEdit()

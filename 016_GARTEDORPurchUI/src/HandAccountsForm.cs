@@ -540,7 +540,7 @@ namespace GARTEDOR.PurchUI
             lblTitle.Focus();
 
             string valMsg;
-            DevExpress.XtraEditors.BaseEdit editor;
+            string editor;
             // Checks run in order: Verify, then supplier, then amount, then open month. Each of
             // the first three focuses the offending editor; the month check focuses nothing.
             if (!payable.Verify(out editor, out valMsg))

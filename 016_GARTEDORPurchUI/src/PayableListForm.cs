@@ -934,7 +934,7 @@ namespace GARTEDOR.PurchUI
 		private void Query()
 		{
 			GARTEDOR.RPC.PayableQueryRequest requestQuery = GetQueryRequest<GARTEDOR.RPC.PayableQueryRequest>();
-			requestQuery.ActionMode = GARTEDOR.RPC.PayableQueryRequest.ActionType.Query;
+			requestQuery.ActionMode = GARTEDOR.RPC.PayableQueryRequest.ActionType.query;
             if (chkCC.Checked == true)
             {
                 // "CC" is the voided state flag. Setting StrCC tells the server to leave voided

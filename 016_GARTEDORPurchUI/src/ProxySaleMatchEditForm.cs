@@ -184,7 +184,7 @@ namespace GARTEDOR.PurchUI
         private void btnSupplier_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             Supplier supplier;
-            if (SelectSupplierForm.Get(SupplierUsage.Self, out supplier))
+            if (SelectSupplierForm.Get(out supplier))
             {
                 vo.ProxySaleMatch.SupplierId = supplier.SupplierId;
                 vo.ProxySaleMatch.SupplierNameOfSupplier = supplier.SupplierName;
@@ -206,7 +206,10 @@ namespace GARTEDOR.PurchUI
             {
                 // The selection form fills vo.PaymentList and useAmount directly through its out
                 // parameters, even when the user cancels.
-                if (SelectPaymentForm.Get(this, vo.ProxySaleMatch.SupplierId, vo.DetailList2, out vo.PaymentList, out useAmount))
+                PaymentList paymentList;
+                bool selected = SelectPaymentForm.Get(this, vo.ProxySaleMatch.SupplierId, vo.DetailList2, out paymentList, out useAmount);
+                vo.PaymentList = paymentList;
+                if (selected)
                 {
                     // The lines are sorted by FlowId first, so the allocation in MatchDetailAmount
                     // fills the lowest FlowId first.

@@ -673,17 +673,17 @@ namespace GARTEDOR.PurchUI
             dsDate.DateSelectorType = DateSelectorType.ThisMonth;
             SetActionStatus();
 
-            Response<MatchStateList> response = Rpc.Call<MatchStateList>(new PayMatchRequest() { ActionMode = PayMatchRequest.Action.GetMatchStateList });
+            Response<MatchedStateList> response = Rpc.Call<MatchedStateList>(new PayMatchRequest() { ActionMode = PayMatchRequest.Action.GetMatchStateList });
             if (response.IsDone)
             {
                 // The blank first item lets the user clear the status filter and query all
                 // statuses.
                 cbStatusFlag.Properties.Items.Add(new ImageComboBoxItem());
-                foreach (MatchState state in response.Value)
+                foreach (MatchedState state in response.Value)
                 {
                     ImageComboBoxItem item = new ImageComboBoxItem();
-                    item.Value = state.StatusFlag;
-                    item.Description = state.Description;
+                    item.Value = state.StateFlag;
+                    item.Description = state.StateName;
                     cbStatusFlag.Properties.Items.Add(item);
                 }
             }

@@ -139,7 +139,7 @@ namespace GARTEDOR.PurchUI
             // If validation fails, style has already been set to Size above, so it is set back to
             // Detail and the detail tab is selected again. The size grid keeps its old data
             // source.
-            if (!StoIoUtil.ValidSizeMode(vo.DetailList, source, ref message))
+            if (!StoIoUtil.ValidSizeMode(vo.DetailList, source, out message))
             {
                 CommonTools.ShowWarning(message);
                 style = DisplayStyle.Detail;

@@ -372,7 +372,7 @@ namespace GARTEDOR.PurchUI
                 string strMsg = string.Empty;
                 // The horizontal-size layout is checked first; if the lines do not fit it, the
                 // warning is shown and nothing prints.
-                if (!StoIoUtil.ValidSizeMode(model.DetailList, newModel.DetailListView, ref strMsg))
+                if (!StoIoUtil.ValidSizeMode(model.DetailList, newModel.DetailListView, out strMsg))
                 {
                     CommonTools.ShowWarning(strMsg);
                     return;

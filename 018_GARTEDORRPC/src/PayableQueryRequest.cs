@@ -10,7 +10,9 @@ namespace GARTEDOR.RPC
         {
             loadData,
 
-            query
+            query,
+            // 应付账单状态列表
+            GetStateList
         }
 
         public ActionType ActionMode;

@@ -24,7 +24,8 @@ namespace GARTEDOR.RPC
         public enum ActionType
         {
             LoadData,//加载数据
-            Save//保存
+            Save,//保存
+            Query//立账单据类型
         }
     }
     #endregion PayableRequest

@@ -587,7 +587,7 @@ namespace GARTEDOR.WholesaleUI
         private void FillCombox()
         {
             GARTEDOR.RPC.Response<GARTEDOR.MOD.DataPack> response
-                = GARTEDOR.RPC.Rpc.Call<GARTEDOR.MOD.DataPack>(new GARTEDOR.RPC.ReceivedRequest { ActionMode = GARTEDOR.RPC.ReceivedRequest.ActionType.GetLists });
+                = GARTEDOR.RPC.Rpc.Call<GARTEDOR.MOD.DataPack>(new GARTEDOR.RPC.ReceivedRequest { ActionMode = GARTEDOR.RPC.ReceivedRequest.ActionType.GetBillTypeListAndPaymentTypeList });
             if (response.IsDone)
             {
                 int index = 0;

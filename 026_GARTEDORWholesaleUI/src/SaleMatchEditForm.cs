@@ -959,7 +959,10 @@ namespace GARTEDOR.WholesaleUI
                 double amount;
                 // The receipts already linked in DetailList2 are passed in so the picker can show
                 // prior choices. On confirm the chosen list replaces vo.ReceivedList.
-                if (SelectReceivedForm.Get(this, vo.ReceiveMatch.CustomerId, vo.DetailList2, out vo.ReceivedList, out amount))
+                ReceivedList receivedList;
+                bool selected = SelectReceivedForm.Get(this, vo.ReceiveMatch.CustomerId, vo.DetailList2, out receivedList, out amount);
+                vo.ReceivedList = receivedList;
+                if (selected)
                 {
                     vo.ReceiveMatch.PaymentAmount = amount;
                     vo.ReceiveMatch.MatcheAmount = 0;

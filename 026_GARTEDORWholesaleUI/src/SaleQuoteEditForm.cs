@@ -394,7 +394,7 @@ namespace GARTEDOR.WholesaleUI
             vo.SaleQuote.CreatedBy = Global.User.EmpName;
             vo.SaleQuote.CreatedTime = Global.Now;
 
-            Response<SaleQuoteVO> response = Rpc.Call(new SaleQuoteRequest()
+            Response<SaleQuoteVO> response = Rpc.Call<SaleQuoteVO>(new SaleQuoteRequest()
             { SaleQuoteVO = vo, ActionMode = SaleQuoteRequest.ActionType.Insert });
             if (response.IsDone)
             {
@@ -434,7 +434,7 @@ namespace GARTEDOR.WholesaleUI
             vo.SaleQuote.UpdatedBy = Global.User.EmpName;
             vo.SaleQuote.UpdatedTime = Global.Now;
 
-            Response<SaleQuoteVO> response = Rpc.Call(new SaleQuoteRequest()
+            Response<SaleQuoteVO> response = Rpc.Call<SaleQuoteVO>(new SaleQuoteRequest()
             { SaleQuoteVO = vo, ActionMode = SaleQuoteRequest.ActionType.Update });
             if (response.IsDone)
             {
@@ -469,7 +469,7 @@ namespace GARTEDOR.WholesaleUI
             AcceptChanges();
             vo.SaleQuote.BillStateFlag = "OP";
             vo.SaleQuote.StateNameOfO = "已审核";
-            Response<SaleQuoteVO> response = Rpc.Call(new SaleQuoteRequest()
+            Response<SaleQuoteVO> response = Rpc.Call<SaleQuoteVO>(new SaleQuoteRequest()
             {
                 SaleQuote = vo.SaleQuote,
                 ActionMode = SaleQuoteRequest.ActionType.Audit
@@ -520,7 +520,7 @@ namespace GARTEDOR.WholesaleUI
             vo.SaleQuote.BillStateFlag = "NA";
             vo.SaleQuote.StateNameOfO = "未审核";
 
-            Response<SaleQuoteVO> response = Rpc.Call(new SaleQuoteRequest()
+            Response<SaleQuoteVO> response = Rpc.Call<SaleQuoteVO>(new SaleQuoteRequest()
             {
                 SaleQuote = vo.SaleQuote,
                 ActionMode = SaleQuoteRequest.ActionType.UnAudit
@@ -562,7 +562,7 @@ namespace GARTEDOR.WholesaleUI
             vo.SaleQuote.AuditedTime = Global.Now;
             vo.SaleQuote.BillStateFlag = "CC";
             vo.SaleQuote.StateNameOfO = "已作废";
-            Response<SaleQuoteVO> response = Rpc.Call(new SaleQuoteRequest()
+            Response<SaleQuoteVO> response = Rpc.Call<SaleQuoteVO>(new SaleQuoteRequest()
             {
                 SaleQuote = vo.SaleQuote,
                 ActionMode = SaleQuoteRequest.ActionType.Cancel
@@ -776,7 +776,7 @@ namespace GARTEDOR.WholesaleUI
 
                 // Verify may set msg; the failing row is focused so the message matches the
                 // selection.
-                if (!d.Verify(ref msg))
+                if (!d.Verify(out msg))
                 {
                     gridView1.FocusedRowHandle = i;
                     return false;

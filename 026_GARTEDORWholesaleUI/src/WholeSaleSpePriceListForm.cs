@@ -602,7 +602,7 @@ namespace GARTEDOR.WholesaleUI
             this.panelControl1 = new PanelControl();
             this.dateSelector = new DateSelector();
             this.labelEx6 = new LabelEx();
-            this.bindingSource.BeginInit();
+            ((ISupportInitialize)this.bindingSource).BeginInit();
             this.pnlBase.BeginInit();
             this.pnlBase.SuspendLayout();
             this.lblTitle.BeginInit();
@@ -1008,7 +1008,7 @@ namespace GARTEDOR.WholesaleUI
             base.ClientSize = new Size(0x390, 0x228);
             base.Name = "WholeSaleSpePriceListForm";
             this.Text = "批发特价表";
-            this.bindingSource.EndInit();
+            ((ISupportInitialize)this.bindingSource).EndInit();
             this.pnlBase.EndInit();
             this.pnlBase.ResumeLayout(false);
             this.lblTitle.EndInit();
