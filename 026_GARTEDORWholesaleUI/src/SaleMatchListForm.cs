@@ -1,0 +1,176 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using GARTEDOR.BaseUI;
+using GARTEDOR.CommonData;
+using GARTEDOR.MOD;
+using GARTEDOR.RPC;
+using GARTEDOR.UtilityControls;
+using GARTEDOR.UtilityTools;
+
+namespace GARTEDOR.WholesaleUI
+{
+    /// <summary>
+    /// 销售结算单：查询客户的收款核销（结算）单，新增、审核、弃审、作废、浏览都在销售结算单编辑窗体中完成，
+    /// 编辑窗体直接改本窗体的列表。
+    /// </summary>
+    [ModuleInfo(ModuleName = "批发管理.销售结算单", IsShowInMenu = true, Sequence = 6d)]
+    [ToolbarSequence(Actions = "查询,ESC:重置,|,新增")]
+    public class SaleMatchListForm : ListBaseForm
+    {
+        private LabelEx labelEx1;
+        private TextEditEx txtBillNo;
+        private LabelEx labelEx2;
+        private DateSelector txtBillDate;
+        private GridControl gridControl1;
+        private GridView gridView1;
+        private ReceiveMatchList list = new ReceiveMatchList();
+
+        public SaleMatchListForm()
+        {
+            InitializeComponent();
+            this.bindingSource.DataSource = list;
+        }
+
+        private ReceiveMatch Current
+        {
+            get { return bindingSource.Current as ReceiveMatch; }
+        }
+
+        [MethodProperty(MethodName = "查询", Sequence = 1d)]
+        private void Query()
+        {
+            ReceiveMatchRequest request = base.GetQueryRequest<ReceiveMatchRequest>();
+            request.ActionMode = ReceiveMatchRequest.Action.Query;
+            Response<ReceiveMatchList> response = Rpc.Call<ReceiveMatchList>(request);
+            if (response.IsDone)
+            {
+                list.Clear();
+                list.AddRange(response.Value);
+            }
+            else
+            {
+                CommonTools.ShowError(response.Exception);
+            }
+        }
+
+        [MethodProperty(MethodName = "新增", Separate = SeparatePos.Before, Sequence = 3d)]
+        private void Add()
+        {
+            SaleMatchEditForm.ShowAdd(this, list);
+        }
+
+        [MethodProperty(MethodName = "审核", Sequence = 5d)]
+        private void Audit()
+        {
+            if (this.Current == null) return;
+            if (this.Current.StatusFlag != "NA")
+                CommonTools.ShowMsg("该结算单不是未审核状态，不允许审核！");
+            else
+                SaleMatchEditForm.ShowAudit(this, this.Current, list);
+        }
+
+        [MethodProperty(MethodName = "弃审", Sequence = 6d, Image = "AntiAudit")]
+        private void UnAudit()
+        {
+            if (this.Current == null) return;
+            if (this.Current.StatusFlag != "OP")
+                CommonTools.ShowMsg("该结算单不是审核状态，不允许弃审");
+            else
+                SaleMatchEditForm.ShowUnAudit(this, this.Current, list);
+        }
+
+        [MethodProperty(MethodName = "作废", Sequence = 7d)]
+        private void Cancel()
+        {
+            if (this.Current == null) return;
+            if (this.Current.StatusFlag != "NA")
+                CommonTools.ShowMsg("该结算单不是未审核状态，不允许作废！");
+            else
+                SaleMatchEditForm.ShowCancel(this, this.Current, list);
+        }
+
+        [MethodProperty(MethodName = "浏览", Sequence = 8d)]
+        private void View()
+        {
+            if (this.Current != null)
+                SaleMatchEditForm.ShowView(this, this.Current);
+        }
+
+        /// <summary>
+        /// 编辑窗体改过列表之后重新显示
+        /// </summary>
+        private void RefreshData()
+        {
+            bindingSource.ResetBindings(false);
+        }
+
+        private void InitializeComponent()
+        {
+            this.labelEx1 = new LabelEx();
+            this.txtBillNo = new TextEditEx();
+            this.labelEx2 = new LabelEx();
+            this.txtBillDate = new DateSelector();
+            this.gridControl1 = new GridControl();
+            this.gridView1 = new GridView();
+            this.SuspendLayout();
+            this.labelEx1.Location = new Point(12, 12);
+            this.labelEx1.Name = "labelEx1";
+            this.labelEx1.Size = new Size(60, 20);
+            this.labelEx1.Text = "单据编号";
+            this.txtBillNo.Location = new Point(78, 10);
+            this.txtBillNo.Name = "txtBillNo";
+            this.txtBillNo.Size = new Size(150, 21);
+            this.labelEx2.Location = new Point(248, 12);
+            this.labelEx2.Name = "labelEx2";
+            this.labelEx2.Size = new Size(60, 20);
+            this.labelEx2.Text = "单据日期";
+            this.txtBillDate.BeginDateFieldName = "BeginDate";
+            this.txtBillDate.EndDateFieldName = "EndDate";
+            this.txtBillDate.DateSelectorType = DateSelectorType.ThisMonth;
+            this.txtBillDate.Location = new Point(314, 10);
+            this.txtBillDate.Name = "txtBillDate";
+            this.txtBillDate.Size = new Size(150, 21);
+            this.pnlBase.Panel1.Controls.AddRange(new Control[] { this.labelEx1, this.txtBillNo, this.labelEx2, this.txtBillDate });
+            this.pnlBase.Height = 44;
+            string[][] columns =
+            {
+                new string[] { "BillNo", "单据编号" },
+                new string[] { "BillDate", "单据日期" },
+                new string[] { "CustomerNameOfC", "客户" },
+                new string[] { "PaymentAmount", "收款金额" },
+                new string[] { "MatcheAmount", "结算金额" },
+                new string[] { "DescriptionOfM", "状态" },
+                new string[] { "EmpNameOfE", "经办人" },
+                new string[] { "Remark", "备注" }
+            };
+            for (int i = 0; i < columns.Length; i++)
+            {
+                GridColumn column = new GridColumn();
+                column.FieldName = columns[i][0];
+                column.Caption = columns[i][1];
+                column.Name = "col" + columns[i][0];
+                column.Visible = true;
+                column.VisibleIndex = i;
+                this.gridView1.Columns.Add(column);
+            }
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsBehavior.Editable = false;
+            this.gridControl1.DataSource = this.bindingSource;
+            this.gridControl1.Dock = DockStyle.Fill;
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
+            this.pnlGrid.Controls.Add(this.gridControl1);
+            this.gridStyleController.Grid = this.gridControl1;
+            this.ClientSize = new Size(900, 600);
+            this.Name = "SaleMatchListForm";
+            this.Text = "销售结算单";
+            this.ResumeLayout(false);
+        }
+    }
+}
