@@ -7,8 +7,9 @@ namespace GARTEDOR.UtilityControls
 {
     /// <summary>
     /// 单据状态印章：在红框中显示 SealText（如“已审核”），文字为空时不画。
+    /// 窗体设计器在布局前后对它调用 BeginInit/EndInit。
     /// </summary>
-    public class SealEx : Control
+    public class SealEx : Control, ISupportInitialize
     {
         private string sealText = "";
 
@@ -38,6 +39,14 @@ namespace GARTEDOR.UtilityControls
                 sealText = value ?? "";
                 Invalidate();
             }
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         protected override void OnPaint(PaintEventArgs e)
