@@ -581,36 +581,6 @@ namespace GARTEDOR.PurchUI
             this.RaiseNewGoodsIdEvent();
         }
 
-        public event NewGoodsIdHandler NewGoodsIdEvent
-        {
-            add
-            {
-                iGoodsIdHandler += value;
-            }
-            remove
-            {
-                iGoodsIdHandler -= value;
-            }
-        }
-
-        public event NewOrderDetailIdHandler NewOrderDetailIdEvent
-        {
-            add
-            {
-                iOrderDetailIdHandler += value;
-            }
-            remove
-            {
-                iOrderDetailIdHandler -= value;
-            }
-        }
-
-        private void RaiseNewGoodsIdEvent()
-        {
-            if (iGoodsIdHandler != null && DetailSource.Current != null) iGoodsIdHandler(((StoIoDetail)DetailSource.Current).GoodsId);
-            if (iOrderDetailIdHandler != null && DetailSource.Current != null) iOrderDetailIdHandler(((StoIoDetail)DetailSource.Current).DetailId);
-        }
-
         private void Detail_Changed(StoIoDetail src, StoIoDetail.EventFlag flag)
         {
             // GoodsIdChanged and ColorChanged are ignored here. Goods setup runs on NewSelected,

@@ -6,6 +6,7 @@ using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.SelectData;
+using GARTEDOR.SelectData.GoodsRefInfo;
 using GARTEDOR.SelectData.SizeCross;
 using GARTEDOR.UtilityTools;
 using StoIoModeConvert = GARTEDOR.SelectData.SizCross.StoIoModeConvert;
@@ -13,7 +14,7 @@ using StoIoModeConvert = GARTEDOR.SelectData.SizCross.StoIoModeConvert;
 namespace GARTEDOR.PurchUI
 {
     /// <summary>
-    /// 采购退货单：合计、尺码横排切换、工具栏状态和设计器挂接的事件。
+    /// 采购退货单：合计、尺码横排切换、工具栏状态、参考信息的事件和设计器挂接的事件。
     /// 其余各部分调用这些成员，但它们所在的那一部分缺失，按入库验收单编辑窗体的同名成员写成。
     /// </summary>
     public partial class PurchReturnOutEditForm
@@ -181,6 +182,40 @@ namespace GARTEDOR.PurchUI
                     Toolbar.HideButton("Save", "Account", "Audit", "AntiAudit", "Cancel", "Return", "ScanBarCode", "Import");
                     break;
             }
+        }
+
+        #endregion
+
+        #region 参考信息的事件
+
+        public event NewGoodsIdHandler NewGoodsIdEvent
+        {
+            add
+            {
+                iGoodsIdHandler += value;
+            }
+            remove
+            {
+                iGoodsIdHandler -= value;
+            }
+        }
+
+        public event NewOrderDetailIdHandler NewOrderDetailIdEvent
+        {
+            add
+            {
+                iOrderDetailIdHandler += value;
+            }
+            remove
+            {
+                iOrderDetailIdHandler -= value;
+            }
+        }
+
+        private void RaiseNewGoodsIdEvent()
+        {
+            if (iGoodsIdHandler != null && DetailSource.Current != null) iGoodsIdHandler(((StoIoDetail)DetailSource.Current).GoodsId);
+            if (iOrderDetailIdHandler != null && DetailSource.Current != null) iOrderDetailIdHandler(((StoIoDetail)DetailSource.Current).DetailId);
         }
 
         #endregion
