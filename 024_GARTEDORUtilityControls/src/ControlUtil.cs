@@ -355,7 +355,7 @@ namespace GARTEDOR.UtilityControls
 		/// <typeparam name="T">控件类型</typeparam>
 		/// <param name="parentControl">父控件</param>
 		/// <returns></returns>
-		public static T CreateControl<T>(Control parentControl)
+		public static T CreateControl<T>(this Control parentControl)
 		{
 			// T must have a parameterless constructor and must derive from Control; otherwise the
 			// cast gives null and the Add call fails.

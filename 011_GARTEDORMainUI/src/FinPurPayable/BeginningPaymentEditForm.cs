@@ -62,7 +62,7 @@ namespace GARTEDOR.MainUI.FinPurPayable
         {
             //获取付款方式列表，单据类型列表
             Response<DataPack> response = Rpc.Call<DataPack>(new PaymentRequest()
-            { ActionMode = RPC.PaymentRequest.ActionType.GetAllData });
+            { ActionMode = RPC.PaymentRequest.ActionType.GetBillTypeListAndPaymentTypeList });
 
             // On failure the combo boxes stay unbound, but the form still finishes loading.
             if (response.IsDone)

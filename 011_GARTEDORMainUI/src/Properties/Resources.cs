@@ -3,7 +3,7 @@ using System.Drawing;
 namespace GARTEDOR.MainUI.Properties
 {
     /// <summary>
-    /// 后台主程序的图片资源。原资源文件缺失：导航区拼接背景用的各块为空白占位图，其余为空（按无图显示）。
+    /// 后台主程序的图片资源。原资源文件缺失：导航区拼接背景用的各块为空白占位图，其余为空（按无图显示）；Excel 模板为空文件。
     /// </summary>
     internal static class Resources
     {
@@ -33,5 +33,8 @@ namespace GARTEDOR.MainUI.Properties
         internal static Bitmap bracket_right1 { get { return null; } }
         internal static Bitmap 仓库 { get { return null; } }
         internal static Bitmap 单据编号规则 { get { return null; } }
+        internal static Bitmap _48 { get { return null; } }
+        internal static byte[] 应收账款模板 { get { return new byte[0]; } }
+        internal static byte[] 库存导入模板 { get { return new byte[0]; } }
     }
 }

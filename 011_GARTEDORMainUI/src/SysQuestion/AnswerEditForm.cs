@@ -146,7 +146,7 @@ namespace GARTEDOR.MainUI.SysQuestion
             answer.AnswerContent = this.rtbAnswer.Rtf;
             answer.AnswerTitle = GetAnswerTitle(this.rtbAnswer.Text);
             GARTEDOR.RPC.AnswerRequest request = new GARTEDOR.RPC.AnswerRequest();
-            request.Action = GARTEDOR.RPC.AnswerRequest.ActionType.Modify;
+            request.Action = GARTEDOR.RPC.AnswerRequest.ActionType.Update;
             request.Answer = answer;
             return Submit(request);
         }
