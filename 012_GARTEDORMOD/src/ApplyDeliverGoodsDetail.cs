@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace GARTEDOR.MOD
 {
     [JavaClass("GARTEDOR.MOD.ApplyDeliverGoodsDetail")]
-    public class ApplyDeliverGoodsDetail : IEditableObject, INotifyPropertyChanged
+    public class ApplyDeliverGoodsDetail : CrossModelBase, ICrossEntity, IEditableObject, INotifyPropertyChanged
     {
         private double amount;
         private string billId;
@@ -14,7 +14,6 @@ namespace GARTEDOR.MOD
         private string goodsId;
         private string goodsNameOfG;
         private string goodsNoOfG;
-        private string goodsNoOfGoods;
         private string hangPriceAmtView;
         private double hangPriceOfG;
         private double price;
@@ -26,7 +25,6 @@ namespace GARTEDOR.MOD
         private string sizeValue;
         private string sizeValueGroupIdOfG;
         private double stockQty;
-        private double subTotal;
         private DateTime version;
         [NonSerialized]
         private ApplyDeliverGoodsDetail bak;
@@ -48,7 +46,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldAmount,FldBillId,FldColor,FldColorGroupIdOfG,FldDeliverQty,FldDetailId,FldGoodsId,FldGoodsNameOfG,FldGoodsNoOfG,FldGoodsNoOfGoods,FldHangPriceAmtView,FldHangPriceOfG,FldPrice,FldProperty1,FldProperty2,FldProperty3,FldQty,FldRemark,FldSizeValue,FldSizeValueGroupIdOfG,FldStockQty,FldSubTotal,FldVersion,CalcMoney,Color,GoodsNoOfGoods
+            BeginEdit,CancelEdit,EndEdit,FldAmount,FldBillId,FldColor,FldColorGroupIdOfG,FldDeliverQty,FldDetailId,FldGoodsId,FldGoodsNameOfG,FldGoodsNoOfG,FldHangPriceAmtView,FldHangPriceOfG,FldPrice,FldProperty1,FldProperty2,FldProperty3,FldQty,FldRemark,FldSizeValue,FldSizeValueGroupIdOfG,FldStockQty,FldVersion,CalcMoney,Color
         }
 
         public event ChangedHandler Changed;
@@ -182,18 +180,23 @@ namespace GARTEDOR.MOD
             }
         }
 
+        /// <summary>
+        /// The goods number under the name the size grid and the imports use; it is GoodsNoOfG.
+        /// </summary>
         public string GoodsNoOfGoods
         {
-            get { return goodsNoOfGoods; }
-            set
-            {
-                string v = value == null ? null : value.Trim();
-                if (!object.Equals(goodsNoOfGoods, v))
-                {
-                    goodsNoOfGoods = v;
-                    OnChange(EventFlag.FldGoodsNoOfGoods);
-                }
-            }
+            get { return GoodsNoOfG; }
+            set { GoodsNoOfG = value; }
+        }
+
+        string ICrossEntity.ColorGroupIdOfGoods
+        {
+            get { return colorGroupIdOfG; }
+        }
+
+        string ICrossEntity.SizeValueGroupIdOfGoods
+        {
+            get { return sizeValueGroupIdOfG; }
         }
 
         public string HangPriceAmtView
@@ -350,20 +353,6 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public double SubTotal
-        {
-            get { return subTotal; }
-            set
-            {
-                double v = value;
-                if (!object.Equals(subTotal, v))
-                {
-                    subTotal = v;
-                    OnChange(EventFlag.FldSubTotal);
-                }
-            }
-        }
-
         public DateTime Version
         {
             get { return version; }
@@ -410,7 +399,6 @@ namespace GARTEDOR.MOD
             goodsId = src.goodsId;
             goodsNameOfG = src.goodsNameOfG;
             goodsNoOfG = src.goodsNoOfG;
-            goodsNoOfGoods = src.goodsNoOfGoods;
             hangPriceAmtView = src.hangPriceAmtView;
             hangPriceOfG = src.hangPriceOfG;
             price = src.price;
@@ -422,8 +410,13 @@ namespace GARTEDOR.MOD
             sizeValue = src.sizeValue;
             sizeValueGroupIdOfG = src.sizeValueGroupIdOfG;
             stockQty = src.stockQty;
-            subTotal = src.subTotal;
             version = src.version;
+            CopyCrossView(src);
+        }
+
+        void ICrossEntity.Copy(ICrossEntity other)
+        {
+            Copy((ApplyDeliverGoodsDetail)other);
         }
 
         void IEditableObject.BeginEdit()
@@ -468,6 +461,15 @@ namespace GARTEDOR.MOD
             if (Changed != null)
                 Changed(this, flag);
         }
+        /// <summary>
+        /// A size column (Property_n) of the size grid changed.
+        /// </summary>
+        protected override void OnChange(string propName)
+        {
+            isModified = true;
+            if (PropertyChanged != null)
+                PropertyChanged(this, new PropertyChangedEventArgs(propName));
+        }
         #endregion Methods
 
         #region object override
@@ -487,7 +489,6 @@ namespace GARTEDOR.MOD
                 && object.Equals(goodsId, b.goodsId)
                 && object.Equals(goodsNameOfG, b.goodsNameOfG)
                 && object.Equals(goodsNoOfG, b.goodsNoOfG)
-                && object.Equals(goodsNoOfGoods, b.goodsNoOfGoods)
                 && object.Equals(hangPriceAmtView, b.hangPriceAmtView)
                 && object.Equals(hangPriceOfG, b.hangPriceOfG)
                 && object.Equals(price, b.price)
@@ -499,7 +500,6 @@ namespace GARTEDOR.MOD
                 && object.Equals(sizeValue, b.sizeValue)
                 && object.Equals(sizeValueGroupIdOfG, b.sizeValueGroupIdOfG)
                 && object.Equals(stockQty, b.stockQty)
-                && object.Equals(subTotal, b.subTotal)
                 && object.Equals(version, b.version)
                 ;
         }

@@ -466,7 +466,7 @@ namespace GARTEDOR.SalesUI
         {
             switch (flag)
             {
-                case ApplyDeliverGoodsDetail.EventFlag.GoodsNoOfGoods:
+                case ApplyDeliverGoodsDetail.EventFlag.FldGoodsNoOfG:
 
                     #region 商品编号
                     string goodsNo = src.GoodsNoOfG;
@@ -820,14 +820,14 @@ namespace GARTEDOR.SalesUI
 
             switch (type)
             {
-                case ScanBarcodeType.Only:          //仅扫描模式
-                case ScanBarcodeType.First:         //扫描首行模式
+                case ScanBarcodeType.ByGoodsNo:        //仅扫描模式
+                case ScanBarcodeType.ByMainBarcodeNo:        //扫描首行模式
 
                     detail = NewDetail();
                     detail.Changed += detail_Changed;
                     detail.GoodsNoOfG = barcode.GoodsNoOfG;
                     break;
-                case ScanBarcodeType.Each:          //跟随填充模式
+                case ScanBarcodeType.ByAssBarcode:        //跟随填充模式
                     ApplyDeliverGoodsDetail temp;
                     exist = IsExist(barcode, out temp);
                     if (exist)

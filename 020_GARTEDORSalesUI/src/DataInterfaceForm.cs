@@ -344,7 +344,7 @@ namespace GARTEDOR.SalesUI
             this.pnlBase.SuspendLayout();
             this.pnlGrid.BeginInit();
             this.pnlGrid.SuspendLayout();
-            this.bindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.bindingSource).BeginInit();
             this.lblTitle.BeginInit();
             this.gvStoIoDetail.BeginInit();
             this.repositoryItemLookUpEdit1.BeginInit();
@@ -1272,7 +1272,7 @@ namespace GARTEDOR.SalesUI
             this.pnlBase.ResumeLayout(false);
             this.pnlGrid.EndInit();
             this.pnlGrid.ResumeLayout(false);
-            this.bindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.bindingSource).EndInit();
             this.lblTitle.EndInit();
             this.gvStoIoDetail.EndInit();
             this.repositoryItemLookUpEdit1.EndInit();

@@ -34,7 +34,7 @@ namespace GARTEDOR.SalesUI
             string msg = "";
             // The bill is reloaded by id and version; on failure msg holds the error shown instead
             // of opening the form.
-            StoIoVO vo = StoIoHandler.Get(obj.BillId, obj.Version, ref msg);
+            StoIoVO vo = StoIoHandler.Get(obj.BillId, obj.Version, out msg);
             if (vo != null)
             {
                 using (RetailCashEditForm form = new RetailCashEditForm())

@@ -60,7 +60,7 @@ namespace GARTEDOR.SalesUI
             SaleBillViewMoreForm entity = new SaleBillViewMoreForm();
             // Reloads the bill by id and version; on failure vo is null and msg holds the error
             // text.
-            entity.vo = StoIoHandler.Get(obj.BillId, obj.Version, ref msg);
+            entity.vo = StoIoHandler.Get(obj.BillId, obj.Version, out msg);
             if (entity.vo != null)
             {
                 entity.BindUI();
@@ -83,7 +83,7 @@ namespace GARTEDOR.SalesUI
             string msg = "";
 
   
-            this.vo = (StoIoVO)StoIoHandler.Get(vo.BillId, vo.StoIo.Version, ref msg);
+            this.vo = (StoIoVO)StoIoHandler.Get(vo.BillId, vo.StoIo.Version, out msg);
             if (this.vo != null)
             {
 

@@ -87,7 +87,7 @@ namespace GARTEDOR.SalesUI
         public ShopOperationSummaryForm(object formParam)
         {
             InitializeComponent();
-            this.FormParam = formParam;
+            this.FormParam = formParam as FormParam;
             ResetControl();
         }
 

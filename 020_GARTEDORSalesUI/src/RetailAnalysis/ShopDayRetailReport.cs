@@ -49,7 +49,7 @@ namespace GARTEDOR.SalesUI.RetailAnalysis
         public ShopDayRetailReport(object formParam)
         {
             this.InitializeComponent();
-            base.FormParam = formParam;
+            base.FormParam = formParam as FormParam;
             this.txtBillDate.DateSelectorType = DateSelectorType.SalesDate;
             if (Global.SystemType == Global.SubSystemType.StoreManage)
             {

@@ -35,7 +35,7 @@ namespace GARTEDOR.SalesUI.RetailAnalysis
         public ShopHourRetailReport(object formParam)
         {
             InitializeComponent();
-            this.FormParam = formParam;
+            this.FormParam = formParam as FormParam;
             this.txtBillDate.DateSelectorType = DateSelectorType.所有时间;
             if (Global.SystemType == Global.SubSystemType.POS)
             {

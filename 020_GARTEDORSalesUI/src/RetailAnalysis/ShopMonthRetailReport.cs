@@ -30,7 +30,7 @@ namespace GARTEDOR.SalesUI.RetailAnalysis
             : base()
         {
             InitializeComponent();
-            base.FormParam = formParam;
+            base.FormParam = formParam as FormParam;
 
             txtBillDate.DateSelectorType = DateSelectorType.本月;
             //当登陆的是门对门管理系统时

@@ -27,7 +27,7 @@ namespace GARTEDOR.SalesUI.RetailAnalysis
         {
             InitializeComponent();
 
-            this.FormParam = formParam;
+            this.FormParam = formParam as FormParam;
             txtBillDate.DateSelectorType = DateSelectorType.Month;
 
             if (Global.SystemType == Global.SubSystemType.RetailStore)

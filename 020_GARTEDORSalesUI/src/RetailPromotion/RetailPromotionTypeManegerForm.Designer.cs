@@ -85,7 +85,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
             this.barDockControl3 = new BarDockControl();
             this.barDockControl4 = new BarDockControl();
             this.imageCollection1 = new ImageCollection(this.components);
-            this.bindingSource.BeginInit();
+            ((ISupportInitialize)this.bindingSource).BeginInit();
             this.pnlBase.BeginInit();
             this.pnlBase.SuspendLayout();
             this.lblTitle.BeginInit();
@@ -107,7 +107,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
             this.barManager1.BeginInit();
             this.imageCollection1.BeginInit();
             base.SuspendLayout();
-            this.bindingSource.DataSource = typeof(RetailPromotionTypeList);
+            this.bindingSource.DataSource = typeof(GARTEDOR.MOD.RetailPromotionTypeList);
             this.pnlBase.Controls.Add(this.splitContainerControl1);
             this.pnlBase.Location = new Point(0, 0x4e);
             this.pnlBase.Size = new Size(0x3a3, 0x211);
@@ -412,7 +412,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
             base.Controls.SetChildIndex(this.barDockControl3, 0);
             base.Controls.SetChildIndex(this.lblTitle, 0);
             base.Controls.SetChildIndex(this.pnlBase, 0);
-            this.bindingSource.EndInit();
+            ((ISupportInitialize)this.bindingSource).EndInit();
             this.pnlBase.EndInit();
             this.pnlBase.ResumeLayout(false);
             this.lblTitle.EndInit();

@@ -58,7 +58,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
         {
             base.OnLoad(e);
 
-            Response<DataPack> res = Rpc.Call(new RetailSpePromotionRequest { ActinMode = RetailSpePromotionRequest.ActionType.GetRelativeData });
+            Response<DataPack> res = Rpc.Call<DataPack>(new RetailSpePromotionRequest { ActinMode = RetailSpePromotionRequest.ActionType.GetRelativeData });
             if (res.IsDone)
             {
                 DataPack pack = res.Value;
@@ -395,7 +395,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
             }
 
             //编辑保存
-            Response<RetailSpePromotionVO> res = Rpc.Call(new RetailSpePromotionRequest { ActinMode = RetailSpePromotionRequest.ActionType.Save, RetailSpePromotionVO = vo });
+            Response<RetailSpePromotionVO> res = Rpc.Call<RetailSpePromotionVO>(new RetailSpePromotionRequest { ActinMode = RetailSpePromotionRequest.ActionType.Save, RetailSpePromotionVO = vo });
             if (res.IsDone)
             {
                 // The server's copy replaces the local object. Rebinding attaches handlers to the
@@ -565,7 +565,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
                     request.ActinMode = RetailSpePromotionRequest.ActionType.GetValidPromotion;
                     request.RetailSpePromotionVO = vo;
 
-                    Response<RetailSpePromotionDetailList> res = Rpc.Call(request);
+                    Response<RetailSpePromotionDetailList> res = Rpc.Call<RetailSpePromotionDetailList>(request);
                     if (res.IsDone)
                     {
                         RetailSpePromotionDetailList list = res.Value;
@@ -828,7 +828,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
         /// <returns></returns>
         public static RetailSpePromotionVO GetVO(string billId, DateTime version)
         {
-            Response<RetailSpePromotionVO> res = Rpc.Call(
+            Response<RetailSpePromotionVO> res = Rpc.Call<RetailSpePromotionVO>(
                 new RetailSpePromotionRequest { ActinMode = RetailSpePromotionRequest.ActionType.GetWithVersion, BillId = billId, Version = version });
             if (res.IsDone)
             {
