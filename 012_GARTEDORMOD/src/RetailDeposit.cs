@@ -56,7 +56,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldAmount,FldArrivalDate,FldBillAmount,FldBillDate,FldBillId,FldBillNo,FldBillStateFlag,FldCardNo,FldCertId,FldClientName,FldCreatedBy,FldCreatedTime,FldDepositType,FldEmpId,FldEmpNameOfE,FldEmpNoOfE,FldIdCard,FldMatchedAmount,FldMatchedStateFlag,FldPayTypeId,FldRemark,FldReturnAmount,FldReturnState,FldSex,FldShiftrecordId,FldTel1,FldTel2,FldVersion,FldWarehouseId,FldWarehouseNameOfW,FldWarehouseNoOfW,Amount,ArrivalDate,CardNo,Date,PayTypeId
+            BeginEdit,CancelEdit,EndEdit,FldAmount,FldArrivalDate,FldBillAmount,FldBillDate,FldBillId,FldBillNo,FldBillStateFlag,FldCardNo,FldCertId,FldClientName,FldCreatedBy,FldCreatedTime,FldDepositType,FldEmpId,FldEmpNameOfE,FldEmpNoOfE,FldIdCard,FldMatchedAmount,FldMatchedStateFlag,FldPayTypeId,FldRemark,FldReturnAmount,FldReturnState,FldSex,FldShiftrecordId,FldTel1,FldTel2,FldVersion,FldWarehouseId,FldWarehouseNameOfW,FldWarehouseNoOfW
         }
 
         public event ChangedHandler Changed;

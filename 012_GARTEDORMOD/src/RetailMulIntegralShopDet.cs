@@ -30,7 +30,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldDetailId,FldPkId,FldWarehouseId,FldWarehouseNameOfW,FldWarehouseNoOfW,WarehouseId
+            BeginEdit,CancelEdit,EndEdit,FldDetailId,FldPkId,FldWarehouseId,FldWarehouseNameOfW,FldWarehouseNoOfW
         }
 
         public event ChangedHandler Changed;

@@ -60,7 +60,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldAuditedBy,FldAuditedTime,FldAuditedTimeText,FldBeginDate,FldBillDate,FldBillId,FldBillNo,FldBrandNameOfB,FldBrandNameOfBr,FldCreatedBy,FldCreatedTime,FldCuteRate,FldEndDate,FldGoodsNameOfG,FldGoodsNoOfG,FldGoodsTypeNameOfGt,FldGoodsTypeNameOfT,FldIsIntegral,FldIsStop,FldPromotionTypeId,FldPromotionTypeNameOfP,FldRangeId,FldRangeNameOfRpr,FldRemark,FldRetailPriceOfG,FldRetailSpePromotionDetail,FldSpePrice,FldStateNameOfO,FldStatusFlag,FldUnitOfG,FldUpdatedBy,FldUpdatedTime,FldUpdatedTimeText,FldVersion,FldVipTypeId,RangeId
+            BeginEdit,CancelEdit,EndEdit,FldAuditedBy,FldAuditedTime,FldAuditedTimeText,FldBeginDate,FldBillDate,FldBillId,FldBillNo,FldBrandNameOfB,FldBrandNameOfBr,FldCreatedBy,FldCreatedTime,FldCuteRate,FldEndDate,FldGoodsNameOfG,FldGoodsNoOfG,FldGoodsTypeNameOfGt,FldGoodsTypeNameOfT,FldIsIntegral,FldIsStop,FldPromotionTypeId,FldPromotionTypeNameOfP,FldRangeId,FldRangeNameOfRpr,FldRemark,FldRetailPriceOfG,FldRetailSpePromotionDetail,FldSpePrice,FldStateNameOfO,FldStatusFlag,FldUnitOfG,FldUpdatedBy,FldUpdatedTime,FldUpdatedTimeText,FldVersion,FldVipTypeId
         }
 
         public event ChangedHandler Changed;

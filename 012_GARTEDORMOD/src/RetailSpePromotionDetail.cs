@@ -49,7 +49,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldBeginDateOfP,FldBillId,FldBillNoOfP,FldBrandId,FldBrandNameOfB,FldBrandNameOfBr,FldCuteRate,FldDetailId,FldEndDateOfP,FldGoodsDescOfG,FldGoodsId,FldGoodsNameOfG,FldGoodsNoOfG,FldGoodsTypeId,FldGoodsTypeNameOfGt,FldGoodsTypeNameOfT,FldHangPriceOfG,FldPurRadix,FldRemark,FldSpePrice,FldSpePriceTypeId,FldUnitOfG,FldVersion,FldVipTypeIdOfP,CuteRate,GoodsId,GoodsNoOfG,SpePriceTypeId
+            BeginEdit,CancelEdit,EndEdit,FldBeginDateOfP,FldBillId,FldBillNoOfP,FldBrandId,FldBrandNameOfB,FldBrandNameOfBr,FldCuteRate,FldDetailId,FldEndDateOfP,FldGoodsDescOfG,FldGoodsId,FldGoodsNameOfG,FldGoodsNoOfG,FldGoodsTypeId,FldGoodsTypeNameOfGt,FldGoodsTypeNameOfT,FldHangPriceOfG,FldPurRadix,FldRemark,FldSpePrice,FldSpePriceTypeId,FldUnitOfG,FldVersion,FldVipTypeIdOfP
         }
 
         public event ChangedHandler Changed;

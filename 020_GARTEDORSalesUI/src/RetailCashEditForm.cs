@@ -71,7 +71,7 @@ namespace GARTEDOR.SalesUI
         {
             switch (flag)
             {
-                case RetailCashDetail.EventFlag.FactAmount:
+                case RetailCashDetail.EventFlag.FldFactAmount:
                     // An entered amount whose sign differs from the unpaid amount is reset to 0,
                     // so a refund line can only take a negative amount and a sale line only a
                     // positive one.

@@ -293,7 +293,7 @@ namespace GARTEDOR.SalesUI
         {
             switch (flag)
             {
-                case RetailDeposit.EventFlag.Amount:
+                case RetailDeposit.EventFlag.FldAmount:
                     // A negative deposit is reset to 0 after the warning, so the bound value never
                     // stays below zero.
                     if (src.Amount < 0)
@@ -302,8 +302,8 @@ namespace GARTEDOR.SalesUI
                         src.Amount = 0;
                     }
                     break;
-                case RetailDeposit.EventFlag.Date:
-                case RetailDeposit.EventFlag.ArrivalDate:
+                case RetailDeposit.EventFlag.FldBillDate:
+                case RetailDeposit.EventFlag.FldArrivalDate:
                     // The required arrival date is pulled up to the bill date when it would fall
                     // earlier, whichever of the two dates was edited.
                     if (src.BillDate > src.ArrivalDate)
@@ -312,12 +312,12 @@ namespace GARTEDOR.SalesUI
                         src.ArrivalDate = src.BillDate;
                     }
                     break;
-                case RetailDeposit.EventFlag.PayTypeId:
+                case RetailDeposit.EventFlag.FldPayTypeId:
                     // The card number can only be typed when the pay type code is 刷卡. Every other
                     // pay type makes it read-only again.
                     txtCardNo.ReadOnly = !"刷卡".Equals(src.PayTypeId);
                     break;
-                case RetailDeposit.EventFlag.CardNo:
+                case RetailDeposit.EventFlag.FldCardNo:
                     if (string.IsNullOrEmpty(src.CardNo))
                     {
                         txtCardNo.ToolTip = "";

@@ -98,7 +98,7 @@ namespace GARTEDOR.SalesUI.RetailMultiplesIntergral {
         /// </summary>
         void shopDetail_Changed(RetailMulIntegralShopDet src, RetailMulIntegralShopDet.EventFlag flag) {
             switch (flag) {
-                case RetailMulIntegralShopDet.EventFlag.WarehouseId:
+                case RetailMulIntegralShopDet.EventFlag.FldWarehouseId:
                     try {
                         if (!string.IsNullOrEmpty(src.WarehouseId)) {
                             Warehouse warehouse = WarehouseProxy.Get(src.WarehouseId);

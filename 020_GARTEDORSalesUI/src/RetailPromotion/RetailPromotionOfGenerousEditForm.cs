@@ -116,7 +116,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
               item.Changed -= this.Detail_Changed;
               item.Changed += this.Detail_Changed;
               //触发事件
-              this.Detail_Changed(item, RetailSpePromotionDetail.EventFlag.SpePriceTypeId);
+              this.Detail_Changed(item, RetailSpePromotionDetail.EventFlag.FldSpePriceTypeId);
           }
           //绑定行变换 自动转换edit
           DetailSource.PositionChanged -= this.DetailSource_PositionChanged;
@@ -185,7 +185,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
       {
           switch (flag)
           {
-              case RetailSpePromotion.EventFlag.RangeId://范围
+              case RetailSpePromotion.EventFlag.FldRangeId://范围
                   {
                       // Changing the range clears every detail row, because a row keyed by goods,
                       // goods type or brand has no meaning under another range.
@@ -211,7 +211,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
       {
           switch (flag)
           {
-              case RetailSpePromotionDetail.EventFlag.GoodsNoOfG://货号->只有志范围为商品 先会有提示要填货号
+              case RetailSpePromotionDetail.EventFlag.FldGoodsNoOfG://货号->只有志范围为商品 先会有提示要填货号
                   {
                       // Without this, clearing the goods number would run a lookup on an empty
                       // number and show a not-found message.
@@ -231,7 +231,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
 
                       break;
                   }
-              case RetailSpePromotionDetail.EventFlag.SpePriceTypeId://促销方式 当改变 影响可编辑 显示
+              case RetailSpePromotionDetail.EventFlag.FldSpePriceTypeId://促销方式 当改变 影响可编辑 显示
                   {
                       if (src.SpePriceTypeId.Equals(RetailSpePriceTypes.SPE_PRICE_ZK))//折扣率
                       {
@@ -248,7 +248,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
           }
           // Only a change of GoodsId notifies NewGoodsIdEvent subscribers. A change of goods
           // number reaches them through SetGoods, which sets GoodsId.
-          if (flag == RetailSpePromotionDetail.EventFlag.GoodsId) RaiseNewGoodsIdEvent();//触发 货号改变事件
+          if (flag == RetailSpePromotionDetail.EventFlag.FldGoodsId) RaiseNewGoodsIdEvent();//触发 货号改变事件
       }
 
       //-------------------------------------------------------------------------------------------------------

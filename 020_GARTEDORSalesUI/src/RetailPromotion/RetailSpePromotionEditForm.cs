@@ -117,7 +117,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
                 // changes.
                 item.Changed -= Detail_Changed;
                 item.Changed += Detail_Changed;
-                Detail_Changed(item, RetailSpePromotionDetail.EventFlag.SpePriceTypeId);
+                Detail_Changed(item, RetailSpePromotionDetail.EventFlag.FldSpePriceTypeId);
             }
             // The handler is detached first so that repeated binding does not stack handlers.
             DetailSource.PositionChanged -= DetailSource_PositionChanged;
@@ -208,7 +208,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
         {
             switch (flag)
             {
-                case RetailSpePromotion.EventFlag.RangeId:
+                case RetailSpePromotion.EventFlag.FldRangeId:
                     // Changing the range clears every detail line, because lines entered for one
                     // range do not carry the keys the other ranges need.
                     vo.DetailList.Clear();
@@ -233,7 +233,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
         {
             switch (flag)
             {
-                case RetailSpePromotionDetail.EventFlag.GoodsNoOfG:
+                case RetailSpePromotionDetail.EventFlag.FldGoodsNoOfG:
                     // A cleared goods number leaves the line's other goods fields unchanged.
                     if (string.IsNullOrEmpty(src.GoodsNoOfG))
                     {
@@ -250,7 +250,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
                         SetGoods(null, src);
                     }
                     break;
-                case RetailSpePromotionDetail.EventFlag.SpePriceTypeId:
+                case RetailSpePromotionDetail.EventFlag.FldSpePriceTypeId:
                     // SpePriceTypeId must be non-null here; new and scanned lines always get a
                     // discount type.
                     if (src.SpePriceTypeId.Equals(RetailSpePriceTypes.SPE_PRICE_ZK))
@@ -264,7 +264,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
                         ControlUtil.SetColumnEditable(false, colCuteRate);
                     }
                     break;
-                case RetailSpePromotionDetail.EventFlag.CuteRate:
+                case RetailSpePromotionDetail.EventFlag.FldCuteRate:
                     // The value arrives here after the rate spin edit, which caps input at 100 in
                     // steps of 0.01.
                     double result = src.CuteRate;//只接受百分数。
@@ -286,7 +286,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
             // This is a separate switch so GoodsId changes also notify listeners.
             switch (flag)
             {
-                case RetailSpePromotionDetail.EventFlag.GoodsId:
+                case RetailSpePromotionDetail.EventFlag.FldGoodsId:
                     RaiseNewGoodsIdEvent();
                     break;
             }

@@ -166,7 +166,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
 
                 // Replaying the price-type change for each loaded row sets the editability of the
                 // price and rate columns to match the bound data.
-                Detail_Changed(detail, RetailSpePromotionDetail.EventFlag.SpePriceTypeId);
+                Detail_Changed(detail, RetailSpePromotionDetail.EventFlag.FldSpePriceTypeId);
             }
 
             DetailSource.PositionChanged -= new EventHandler(DetailSource_PositionChanged);
@@ -240,7 +240,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
         {
             switch (flag)
             {
-                case RetailSpePromotion.EventFlag.RangeId:
+                case RetailSpePromotion.EventFlag.FldRangeId:
                     //!!如果商品特价范围发生变动，则清空单据明细
                     vo.DetailList.Clear();
                     ResetColoumnVisiblely(src.RangeId);
@@ -252,7 +252,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
         {
             switch (flag)
             {
-                case RetailSpePromotionDetail.EventFlag.GoodsNoOfG://商品编号
+                case RetailSpePromotionDetail.EventFlag.FldGoodsNoOfG://商品编号
                     #region 商品编号
 
                     if (string.IsNullOrEmpty(src.GoodsNoOfG))
@@ -270,7 +270,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
                     }
                     #endregion
                     break;
-                case RetailSpePromotionDetail.EventFlag.SpePriceTypeId://特价类型
+                case RetailSpePromotionDetail.EventFlag.FldSpePriceTypeId://特价类型
                     #region 特价类型
                     if (src.SpePriceTypeId.Equals(RetailSpePriceTypes.SPE_PRICE_ZK))
                     {
@@ -285,7 +285,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
                     #endregion
                     break;
 
-                case RetailSpePromotionDetail.EventFlag.CuteRate://折扣率
+                case RetailSpePromotionDetail.EventFlag.FldCuteRate://折扣率
                     #region 折扣率
 
                     // Writing CuteRate back raises Changed for CuteRate again. The value is
