@@ -8,7 +8,7 @@ namespace GARTEDOR.UtilityControls
     /// <summary>
     /// 单据状态印章：在红框中显示 SealText（如“已审核”），文字为空时不画。
     /// </summary>
-    public class SealEx : Control
+    public class SealEx : Control, ISupportInitialize
     {
         private string sealText = "";
 
@@ -38,6 +38,15 @@ namespace GARTEDOR.UtilityControls
                 sealText = value ?? "";
                 Invalidate();
             }
+        }
+
+        // 设计器代码在布局前后调用，印章无需延迟初始化
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         protected override void OnPaint(PaintEventArgs e)
