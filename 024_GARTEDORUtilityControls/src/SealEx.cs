@@ -7,6 +7,7 @@ namespace GARTEDOR.UtilityControls
 {
     /// <summary>
     /// 单据状态印章：在红框中显示 SealText（如“已审核”），文字为空时不画。
+    /// 窗体设计器在布局前后对它调用 BeginInit/EndInit。
     /// </summary>
     public class SealEx : Control, ISupportInitialize
     {
@@ -40,7 +41,6 @@ namespace GARTEDOR.UtilityControls
             }
         }
 
-        // 设计器代码在布局前后调用，印章无需延迟初始化
         public void BeginInit()
         {
         }
