@@ -34,7 +34,7 @@ namespace GARTEDOR.SalesUI
             string msg = "";
             // The bill is reloaded by id and version; on failure msg holds the error shown instead
             // of opening the form.
-            StoIoVO vo = StoIoHandler.Get(obj.BillId, obj.Version, ref msg);
+            StoIoVO vo = StoIoHandler.Get(obj.BillId, obj.Version, out msg);
             if (vo != null)
             {
                 using (RetailCashEditForm form = new RetailCashEditForm())
@@ -71,7 +71,7 @@ namespace GARTEDOR.SalesUI
         {
             switch (flag)
             {
-                case RetailCashDetail.EventFlag.FactAmount:
+                case RetailCashDetail.EventFlag.FldFactAmount:
                     // An entered amount whose sign differs from the unpaid amount is reset to 0,
                     // so a refund line can only take a negative amount and a sale line only a
                     // positive one.
