@@ -1,0 +1,117 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using GARTEDOR.MOD;
+
+namespace GARTEDOR.PosUI.Pos.VIEW
+{
+    /// <summary>
+    /// 零售明细视图：当前小票的商品明细
+    /// </summary>
+    public class RetailDetailViewCtl : UserControl, IRetailDetailView
+    {
+        private readonly GridControl gridControl;
+        private readonly GridView gridView;
+        private readonly BindingSource detailSource = new BindingSource();
+        private int rowHeight;
+
+        public event DetailPositionChangedHanderler DetailPositionChanged;
+        public event GridViewRowHeightChangedHandler GridViewRowHeightChanged;
+
+        public RetailDetailViewCtl()
+        {
+            gridControl = new GridControl();
+            gridView = new GridView();
+            gridControl.MainView = gridView;
+            gridControl.Dock = DockStyle.Fill;
+            gridView.OptionsBehavior.Editable = false;
+            AddColumn("GoodsNoOfG", "商品编号");
+            AddColumn("GoodsNameOfG", "商品名称");
+            AddColumn("ColorOfC", "颜色");
+            AddColumn("SizeValue", "尺码");
+            AddColumn("Qty", "数量");
+            AddColumn("HangPriceOfG", "吊牌价");
+            AddColumn("Discount", "折扣");
+            AddColumn("SalePrice", "单价");
+            AddColumn("Amount", "金额");
+            gridControl.DataSource = detailSource;
+            gridView.FocusedRowChanged += delegate { RaiseDetailPositionChanged(); };
+            this.Controls.Add(gridControl);
+            rowHeight = gridView.RowHeight;
+        }
+
+        private void AddColumn(string field, string caption)
+        {
+            GridColumn col = new GridColumn();
+            col.FieldName = field;
+            col.Caption = caption;
+            col.Visible = true;
+            gridView.Columns.Add(col);
+        }
+
+        public void Register(PosContext ctx)
+        {
+            detailSource.DataSource = ctx.VO.retaildetaillist;
+            ctx.BizStateChanged -= new PosContext.BizStateChangedHandler(ctx_BizStateChanged);
+            ctx.BizStateChanged += new PosContext.BizStateChangedHandler(ctx_BizStateChanged);
+        }
+
+        void ctx_BizStateChanged(PosContext ctx, PosContext.PropertyFlags flag)
+        {
+            if (flag == PosContext.PropertyFlags.ResetFormSate)
+            {
+                // 新单据：明细换成当前单据的明细
+                detailSource.DataSource = ctx.VO.retaildetaillist;
+            }
+        }
+
+        private void RaiseDetailPositionChanged()
+        {
+            if (DetailPositionChanged != null)
+            {
+                DetailPositionChanged(CurrentDetail);
+            }
+        }
+
+        public RetailDetail CurrentDetail
+        {
+            get { return gridView.GetFocusedRow() as RetailDetail; }
+        }
+
+        public int FocusedRowHandle
+        {
+            get { return gridView.FocusedRowHandle; }
+        }
+
+        public int GridRowHeight
+        {
+            get
+            {
+                if (gridView.RowHeight != rowHeight)
+                {
+                    rowHeight = gridView.RowHeight;
+                    if (GridViewRowHeightChanged != null) GridViewRowHeightChanged();
+                }
+                return rowHeight > 0 ? rowHeight : 22;
+            }
+        }
+
+        public override bool Focused
+        {
+            get { return gridControl.Focused || base.Focused; }
+        }
+
+        public Point P
+        {
+            get { return this.PointToScreen(Point.Empty); }
+        }
+
+        public new bool Focus()
+        {
+            return gridControl.Focus();
+        }
+    }
+}
