@@ -242,7 +242,7 @@ namespace GARTEDOR.PosUI
             this.lblTitle.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.lblTitle.Size = new System.Drawing.Size(1020, 63);
             this.lblTitle.TabIndex = 23;
-            this.lblTitle.ToolbarTitleImage = ((System.Windows.Forms.Image)(resources.GetObject("lblTitle.ToolbarTitleImage")));
+            this.lblTitle.ToolbarTitleImage = ((System.Drawing.Image)(resources.GetObject("lblTitle.ToolbarTitleImage")));
             // 
             // posDownFastToolBarCtl1
             // 

@@ -1,5 +1,6 @@
 using System;
-using GARTEDOR.PosUI.Pos.Print.BrushCardManager;
+using GARTEDOR.PosUI.Pos.Print;
+using static GARTEDOR.PosUI.Pos.Print.BrushCardManager;
 using GARTEDOR.UtilityTools;
 
 namespace GARTEDOR.PosUI.Device

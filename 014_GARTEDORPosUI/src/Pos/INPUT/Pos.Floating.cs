@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using GARTEDOR.MOD;
 using System.Windows.Forms;
 using System.Drawing;
-using GARTEDOR.PosUI.Pos.VIEW.AUXILIARY;
 using GARTEDOR.CommonData;
 using GARTEDOR.UtilityTools;
 

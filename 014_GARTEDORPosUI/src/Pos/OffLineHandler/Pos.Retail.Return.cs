@@ -69,7 +69,7 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
                     {
                         // Without the return privilege the context is marked as not a return and
                         // only a message is queued.
-                        if (Privilege.Instance.HasPosPrivilege(PosActionType.退货))
+                        if (Privilege.Instance.HasPosPrivilege(Privilege.PosActionType.退货))
                         {
                             // A sale already under normal discount, VIP pricing or special
                             // discount cannot be switched into a return; each case stops with its

@@ -47,7 +47,7 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
                 case PosActionEnu.普通折扣:
                     // Rights are checked for the logged-in user, not for the salesperson entered
                     // on the bill.
-                    if (Privilege.Instance.HasPosPrivilege(PosActionType.普通折扣, CacheForUserPosActionsList.SelectByUserId(Global.User.EmpId)))
+                    if (Privilege.Instance.HasPosPrivilege(Privilege.PosActionType.普通折扣, CacheForUserPosActionsList.SelectByUserId(Global.User.EmpId)))
                     {
                         // The return check comes after the rights check. On a return, IsDiscount
                         // is left as it was and no input opens.

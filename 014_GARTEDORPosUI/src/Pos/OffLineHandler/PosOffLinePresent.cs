@@ -7,7 +7,6 @@ using GARTEDOR.MOD;
 using GARTEDOR.CommonData;
 using GARTEDOR.PosUI.Pos.Shortcuts;
 using GARTEDOR.RPC.OffLine;
-using GARTEDOR.PosUI.Pos.NEWINTERFACE;
 
 namespace GARTEDOR.PosUI.Pos.OffLineHandler
 {

@@ -391,7 +391,7 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
             context.MsgVO.CountlimiteEnqueue = string.Format("零售单据保存成功。单据编号：[{0}]。", vo.StoIo.BillNo);
             // The receipt prints only when IsPrintReport is 1.
             if (Global.PosConfig.IsPrintReport == 1)
-                GARTEDOR.PosUI.Pos.Print.BrushCard.PrintPosSmallBill(vo.StoIo, vo.retaildetaillist, resultValue.cashDetailList, vo.DetailList, vo.vipintegralDetailList, vo.vip);
+                GARTEDOR.PosUI.Pos.Print.BrushCardManager.PrintPosSmallBill(vo.StoIo, vo.retaildetaillist, resultValue.cashDetailList, vo.DetailList, vo.vipintegralDetailList, vo.vip);
           
             // The reprint action reads PriorBillId. It is set before CreateNewBill starts the next
             // bill.

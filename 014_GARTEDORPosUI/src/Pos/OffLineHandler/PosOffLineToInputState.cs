@@ -1,5 +1,4 @@
 using System;
-using GARTEDOR.PosUI.Pos.NEWINTERFACE;
 using GARTEDOR.PosUI.Pos.INPUT;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;

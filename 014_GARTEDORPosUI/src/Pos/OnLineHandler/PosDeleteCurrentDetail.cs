@@ -7,7 +7,6 @@ using GARTEDOR.PosUI.Cash;
 using GARTEDOR.CommonData;
 using GARTEDOR.Login;
 using GARTEDOR.MOD;
-using GARTEDOR.PosUI.Pos.NEWINTERFACE;
 
 namespace GARTEDOR.PosUI.Pos.OnLineHandler
 {

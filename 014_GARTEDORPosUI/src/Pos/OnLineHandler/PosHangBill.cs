@@ -7,7 +7,6 @@ using GARTEDOR.MOD;
 using GARTEDOR.CommonData;
 using System.Windows.Forms;
 using GARTEDOR.Login;
-using GARTEDOR.PosUI.Pos.NEWINTERFACE;
 
 namespace GARTEDOR.PosUI.Pos.OnLineHandler
 {

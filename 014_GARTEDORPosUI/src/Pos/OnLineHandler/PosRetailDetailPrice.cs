@@ -15,16 +15,16 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
             get { return PosActionEnu.修改明细金额; }
         }
 
-        public void Register(GARTEDOR.PosUI.Pos.OnLine.PosContext ctx)
+        public void Register(GARTEDOR.PosUI.Pos.PosContext ctx)
         {
             // Unsubscribing first keeps repeated Register calls from running the handler twice.
-            ctx.ActionChanged -= new OnLine.PosContext.ActionChangedHander(ctx_ActionChanged);
-            ctx.ActionChanged += new OnLine.PosContext.ActionChangedHander(ctx_ActionChanged);
+            ctx.ActionChanged -= new PosContext.ActionChangedHander(ctx_ActionChanged);
+            ctx.ActionChanged += new PosContext.ActionChangedHander(ctx_ActionChanged);
         }
 
         #endregion
 
-        void ctx_ActionChanged(OnLine.PosContext ctx, PosActionEnu action)
+        void ctx_ActionChanged(PosContext ctx, PosActionEnu action)
         {
             if (action != PosActionEnu.修改明细金额) return;
 

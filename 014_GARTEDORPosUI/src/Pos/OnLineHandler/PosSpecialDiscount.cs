@@ -8,7 +8,6 @@ using GARTEDOR.MOD;
 using GARTEDOR.CommonData;
 using GARTEDOR.PosUI.Pos.Shortcuts;
 using GARTEDOR.PosUI.Pos.PrivilegeUtil;
-using GARTEDOR.PosUI.Pos.NEWINTERFACE;
 
 namespace GARTEDOR.PosUI.Pos.OnLineHandler
 {

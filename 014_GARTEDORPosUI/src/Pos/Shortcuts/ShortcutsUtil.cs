@@ -86,7 +86,7 @@ namespace GARTEDOR.PosUI.Pos.Shortcuts
         {
             _DefaultKeyActionMap.Clear();
             _DefaultActionKeyMap.Clear();
-            foreach (ShortcoutsActionPair p in DefaultShortcutsConfig.DefaultShortcoutsActionPairs)
+            foreach (ShortcoutsActionPair p in ShortcutsMap.Instance.DefaultShortcoutsActionPairs)
             {
                 // Empty keys are skipped and, for a repeated key, the first pair wins.
                 if (p.Shortcuts == null || p.Shortcuts == "")
@@ -155,7 +155,7 @@ namespace GARTEDOR.PosUI.Pos.Shortcuts
         /// </summary>
         private PosActionEnu GetActionByActionString(string action)
         {
-            foreach (ShortcoutsActionPair p in DefaultShortcutsConfig.DefaultShortcoutsActionPairs)
+            foreach (ShortcoutsActionPair p in ShortcutsMap.Instance.DefaultShortcoutsActionPairs)
             {
                 if (string.Equals(action, p.Action.ToString()))
                     return p.Action;

@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using GARTEDOR.PosUI.Pos.Shortcuts;
+using GARTEDOR.UtilityTools;
+
+namespace GARTEDOR.PosUI.Pos.ActionButton
+{
+    /// <summary>
+    /// 收银快捷按钮栏：每个功能一个按钮，点击即发出该功能（同快捷键）；自定义快捷键变更后重建
+    /// </summary>
+    public class PosFastToolBarCtl : UserControl
+    {
+        protected FlowLayoutPanel pnlButtons = new FlowLayoutPanel();
+
+        public PosFastToolBarCtl()
+        {
+            pnlButtons.Dock = DockStyle.Fill;
+            pnlButtons.AutoScroll = true;
+            Controls.Add(pnlButtons);
+            LoadButtons(ActionButtonConfig.Instance.GetActionInfoList());
+            ShortcutsUtil.Instance.CustomShortcutsChanged += LoadButtons;
+        }
+
+        private void LoadButtons(List<ActionButtonProperty> list)
+        {
+            pnlButtons.Controls.Clear();
+            foreach (ActionButtonProperty abp in list)
+            {
+                Button btn = new Button();
+                btn.Text = abp.Text;
+                btn.Tag = abp.Action;
+                btn.Width = 96;
+                btn.Height = 28;
+                btn.TabStop = false;
+                btn.Click += new EventHandler(btn_Click);
+                pnlButtons.Controls.Add(btn);
+            }
+        }
+
+        private void btn_Click(object sender, EventArgs e)
+        {
+            Singleton<PosContext>.Instance.RaiseActionChanged((PosActionEnu)((Button)sender).Tag);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                ShortcutsUtil.Instance.CustomShortcutsChanged -= LoadButtons;
+            }
+            base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>
+    /// 右侧快捷按钮栏
+    /// </summary>
+    public class PosRightFastToolBarCtl : PosFastToolBarCtl
+    {
+        public PosRightFastToolBarCtl()
+        {
+            pnlButtons.FlowDirection = FlowDirection.TopDown;
+        }
+    }
+
+    /// <summary>
+    /// 底部快捷按钮栏
+    /// </summary>
+    public class PosDownFastToolBarCtl : PosFastToolBarCtl
+    {
+    }
+}

@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+using GARTEDOR.MOD;
+using GARTEDOR.PosUI.Device;
+using GARTEDOR.PosUI.ReceiptReport;
+
+namespace GARTEDOR.PosUI.Pos.Print
+{
+    /// <summary>
+    /// 刷卡小票打印
+    /// </summary>
+    public static class BrushCardManager
+    {
+        public static BrushPrintConfig PrintConfig = new BrushPrintConfig();
+
+        /// <summary>
+        /// 打印零售小票：单头取零售单，明细取零售明细，实收取收银明细合计，找零=实收-应收
+        /// </summary>
+        public static void PrintPosSmallBill(StoIo stoIo, RetailDetailList retailList, RetailCashDetailList cashList,
+            StoIoDetailList stoIoList, RetailVipintegralDetailList integralList, Vip vip)
+        {
+            ReceiptEntity entity = new ReceiptEntity();
+            entity.BillNo = stoIo.BillNo;
+            entity.BillTime = stoIo.BillDate.ToString("yyyy-MM-dd HH:mm");
+            entity.PayableAmt = stoIo.Amount;
+            double qty = 0;
+            foreach (RetailDetail d in retailList)
+            {
+                ReceiptDetailEntity de = new ReceiptDetailEntity();
+                de.GoodsNo = d.GoodsNoOfG;
+                de.GoodsName = d.GoodsNameOfG;
+                de.OrgPrice = (float)d.HangPriceOfG;
+                de.Price = (float)d.SalePrice;
+                de.Qty = d.Qty;
+                de.Amount = d.Amount;
+                entity.DetailList.Add(de);
+                qty += d.Qty;
+            }
+            entity.Qty = (int)qty;
+            double receipt = 0;
+            if (cashList != null)
+            {
+                foreach (RetailCashDetail c in cashList)
+                {
+                    receipt += c.Amount;
+                }
+            }
+            entity.ReceiptAmt = (float)receipt;
+            entity.ChangeAmt = receipt - stoIo.Amount;
+            if (vip != null)
+            {
+                entity.VipNo = vip.VipNo;
+            }
+            new Receipt().Print(new UniversalPrinter(), entity, new PrinterSettingForSmallBill(PrintConfig).Build());
+        }
+    }
+}
