@@ -25,6 +25,17 @@ namespace DevExpress.XtraEditors
         protected BaseEdit()
         {
             SetStyle(ControlStyles.Selectable, false);
+            // Mono shows an empty (null) value of the data source as DBNull and writes that back even into a string
+            // property; the write fails and Mono then keeps the focus in the editor. As on .NET, such a property gets null.
+            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding binding = e.Element as Binding;
+                if (e.Action != CollectionChangeAction.Add || binding == null) return;
+                binding.Parse += delegate(object s, ConvertEventArgs c)
+                {
+                    if (c.Value is DBNull && !c.DesiredType.IsValueType) c.Value = null;
+                };
+            };
         }
 
         /// <summary>The editor's settings; an editor made by RepositoryItem.CreateEditor shares the item it was made from.</summary>
