@@ -209,6 +209,17 @@ namespace DevExpress.XtraEditors
             get { return false; }
         }
 
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            // a click on the editor beside its inner control (Mono keeps a borderless text box at the font's height)
+            // edits it, too
+            if (inner != null && !inner.Focused && inner.CanFocus)
+            {
+                inner.Focus();
+            }
+            base.OnMouseDown(e);
+        }
+
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
