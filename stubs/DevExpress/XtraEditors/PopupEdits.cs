@@ -46,7 +46,7 @@ namespace DevExpress.XtraEditors
             host.Size = content.Size;
             host.Margin = Padding.Empty;
             host.Padding = Padding.Empty;
-            dropDown = new ToolStripDropDown();
+            dropDown = new PopupDropDown();
             dropDown.Padding = Padding.Empty;
             dropDown.Closed += delegate(object sender, ToolStripDropDownClosedEventArgs e)
             {
@@ -132,6 +132,20 @@ namespace DevExpress.XtraEditors
                 else if (e.KeyCode == Keys.Escape) AcceptPopupValue(EditValue);
             };
             return list;
+        }
+
+        /// <summary>
+        /// Mono's drop-down stays the keyboard's target when closed by Close (only a click elsewhere or Escape
+        /// releases it); disposed, it then fails every later key or click of the program. Closed so, it lets go as an
+        /// item click does.
+        /// </summary>
+        private class PopupDropDown : ToolStripDropDown
+        {
+            protected override void OnClosed(ToolStripDropDownClosedEventArgs e)
+            {
+                if (e.CloseReason == ToolStripDropDownCloseReason.CloseCalled) OnItemClicked(new ToolStripItemClickedEventArgs(null));
+                base.OnClosed(e);
+            }
         }
     }
 
