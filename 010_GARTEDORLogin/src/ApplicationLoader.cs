@@ -12,6 +12,7 @@ using GARTEDOR.RPC.PROXY;
 using GARTEDOR.RPC.SYS;
 using GARTEDOR.Shell;
 using GARTEDOR.LocalDataAcceess;
+using GARTEDOR.LocalDataAccess;
 
 using GARTEDOR.UtilityTools;
 using GARTEDOR.UtilityControls;
@@ -149,8 +150,9 @@ namespace GARTEDOR.Login
                     }
                     #endregion
                     // SystemType may have been changed by SwitchSystem during an earlier session;
-                    // it is reset to the startup subsystem before the login result is handled.
-                    Global.SystemType = Global.StartUpSystem;
+                    // it is reset to the startup subsystem before the login result is handled,
+                    // unless the offline sign-in was chosen on the login form.
+                    if (!Global.Offline) Global.SystemType = Global.StartUpSystem;
                     switch (loginForm.LoginState)
                     {
                         case LoginForm.LoginStateEnum.LoginOk:
@@ -171,6 +173,12 @@ namespace GARTEDOR.Login
                             // 远程离线操作开始 已经登录系统完 初始离线数据库
                             if (Global.NeedOfflineDB)
                             {
+                                // 离线登录没有 AspCustomer，用登录时输入的企业代码（同离线登录所用的本地数据库）
+                                string customer = Global.Offline ? ctx.CustomerCode : Global.AspCustomer.CustomerCode;
+                                Single<OffLineDBForBiz>.Instance.Initailze(customer);
+                                Single<OffLineDBForBase>.Instance.Initailze(customer);
+                                if (Global.NeedDownload)
+                                    RPC.OffLine.Cache.BaseResourceManager.Instance.Init(SynchronizationContext.Current, Global.User.ComId, Global.AspCustomer, true);
                                 // The offline checker is started with the last loaded module and
                                 // method, and the main window is only created after its StartUp
                                 // event is signalled.
@@ -191,6 +199,7 @@ namespace GARTEDOR.Login
                                 // attached only for that period.
                                 Application.Run(mainform);
                                 EShangEnvironment.GetServerTime -= EShangEnvironment_GetServerTime;
+                                RPC.OffLine.Cache.BaseResourceManager.Instance.Release();
                                 if (SystemLogout)
                                 {
                                     if (!Global.Offline)

@@ -10,6 +10,7 @@ using GARTEDOR.MOD;
 using GARTEDOR.OEM;
 using GARTEDOR.PosUI.Navigation;
 using GARTEDOR.RPC;
+using GARTEDOR.RPC.OffLine;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.UtilityTools;
 
@@ -67,7 +68,13 @@ namespace GARTEDOR.PosUI
                     CommonTools.ShowError(response.Exception);
                 }
             }
-            Global.Shop = Global.PosConfig == null ? null : WarehouseProxy.Get(Global.PosConfig.WarehouseId);
+            else
+            {
+                // 离线时取本机下载的设置和店铺
+                Global.PosConfig = CacheForPosConfig.GetPostConfigByEmployeeId(Global.User.EmpId);
+            }
+            Global.Shop = Global.PosConfig == null ? null : Global.Offline
+                ? CacheForWarehouse.GetWareHouseById(Global.PosConfig.WarehouseId) : WarehouseProxy.Get(Global.PosConfig.WarehouseId);
             bool hasPrivilege = Global.Shop != null
                 && (Global.Offline || Privilege.Instance.GetEmpHasPrivilege(Global.Shop.WarehouseId, Global.User.EmpId));
             if (HasPosShopPrivilegeChanged != null)
