@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using DevExpress.XtraBars;
 using GARTEDOR.CommonData;
 using GARTEDOR.Login.LOGIN;
 using GARTEDOR.RPC;
@@ -12,7 +14,8 @@ namespace GARTEDOR.Tests
     /// <summary>
     /// The start of the programs without their windows: the modules the built programs carry are found under their
     /// [RootModule], admin signs in through LoginContext and its handlers against the stand-in, may run the
-    /// navigation module, and after the sign-out ApplicationLoader does the server no longer serves the session.
+    /// navigation module, and after the sign-out ApplicationLoader does the server no longer serves the session; the
+    /// back office's menu built for admin lists the discovered modules the server's rights let him run.
     /// </summary>
     public class StartTests : IClassFixture<AppServerFixture>
     {
@@ -27,16 +30,11 @@ namespace GARTEDOR.Tests
             return ModuleInfoAnalyse.Instance.GetModuleInfoByClassName(className);
         }
 
-        [Fact]
-        public void SignInFindsTheProgramsModulesAndSignOutEndsTheSession()
+        /// <summary>
+        /// admin 在后台登录，同 LoginForm：LoginContext 及其处理器
+        /// </summary>
+        private static LoginContext SignInAdmin()
         {
-            ModuleInfo till = Discover("GARTEDOR.PosUI.exe", "GARTEDOR.PosUI.Navigation.NavigationForm");
-            Assert.Equal("销售管理.零售管理.模块导航", till.ModuleName);
-
-            ModuleInfo navigation = Discover("GARTEDOR.MainUI.exe", "GARTEDOR.MainUI.Navigation.NavigationForm");
-            Assert.Equal("系统管理.导航界面", navigation.ModuleName);
-            Assert.Contains(ModuleInfoAnalyse.Instance.RootModuleList, r => r.RootModuleName == "系统管理");
-
             Global.StartUpSystem = Global.SystemType = Global.SubSystemType.MainSystem;
             Global.LoadVersionInfo();
             LoginContext ctx = new LoginContext();
@@ -47,8 +45,38 @@ namespace GARTEDOR.Tests
             ctx.CustomerCode = "DEMO";
             ctx.State = LoginStateEnu.WaitInput;
             ctx.RaiseUIEvent(LoginContext.EventFlags.BtnLogin);
+            return ctx;
+        }
 
-            Assert.Equal(LoginStateEnu.LoginDone, ctx.State);
+        [Fact]
+        public void AdminMenuListsTheDiscoveredModulesHeMayRun()
+        {
+            Discover("GARTEDOR.VIPManageUI.dll", "GARTEDOR.VIPManageUI.VipupgradeListForm");
+            Assert.Equal(LoginStateEnu.LoginDone, SignInAdmin().State);
+            ModuleInfoAnalyse.Instance.AssignModulePrivilege();
+
+            // 同 MainForm：由发现的模块生成菜单；没有运行权限的模块不进菜单
+            BarManager manager = new BarManager();
+            Bar bar = new Bar();
+            bar.Manager = manager;
+            new GARTEDOR.MainUI.MainMenu(bar, null).BuildMenuTree(ModuleInfoAnalyse.Instance.RootModuleList,
+                ModuleInfoAnalyse.Instance.ModuleInfoList, false, Global.ModuleType);
+            BarSubItem vip = (BarSubItem)bar.LinksPersistInfo[0].Item;
+            Assert.Equal("VIP管理", vip.Caption);
+            Assert.Contains(vip.LinksPersistInfo.Cast<LinkPersistInfo>(), l => l.Item.Caption == "VIP升级记录" && l.Item.Enabled);
+        }
+
+        [Fact]
+        public void SignInFindsTheProgramsModulesAndSignOutEndsTheSession()
+        {
+            ModuleInfo till = Discover("GARTEDOR.PosUI.exe", "GARTEDOR.PosUI.Navigation.NavigationForm");
+            Assert.Equal("销售管理.零售管理.模块导航", till.ModuleName);
+
+            ModuleInfo navigation = Discover("GARTEDOR.MainUI.exe", "GARTEDOR.MainUI.Navigation.NavigationForm");
+            Assert.Equal("系统管理.导航界面", navigation.ModuleName);
+            Assert.Contains(ModuleInfoAnalyse.Instance.RootModuleList, r => r.RootModuleName == "系统管理");
+
+            Assert.Equal(LoginStateEnu.LoginDone, SignInAdmin().State);
             Assert.Equal("admin", Global.User.EmpNo);
             ModuleInfoAnalyse.Instance.AssignModulePrivilege();
             Assert.True(navigation.IsCanRun);
