@@ -27,6 +27,17 @@ namespace DevExpress.XtraEditors
             SetStyle(ControlStyles.Selectable, false);
             // Editors may be given a transparent back colour (a check box over a coloured panel).
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            // Mono shows an empty (null) value of the data source as DBNull and writes that back even into a string
+            // property; the write fails and Mono then keeps the focus in the editor. As on .NET, such a property gets null.
+            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding binding = e.Element as Binding;
+                if (e.Action != CollectionChangeAction.Add || binding == null) return;
+                binding.Parse += delegate(object s, ConvertEventArgs c)
+                {
+                    if (c.Value is DBNull && !c.DesiredType.IsValueType) c.Value = null;
+                };
+            };
         }
 
         /// <summary>The editor's settings; an editor made by RepositoryItem.CreateEditor shares the item it was made from.</summary>
@@ -198,6 +209,17 @@ namespace DevExpress.XtraEditors
         internal virtual bool AcceptsEnter
         {
             get { return false; }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            // a click on the editor beside its inner control (Mono keeps a borderless text box at the font's height)
+            // edits it, too
+            if (inner != null && !inner.Focused && inner.CanFocus)
+            {
+                inner.Focus();
+            }
+            base.OnMouseDown(e);
         }
 
         protected override void OnGotFocus(EventArgs e)
