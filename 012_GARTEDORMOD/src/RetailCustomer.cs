@@ -7,6 +7,8 @@ namespace GARTEDOR.MOD
     {
         private string billId;
         private DateTime version;
+        private string customerName;
+        private string tel;
         [NonSerialized]
         private RetailCustomer bak;
         [NonSerialized]
@@ -27,7 +29,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldBillId,FldVersion
+            BeginEdit,CancelEdit,EndEdit,FldBillId,FldVersion,FldCustomerName,FldTel
         }
 
         public event ChangedHandler Changed;
@@ -63,6 +65,34 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string CustomerName
+        {
+            get { return customerName; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(customerName, v))
+                {
+                    customerName = v;
+                    OnChange(EventFlag.FldCustomerName);
+                }
+            }
+        }
+
+        public string Tel
+        {
+            get { return tel; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(tel, v))
+                {
+                    tel = v;
+                    OnChange(EventFlag.FldTel);
+                }
+            }
+        }
+
         #endregion Properties
 
         #region Methods
@@ -77,6 +107,8 @@ namespace GARTEDOR.MOD
         {
             billId = src.billId;
             version = src.version;
+            customerName = src.customerName;
+            tel = src.tel;
         }
 
         void IEditableObject.BeginEdit()
@@ -133,6 +165,8 @@ namespace GARTEDOR.MOD
             RetailCustomer b = o as RetailCustomer;
             return object.Equals(billId, b.billId)
                 && object.Equals(version, b.version)
+                && object.Equals(customerName, b.customerName)
+                && object.Equals(tel, b.tel)
                 ;
         }
         public override int GetHashCode()

@@ -6,6 +6,9 @@ namespace GARTEDOR.MOD
     public class VipIntegralAdjust : IEditableObject, INotifyPropertyChanged
     {
         private double amount;
+        private string vipId;
+        private int integral;
+        private string shiftrecordId;
         [NonSerialized]
         private VipIntegralAdjust bak;
         [NonSerialized]
@@ -26,7 +29,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldAmount
+            BeginEdit,CancelEdit,EndEdit,FldAmount,FldVipId,FldIntegral,FldShiftrecordId
         }
 
         public event ChangedHandler Changed;
@@ -48,6 +51,48 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string VipId
+        {
+            get { return vipId; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(vipId, v))
+                {
+                    vipId = v;
+                    OnChange(EventFlag.FldVipId);
+                }
+            }
+        }
+
+        public int Integral
+        {
+            get { return integral; }
+            set
+            {
+                int v = value;
+                if (!object.Equals(integral, v))
+                {
+                    integral = v;
+                    OnChange(EventFlag.FldIntegral);
+                }
+            }
+        }
+
+        public string ShiftrecordId
+        {
+            get { return shiftrecordId; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(shiftrecordId, v))
+                {
+                    shiftrecordId = v;
+                    OnChange(EventFlag.FldShiftrecordId);
+                }
+            }
+        }
+
         #endregion Properties
 
         #region Methods
@@ -61,6 +106,9 @@ namespace GARTEDOR.MOD
         public void Copy(VipIntegralAdjust src)
         {
             amount = src.amount;
+            vipId = src.vipId;
+            integral = src.integral;
+            shiftrecordId = src.shiftrecordId;
         }
 
         void IEditableObject.BeginEdit()
@@ -116,6 +164,9 @@ namespace GARTEDOR.MOD
                 return false;
             VipIntegralAdjust b = o as VipIntegralAdjust;
             return object.Equals(amount, b.amount)
+                && object.Equals(vipId, b.vipId)
+                && object.Equals(integral, b.integral)
+                && object.Equals(shiftrecordId, b.shiftrecordId)
                 ;
         }
         public override int GetHashCode()

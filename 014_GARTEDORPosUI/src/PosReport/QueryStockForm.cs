@@ -34,7 +34,7 @@ namespace GARTEDOR.PosUI.PosReport
         public QueryStockForm(object formParam)
         {
             InitializeComponent();
-            this.FormParam = formParam;
+            this.FormParam = formParam as FormParam;
         }
 
         public static void ShowForm(IWin32Window owner)
