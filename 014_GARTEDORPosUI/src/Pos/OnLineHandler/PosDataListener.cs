@@ -37,6 +37,9 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
             ctx.VO.retaildetaillist.ListChanged-=new ListChangedEventHandler(retaildetaillist_ListChanged);
             ctx.VO.retaildetaillist.ListChanged += new ListChangedEventHandler(retaildetaillist_ListChanged);
 
+            ctx.BizStateChanged -= new PosContext.BizStateChangedHandler(ctx_BizStateChanged);
+            ctx.BizStateChanged += new PosContext.BizStateChangedHandler(ctx_BizStateChanged);
+
             ctx.RetailPosForm.RetailDetailView.DetailPositionChanged -= new DetailPositionChangedHanderler(RetailPosForm_DetailPositionChanged);
             ctx.RetailPosForm.RetailDetailView.DetailPositionChanged += new DetailPositionChangedHanderler(RetailPosForm_DetailPositionChanged);
 
@@ -45,6 +48,17 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
             FloatingControlHelper.Instance.FloatingControlRemoved += new FloatingControlHelper.FloatingControlRemovedHandler(Instance_FloatingControlRemoved);
 
             ctx.RetailPosForm.RetailDetailView.GridViewRowHeightChanged += new GridViewRowHeightChangedHandler(RetailPosForm_GridViewRowHeightChanged);
+        }
+
+        /// <summary>
+        /// 新单据换了明细列表，改为监听当前单据的明细
+        /// </summary>
+        void ctx_BizStateChanged(PosContext ctx, PosContext.PropertyFlags flag)
+        {
+            if (flag != PosContext.PropertyFlags.ResetFormSate) return;
+            ctx.VO.retaildetaillist.ListChanged -= new ListChangedEventHandler(retaildetaillist_ListChanged);
+            ctx.VO.retaildetaillist.ListChanged += new ListChangedEventHandler(retaildetaillist_ListChanged);
+            retaildetaillist_ListChanged(ctx.VO.retaildetaillist, new ListChangedEventArgs(ListChangedType.Reset, -1));
         }
 
         private void RetailPosForm_GridViewRowHeightChanged()
@@ -126,13 +140,13 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
 
                 switch (flag)
                 {
-                    case RetailDetail.EventFlag.Column_GoodsName:            //商品名称
-                    case RetailDetail.EventFlag.Column_GoodsNo:
+                    case RetailDetail.EventFlag.FldGoodsNameOfG:            //商品名称
+                    case RetailDetail.EventFlag.FldGoodsNoOfG:
                         break;
                     default:
                         switch (flag)
                         {
-                            case RetailDetail.EventFlag.Column_Qty:
+                            case RetailDetail.EventFlag.FldQty:
                                 #region 数量更改
                                 if (src.Qty < 0)
                                 {
@@ -196,7 +210,7 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
 
                                 break;
                                 #endregion
-                            case RetailDetail.EventFlag.Column_Discount:
+                            case RetailDetail.EventFlag.FldDiscount:
                                 #region 折扣更改
                                 ///适用权限，可以做很多事情
                                 if (!ValidDiscount(src.Discount, context.VO.vip))
@@ -224,7 +238,7 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
 
                                 break;
                                 #endregion
-                            case RetailDetail.EventFlag.Column_SalePrice:
+                            case RetailDetail.EventFlag.FldSalePrice:
                                 #region 零售金额
 
                                 if (src.SalePrice > src.OriginalSalePrice
@@ -237,7 +251,7 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
                                     // Runs again with the capped price so that the discount is
                                     // recomputed from it; the row is unhooked at this point, so no
                                     // event loop starts.
-                                    detail_Changed(src, RetailDetail.EventFlag.Column_SalePrice);
+                                    detail_Changed(src, RetailDetail.EventFlag.FldSalePrice);
                                     return;
                                 }
 
@@ -254,7 +268,7 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
                                     // A rejected price falls back to the original, and the
                                     // recursive call then sets the discount to 0.
                                     src.SalePrice = src.OriginalSalePrice;
-                                    detail_Changed(src, RetailDetail.EventFlag.Column_SalePrice);
+                                    detail_Changed(src, RetailDetail.EventFlag.FldSalePrice);
                                     return;
                                 }
                                 PosExecuteHandler.SummaryDetail(src, context);
@@ -337,7 +351,7 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
             switch (flag)
             {
                 #region EmpId
-                case StoIo.EventFlag.EmpId:
+                case StoIo.EventFlag.FldEmpId:
 
                     if (String.IsNullOrEmpty(src.EmpId))
                     {
@@ -348,7 +362,7 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
                 #endregion
 
                 #region 全单折扣
-                case StoIo.EventFlag.CuteRate:
+                case StoIo.EventFlag.FldCuteRate:
 
                     #region IsDiscount || 特殊折扣
 
