@@ -383,10 +383,14 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
             }
             vo.StoIo.Copy((resultValue.Obj as StoIoVO).StoIo);
             #region
-            vo.DetailList.Clear();
-            vo.DetailList.AddRange((resultValue.Obj as StoIoVO).DetailList);
-            vo.gsDetailList.Clear();
-            vo.gsDetailList.AddRange((resultValue.Obj as StoIoVO).gsDetailList);
+            // 结果就是本单（离线保存）时不用复制，先清空再从自身复制会把明细清掉
+            if (resultValue.Obj != vo)
+            {
+                vo.DetailList.Clear();
+                vo.DetailList.AddRange((resultValue.Obj as StoIoVO).DetailList);
+                vo.gsDetailList.Clear();
+                vo.gsDetailList.AddRange((resultValue.Obj as StoIoVO).gsDetailList);
+            }
             #endregion
             context.MsgVO.CountlimiteEnqueue = string.Format("零售单据保存成功。单据编号：[{0}]。", vo.StoIo.BillNo);
             // The receipt prints only when IsPrintReport is 1.
