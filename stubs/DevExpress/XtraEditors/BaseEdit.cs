@@ -224,7 +224,8 @@ namespace DevExpress.XtraEditors
         protected override void OnBackColorChanged(EventArgs e)
         {
             base.OnBackColorChanged(e);
-            if (inner != null) inner.BackColor = BackColor;
+            // the inner text box takes no transparent colour (a transparent editor keeps its box's own)
+            if (inner != null && BackColor.A == 255) inner.BackColor = BackColor;
         }
 
         protected override void OnForeColorChanged(EventArgs e)
