@@ -8,5 +8,6 @@ namespace GARTEDOR.PosUI.Properties
     internal static class Resources
     {
         internal static Bitmap 退出 { get { return null; } }
+        internal static Bitmap 设置 { get { return null; } }
     }
 }

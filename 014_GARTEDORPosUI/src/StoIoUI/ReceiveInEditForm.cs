@@ -103,7 +103,7 @@ namespace GARTEDOR.PosUI.StoIoUI
             string msg = "";
             // Loading by BillId and Version lets the handler refuse a stale copy; on failure msg
             // holds the reason and the form drops to view state with vo null.
-            vo = StoIoHandler.Get(obj.BillId, obj.Version, ref msg);
+            vo = StoIoHandler.Get(obj.BillId, obj.Version, out msg);
             if (vo != null)
             {
                 BindUI();
@@ -120,7 +120,7 @@ namespace GARTEDOR.PosUI.StoIoUI
         private void Audit(StoIo obj)
         {
             string msg = "";
-            vo = StoIoHandler.Get(obj.BillId, obj.Version, ref msg);
+            vo = StoIoHandler.Get(obj.BillId, obj.Version, out msg);
             if (vo != null)
             {
                 BindUI();
@@ -138,7 +138,7 @@ namespace GARTEDOR.PosUI.StoIoUI
         private void AntiAudit(StoIo obj)
         {
             string msg = "";
-            vo = StoIoHandler.Get(obj.BillId, obj.Version, ref msg);
+            vo = StoIoHandler.Get(obj.BillId, obj.Version, out msg);
             if (vo != null)
             {
                 BindUI();
@@ -155,7 +155,7 @@ namespace GARTEDOR.PosUI.StoIoUI
         private void Cancel(StoIo obj)
         {
             string msg = "";
-            vo = StoIoHandler.Get(obj.BillId, obj.Version, ref msg);
+            vo = StoIoHandler.Get(obj.BillId, obj.Version, out msg);
             if (vo != null)
             {
                 BindUI();
@@ -170,7 +170,7 @@ namespace GARTEDOR.PosUI.StoIoUI
         private void View(StoIo obj)
         {
             string msg = "";
-            vo = StoIoHandler.Get(obj.BillId, obj.Version, ref msg);
+            vo = StoIoHandler.Get(obj.BillId, obj.Version, out msg);
             if (vo != null)
             {
                 BindUI();
@@ -223,7 +223,7 @@ namespace GARTEDOR.PosUI.StoIoUI
             StoIo newstoIo = null;
             // Insert reports failure only through its return value; on failure the form stays in
             // edit state and no message is shown here.
-            if (StoIoHandler.Insert(vo, ref newstoIo))
+            if (StoIoHandler.Insert(vo, out newstoIo))
             {
                 CommonTools.ShowMsg("保存成功");
                 this.SetViewState();
@@ -240,7 +240,7 @@ namespace GARTEDOR.PosUI.StoIoUI
             DetailSource.EndEdit();
 
             StoIo newstoIo = null;
-            if (StoIoHandler.Update(vo, ref newstoIo))
+            if (StoIoHandler.Update(vo, out newstoIo))
             {
                 CommonTools.ShowMsg("保存成功");
                 this.SetViewState();

@@ -81,7 +81,7 @@ namespace GARTEDOR.PosUI.StoIoUI
         private void Modify(StoIo obj)
         {
             string errorText = "";
-            vo = StoIoHandler.Get(obj.BillId, obj.Version, ref errorText);
+            vo = StoIoHandler.Get(obj.BillId, obj.Version, out errorText);
             if (vo != null)
             {
                 BindUI();
@@ -98,7 +98,7 @@ namespace GARTEDOR.PosUI.StoIoUI
         private void Audit(StoIo obj)
         {
             string errorText = "";
-            vo = StoIoHandler.Get(obj.BillId, obj.Version, ref errorText);
+            vo = StoIoHandler.Get(obj.BillId, obj.Version, out errorText);
             if (vo != null)
             {
                 BindUI();
@@ -115,7 +115,7 @@ namespace GARTEDOR.PosUI.StoIoUI
         private void AntiAudit(StoIo obj)
         {
             string errorText = "";
-            vo = StoIoHandler.Get(obj.BillId, obj.Version, ref errorText);
+            vo = StoIoHandler.Get(obj.BillId, obj.Version, out errorText);
             if (vo != null)
             {
                 BindUI();
@@ -132,7 +132,7 @@ namespace GARTEDOR.PosUI.StoIoUI
         private void Cancel(StoIo obj)
         {
             string errorText = "";
-            vo = StoIoHandler.Get(obj.BillId, obj.Version, ref errorText);
+            vo = StoIoHandler.Get(obj.BillId, obj.Version, out errorText);
             if (vo != null)
             {
                 BindUI();
@@ -149,7 +149,7 @@ namespace GARTEDOR.PosUI.StoIoUI
         private void View(StoIo obj)
         {
             string errorText = "";
-            vo = StoIoHandler.Get(obj.BillId, obj.Version, ref errorText);
+            vo = StoIoHandler.Get(obj.BillId, obj.Version, out errorText);
             if (vo != null)
             {
                 BindUI();
@@ -200,7 +200,7 @@ namespace GARTEDOR.PosUI.StoIoUI
             }
 
             StoIo parentNew = null;
-            if (StoIoHandler.Insert(vo, ref parentNew))
+            if (StoIoHandler.Insert(vo, out parentNew))
             {
                 CommonTools.ShowMsg("保存成功");
                 SetViewState();
@@ -213,7 +213,7 @@ namespace GARTEDOR.PosUI.StoIoUI
             DetailSource.EndEdit();
 
             StoIo parentNew = null;
-            if (StoIoHandler.Update(vo, ref parentNew))
+            if (StoIoHandler.Update(vo, out parentNew))
             {
                 CommonTools.ShowMsg("保存成功");
                 SetViewState();
