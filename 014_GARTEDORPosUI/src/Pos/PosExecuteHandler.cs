@@ -299,11 +299,9 @@ namespace GARTEDOR.PosUI.Pos
         /// </summary>
         public static void NewGsDetailOffLine(RetailDetailList list)
         {
-            PosContext ctx = Singleton<PosContext>.Instance;
-            StoIoVO vo = ctx.VO;
+            StoIoVO vo = Singleton<PosContext>.Instance.VO;
             NewGsDetail(list);
             vo.DetailList.Clear();
-            vo.TagAmt = 0;
             foreach (RetailGsDetail gs in vo.gsDetailList)
             {
                 StoIoDetail detail = StoIoManager.NewStoIoDetail(vo.StoIo.BillId);
@@ -330,7 +328,7 @@ namespace GARTEDOR.PosUI.Pos
                 if (stock != null)
                 {
                     detail.StockId = stock.StockId;
-                    detail.Price = stock.Price;
+                    detail.Price = BizMathUtil.Round(stock.Price);
                     // 出库为-1，退货入库为1
                     stock.Qty += vo.StoIo.IoMode * gs.Qty;
                     GARTEDOR.DO.StockDO.updateNoVersion(stock);
