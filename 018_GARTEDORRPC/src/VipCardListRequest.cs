@@ -33,7 +33,8 @@ namespace GARTEDOR.RPC
             GetCombolist,
             BasicCodeForType,
             Save,
-            SELECT_LIST
+            SELECT_LIST,
+            显示所有vip不包括初始化卡
         }
 
         public ActionType ActionMode;

@@ -173,7 +173,7 @@ namespace GARTEDOR.PosUI.SysQuestion
             // New answers always start with AnswerState 0.
             answer.AnswerState = 0;
 
-            GARTEDOR.RPC.AnswerRequest request = new GARTEDOR.RPC.AnswerRequest() { Action = GARTEDOR.RPC.AnswerRequest.ActionType.插入回答, Answer = answer };
+            GARTEDOR.RPC.AnswerRequest request = new GARTEDOR.RPC.AnswerRequest() { Action = GARTEDOR.RPC.AnswerRequest.ActionType.Insert, Answer = answer };
             return Submit(request);
         }
 
@@ -201,7 +201,7 @@ namespace GARTEDOR.PosUI.SysQuestion
             answer.AnswerContent = rtbAnswer.Rtf;
             answer.AnswerTitle = GetAnswerTitle(rtbAnswer.Text);
 
-            GARTEDOR.RPC.AnswerRequest request = new GARTEDOR.RPC.AnswerRequest() { Action = GARTEDOR.RPC.AnswerRequest.ActionType.更改回答, Answer = answer };
+            GARTEDOR.RPC.AnswerRequest request = new GARTEDOR.RPC.AnswerRequest() { Action = GARTEDOR.RPC.AnswerRequest.ActionType.Update, Answer = answer };
             return Submit(request);
         }
 

@@ -144,7 +144,7 @@ namespace GARTEDOR.PosUI.SysQuestion
             question.SourceModule = module;
             question.QuestionState = "正常";
 
-            GARTEDOR.RPC.QuestionRequest request = new GARTEDOR.RPC.QuestionRequest() { Action = GARTEDOR.RPC.QuestionRequest.ActionType.插入问题, Question = question };
+            GARTEDOR.RPC.QuestionRequest request = new GARTEDOR.RPC.QuestionRequest() { Action = GARTEDOR.RPC.QuestionRequest.ActionType.Insert, Question = question };
             return Submit(request);
         }
 
@@ -170,7 +170,7 @@ namespace GARTEDOR.PosUI.SysQuestion
             question.QuestionContent = rtbQuestion.Rtf;
             question.QuestionTitle = GetQuestionTitle(rtbQuestion.Text);
 
-            GARTEDOR.RPC.QuestionRequest request = new GARTEDOR.RPC.QuestionRequest() { Action = GARTEDOR.RPC.QuestionRequest.ActionType.更改问题, Question = question };
+            GARTEDOR.RPC.QuestionRequest request = new GARTEDOR.RPC.QuestionRequest() { Action = GARTEDOR.RPC.QuestionRequest.ActionType.Update, Question = question };
             return Submit(request);
         }
 
