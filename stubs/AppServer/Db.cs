@@ -9,6 +9,7 @@ using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Text;
+using GARTEDOR.LocalDataAccess;
 
 namespace GARTEDOR.AppServer
 {
@@ -19,7 +20,8 @@ namespace GARTEDOR.AppServer
         private readonly Dictionary<string, string> keys = new Dictionary<string, string>();
 
         /// <summary>
-        /// 数据库文件不存在时，用 schema.sql 建表并用 seed.sql 填入初始数据
+        /// 数据库文件不存在时，用客户端本地库的建表语句及其升级脚本（SQLiteUpgrade）建共有的表，
+        /// 再用 schema.sql 建替身自己的表，并用 seed.sql 填入初始数据
         /// </summary>
         public Db(string path, string sqlFolder)
         {
@@ -27,12 +29,19 @@ namespace GARTEDOR.AppServer
             connectionString = "Data Source=" + path;
             if (isNew)
             {
+                SQLiteUpgrade upgrade = new SQLiteUpgrade();
+                List<string> scripts = new List<string>();
+                scripts.Add(upgrade.CreateSQL);
+                foreach (SQLiteUpgradeContent content in upgrade.list)
+                    scripts.Add(content.sql);
+                foreach (string file in new string[] { "schema.sql", "seed.sql" })
+                    scripts.Add(File.ReadAllText(Path.Combine(sqlFolder, file), Encoding.UTF8));
                 using (SQLiteConnection conn = Open())
                 using (SQLiteTransaction tx = conn.BeginTransaction())
                 {
-                    foreach (string file in new string[] { "schema.sql", "seed.sql" })
+                    foreach (string sql in scripts)
                     {
-                        using (SQLiteCommand cmd = new SQLiteCommand(File.ReadAllText(Path.Combine(sqlFolder, file), Encoding.UTF8), conn, tx))
+                        using (SQLiteCommand cmd = new SQLiteCommand(sql, conn, tx))
                             cmd.ExecuteNonQuery();
                     }
                     tx.Commit();
