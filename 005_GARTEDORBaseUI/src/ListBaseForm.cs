@@ -1,11 +1,17 @@
+using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;
 using GARTEDOR.CommonData;
+using GARTEDOR.RPC;
 using GARTEDOR.UtilityControls;
+using GARTEDOR.UtilityTools;
 
 namespace GARTEDOR.BaseUI
 {
@@ -120,6 +126,156 @@ namespace GARTEDOR.BaseUI
         {
             report.ShowPreview();
         }
+
+        #region 单据列表
+
+        /// <summary>
+        /// 单据列表的查询条件：单据编号文本框（控件名 billNoName，为 null 时没有）和单据日期选择器
+        /// （默认本月，开始、结束日期映射为请求的 beginDateFieldName、endDateFieldName）
+        /// </summary>
+        protected DateSelector AddBillConditions(string billNoName, string beginDateFieldName, string endDateFieldName)
+        {
+            int x = 12;
+            if (billNoName != null)
+            {
+                TextEditEx txtBillNo = new TextEditEx();
+                txtBillNo.Name = billNoName;
+                AddCondition("labelEx1", "单据编号", txtBillNo, x);
+                x = 248;
+            }
+            DateSelector txtBillDate = new DateSelector();
+            txtBillDate.BeginDateFieldName = beginDateFieldName;
+            txtBillDate.EndDateFieldName = endDateFieldName;
+            txtBillDate.DateSelectorType = DateSelectorType.ThisMonth;
+            txtBillDate.Name = "txtBillDate";
+            AddCondition("labelEx2", "单据日期", txtBillDate, x);
+            pnlBase.Height = 44;
+            return txtBillDate;
+        }
+
+        /// <summary>
+        /// 在 x 处放标题为 caption 的标签，其右放输入控件 edit
+        /// </summary>
+        private void AddCondition(string labelName, string caption, Control edit, int x)
+        {
+            LabelEx label = new LabelEx();
+            label.Location = new Point(x, 12);
+            label.Name = labelName;
+            label.Size = new Size(60, 20);
+            label.Text = caption;
+            edit.Location = new Point(x + 66, 10);
+            edit.Size = new Size(150, 21);
+            pnlBase.Panel1.Controls.AddRange(new Control[] { label, edit });
+        }
+
+        /// <summary>
+        /// 单据列表的只读表格，数据来自 bindingSource；columns 为各列的字段名和标题
+        /// </summary>
+        protected void AddBillGrid(string[][] columns)
+        {
+            GridControl gridControl1 = new GridControl();
+            GridView gridView1 = new GridView();
+            for (int i = 0; i < columns.Length; i++)
+            {
+                GridColumn column = new GridColumn();
+                column.FieldName = columns[i][0];
+                column.Caption = columns[i][1];
+                column.Name = "col" + columns[i][0];
+                column.Visible = true;
+                column.VisibleIndex = i;
+                gridView1.Columns.Add(column);
+            }
+            gridView1.GridControl = gridControl1;
+            gridView1.Name = "gridView1";
+            gridView1.OptionsBehavior.Editable = false;
+            gridControl1.DataSource = bindingSource;
+            gridControl1.Dock = DockStyle.Fill;
+            gridControl1.MainView = gridView1;
+            gridControl1.Name = "gridControl1";
+            gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gridView1 });
+            pnlGrid.Controls.Add(gridControl1);
+            gridStyleController.Grid = gridControl1;
+        }
+
+        /// <summary>
+        /// 以 request 查询，结果（TList）作为列表的数据
+        /// </summary>
+        protected void QueryList<TList>(Request request)
+        {
+            try
+            {
+                CommonTools.ShowWait("正在检索数据...");
+                bindingSource.Clear();
+                Response<TList> response = Rpc.Call<TList>(request);
+                if (response.IsDone)
+                    bindingSource.DataSource = response.Value;
+                else
+                    CommonTools.ShowError(response.Exception);
+            }
+            finally
+            {
+                CommonTools.CloseWait();
+            }
+        }
+
+        /// <summary>
+        /// 以 action 在 editFormType 窗体中打开当前单据：stateFlag 不为空时只有 stateOf 为该状态的单据可以操作，
+        /// 否则提示 message；打开的是 load 取回的单据，取不到时说明单据已被其他用户改动
+        /// </summary>
+        protected void OpenCurrent<T>(Type editFormType, string action, string stateFlag, string message,
+            Func<T, string> stateOf, Func<T, T> load) where T : class
+        {
+            T current = bindingSource.Current as T;
+            if (current == null)
+                return;
+            if (stateFlag != null && stateOf(current) != stateFlag)
+            {
+                CommonTools.ShowMsg(message);
+                return;
+            }
+            T data = load(current);
+            if (data == null)
+            {
+                CommonTools.ShowMsg("该单据已经被其他用户改动，请查询最新数据后再进行操作。");
+                return;
+            }
+            LoadForm(editFormType, action, data);
+        }
+
+        /// <summary>
+        /// 编辑窗体改过当前单据之后，用 reload 取回的最新数据（copy 到当前行）刷新当前行
+        /// </summary>
+        protected void RefreshCurrent<T>(Func<T, T> reload, System.Action<T, T> copy) where T : class
+        {
+            T model = bindingSource.Current as T;
+            if (model == null)
+                return;
+            T newModel = reload(model);
+            if (newModel != null)
+            {
+                copy(model, newModel);
+                bindingSource.ResetCurrentItem();
+            }
+        }
+
+        /// <summary>
+        /// 新增的单据（由 reload 取回）加到列表末尾
+        /// </summary>
+        protected void AppendNew(Func<object> reload)
+        {
+            try
+            {
+                object newModel = reload();
+                if (newModel != null)
+                    bindingSource.Add(newModel);
+            }
+            catch (Exception ex)
+            {
+                CommonTools.ShowError(ex);
+            }
+        }
+
+        #endregion
 
         #region 布局
 

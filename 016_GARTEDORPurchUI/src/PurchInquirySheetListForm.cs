@@ -1,9 +1,4 @@
-using System;
 using System.Drawing;
-using System.Windows.Forms;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
@@ -21,19 +16,11 @@ namespace GARTEDOR.PurchUI
     [ToolbarSequence(Actions = "查询,ESC:重置,|,新增")]
     public class PurchInquirySheetListForm : ListBaseForm
     {
-        private LabelEx labelEx2;
         private DateSelector txtBillDate;
-        private GridControl gridControl1;
-        private GridView gridView1;
 
         public PurchInquirySheetListForm()
         {
             InitializeComponent();
-        }
-
-        private PurInquiry Current
-        {
-            get { return bindingSource.Current as PurInquiry; }
         }
 
         /// <summary>
@@ -107,14 +94,7 @@ namespace GARTEDOR.PurchUI
         /// </summary>
         private void Open(string action, string stateFlag, string message)
         {
-            if (this.Current == null)
-                return;
-            if (stateFlag != null && this.Current.BillStateFlag != stateFlag)
-            {
-                CommonTools.ShowMsg(message);
-                return;
-            }
-            this.LoadForm(typeof(PurchInquirySheetEditForm), action, this.Current);
+            OpenCurrent<PurInquiry>(typeof(PurchInquirySheetEditForm), action, stateFlag, message, o => o.BillStateFlag, o => o);
         }
 
         /// <summary>
@@ -122,15 +102,7 @@ namespace GARTEDOR.PurchUI
         /// </summary>
         private void RefreshData(PurInquiry purInquiry)
         {
-            PurInquiry model = this.Current;
-            if (model == null)
-                return;
-            PurInquiry newModel = PurInquiryProxy.GetWith(model.BillId);
-            if (newModel != null)
-            {
-                model.Copy(newModel);
-                bindingSource.ResetCurrentItem();
-            }
+            RefreshCurrent<PurInquiry>(o => PurInquiryProxy.GetWith(o.BillId), (o, n) => o.Copy(n));
         }
 
         /// <summary>
@@ -138,36 +110,14 @@ namespace GARTEDOR.PurchUI
         /// </summary>
         private void RefreshNewData(PurInquiry purInquiry)
         {
-            try
-            {
-                PurInquiry newModel = PurInquiryProxy.GetWith(purInquiry.BillId);
-                if (newModel != null)
-                    bindingSource.Add(newModel);
-            }
-            catch (Exception ex)
-            {
-                CommonTools.ShowError(ex);
-            }
+            AppendNew(() => PurInquiryProxy.GetWith(purInquiry.BillId));
         }
 
         private void InitializeComponent()
         {
-            this.labelEx2 = new LabelEx();
-            this.txtBillDate = new DateSelector();
-            this.gridControl1 = new GridControl();
-            this.gridView1 = new GridView();
             this.SuspendLayout();
-            this.labelEx2.Location = new Point(12, 12);
-            this.labelEx2.Name = "labelEx2";
-            this.labelEx2.Size = new Size(60, 20);
-            this.labelEx2.Text = "单据日期";
-            this.txtBillDate.DateSelectorType = DateSelectorType.ThisMonth;
-            this.txtBillDate.Location = new Point(78, 10);
-            this.txtBillDate.Name = "txtBillDate";
-            this.txtBillDate.Size = new Size(150, 21);
-            this.pnlBase.Panel1.Controls.AddRange(new Control[] { this.labelEx2, this.txtBillDate });
-            this.pnlBase.Height = 44;
-            string[][] columns =
+            this.txtBillDate = AddBillConditions(null, null, null);
+            AddBillGrid(new string[][]
             {
                 new string[] { "BillNo", "单据编号" },
                 new string[] { "BillDate", "单据日期" },
@@ -179,27 +129,7 @@ namespace GARTEDOR.PurchUI
                 new string[] { "StateNameOfO", "状态" },
                 new string[] { "EmpNameOfE", "询价人" },
                 new string[] { "Remark", "备注" }
-            };
-            for (int i = 0; i < columns.Length; i++)
-            {
-                GridColumn column = new GridColumn();
-                column.FieldName = columns[i][0];
-                column.Caption = columns[i][1];
-                column.Name = "col" + columns[i][0];
-                column.Visible = true;
-                column.VisibleIndex = i;
-                this.gridView1.Columns.Add(column);
-            }
-            this.gridView1.GridControl = this.gridControl1;
-            this.gridView1.Name = "gridView1";
-            this.gridView1.OptionsBehavior.Editable = false;
-            this.gridControl1.DataSource = this.bindingSource;
-            this.gridControl1.Dock = DockStyle.Fill;
-            this.gridControl1.MainView = this.gridView1;
-            this.gridControl1.Name = "gridControl1";
-            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
-            this.pnlGrid.Controls.Add(this.gridControl1);
-            this.gridStyleController.Grid = this.gridControl1;
+            });
             this.ClientSize = new Size(900, 600);
             this.Name = "PurchInquirySheetListForm";
             this.Text = "采购询价单";

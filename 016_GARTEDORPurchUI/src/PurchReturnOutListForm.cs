@@ -1,16 +1,10 @@
-using System;
 using System.Drawing;
-using System.Windows.Forms;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BaseUI;
 using GARTEDOR.BLL;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
-using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;
 
 namespace GARTEDOR.PurchUI
@@ -22,13 +16,6 @@ namespace GARTEDOR.PurchUI
     [ToolbarSequence(Actions = "查询,ESC:重置,|,新增")]
     public class PurchReturnOutListForm : ListBaseForm
     {
-        private LabelEx labelEx1;
-        private TextEditEx txtBillNo;
-        private LabelEx labelEx2;
-        private DateSelector txtBillDate;
-        private GridControl gridControl1;
-        private GridView gridView1;
-
         public PurchReturnOutListForm()
         {
             InitializeComponent();
@@ -45,20 +32,7 @@ namespace GARTEDOR.PurchUI
             StoIoQueryRequest queryRequest = base.GetQueryRequest<StoIoQueryRequest>();
             queryRequest.Action = StoIoQueryRequest.ActionType.Query;
             queryRequest.IoTypeFlag = "PR";
-            try
-            {
-                CommonTools.ShowWait("正在检索数据...");
-                this.bindingSource.Clear();
-                Response<StoIoList> response = Rpc.Call<StoIoList>(queryRequest);
-                if (response.IsDone)
-                    this.bindingSource.DataSource = response.Value;
-                else
-                    CommonTools.ShowError(response.Exception);
-            }
-            finally
-            {
-                CommonTools.CloseWait();
-            }
+            QueryList<StoIoList>(queryRequest);
         }
 
         [MethodProperty(MethodName = "新增", Separate = SeparatePos.Before, Sequence = 3d)]
@@ -113,20 +87,8 @@ namespace GARTEDOR.PurchUI
         /// </summary>
         private void Open(string action, string stateFlag, string message)
         {
-            if (this.Current == null)
-                return;
-            if (stateFlag != null && this.Current.BillStateFlag != stateFlag)
-            {
-                CommonTools.ShowMsg(message);
-                return;
-            }
-            StoIo masterData = StoIoHandler.GetOnlyMaster(Current.BillId, Current.Version);
-            if (masterData == null)
-            {
-                CommonTools.ShowMsg("该单据已经被其他用户改动，请查询最新数据后再进行操作。");
-                return;
-            }
-            this.LoadForm(typeof(PurchReturnOutEditForm), action, masterData);
+            OpenCurrent<StoIo>(typeof(PurchReturnOutEditForm), action, stateFlag, message, o => o.BillStateFlag,
+                o => StoIoHandler.GetOnlyMaster(o.BillId, o.Version));
         }
 
         /// <summary>
@@ -134,15 +96,7 @@ namespace GARTEDOR.PurchUI
         /// </summary>
         private void RefreshData(StoIo stoIo)
         {
-            StoIo model = bindingSource.Current as StoIo;
-            if (model == null)
-                return;
-            StoIo newModel = StoIoProxy.GetWith(model.BillId);
-            if (newModel != null)
-            {
-                model.Copy(newModel);
-                bindingSource.ResetCurrentItem();
-            }
+            RefreshCurrent<StoIo>(o => StoIoProxy.GetWith(o.BillId), (o, n) => o.Copy(n));
         }
 
         /// <summary>
@@ -150,47 +104,14 @@ namespace GARTEDOR.PurchUI
         /// </summary>
         private void RefreshNewData(StoIo stoIo)
         {
-            try
-            {
-                StoIo newModel = StoIoProxy.GetWith(stoIo.BillId);
-                if (newModel != null)
-                    bindingSource.Add(newModel);
-            }
-            catch (Exception ex)
-            {
-                CommonTools.ShowError(ex);
-            }
+            AppendNew(() => StoIoProxy.GetWith(stoIo.BillId));
         }
 
         private void InitializeComponent()
         {
-            this.labelEx1 = new LabelEx();
-            this.txtBillNo = new TextEditEx();
-            this.labelEx2 = new LabelEx();
-            this.txtBillDate = new DateSelector();
-            this.gridControl1 = new GridControl();
-            this.gridView1 = new GridView();
             this.SuspendLayout();
-            this.labelEx1.Location = new Point(12, 12);
-            this.labelEx1.Name = "labelEx1";
-            this.labelEx1.Size = new Size(60, 20);
-            this.labelEx1.Text = "单据编号";
-            this.txtBillNo.Location = new Point(78, 10);
-            this.txtBillNo.Name = "txtBillNo";
-            this.txtBillNo.Size = new Size(150, 21);
-            this.labelEx2.Location = new Point(248, 12);
-            this.labelEx2.Name = "labelEx2";
-            this.labelEx2.Size = new Size(60, 20);
-            this.labelEx2.Text = "单据日期";
-            this.txtBillDate.BeginDateFieldName = "BillDate1";
-            this.txtBillDate.EndDateFieldName = "BillDate2";
-            this.txtBillDate.DateSelectorType = DateSelectorType.ThisMonth;
-            this.txtBillDate.Location = new Point(314, 10);
-            this.txtBillDate.Name = "txtBillDate";
-            this.txtBillDate.Size = new Size(150, 21);
-            this.pnlBase.Panel1.Controls.AddRange(new Control[] { this.labelEx1, this.txtBillNo, this.labelEx2, this.txtBillDate });
-            this.pnlBase.Height = 44;
-            string[][] columns =
+            AddBillConditions("txtBillNo", "BillDate1", "BillDate2");
+            AddBillGrid(new string[][]
             {
                 new string[] { "BillNo", "单据编号" },
                 new string[] { "BillDate", "单据日期" },
@@ -203,27 +124,7 @@ namespace GARTEDOR.PurchUI
                 new string[] { "IsAccountText", "立账" },
                 new string[] { "CreatedBy", "制单人" },
                 new string[] { "Remark", "备注" }
-            };
-            for (int i = 0; i < columns.Length; i++)
-            {
-                GridColumn column = new GridColumn();
-                column.FieldName = columns[i][0];
-                column.Caption = columns[i][1];
-                column.Name = "col" + columns[i][0];
-                column.Visible = true;
-                column.VisibleIndex = i;
-                this.gridView1.Columns.Add(column);
-            }
-            this.gridView1.GridControl = this.gridControl1;
-            this.gridView1.Name = "gridView1";
-            this.gridView1.OptionsBehavior.Editable = false;
-            this.gridControl1.DataSource = this.bindingSource;
-            this.gridControl1.Dock = DockStyle.Fill;
-            this.gridControl1.MainView = this.gridView1;
-            this.gridControl1.Name = "gridControl1";
-            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
-            this.pnlGrid.Controls.Add(this.gridControl1);
-            this.gridStyleController.Grid = this.gridControl1;
+            });
             this.ClientSize = new Size(900, 600);
             this.Name = "PurchReturnOutListForm";
             this.Text = "采购退货";

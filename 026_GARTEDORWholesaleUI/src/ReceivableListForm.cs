@@ -1,14 +1,8 @@
-using System;
 using System.Drawing;
-using System.Windows.Forms;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
-using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;
 
 namespace GARTEDOR.WholesaleUI
@@ -21,13 +15,6 @@ namespace GARTEDOR.WholesaleUI
     [ToolbarSequence(Actions = "查询,ESC:重置,|,新增")]
     public class ReceivableListForm : ListBaseForm
     {
-        private LabelEx labelEx1;
-        private TextEditEx txtReceivedNo;
-        private LabelEx labelEx2;
-        private DateSelector txtBillDate;
-        private GridControl gridControl1;
-        private GridView gridView1;
-
         public ReceivableListForm()
         {
             InitializeComponent();
@@ -42,20 +29,7 @@ namespace GARTEDOR.WholesaleUI
         private void Query()
         {
             ReceivedQueryRequest request = base.GetQueryRequest<ReceivedQueryRequest>();
-            try
-            {
-                CommonTools.ShowWait("正在检索数据...");
-                this.bindingSource.Clear();
-                Response<ReceivedList> response = Rpc.Call<ReceivedList>(request);
-                if (response.IsDone)
-                    this.bindingSource.DataSource = response.Value;
-                else
-                    CommonTools.ShowError(response.Exception);
-            }
-            finally
-            {
-                CommonTools.CloseWait();
-            }
+            QueryList<ReceivedList>(request);
         }
 
         [MethodProperty(MethodName = "新增", Separate = SeparatePos.Before, Sequence = 3d)]
@@ -136,33 +110,9 @@ namespace GARTEDOR.WholesaleUI
 
         private void InitializeComponent()
         {
-            this.labelEx1 = new LabelEx();
-            this.txtReceivedNo = new TextEditEx();
-            this.labelEx2 = new LabelEx();
-            this.txtBillDate = new DateSelector();
-            this.gridControl1 = new GridControl();
-            this.gridView1 = new GridView();
             this.SuspendLayout();
-            this.labelEx1.Location = new Point(12, 12);
-            this.labelEx1.Name = "labelEx1";
-            this.labelEx1.Size = new Size(60, 20);
-            this.labelEx1.Text = "单据编号";
-            this.txtReceivedNo.Location = new Point(78, 10);
-            this.txtReceivedNo.Name = "txtReceivedNo";
-            this.txtReceivedNo.Size = new Size(150, 21);
-            this.labelEx2.Location = new Point(248, 12);
-            this.labelEx2.Name = "labelEx2";
-            this.labelEx2.Size = new Size(60, 20);
-            this.labelEx2.Text = "单据日期";
-            this.txtBillDate.BeginDateFieldName = "BillDate1";
-            this.txtBillDate.EndDateFieldName = "BillDate2";
-            this.txtBillDate.DateSelectorType = DateSelectorType.ThisMonth;
-            this.txtBillDate.Location = new Point(314, 10);
-            this.txtBillDate.Name = "txtBillDate";
-            this.txtBillDate.Size = new Size(150, 21);
-            this.pnlBase.Panel1.Controls.AddRange(new Control[] { this.labelEx1, this.txtReceivedNo, this.labelEx2, this.txtBillDate });
-            this.pnlBase.Height = 44;
-            string[][] columns =
+            AddBillConditions("txtReceivedNo", "BillDate1", "BillDate2");
+            AddBillGrid(new string[][]
             {
                 new string[] { "ReceivedNo", "单据编号" },
                 new string[] { "VoucherDate", "收款日期" },
@@ -174,27 +124,7 @@ namespace GARTEDOR.WholesaleUI
                 new string[] { "BillStateNameOfS", "状态" },
                 new string[] { "CreatedBy", "制单人" },
                 new string[] { "Remark", "备注" }
-            };
-            for (int i = 0; i < columns.Length; i++)
-            {
-                GridColumn column = new GridColumn();
-                column.FieldName = columns[i][0];
-                column.Caption = columns[i][1];
-                column.Name = "col" + columns[i][0];
-                column.Visible = true;
-                column.VisibleIndex = i;
-                this.gridView1.Columns.Add(column);
-            }
-            this.gridView1.GridControl = this.gridControl1;
-            this.gridView1.Name = "gridView1";
-            this.gridView1.OptionsBehavior.Editable = false;
-            this.gridControl1.DataSource = this.bindingSource;
-            this.gridControl1.Dock = DockStyle.Fill;
-            this.gridControl1.MainView = this.gridView1;
-            this.gridControl1.Name = "gridControl1";
-            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
-            this.pnlGrid.Controls.Add(this.gridControl1);
-            this.gridStyleController.Grid = this.gridControl1;
+            });
             this.ClientSize = new Size(900, 600);
             this.Name = "ReceivableListForm";
             this.Text = "收款单";

@@ -1,14 +1,8 @@
-using System;
 using System.Drawing;
-using System.Windows.Forms;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
-using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;
 
 namespace GARTEDOR.WholesaleUI
@@ -21,12 +15,6 @@ namespace GARTEDOR.WholesaleUI
     [ToolbarSequence(Actions = "查询,ESC:重置,|,新增")]
     public class SaleMatchListForm : ListBaseForm
     {
-        private LabelEx labelEx1;
-        private TextEditEx txtBillNo;
-        private LabelEx labelEx2;
-        private DateSelector txtBillDate;
-        private GridControl gridControl1;
-        private GridView gridView1;
         private ReceiveMatchList list = new ReceiveMatchList();
 
         public SaleMatchListForm()
@@ -110,33 +98,9 @@ namespace GARTEDOR.WholesaleUI
 
         private void InitializeComponent()
         {
-            this.labelEx1 = new LabelEx();
-            this.txtBillNo = new TextEditEx();
-            this.labelEx2 = new LabelEx();
-            this.txtBillDate = new DateSelector();
-            this.gridControl1 = new GridControl();
-            this.gridView1 = new GridView();
             this.SuspendLayout();
-            this.labelEx1.Location = new Point(12, 12);
-            this.labelEx1.Name = "labelEx1";
-            this.labelEx1.Size = new Size(60, 20);
-            this.labelEx1.Text = "单据编号";
-            this.txtBillNo.Location = new Point(78, 10);
-            this.txtBillNo.Name = "txtBillNo";
-            this.txtBillNo.Size = new Size(150, 21);
-            this.labelEx2.Location = new Point(248, 12);
-            this.labelEx2.Name = "labelEx2";
-            this.labelEx2.Size = new Size(60, 20);
-            this.labelEx2.Text = "单据日期";
-            this.txtBillDate.BeginDateFieldName = "BeginDate";
-            this.txtBillDate.EndDateFieldName = "EndDate";
-            this.txtBillDate.DateSelectorType = DateSelectorType.ThisMonth;
-            this.txtBillDate.Location = new Point(314, 10);
-            this.txtBillDate.Name = "txtBillDate";
-            this.txtBillDate.Size = new Size(150, 21);
-            this.pnlBase.Panel1.Controls.AddRange(new Control[] { this.labelEx1, this.txtBillNo, this.labelEx2, this.txtBillDate });
-            this.pnlBase.Height = 44;
-            string[][] columns =
+            AddBillConditions("txtBillNo", "BeginDate", "EndDate");
+            AddBillGrid(new string[][]
             {
                 new string[] { "BillNo", "单据编号" },
                 new string[] { "BillDate", "单据日期" },
@@ -146,27 +110,7 @@ namespace GARTEDOR.WholesaleUI
                 new string[] { "DescriptionOfM", "状态" },
                 new string[] { "EmpNameOfE", "经办人" },
                 new string[] { "Remark", "备注" }
-            };
-            for (int i = 0; i < columns.Length; i++)
-            {
-                GridColumn column = new GridColumn();
-                column.FieldName = columns[i][0];
-                column.Caption = columns[i][1];
-                column.Name = "col" + columns[i][0];
-                column.Visible = true;
-                column.VisibleIndex = i;
-                this.gridView1.Columns.Add(column);
-            }
-            this.gridView1.GridControl = this.gridControl1;
-            this.gridView1.Name = "gridView1";
-            this.gridView1.OptionsBehavior.Editable = false;
-            this.gridControl1.DataSource = this.bindingSource;
-            this.gridControl1.Dock = DockStyle.Fill;
-            this.gridControl1.MainView = this.gridView1;
-            this.gridControl1.Name = "gridControl1";
-            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
-            this.pnlGrid.Controls.Add(this.gridControl1);
-            this.gridStyleController.Grid = this.gridControl1;
+            });
             this.ClientSize = new Size(900, 600);
             this.Name = "SaleMatchListForm";
             this.Text = "销售结算单";
