@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;
 using GARTEDOR.CommonData;
@@ -169,30 +167,14 @@ namespace GARTEDOR.BaseUI
         }
 
         /// <summary>
-        /// 单据列表的只读表格，数据来自 bindingSource；columns 为各列的字段名和标题
+        /// 单据列表的只读表格，数据来自 bindingSource；columns 为字段名与标题交替
         /// </summary>
-        protected void AddBillGrid(string[][] columns)
+        protected void AddBillGrid(params string[] columns)
         {
-            GridControl gridControl1 = new GridControl();
-            GridView gridView1 = new GridView();
-            for (int i = 0; i < columns.Length; i++)
-            {
-                GridColumn column = new GridColumn();
-                column.FieldName = columns[i][0];
-                column.Caption = columns[i][1];
-                column.Name = "col" + columns[i][0];
-                column.Visible = true;
-                column.VisibleIndex = i;
-                gridView1.Columns.Add(column);
-            }
-            gridView1.GridControl = gridControl1;
-            gridView1.Name = "gridView1";
-            gridView1.OptionsBehavior.Editable = false;
+            GridControl gridControl1 = GridUtil.NewGrid(DockStyle.Fill, true, columns);
+            gridControl1.MainView.Name = "gridView1";
             gridControl1.DataSource = bindingSource;
-            gridControl1.Dock = DockStyle.Fill;
-            gridControl1.MainView = gridView1;
             gridControl1.Name = "gridControl1";
-            gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gridView1 });
             pnlGrid.Controls.Add(gridControl1);
             gridStyleController.Grid = gridControl1;
         }

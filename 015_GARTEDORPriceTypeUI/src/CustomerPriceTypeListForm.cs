@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC.PROXY;
@@ -14,31 +14,17 @@ namespace GARTEDOR.PriceTypeUI
     /// 批发价格体系列表：新增、修改在编辑窗口中进行，保存后编辑窗口通知本窗口加入新行（MergeAdd）或刷新（RefreshData）
     /// </summary>
     [ModuleInfo(ModuleName = "批发管理.批发价格体系", Sequence = 9, RootModuleName = "批发管理")]
-    public class CustomerPriceTypeListForm : GARTEDOR.BaseUI.ListBaseForm
+    public class CustomerPriceTypeListForm : ListBaseForm
     {
-        private readonly GridView view = new GridView();
+        private readonly GridView view;
 
         public CustomerPriceTypeListForm()
         {
             Text = "批发价格体系";
             pnlBase.Visible = false;
-            GridControl grid = new GridControl();
-            grid.Dock = DockStyle.Fill;
-            grid.MainView = view;
-            grid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { view });
-            view.GridControl = grid;
-            view.OptionsBehavior.Editable = false;
-            string[] columns = { "PriceTypeName", "价格体系", "DiscountRate", "折扣率", "BeginDate", "开始日期", "EndDate", "结束日期",
-                "CreatedBy", "创建人", "Remark", "备注" };
-            for (int i = 0; i < columns.Length; i += 2)
-            {
-                GridColumn column = new GridColumn();
-                column.FieldName = columns[i];
-                column.Caption = columns[i + 1];
-                column.Visible = true;
-                column.VisibleIndex = i / 2;
-                view.Columns.Add(column);
-            }
+            GridControl grid = GridUtil.NewGrid(DockStyle.Fill, true, "PriceTypeName", "价格体系", "DiscountRate", "折扣率", "BeginDate", "开始日期",
+                "EndDate", "结束日期", "CreatedBy", "创建人", "Remark", "备注");
+            view = (GridView)grid.MainView;
             view.DoubleClick += delegate { Modify(); };
             grid.DataSource = bindingSource;
             gridStyleController.Grid = grid;

@@ -117,19 +117,17 @@ namespace GARTEDOR.PurchUI
         {
             this.SuspendLayout();
             this.txtBillDate = AddBillConditions(null, null, null);
-            AddBillGrid(new string[][]
-            {
-                new string[] { "BillNo", "单据编号" },
-                new string[] { "BillDate", "单据日期" },
-                new string[] { "SupplierNameOfS", "供应商" },
-                new string[] { "BeginDate", "生效日期" },
-                new string[] { "ExpiresDate", "失效日期" },
-                new string[] { "Qty", "数量" },
-                new string[] { "Amount", "金额" },
-                new string[] { "StateNameOfO", "状态" },
-                new string[] { "EmpNameOfE", "询价人" },
-                new string[] { "Remark", "备注" }
-            });
+            AddBillGrid(
+                "BillNo", "单据编号",
+                "BillDate", "单据日期",
+                "SupplierNameOfS", "供应商",
+                "BeginDate", "生效日期",
+                "ExpiresDate", "失效日期",
+                "Qty", "数量",
+                "Amount", "金额",
+                "StateNameOfO", "状态",
+                "EmpNameOfE", "询价人",
+                "Remark", "备注");
             this.ClientSize = new Size(900, 600);
             this.Name = "PurchInquirySheetListForm";
             this.Text = "采购询价单";

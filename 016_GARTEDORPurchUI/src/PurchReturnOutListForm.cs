@@ -111,20 +111,18 @@ namespace GARTEDOR.PurchUI
         {
             this.SuspendLayout();
             AddBillConditions("txtBillNo", "BillDate1", "BillDate2");
-            AddBillGrid(new string[][]
-            {
-                new string[] { "BillNo", "单据编号" },
-                new string[] { "BillDate", "单据日期" },
-                new string[] { "SupplierNameOfSupplier", "供应商" },
-                new string[] { "WarehouseNameOfWarehouse", "仓库" },
-                new string[] { "ReturnBillNo", "入库验收单" },
-                new string[] { "Qty", "数量" },
-                new string[] { "Amount", "金额" },
-                new string[] { "StateNameOfState", "状态" },
-                new string[] { "IsAccountText", "立账" },
-                new string[] { "CreatedBy", "制单人" },
-                new string[] { "Remark", "备注" }
-            });
+            AddBillGrid(
+                "BillNo", "单据编号",
+                "BillDate", "单据日期",
+                "SupplierNameOfSupplier", "供应商",
+                "WarehouseNameOfWarehouse", "仓库",
+                "ReturnBillNo", "入库验收单",
+                "Qty", "数量",
+                "Amount", "金额",
+                "StateNameOfState", "状态",
+                "IsAccountText", "立账",
+                "CreatedBy", "制单人",
+                "Remark", "备注");
             this.ClientSize = new Size(900, 600);
             this.Name = "PurchReturnOutListForm";
             this.Text = "采购退货";

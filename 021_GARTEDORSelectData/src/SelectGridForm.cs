@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BaseUI;
 using GARTEDOR.UtilityControls;
@@ -60,7 +59,8 @@ namespace GARTEDOR.SelectData
             bottom.Controls.Add(NewButton("确定(&O)", ClientSize.Width - 170, delegate { OK(); }));
             bottom.Controls.Add(NewButton("取消(&C)", ClientSize.Width - 85, delegate { DialogResult = DialogResult.Cancel; }));
 
-            gridFound = NewGrid(DockStyle.Fill, columns, out view);
+            gridFound = GridUtil.NewGrid(DockStyle.Fill, false, columns);
+            view = (GridView)gridFound.MainView;
             view.DoubleClick += delegate { Pick(); };
             gridFound.KeyDown += delegate(object sender, KeyEventArgs e)
             {
@@ -69,8 +69,8 @@ namespace GARTEDOR.SelectData
             Controls.Add(gridFound);
             if (multi)
             {
-                GridView viewChosen;
-                GridControl gridChosen = NewGrid(DockStyle.Bottom, columns, out viewChosen);
+                GridControl gridChosen = GridUtil.NewGrid(DockStyle.Bottom, false, columns);
+                GridView viewChosen = (GridView)gridChosen.MainView;
                 gridChosen.Height = 150;
                 bsChosen = new BindingSource(chosen, null);
                 gridChosen.DataSource = bsChosen;
@@ -215,28 +215,6 @@ namespace GARTEDOR.SelectData
             button.Size = new Size(75, 23);
             button.Click += click;
             return button;
-        }
-
-        private static GridControl NewGrid(DockStyle dock, string[] columns, out GridView view)
-        {
-            GridControl grid = new GridControl();
-            view = new GridView();
-            grid.Dock = dock;
-            grid.MainView = view;
-            grid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { view });
-            view.GridControl = grid;
-            view.OptionsBehavior.Editable = false;
-            view.OptionsView.ShowGroupPanel = false;
-            for (int i = 0; i + 1 < columns.Length; i += 2)
-            {
-                GridColumn column = new GridColumn();
-                column.FieldName = columns[i];
-                column.Caption = columns[i + 1];
-                column.Visible = true;
-                column.VisibleIndex = i / 2;
-                view.Columns.Add(column);
-            }
-            return grid;
         }
     }
 }

@@ -37,23 +37,13 @@ namespace GARTEDOR.SelectData
                 }
                 list.Add(info);
             }
-            GridControl grid = new GridControl();
-            GridView view = new GridView();
-            grid.Dock = DockStyle.Fill;
-            grid.MainView = view;
-            grid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { view });
-            view.GridControl = grid;
-            view.OptionsView.ShowGroupPanel = false;
-            string[] columns = { "Color", "颜色", "SizeValue", "尺码", "Property1", "属性1", "Qty", "库存", "Price", "单价", "ValQty", "数量" };
-            for (int i = 0; i < columns.Length; i += 2)
+            GridControl grid = GridUtil.NewGrid(DockStyle.Fill, false, "Color", "颜色", "SizeValue", "尺码", "Property1", "属性1", "Qty", "库存",
+                "Price", "单价", "ValQty", "数量");
+            GridView view = (GridView)grid.MainView;
+            view.OptionsBehavior.Editable = true;
+            foreach (GridColumn column in view.Columns)
             {
-                GridColumn column = new GridColumn();
-                column.FieldName = columns[i];
-                column.Caption = columns[i + 1];
-                column.Visible = true;
-                column.VisibleIndex = i / 2;
-                column.OptionsColumn.AllowEdit = columns[i] == "ValQty" || columns[i] == "Price";
-                view.Columns.Add(column);
+                column.OptionsColumn.AllowEdit = column.FieldName == "ValQty" || column.FieldName == "Price";
             }
             grid.DataSource = list;
             Panel bottom = new Panel();

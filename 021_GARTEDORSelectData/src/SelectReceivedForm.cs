@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BaseUI;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
@@ -36,24 +34,8 @@ namespace GARTEDOR.SelectData
             Text = "选择预收款";
             StartPosition = FormStartPosition.CenterParent;
             ClientSize = new Size(600, 360);
-            GridControl grid = new GridControl();
-            GridView view = new GridView();
-            grid.Dock = DockStyle.Fill;
-            grid.MainView = view;
-            grid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { view });
-            view.GridControl = grid;
-            view.OptionsBehavior.Editable = false;
-            view.OptionsView.ShowGroupPanel = false;
-            string[] columns = { "ReceivedNo", "收款单号", "BillDate", "日期", "ReceivedAmt", "收款金额", "MatchedAmt", "已结算金额", "LeftAmount", "可用金额", "Remark", "备注" };
-            for (int i = 0; i < columns.Length; i += 2)
-            {
-                GridColumn column = new GridColumn();
-                column.FieldName = columns[i];
-                column.Caption = columns[i + 1];
-                column.Visible = true;
-                column.VisibleIndex = i / 2;
-                view.Columns.Add(column);
-            }
+            GridControl grid = GridUtil.NewGrid(DockStyle.Fill, false, "ReceivedNo", "收款单号", "BillDate", "日期", "ReceivedAmt", "收款金额",
+                "MatchedAmt", "已结算金额", "LeftAmount", "可用金额", "Remark", "备注");
             grid.DataSource = list;
 
             Panel bottom = new Panel();

@@ -2,8 +2,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using GARTEDOR.BaseUI;
 using GARTEDOR.MOD;
 using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;
@@ -16,8 +16,8 @@ namespace GARTEDOR.SelectData
     public class SqnInCtl : XtraUserControl
     {
         private readonly TextEditEx txtSqn = new TextEditEx();
-        private readonly GridControl grid = new GridControl();
-        private readonly GridView view = new GridView();
+        private readonly GridControl grid = GridUtil.NewGrid(DockStyle.Fill, false, "Sqn", "序列号");
+        private readonly GridView view;
         private StoIo stoIo;
         private StoIoDetail detail;
         private StoIoSqnDetailList list;
@@ -40,18 +40,7 @@ namespace GARTEDOR.SelectData
             top.Height = 32;
             top.Controls.Add(lblSqn);
             top.Controls.Add(txtSqn);
-            grid.Dock = DockStyle.Fill;
-            grid.MainView = view;
-            grid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { view });
-            view.GridControl = grid;
-            view.OptionsBehavior.Editable = false;
-            view.OptionsView.ShowGroupPanel = false;
-            GridColumn colSqn = new GridColumn();
-            colSqn.FieldName = "Sqn";
-            colSqn.Caption = "序列号";
-            colSqn.Visible = true;
-            colSqn.VisibleIndex = 0;
-            view.Columns.Add(colSqn);
+            view = (GridView)grid.MainView;
             grid.KeyDown += delegate(object sender, KeyEventArgs e)
             {
                 StoIoSqnDetail row = view.GetFocusedRow() as StoIoSqnDetail;

@@ -1,8 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
@@ -21,24 +19,8 @@ namespace GARTEDOR.SelectData
             Text = "库存查询";
             StartPosition = FormStartPosition.CenterParent;
             ClientSize = new Size(520, 320);
-            GridControl grid = new GridControl();
-            GridView view = new GridView();
-            grid.Dock = DockStyle.Fill;
-            grid.MainView = view;
-            grid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { view });
-            view.GridControl = grid;
-            view.OptionsBehavior.Editable = false;
-            view.OptionsView.ShowGroupPanel = false;
-            string[] columns = { "WarehouseNoOfW", "仓库编号", "WarehouseNameOfW", "仓库名称", "Qty", "库存数量", "EnRouteQty", "在途数量" };
-            for (int i = 0; i < columns.Length; i += 2)
-            {
-                GridColumn column = new GridColumn();
-                column.FieldName = columns[i];
-                column.Caption = columns[i + 1];
-                column.Visible = true;
-                column.VisibleIndex = i / 2;
-                view.Columns.Add(column);
-            }
+            GridControl grid = GridUtil.NewGrid(DockStyle.Fill, false,
+                "WarehouseNoOfW", "仓库编号", "WarehouseNameOfW", "仓库名称", "Qty", "库存数量", "EnRouteQty", "在途数量");
             grid.DataSource = list;
             Controls.Add(grid);
         }

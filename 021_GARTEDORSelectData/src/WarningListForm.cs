@@ -2,7 +2,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BaseUI;
 using GARTEDOR.UtilityControls;
 
@@ -24,14 +23,7 @@ namespace GARTEDOR.SelectData
             Text = "提示信息";
             StartPosition = FormStartPosition.CenterParent;
             ClientSize = new Size(700, 400);
-            GridControl grid = new GridControl();
-            GridView view = new GridView();
-            grid.Dock = DockStyle.Fill;
-            grid.MainView = view;
-            grid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { view });
-            view.GridControl = grid;
-            view.OptionsBehavior.Editable = false;
-            view.OptionsView.ShowGroupPanel = false;
+            GridControl grid = GridUtil.NewGrid(DockStyle.Fill, false);
             grid.DataSource = table;
             Panel bottom = new Panel();
             bottom.Dock = DockStyle.Bottom;

@@ -112,19 +112,17 @@ namespace GARTEDOR.WholesaleUI
         {
             this.SuspendLayout();
             AddBillConditions("txtReceivedNo", "BillDate1", "BillDate2");
-            AddBillGrid(new string[][]
-            {
-                new string[] { "ReceivedNo", "单据编号" },
-                new string[] { "VoucherDate", "收款日期" },
-                new string[] { "CustomerNameOfC", "客户" },
-                new string[] { "BillTypeNameOfT", "单据类型" },
-                new string[] { "PaymentTypeNameOfP", "收款方式" },
-                new string[] { "ReceivedAmt", "收款金额" },
-                new string[] { "MatchedAmt", "已结算金额" },
-                new string[] { "BillStateNameOfS", "状态" },
-                new string[] { "CreatedBy", "制单人" },
-                new string[] { "Remark", "备注" }
-            });
+            AddBillGrid(
+                "ReceivedNo", "单据编号",
+                "VoucherDate", "收款日期",
+                "CustomerNameOfC", "客户",
+                "BillTypeNameOfT", "单据类型",
+                "PaymentTypeNameOfP", "收款方式",
+                "ReceivedAmt", "收款金额",
+                "MatchedAmt", "已结算金额",
+                "BillStateNameOfS", "状态",
+                "CreatedBy", "制单人",
+                "Remark", "备注");
             this.ClientSize = new Size(900, 600);
             this.Name = "ReceivableListForm";
             this.Text = "收款单";

@@ -100,17 +100,15 @@ namespace GARTEDOR.WholesaleUI
         {
             this.SuspendLayout();
             AddBillConditions("txtBillNo", "BeginDate", "EndDate");
-            AddBillGrid(new string[][]
-            {
-                new string[] { "BillNo", "单据编号" },
-                new string[] { "BillDate", "单据日期" },
-                new string[] { "CustomerNameOfC", "客户" },
-                new string[] { "PaymentAmount", "收款金额" },
-                new string[] { "MatcheAmount", "结算金额" },
-                new string[] { "DescriptionOfM", "状态" },
-                new string[] { "EmpNameOfE", "经办人" },
-                new string[] { "Remark", "备注" }
-            });
+            AddBillGrid(
+                "BillNo", "单据编号",
+                "BillDate", "单据日期",
+                "CustomerNameOfC", "客户",
+                "PaymentAmount", "收款金额",
+                "MatcheAmount", "结算金额",
+                "DescriptionOfM", "状态",
+                "EmpNameOfE", "经办人",
+                "Remark", "备注");
             this.ClientSize = new Size(900, 600);
             this.Name = "SaleMatchListForm";
             this.Text = "销售结算单";

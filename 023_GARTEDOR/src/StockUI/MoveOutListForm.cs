@@ -94,18 +94,16 @@ namespace GARTEDOR.StockUI
         {
             this.SuspendLayout();
             AddBillConditions("txtBillNo", "BillDate1", "BillDate2");
-            AddBillGrid(new string[][]
-            {
-                new string[] { "BillNo", "单据编号" },
-                new string[] { "BillDate", "单据日期" },
-                new string[] { "WarehouseNameOfWarehouse", "调出仓库" },
-                new string[] { "WarehouseNameOfInW", "调入仓库" },
-                new string[] { "Qty", "数量" },
-                new string[] { "Amount", "金额" },
-                new string[] { "BillStateFlag", "状态" },
-                new string[] { "CreatedBy", "制单人" },
-                new string[] { "Remark", "备注" }
-            });
+            AddBillGrid(
+                "BillNo", "单据编号",
+                "BillDate", "单据日期",
+                "WarehouseNameOfWarehouse", "调出仓库",
+                "WarehouseNameOfInW", "调入仓库",
+                "Qty", "数量",
+                "Amount", "金额",
+                "BillStateFlag", "状态",
+                "CreatedBy", "制单人",
+                "Remark", "备注");
             this.ClientSize = new Size(900, 600);
             this.Name = "MoveOutListForm";
             this.Text = "调出单管理";
