@@ -12,10 +12,9 @@ namespace GARTEDOR.Report.Sale
     /// <summary>
     /// 零售汇总打印报表：标题、日期范围、列标题，BindingSource 中的明细按分组字段汇总成一行一组，末行为合计。
     /// </summary>
-    public class SaleSummaryReport : XtraReport
+    public class SaleSummaryReport : TableReport
     {
         private const int COLUMN_WIDTH = 110;
-        private const int ROW_HEIGHT = 25;
 
         private readonly BindingSource bindingSource = new BindingSource();
         private readonly string[] groupFields;
@@ -30,27 +29,12 @@ namespace GARTEDOR.Report.Sale
             this.sumFields = sumFields;
             this.Name = title;
 
-            Band header = new Band();
-            header.Height = ROW_HEIGHT * 3;
-            XRLabel lblTitle = NewLabel(title, 0, 0, COLUMN_WIDTH * captions.Length, TextAlignment.MiddleCenter);
-            lblTitle.Font = new Font(lblTitle.Font.FontFamily, 14f, FontStyle.Bold);
-            XRLabel lblDate = NewLabel(string.Format("日期：{0:yyyy-MM-dd} 至 {1:yyyy-MM-dd}", beginDate, endDate), 0, ROW_HEIGHT, COLUMN_WIDTH * captions.Length, TextAlignment.MiddleLeft);
-            header.Controls.AddRange(new XRControl[] { lblTitle, lblDate });
-
-            DetailBand detail = new DetailBand();
-            detail.Height = ROW_HEIGHT;
             string[] fields = new string[groupFields.Length + sumFields.Length];
             groupFields.CopyTo(fields, 0);
             sumFields.CopyTo(fields, groupFields.Length);
-            for (int i = 0; i < fields.Length; i++)
-            {
-                TextAlignment align = i < groupFields.Length ? TextAlignment.MiddleLeft : TextAlignment.MiddleRight;
-                header.Controls.AddRange(new XRControl[] { NewLabel(captions[i], COLUMN_WIDTH * i, ROW_HEIGHT * 2, COLUMN_WIDTH, align) });
-                XRLabel cell = NewLabel(null, COLUMN_WIDTH * i, 0, COLUMN_WIDTH, align);
-                cell.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, fields[i]) });
-                detail.Controls.AddRange(new XRControl[] { cell });
-            }
-            this.Bands.AddRange(new Band[] { header, detail });
+            AddSummaryTable(title, COLUMN_WIDTH, groupFields.Length, fields, captions);
+            lblTitle.Font = new Font(lblTitle.Font.FontFamily, 14f, FontStyle.Bold);
+            lblDate.Text = string.Format("日期：{0:yyyy-MM-dd} 至 {1:yyyy-MM-dd}", beginDate, endDate);
 
             // 打印前按当前数据重新汇总
             this.BeforePrint += delegate { this.DataSource = Summarize(); };
@@ -114,16 +98,6 @@ namespace GARTEDOR.Report.Sale
         {
             PropertyDescriptor prop = props.Find(field, true);
             return prop == null ? null : prop.GetValue(item);
-        }
-
-        private static XRLabel NewLabel(string text, int x, int y, int width, TextAlignment align)
-        {
-            XRLabel label = new XRLabel();
-            label.Text = text;
-            label.Location = new Point(x, y);
-            label.Size = new Size(width, ROW_HEIGHT);
-            label.TextAlignment = align;
-            return label;
         }
     }
 }

@@ -13,10 +13,8 @@ namespace GARTEDOR.Report.Stock
     /// 单据打印报表：标题，表头各项（每行三项），列标题，明细每行一条，末行合计。
     /// 入库、出库、付款、报价等单据的打印都用它排版。
     /// </summary>
-    public class BillReport : XtraReport
+    public class BillReport : TableReport
     {
-        protected const int ROW_HEIGHT = 25;
-
         /// <summary>
         /// 金工石格式的明细列（字段、标题交替）
         /// </summary>
@@ -131,7 +129,7 @@ namespace GARTEDOR.Report.Stock
             int columnWidth = width / fields.Length;
 
             Band top = new Band();
-            XRLabel lblTitle = NewLabel(title, 0, 0, width, TextAlignment.MiddleCenter);
+            lblTitle = NewLabel(title, 0, 0, width, TextAlignment.MiddleCenter);
             lblTitle.Font = new Font(lblTitle.Font.FontFamily, 14f, FontStyle.Bold);
             lblTitle.Height = ROW_HEIGHT * 2;
             top.Controls.AddRange(new XRControl[] { lblTitle });
@@ -184,16 +182,6 @@ namespace GARTEDOR.Report.Stock
                     sum += Convert.ToDouble(prop.GetValue(row) ?? 0d);
             }
             return Math.Round(sum, 2);
-        }
-
-        protected static XRLabel NewLabel(string text, int x, int y, int width, TextAlignment align)
-        {
-            XRLabel label = new XRLabel();
-            label.Text = text;
-            label.Location = new Point(x, y);
-            label.Size = new Size(width, ROW_HEIGHT);
-            label.TextAlignment = align;
-            return label;
         }
     }
 }
