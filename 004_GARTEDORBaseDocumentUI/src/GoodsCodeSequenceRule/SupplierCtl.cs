@@ -1,60 +1,18 @@
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace GARTEDOR.BaseDocumentUI.GoodsCodeSequenceRule
 {
+    /// <summary>
+    /// 规则中的供应商编码段：与商品类型编码段（GoodsTypeCtl）一样只有标题，标题不同。
+    /// RuleDesignCtl 保存时先认 SupplierCtl、BrandCtl，再认 GoodsTypeCtl。
+    /// </summary>
     [ToolboxItem(false)]
-    public class SupplierCtl : RuleCtl
+    public class SupplierCtl : GoodsTypeCtl
     {
-        private GARTEDOR.UtilityControls.LabelEx lblTitle;
-        private IContainer components = null;
-        private CtlDragHelper helper = new CtlDragHelper();
-
         public SupplierCtl()
         {
-            this.InitializeComponent();
-            // The helper is bound to both the control and its title label so dragging by the label
-            // can move the whole part.
-            this.helper.Bind(this, this.lblTitle);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.lblTitle = new GARTEDOR.UtilityControls.LabelEx();
-            this.SuspendLayout();
-            // 
-            // lblTitle
-            // 
-            this.lblTitle.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.lblTitle.BackColor = SystemColors.ActiveCaption;
-            this.lblTitle.Cursor = Cursors.SizeAll;
-            this.lblTitle.ForeColor = SystemColors.ActiveCaptionText;
-            this.lblTitle.Location = new Point(4, 2);
-            this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new Size(84, 21);
-            this.lblTitle.TabIndex = 4;
-            this.lblTitle.Text = "供应商编码";
-            this.lblTitle.TextAlign = ContentAlignment.MiddleLeft;
-            // 
-            // SupplierCtl
-            // 
-            this.AutoScaleDimensions = new SizeF(6F, 12F);
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.BorderStyle = BorderStyle.FixedSingle;
-            this.Controls.Add(this.lblTitle);
+            this.Controls["lblTitle"].Text = "供应商编码";
             this.Name = "SupplierCtl";
-            this.Size = new Size(90, 30);
-            this.ResumeLayout(false);
         }
     }
 }
