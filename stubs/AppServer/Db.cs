@@ -19,33 +19,57 @@ namespace GARTEDOR.AppServer
         private readonly Dictionary<string, List<string>> columns = new Dictionary<string, List<string>>();
         private readonly Dictionary<string, string> keys = new Dictionary<string, string>();
 
+        private readonly string sqlFolder;
+
         /// <summary>
-        /// 数据库文件不存在时，用客户端本地库的建表语句及其升级脚本（SQLiteUpgrade）建共有的表，
-        /// 再用 schema.sql 建替身自己的表，并用 seed.sql 填入初始数据
+        /// 数据库文件是新建的：Seed() 填入初始数据
+        /// </summary>
+        public readonly bool IsNew;
+
+        /// <summary>
+        /// 数据库文件不存在时，用客户端本地库的建表语句及其升级脚本（SQLiteUpgrade）建共有的表，再用 schema.sql 建替身自己的表
         /// </summary>
         public Db(string path, string sqlFolder)
         {
-            bool isNew = !File.Exists(path);
+            IsNew = !File.Exists(path);
+            this.sqlFolder = sqlFolder;
             connectionString = "Data Source=" + path;
-            if (isNew)
+            if (IsNew)
             {
                 SQLiteUpgrade upgrade = new SQLiteUpgrade();
                 List<string> scripts = new List<string>();
                 scripts.Add(upgrade.CreateSQL);
                 foreach (SQLiteUpgradeContent content in upgrade.list)
                     scripts.Add(content.sql);
-                foreach (string file in new string[] { "schema.sql", "seed.sql" })
-                    scripts.Add(File.ReadAllText(Path.Combine(sqlFolder, file), Encoding.UTF8));
-                using (SQLiteConnection conn = Open())
-                using (SQLiteTransaction tx = conn.BeginTransaction())
+                scripts.Add(File.ReadAllText(Path.Combine(sqlFolder, "schema.sql"), Encoding.UTF8));
+                Run(scripts);
+            }
+        }
+
+        /// <summary>
+        /// 新库在各实体的表建好后填入 seed.sql 和各部分的 seed.&lt;Part&gt;.sql
+        /// </summary>
+        public void Seed()
+        {
+            List<string> scripts = new List<string>();
+            string[] files = Directory.GetFiles(sqlFolder, "seed*.sql");
+            Array.Sort(files, StringComparer.Ordinal);
+            foreach (string file in files)
+                scripts.Add(File.ReadAllText(file, Encoding.UTF8));
+            Run(scripts);
+        }
+
+        private void Run(List<string> scripts)
+        {
+            using (SQLiteConnection conn = Open())
+            using (SQLiteTransaction tx = conn.BeginTransaction())
+            {
+                foreach (string sql in scripts)
                 {
-                    foreach (string sql in scripts)
-                    {
-                        using (SQLiteCommand cmd = new SQLiteCommand(sql, conn, tx))
-                            cmd.ExecuteNonQuery();
-                    }
-                    tx.Commit();
+                    using (SQLiteCommand cmd = new SQLiteCommand(sql, conn, tx))
+                        cmd.ExecuteNonQuery();
                 }
+                tx.Commit();
             }
         }
 
@@ -152,6 +176,34 @@ namespace GARTEDOR.AppServer
                 string.Join(",", marks.ToArray())), args.ToArray());
         }
 
+        /// <summary>
+        /// 按主键改一行：表的各列取对象的同名字段（没有该字段的列不动）
+        /// </summary>
+        public int Update(string table, object entity, string key)
+        {
+            Dictionary<string, FieldInfo> fields = Fields(entity.GetType());
+            List<string> sets = new List<string>();
+            List<object> args = new List<object>();
+            foreach (string column in Columns(table))
+            {
+                FieldInfo f;
+                if (column == key || !fields.TryGetValue(CamelCase(column), out f)) continue;
+                object v = f.GetValue(entity);
+                sets.Add(column + " = @a" + args.Count);
+                args.Add(v is bool ? ((bool)v ? 1 : 0) : v != null && v.GetType().IsEnum ? (object)Convert.ToInt32(v) : v is DateTime && (DateTime)v == default(DateTime) ? null : v);
+            }
+            args.Add(fields[CamelCase(key)].GetValue(entity));
+            return Execute(string.Format("update {0} set {1} where {2} = @a{3}", table, string.Join(", ", sets.ToArray()), key, args.Count - 1), args.ToArray());
+        }
+
+        /// <summary>
+        /// 表结构改过后重读其列
+        /// </summary>
+        public void Forget(string table)
+        {
+            lock (columns) columns.Remove(table);
+        }
+
         public List<string> Columns(string table)
         {
             lock (columns)
@@ -179,7 +231,8 @@ namespace GARTEDOR.AppServer
         public string PrimaryKey(string table)
         {
             Columns(table);
-            lock (columns) return keys[table];
+            string key;
+            lock (columns) return keys.TryGetValue(table, out key) ? key : null;
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ using GARTEDOR.MOD;
 
 namespace GARTEDOR.AppServer
 {
-    public class Proxy
+    public partial class Proxy
     {
         private class DoTable
         {
@@ -93,6 +93,31 @@ namespace GARTEDOR.AppServer
             { "AspModuleExpDO", new DoTable("asp_module_exp", "a") },
             { "TryappUserInfoDO", new DoTable("tryapp_user_info", "t") },
         };
+
+        /// <summary>
+        /// 各部分（Requests.&lt;Part&gt;.cs）登记自己的 DO 名
+        /// </summary>
+        static Proxy()
+        {
+            BaseTables(DoTables);
+            PurchTables(DoTables);
+            WholesaleTables(DoTables);
+            RetailTables(DoTables);
+            VipTables(DoTables);
+            StockTables(DoTables);
+            ReportTables(DoTables);
+            SysTables(DoTables);
+            PosTables(DoTables);
+        }
+
+        /// <summary>
+        /// DO 名（或实体名）对应的表；没有登记时返回 null
+        /// </summary>
+        public static string TableOf(string name)
+        {
+            DoTable d;
+            return DoTables.TryGetValue(name, out d) ? d.Table : null;
+        }
 
         private readonly Db db;
 

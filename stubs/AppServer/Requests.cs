@@ -1,7 +1,7 @@
 // Stand-in for the application server (stubs/AppServer): the hand-written requests, answered from its database.
-// Sign-in, sign-out, the 60-second client report, system info, the trial registration, speed test, error log and
-// the VIP type list of the VIP screens;
-// ProxyRequest goes to Proxy. Sessions (the Identity header) live in memory.
+// Sign-in, sign-out, the 60-second client report, system info, the trial registration, speed test and error log;
+// ProxyRequest goes to Proxy; every other request, once signed in, to its part's file (Requests.<Part>.cs) and then to
+// the common path (Requests.Common.cs). Sessions (the Identity header) live in memory.
 using System;
 using System.Collections.Generic;
 using GARTEDOR.MOD;
@@ -15,6 +15,7 @@ namespace GARTEDOR.AppServer
         private class Session
         {
             public string EmpId;
+            public string ComId;
             public string CustomerCode;
             public string Mac;
             public bool IsExited;
@@ -24,12 +25,15 @@ namespace GARTEDOR.AppServer
         private readonly Settings settings;
         private readonly Db db;
         private readonly Proxy proxy;
+        private readonly Store store;
 
         public Requests(Settings settings, Db db)
         {
             this.settings = settings;
             this.db = db;
             proxy = new Proxy(db);
+            store = new Store(db);
+            if (db.IsNew) db.Seed();
         }
 
         public object Handle(Request request, string identity)
@@ -61,20 +65,21 @@ namespace GARTEDOR.AppServer
                 pack["HelpMapList"] = proxy.Select("HelpMapDO", "1 = 1");
                 return pack;
             }
-            if (request is VipCardListRequest && ((VipCardListRequest)request).ActionMode == VipCardListRequest.ActionType.GetCombolist)
-            {
-                DataPack pack = new DataPack();
-                pack["Vip类型"] = proxy.Select("VipTypeDO", "1 = 1");
-                return pack;
-            }
             if (request is SpeedTestRequest) return new byte[8192];
             if (request is ErrorLogRequest && ((ErrorLogRequest)request).ActionMode == ErrorLogRequest.ActionType.Insert)
             {
                 db.Insert("error_log", ((ErrorLogRequest)request).ErrorLog, null);
                 return true;
             }
-            object pending;
-            if (HandlePending(request, identity, out pending)) return pending;
+            Session session = Find(identity);
+            if (session == null) throw new ApplicationException("尚未登录或已在别处被踢出，请重新登录。");
+            object result;
+            if (HandleBase(request, session, out result) || HandlePurch(request, session, out result)
+                || HandleWholesale(request, session, out result) || HandleRetail(request, session, out result)
+                || HandleVip(request, session, out result) || HandleStock(request, session, out result)
+                || HandleReport(request, session, out result) || HandleSys(request, session, out result)
+                || HandlePos(request, session, out result) || HandleCommon(request, session, out result))
+                return result;
             throw new NotSupportedException("替身服务器尚不处理 " + request.GetType().Name);
         }
 
@@ -169,6 +174,7 @@ namespace GARTEDOR.AppServer
                 }
                 Session session = new Session();
                 session.EmpId = empId;
+                session.ComId = (string)emp["com_id"];
                 session.CustomerCode = customerCode;
                 session.Mac = r.Mac;
                 res.Identity = Guid.NewGuid().ToString("N");

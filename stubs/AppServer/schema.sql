@@ -136,3 +136,12 @@ CREATE TABLE employee_project
   project_id varchar(50) NOT NULL,
   PRIMARY KEY (emp_id, project_id)
 );
+
+-- The last sequence number given out per bill type and number prefix (Store.NextNo, from the rules in seq_rule).
+CREATE TABLE seq_counter
+(
+  bill_type varchar(36) NOT NULL,
+  prefix varchar(50) NOT NULL,
+  last_no integer NOT NULL,
+  PRIMARY KEY (bill_type, prefix)
+);

@@ -34,6 +34,26 @@ namespace GARTEDOR.Tests
             Rpc.URL = "127.0.0.1:" + Settings.Port;
         }
 
+        /// <summary>
+        /// 登录；成功时此后的请求带上会话标识
+        /// </summary>
+        public LoginResponse Login(string account, string password)
+        {
+            LoginRequest request = new LoginRequest();
+            request.LoginCode = account;
+            request.CustomerCode = "DEMO";
+            request.Host = "test-host";
+            request.Mac = "00-11-22-33-44-55";
+            request.Password = Security.MD5(password);
+            request.ProjectId = "GARTEDOR.EShang";
+            request.ProjectVersion = Settings.ServerVersion;
+            request.ProjectPurview = "GARTEDOR.MainUI";
+            Response<LoginResponse> response = Rpc.Call<LoginResponse>(request);
+            Assert.True(response.IsDone, response.Exception == null ? "" : response.Exception.ToString());
+            if (response.Value.Identity != null) Rpc.ClientIdentity = response.Value.Identity;
+            return response.Value;
+        }
+
         public void Dispose()
         {
             server.Dispose();
@@ -52,18 +72,7 @@ namespace GARTEDOR.Tests
 
         private LoginResponse Login(string account, string password)
         {
-            LoginRequest request = new LoginRequest();
-            request.LoginCode = account;
-            request.CustomerCode = "DEMO";
-            request.Host = "test-host";
-            request.Mac = "00-11-22-33-44-55";
-            request.Password = Security.MD5(password);
-            request.ProjectId = "GARTEDOR.EShang";
-            request.ProjectVersion = fixture.Settings.ServerVersion;
-            request.ProjectPurview = "GARTEDOR.MainUI";
-            Response<LoginResponse> response = Rpc.Call<LoginResponse>(request);
-            Assert.True(response.IsDone, response.Exception == null ? "" : response.Exception.ToString());
-            return response.Value;
+            return fixture.Login(account, password);
         }
 
         [Fact]
@@ -91,7 +100,7 @@ namespace GARTEDOR.Tests
         [Fact]
         public void GoodsSelectWithWhereFragmentReturnsThoseGoods()
         {
-            Rpc.ClientIdentity = Login("admin", "123").Identity;
+            Login("admin", "123");
 
             GoodsList list = GoodsProxy.Select("g.goods_no like 'A%'", "g.goods_no desc");
 
@@ -122,6 +131,62 @@ namespace GARTEDOR.Tests
             Assert.Equal(request.TryappUserInfo.UserId, Rpc.Call<TryappUserInfo>(request).Value.UserId);
             request.ActionMode = TryappUserRequest.ActionType.Exists;
             Assert.False(Rpc.Call<bool>(request).Value);
+        }
+
+        [Fact]
+        public void GoodsInfoSavedThroughItsRequestIsReadBackWithItsBarcodes()
+        {
+            Login("admin", "123");
+            GoodsRequest get = new GoodsRequest { Action = GoodsRequest.ActionType.GetGoodsInfoVO, PkId = "G0001" };
+            GoodsInfoVO vo = Rpc.Call<GoodsInfoVO>(get).Value;
+            Assert.Equal("圆领T恤", vo.Goods.GoodsName);
+            Assert.Equal(7, vo.BarcodeList.Count);
+            Assert.Equal(59, vo.BizProperty.RetailPrice);
+
+            vo.Goods.GoodsName = "圆领短袖T恤";
+            vo.BizProperty.RetailPrice = 69;
+            GoodsRequest save = new GoodsRequest { Action = GoodsRequest.ActionType.SaveGoodsInfoVO, GoodsInfoVO = vo };
+            Response<GoodsInfoVO> saved = Rpc.Call<GoodsInfoVO>(save);
+            Assert.True(saved.IsDone, saved.Exception == null ? "" : saved.Exception.ToString());
+
+            GoodsInfoVO again = Rpc.Call<GoodsInfoVO>(get).Value;
+            Assert.Equal("圆领短袖T恤", again.Goods.GoodsName);
+            Assert.Equal(69, again.BizProperty.RetailPrice);
+            Assert.Equal(7, again.BarcodeList.Count);
+        }
+
+        [Fact]
+        public void BillOfTwoLinesIsNumberedByItsRuleAuditedAndReadBack()
+        {
+            Login("admin", "123");
+            StoIoVO vo = new StoIoVO();
+            vo.IoTypeFlag = "PI";
+            vo.BillDate = new DateTime(2026, 3, 5);
+            vo.WarehouseId = "WH0000";
+            vo.SupplierId = "SUP0001";
+            vo.CompanyId = "COM0001";
+            vo.EmpId = "administrator";
+            foreach (string goods in new[] { "G0002", "G0003" })
+            {
+                StoIoDetail line = new StoIoDetail();
+                line.GoodsId = goods;
+                line.Qty = 5;
+                line.Price = 10;
+                vo.DetailList.Add(line);
+            }
+            Response<StoIoVO> inserted = Rpc.Call<StoIoVO>(new StoIoRequest { ActionMode = StoIoRequest.ActionType.Insert, VO = vo });
+            Assert.True(inserted.IsDone, inserted.Exception == null ? "" : inserted.Exception.ToString());
+            Assert.Equal("PI202603050001", inserted.Value.BillNo);
+            Assert.Equal("NA", inserted.Value.BillStateFlag);
+
+            StoIoRequest audit = new StoIoRequest { ActionMode = StoIoRequest.ActionType.Audit, PkId = inserted.Value.BillId };
+            Assert.True(Rpc.Call<bool>(audit).Value);
+
+            StoIoVO read = Rpc.Call<StoIoVO>(new StoIoRequest { ActionMode = StoIoRequest.ActionType.Get, PkId = inserted.Value.BillId }).Value;
+            Assert.Equal("OP", read.BillStateFlag);
+            Assert.Equal("administrator", read.AuditedBy);
+            Assert.Equal(new[] { "G0002", "G0003" }, new[] { read.DetailList[0].GoodsId, read.DetailList[1].GoodsId });
+            Assert.Equal("PI202603050002", Rpc.Call<StoIoVO>(new StoIoRequest { ActionMode = StoIoRequest.ActionType.Insert, VO = vo }).Value.BillNo);
         }
     }
 }

@@ -1,18 +1,27 @@
-// Stand-in for the application server (stubs/AppServer): PENDING (added on the startpath branch for the start of the
-// two programs; the appserver branch may fold it into Requests.cs). The till's settings of the signed-in employee
-// (PosConfigRequest.Get) and whether the employee may work in a shop (SpecialAuditRequest.HasPrivilege).
+// Stand-in for the application server (stubs/AppServer): the till's requests (014 PosUI): the till's settings of the
+// signed-in employee (PosConfigRequest.Get), whether the employee may work in a shop (SpecialAuditRequest.HasPrivilege).
 using System;
 using System.Collections.Generic;
 using GARTEDOR.RPC;
 
 namespace GARTEDOR.AppServer
 {
+    public partial class Proxy
+    {
+        /// <summary>
+        /// 这一部分用到的 DO 名
+        /// </summary>
+        private static void PosTables(Dictionary<string, DoTable> tables)
+        {
+        }
+    }
+
     public partial class Requests
     {
         /// <summary>
-        /// 前台启动用到的请求；不是这些请求时返回 false
+        /// 这一部分的请求；不是时返回 false，交给通用处理
         /// </summary>
-        private bool HandlePending(Request request, string identity, out object result)
+        private bool HandlePos(Request request, Session session, out object result)
         {
             result = null;
             PosConfigRequest posConfig = request as PosConfigRequest;

@@ -1,0 +1,28 @@
+// Stand-in for the application server (stubs/AppServer): the requests of the retail back office and promotions (020 SalesUI).
+using System.Collections.Generic;
+using GARTEDOR.RPC;
+
+namespace GARTEDOR.AppServer
+{
+    public partial class Proxy
+    {
+        /// <summary>
+        /// 这一部分用到的 DO 名
+        /// </summary>
+        private static void RetailTables(Dictionary<string, DoTable> tables)
+        {
+        }
+    }
+
+    public partial class Requests
+    {
+        /// <summary>
+        /// 这一部分的请求；不是时返回 false，交给通用处理
+        /// </summary>
+        private bool HandleRetail(Request request, Session session, out object result)
+        {
+            result = null;
+            return false;
+        }
+    }
+}
