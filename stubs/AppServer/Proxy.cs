@@ -119,6 +119,21 @@ namespace GARTEDOR.AppServer
             return DoTables.TryGetValue(name, out d) ? d.Table : null;
         }
 
+        /// <summary>
+        /// 表的带连接的查询（登记了连接的 DO，先取与实体同名的）："(select 主表.*, 连接列 from ...)"；没有时返回 null
+        /// </summary>
+        public string JoinedFrom(string table, string entity)
+        {
+            DoTable d;
+            if (!DoTables.TryGetValue(entity + "DO", out d) || d.Table != table || d.Joins.Length == 0)
+            {
+                d = null;
+                foreach (DoTable x in DoTables.Values)
+                    if (x.Table == table && x.Joins.Length > 0) { d = x; break; }
+            }
+            return d == null ? null : "(select " + d.Alias + ".rowid as rowid, " + Select(d) + " from " + From(d) + ")";
+        }
+
         private readonly Db db;
 
         public Proxy(Db db)
@@ -156,8 +171,14 @@ namespace GARTEDOR.AppServer
             {
                 foreach (string part in Regex.Split(m.Groups[4].Value, "And(?=[A-Z])"))
                 {
-                    conds.Add(Column(d, Snake(part)) + " = @a" + values.Count);
-                    values.Add(args[next++]);
+                    // 表里没有的列（如只有一个企业时的 company_id）不作条件
+                    string column = Column(d, Snake(part));
+                    if (column.Length > 0)
+                    {
+                        conds.Add(column + " = @a" + values.Count);
+                        values.Add(args[next]);
+                    }
+                    next++;
                 }
             }
             else if (verb == "get")
@@ -233,7 +254,14 @@ namespace GARTEDOR.AppServer
         private static DoTable Table(string name, bool with)
         {
             DoTable d;
-            if (!DoTables.TryGetValue(name, out d)) throw new NotSupportedException("替身服务器没有 " + name + " 的数据");
+            if (!DoTables.TryGetValue(name, out d))
+            {
+                // 没有登记的 DO 名：客户端实体 Xxx 的表（Store 建的 xxx），别名取首字母，不连其他表
+                string entity = name.EndsWith("DO") ? name.Substring(0, name.Length - 2) : name;
+                if (typeof(JavaClassAttribute).Assembly.GetType("GARTEDOR.MOD." + entity) == null)
+                    throw new NotSupportedException("替身服务器没有 " + name + " 的数据");
+                d = new DoTable(Store.Snake(entity), entity.Substring(0, 1).ToLowerInvariant());
+            }
             return with ? d : new DoTable(d.Table, d.Alias);
         }
 
@@ -269,7 +297,7 @@ namespace GARTEDOR.AppServer
             {
                 if (db.Columns(d.Joins[i + 1]).Contains(column)) return d.Joins[i] + "." + column;
             }
-            return d.Alias + "." + column;
+            return db.Columns(d.Table).Count == 0 ? d.Alias + "." + column : "";
         }
 
         /// <summary>

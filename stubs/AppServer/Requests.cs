@@ -32,7 +32,7 @@ namespace GARTEDOR.AppServer
             this.settings = settings;
             this.db = db;
             proxy = new Proxy(db);
-            store = new Store(db);
+            store = new Store(db, proxy);
             if (db.IsNew) db.Seed();
         }
 
@@ -80,7 +80,7 @@ namespace GARTEDOR.AppServer
                 || HandleReport(request, session, out result) || HandleSys(request, session, out result)
                 || HandlePos(request, session, out result) || HandleCommon(request, session, out result))
                 return result;
-            throw new NotSupportedException("替身服务器尚不处理 " + request.GetType().Name);
+            throw new NotSupportedException("替身服务器尚不处理 " + request.GetType().Name + "." + ActionOf(request));
         }
 
         private Session Find(string identity)

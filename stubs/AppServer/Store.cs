@@ -15,14 +15,16 @@ namespace GARTEDOR.AppServer
     public class Store
     {
         private readonly Db db;
+        private readonly Proxy proxy;
         private readonly HashSet<string> ensured = new HashSet<string>();
 
         /// <summary>
         /// 客户端各实体的表先建好（或补齐列），代理查询的连接表因此都在
         /// </summary>
-        public Store(Db db)
+        public Store(Db db, Proxy proxy)
         {
             this.db = db;
+            this.proxy = proxy;
             foreach (Type t in typeof(JavaClassAttribute).Assembly.GetTypes())
             {
                 if (IsEntity(t) && !t.IsAbstract && !t.IsGenericTypeDefinition && EntityOf(t) == t && Master(t) == null) Table(t);
@@ -98,7 +100,7 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 建表或补列：列为实体的简单字段（字符串、数、日期、枚举、字节）
+        /// 建表或补列：列为实体的简单字段（字符串、数、日期、枚举、字节）；表登记了连接时，连接带来的 xxxOfY 不存
         /// </summary>
         private void Ensure(string table, Type t)
         {
@@ -106,6 +108,7 @@ namespace GARTEDOR.AppServer
             {
                 if (!ensured.Add(table + "/" + t.FullName)) return;
                 List<string> have = db.Columns(table);
+                bool joined = proxy.JoinedFrom(table, t.Name) != null;
                 Dictionary<string, string> want = new Dictionary<string, string>();
                 for (Type x = t; x != null && x != typeof(object); x = x.BaseType)
                 {
@@ -113,7 +116,8 @@ namespace GARTEDOR.AppServer
                     {
                         string type = SqlType(f.FieldType);
                         string col = Snake(f.Name);
-                        if (type != null && !f.IsNotSerialized && !want.ContainsKey(col)) want[col] = type;
+                        if (type != null && !f.IsNotSerialized && !want.ContainsKey(col) && !(joined && Regex.IsMatch(f.Name, "Of[A-Z][A-Za-z]*$")))
+                            want[col] = type;
                     }
                 }
                 List<string> sqls = new List<string>();
@@ -191,7 +195,8 @@ namespace GARTEDOR.AppServer
         /// </summary>
         public IList List(Type type, string where, string orderBy, int pageSize, int pageNo, params object[] args)
         {
-            string sql = "select * from " + Table(type) + (string.IsNullOrEmpty(where) ? "" : " where " + where)
+            string table = Table(type);
+            string sql = "select * from " + (proxy.JoinedFrom(table, EntityOf(type).Name) ?? table) + (string.IsNullOrEmpty(where) ? "" : " where " + where)
                 + (string.IsNullOrEmpty(orderBy) ? "" : " order by " + orderBy);
             if (pageSize > 0) sql += string.Format(" limit {0} offset {1}", pageSize, Math.Max(0, pageNo - 1) * pageSize);
             Type listType = type.Assembly.GetType(type.FullName + "List") ?? typeof(ArrayList);
