@@ -315,9 +315,9 @@ UPDATE pub_goods SET default_supplier_id = 'SUP0002' WHERE goods_id = 'G0003';
 -- Colours and sizes: T-shirt A001 comes in two colours and three sizes, each with its own barcode.
 INSERT INTO color_manage (color_id, color, barcode, version) VALUES ('COL01', '白色', '01', '2024-01-01 00:00:00');
 INSERT INTO color_manage (color_id, color, barcode, version) VALUES ('COL02', '黑色', '02', '2024-01-01 00:00:00');
-INSERT INTO size_value_manage (size_value_id, size_value, barcode, version) VALUES ('SZ01', 'M', '1', '2024-01-01 00:00:00');
-INSERT INTO size_value_manage (size_value_id, size_value, barcode, version) VALUES ('SZ02', 'L', '2', '2024-01-01 00:00:00');
-INSERT INTO size_value_manage (size_value_id, size_value, barcode, version) VALUES ('SZ03', 'XL', '3', '2024-01-01 00:00:00');
+INSERT INTO size_value_manage (size_value_id, size_value, barcode) VALUES ('SZ01', 'M', '1');
+INSERT INTO size_value_manage (size_value_id, size_value, barcode) VALUES ('SZ02', 'L', '2');
+INSERT INTO size_value_manage (size_value_id, size_value, barcode) VALUES ('SZ03', 'XL', '3');
 INSERT INTO size_value_group (group_id, group_no, company_id, version) VALUES ('SG01', '上衣', 'COM0001', '2024-01-01 00:00:00');
 INSERT INTO size_value_group_detail (detail_id, group_id, size_value_id, sort_id) VALUES ('SGD01', 'SG01', 'SZ01', 1);
 INSERT INTO size_value_group_detail (detail_id, group_id, size_value_id, sort_id) VALUES ('SGD02', 'SG01', 'SZ02', 2);
