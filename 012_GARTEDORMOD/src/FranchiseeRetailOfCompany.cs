@@ -5,6 +5,22 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.FranchiseeRetailOfCompany")]
     public class FranchiseeRetailOfCompany : IEditableObject, INotifyPropertyChanged
     {
+        private double amount;
+        private string color;
+        private string comName;
+        private string goodsName;
+        private string goodsNo;
+        private string goodsTypeName;
+        private double hangPrice;
+        private double hangPriceAmt;
+        private string ioTypeNameOfType;
+        private string property1;
+        private string property2;
+        private string property3;
+        private double qty;
+        private string series;
+        private string sizeValue;
+        private string years;
         [NonSerialized]
         private FranchiseeRetailOfCompany bak;
         [NonSerialized]
@@ -25,13 +41,237 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit
+            BeginEdit,CancelEdit,EndEdit,FldAmount,FldColor,FldComName,FldGoodsName,FldGoodsNo,FldGoodsTypeName,FldHangPrice,FldHangPriceAmt,FldIoTypeNameOfType,FldProperty1,FldProperty2,FldProperty3,FldQty,FldSeries,FldSizeValue,FldYears
         }
 
         public event ChangedHandler Changed;
         public event PropertyChangedEventHandler PropertyChanged;
 
         #region Properties
+
+        public double Amount
+        {
+            get { return amount; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(amount, v))
+                {
+                    amount = v;
+                    OnChange(EventFlag.FldAmount);
+                }
+            }
+        }
+
+        public string Color
+        {
+            get { return color; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(color, v))
+                {
+                    color = v;
+                    OnChange(EventFlag.FldColor);
+                }
+            }
+        }
+
+        public string ComName
+        {
+            get { return comName; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(comName, v))
+                {
+                    comName = v;
+                    OnChange(EventFlag.FldComName);
+                }
+            }
+        }
+
+        public string GoodsName
+        {
+            get { return goodsName; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(goodsName, v))
+                {
+                    goodsName = v;
+                    OnChange(EventFlag.FldGoodsName);
+                }
+            }
+        }
+
+        public string GoodsNo
+        {
+            get { return goodsNo; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(goodsNo, v))
+                {
+                    goodsNo = v;
+                    OnChange(EventFlag.FldGoodsNo);
+                }
+            }
+        }
+
+        public string GoodsTypeName
+        {
+            get { return goodsTypeName; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(goodsTypeName, v))
+                {
+                    goodsTypeName = v;
+                    OnChange(EventFlag.FldGoodsTypeName);
+                }
+            }
+        }
+
+        public double HangPrice
+        {
+            get { return hangPrice; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(hangPrice, v))
+                {
+                    hangPrice = v;
+                    OnChange(EventFlag.FldHangPrice);
+                }
+            }
+        }
+
+        public double HangPriceAmt
+        {
+            get { return hangPriceAmt; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(hangPriceAmt, v))
+                {
+                    hangPriceAmt = v;
+                    OnChange(EventFlag.FldHangPriceAmt);
+                }
+            }
+        }
+
+        public string IoTypeNameOfType
+        {
+            get { return ioTypeNameOfType; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(ioTypeNameOfType, v))
+                {
+                    ioTypeNameOfType = v;
+                    OnChange(EventFlag.FldIoTypeNameOfType);
+                }
+            }
+        }
+
+        public string Property1
+        {
+            get { return property1; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(property1, v))
+                {
+                    property1 = v;
+                    OnChange(EventFlag.FldProperty1);
+                }
+            }
+        }
+
+        public string Property2
+        {
+            get { return property2; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(property2, v))
+                {
+                    property2 = v;
+                    OnChange(EventFlag.FldProperty2);
+                }
+            }
+        }
+
+        public string Property3
+        {
+            get { return property3; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(property3, v))
+                {
+                    property3 = v;
+                    OnChange(EventFlag.FldProperty3);
+                }
+            }
+        }
+
+        public double Qty
+        {
+            get { return qty; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(qty, v))
+                {
+                    qty = v;
+                    OnChange(EventFlag.FldQty);
+                }
+            }
+        }
+
+        public string Series
+        {
+            get { return series; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(series, v))
+                {
+                    series = v;
+                    OnChange(EventFlag.FldSeries);
+                }
+            }
+        }
+
+        public string SizeValue
+        {
+            get { return sizeValue; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(sizeValue, v))
+                {
+                    sizeValue = v;
+                    OnChange(EventFlag.FldSizeValue);
+                }
+            }
+        }
+
+        public string Years
+        {
+            get { return years; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(years, v))
+                {
+                    years = v;
+                    OnChange(EventFlag.FldYears);
+                }
+            }
+        }
 
         #endregion Properties
 
@@ -45,6 +285,22 @@ namespace GARTEDOR.MOD
         }
         public void Copy(FranchiseeRetailOfCompany src)
         {
+            years = src.years;
+            sizeValue = src.sizeValue;
+            series = src.series;
+            qty = src.qty;
+            property3 = src.property3;
+            property2 = src.property2;
+            property1 = src.property1;
+            ioTypeNameOfType = src.ioTypeNameOfType;
+            hangPriceAmt = src.hangPriceAmt;
+            hangPrice = src.hangPrice;
+            goodsTypeName = src.goodsTypeName;
+            goodsNo = src.goodsNo;
+            goodsName = src.goodsName;
+            comName = src.comName;
+            color = src.color;
+            amount = src.amount;
         }
 
         void IEditableObject.BeginEdit()

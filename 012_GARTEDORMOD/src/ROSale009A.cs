@@ -5,6 +5,33 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.ROSale009A")]
     public class ROSale009A : IEditableObject, INotifyPropertyChanged
     {
+        private string billdate;
+        private string brandName;
+        private string color;
+        private string day;
+        private string empNo;
+        private string goodsName;
+        private string goodsTypeName;
+        private string month;
+        private string property1;
+        private string property2;
+        private string property3;
+        private string series;
+        private string sizeValue;
+        private string warehouseName;
+        private string year;
+        private string years;
+        private double hangPrice;
+        private double hangPriceAmt;
+        private string empName;
+        private string goodsNo;
+        private double qty;
+        private double saleAmount;
+        private double costAmount;
+        private double costAmount2;
+        private double grossProfit;
+        private double grossProfit2;
+        private double purchPrice;
         [NonSerialized]
         private ROSale009A bak;
         [NonSerialized]
@@ -25,13 +52,391 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit
+            BeginEdit,CancelEdit,EndEdit,FldBilldate,FldBrandName,FldColor,FldDay,FldEmpNo,FldGoodsName,FldGoodsTypeName,FldMonth,FldProperty1,FldProperty2,FldProperty3,FldSeries,FldSizeValue,FldWarehouseName,FldYear,FldYears,FldHangPrice,FldHangPriceAmt,FldEmpName,FldGoodsNo,FldQty,FldSaleAmount,FldCostAmount,FldCostAmount2,FldGrossProfit,FldGrossProfit2,FldPurchPrice
         }
 
         public event ChangedHandler Changed;
         public event PropertyChangedEventHandler PropertyChanged;
 
         #region Properties
+
+        public string Billdate
+        {
+            get { return billdate; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(billdate, v))
+                {
+                    billdate = v;
+                    OnChange(EventFlag.FldBilldate);
+                }
+            }
+        }
+
+        public string BrandName
+        {
+            get { return brandName; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(brandName, v))
+                {
+                    brandName = v;
+                    OnChange(EventFlag.FldBrandName);
+                }
+            }
+        }
+
+        public string Color
+        {
+            get { return color; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(color, v))
+                {
+                    color = v;
+                    OnChange(EventFlag.FldColor);
+                }
+            }
+        }
+
+        public string Day
+        {
+            get { return day; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(day, v))
+                {
+                    day = v;
+                    OnChange(EventFlag.FldDay);
+                }
+            }
+        }
+
+        public string EmpNo
+        {
+            get { return empNo; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(empNo, v))
+                {
+                    empNo = v;
+                    OnChange(EventFlag.FldEmpNo);
+                }
+            }
+        }
+
+        public string GoodsName
+        {
+            get { return goodsName; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(goodsName, v))
+                {
+                    goodsName = v;
+                    OnChange(EventFlag.FldGoodsName);
+                }
+            }
+        }
+
+        public string GoodsTypeName
+        {
+            get { return goodsTypeName; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(goodsTypeName, v))
+                {
+                    goodsTypeName = v;
+                    OnChange(EventFlag.FldGoodsTypeName);
+                }
+            }
+        }
+
+        public string Month
+        {
+            get { return month; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(month, v))
+                {
+                    month = v;
+                    OnChange(EventFlag.FldMonth);
+                }
+            }
+        }
+
+        public string Property1
+        {
+            get { return property1; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(property1, v))
+                {
+                    property1 = v;
+                    OnChange(EventFlag.FldProperty1);
+                }
+            }
+        }
+
+        public string Property2
+        {
+            get { return property2; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(property2, v))
+                {
+                    property2 = v;
+                    OnChange(EventFlag.FldProperty2);
+                }
+            }
+        }
+
+        public string Property3
+        {
+            get { return property3; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(property3, v))
+                {
+                    property3 = v;
+                    OnChange(EventFlag.FldProperty3);
+                }
+            }
+        }
+
+        public string Series
+        {
+            get { return series; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(series, v))
+                {
+                    series = v;
+                    OnChange(EventFlag.FldSeries);
+                }
+            }
+        }
+
+        public string SizeValue
+        {
+            get { return sizeValue; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(sizeValue, v))
+                {
+                    sizeValue = v;
+                    OnChange(EventFlag.FldSizeValue);
+                }
+            }
+        }
+
+        public string WarehouseName
+        {
+            get { return warehouseName; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(warehouseName, v))
+                {
+                    warehouseName = v;
+                    OnChange(EventFlag.FldWarehouseName);
+                }
+            }
+        }
+
+        public string Year
+        {
+            get { return year; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(year, v))
+                {
+                    year = v;
+                    OnChange(EventFlag.FldYear);
+                }
+            }
+        }
+
+        public string Years
+        {
+            get { return years; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(years, v))
+                {
+                    years = v;
+                    OnChange(EventFlag.FldYears);
+                }
+            }
+        }
+
+        public double HangPrice
+        {
+            get { return hangPrice; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(hangPrice, v))
+                {
+                    hangPrice = v;
+                    OnChange(EventFlag.FldHangPrice);
+                }
+            }
+        }
+
+        public double HangPriceAmt
+        {
+            get { return hangPriceAmt; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(hangPriceAmt, v))
+                {
+                    hangPriceAmt = v;
+                    OnChange(EventFlag.FldHangPriceAmt);
+                }
+            }
+        }
+
+        public string EmpName
+        {
+            get { return empName; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(empName, v))
+                {
+                    empName = v;
+                    OnChange(EventFlag.FldEmpName);
+                }
+            }
+        }
+
+        public string GoodsNo
+        {
+            get { return goodsNo; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(goodsNo, v))
+                {
+                    goodsNo = v;
+                    OnChange(EventFlag.FldGoodsNo);
+                }
+            }
+        }
+
+        public double Qty
+        {
+            get { return qty; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(qty, v))
+                {
+                    qty = v;
+                    OnChange(EventFlag.FldQty);
+                }
+            }
+        }
+
+        public double SaleAmount
+        {
+            get { return saleAmount; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(saleAmount, v))
+                {
+                    saleAmount = v;
+                    OnChange(EventFlag.FldSaleAmount);
+                }
+            }
+        }
+
+        public double CostAmount
+        {
+            get { return costAmount; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(costAmount, v))
+                {
+                    costAmount = v;
+                    OnChange(EventFlag.FldCostAmount);
+                }
+            }
+        }
+
+        public double CostAmount2
+        {
+            get { return costAmount2; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(costAmount2, v))
+                {
+                    costAmount2 = v;
+                    OnChange(EventFlag.FldCostAmount2);
+                }
+            }
+        }
+
+        public double GrossProfit
+        {
+            get { return grossProfit; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(grossProfit, v))
+                {
+                    grossProfit = v;
+                    OnChange(EventFlag.FldGrossProfit);
+                }
+            }
+        }
+
+        public double GrossProfit2
+        {
+            get { return grossProfit2; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(grossProfit2, v))
+                {
+                    grossProfit2 = v;
+                    OnChange(EventFlag.FldGrossProfit2);
+                }
+            }
+        }
+
+        public double PurchPrice
+        {
+            get { return purchPrice; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(purchPrice, v))
+                {
+                    purchPrice = v;
+                    OnChange(EventFlag.FldPurchPrice);
+                }
+            }
+        }
 
         #endregion Properties
 
@@ -45,6 +450,33 @@ namespace GARTEDOR.MOD
         }
         public void Copy(ROSale009A src)
         {
+            purchPrice = src.purchPrice;
+            grossProfit2 = src.grossProfit2;
+            grossProfit = src.grossProfit;
+            costAmount2 = src.costAmount2;
+            costAmount = src.costAmount;
+            saleAmount = src.saleAmount;
+            qty = src.qty;
+            goodsNo = src.goodsNo;
+            empName = src.empName;
+            hangPriceAmt = src.hangPriceAmt;
+            hangPrice = src.hangPrice;
+            years = src.years;
+            year = src.year;
+            warehouseName = src.warehouseName;
+            sizeValue = src.sizeValue;
+            series = src.series;
+            property3 = src.property3;
+            property2 = src.property2;
+            property1 = src.property1;
+            month = src.month;
+            goodsTypeName = src.goodsTypeName;
+            goodsName = src.goodsName;
+            empNo = src.empNo;
+            day = src.day;
+            color = src.color;
+            brandName = src.brandName;
+            billdate = src.billdate;
         }
 
         void IEditableObject.BeginEdit()

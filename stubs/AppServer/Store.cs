@@ -70,7 +70,8 @@ namespace GARTEDOR.AppServer
         {
             Type t = EntityOf(type);
             string table = Proxy.TableOf(t.Name + "DO") ?? Proxy.TableOf(t.Name) ?? Snake(t.Name);
-            Ensure(table, t);
+            // DO 名登记为查询（"(select ...)"）时不建表
+            if (!table.StartsWith("(")) Ensure(table, t);
             return table;
         }
 
