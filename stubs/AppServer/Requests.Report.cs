@@ -105,7 +105,7 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 销售收入统计表：零售、批发的销售额，按业务类型和月份
+        /// 销售收入统计表：零售（零售明细）和批发（发货单明细）的销售额，按业务类型、年月、店铺和商品
         /// </summary>
         private object Sale005(Sale005Request r)
         {
@@ -113,12 +113,20 @@ namespace GARTEDOR.AppServer
             List<object> args = new List<object>();
             Dates("sto_io.bill_date", r.BeginDate, r.EndDate, conds, args);
             Equal("sto_io.warehouse_id", r.WarehouseId, conds, args);
-            string month = "cast(strftime('%m', sto_io.bill_date) as integer)";
-            string sql = "select biztype, mm, sum(amount) as amount from ("
-                + " select '零售' as biztype, " + month + " as mm, retail_detail.amount * " + Sign + " as amount" + RetailLines + And(conds)
-                + " union all select '批发', " + month + ", sto_io.amount * (case when sto_io.io_type_flag = 'SR' then -1 else 1 end)"
-                + " from sto_io where sto_io.io_type_flag in ('SO', 'SR') and sto_io.bill_state_flag = 'OP'" + And(conds)
-                + ") t" + (string.IsNullOrEmpty(r.Biztype) ? "" : " where biztype = @a" + args.Count) + " group by biztype, mm order by mm, biztype";
+            string period = "cast(strftime('%Y', sto_io.bill_date) as integer) as yyyy, cast(strftime('%m', sto_io.bill_date) as integer) as mm,"
+                + " pub_warehouse.warehouse_name as warehouse_name, ";
+            string wholesale = " from sto_io join sto_io_detail retail_detail on retail_detail.bill_id = sto_io.bill_id"
+                + RetailLines.Substring(RetailLines.IndexOf(" join pub_goods ")).Replace("('RO', 'RR') and sto_io.bill_state_flag <> 'CC'", "('SO', 'SR') and sto_io.bill_state_flag = 'OP'");
+            string sign = "(case when sto_io.io_type_flag = 'SR' then -1 else 1 end)";
+            string sql = "select biztype, yyyy, mm, warehouse_name, goods_no, goods_name, goods_type_name, brand_name, color, size_value,"
+                + " property1, property2, property3, sum(qty) as qty, sum(amount) as amount, sum(tagamount) as tagamount from ("
+                + " select '零售' as biztype, " + period + GoodsColumns + ", retail_detail.qty * " + Sign + " as qty,"
+                + " retail_detail.amount * " + Sign + " as amount, pub_goods.hang_price * retail_detail.qty * " + Sign + " as tagamount"
+                + RetailLines + And(conds)
+                + " union all select '批发', " + period + GoodsColumns + ", retail_detail.qty * " + sign + ", retail_detail.amount * " + sign + ","
+                + " pub_goods.hang_price * retail_detail.qty * " + sign + wholesale + And(conds)
+                + ") t" + (string.IsNullOrEmpty(r.Biztype) ? "" : " where biztype = @a" + args.Count)
+                + " group by biztype, yyyy, mm, warehouse_name, goods_no, color, size_value, property1, property2, property3 order by yyyy, mm, biztype";
             if (!string.IsNullOrEmpty(r.Biztype)) args.Add(r.Biztype);
             return Fill(typeof(ROSale005), sql, args);
         }
@@ -208,7 +216,19 @@ namespace GARTEDOR.AppServer
             Equal("sto_io.emp_id", r.EmpId, conds, args);
             Equal("sto_io.bill_no", r.BillNo, conds, args);
             if (r.IsNotSelectCC) conds.Add("sto_io.bill_state_flag <> 'CC'");
-            IList bills = store.List(typeof(StoIo), string.Join(" and ", conds.ToArray()).Replace("sto_io.", ""), "bill_date, bill_no", 0, 1, args.ToArray());
+            string sign = "(case when sto_io.io_type_flag = 'RR' then -1 else 1 end)";
+            IList bills = db.Fill(new StoIoList(), typeof(StoIo), "select sto_io.*, strftime('%Y-%m-%d %H:%M', sto_io.bill_date) as bill_date_text,"
+                + " c.com_name as com_name_of_com, w.warehouse_name as warehouse_name_of_warehouse, e.emp_name as emp_name_of_emp,"
+                + " v.vip_no as vip_no_of_v, case sto_io.io_type_flag when 'RR' then '零售退货' else '零售' end as io_type_name_of_io_type,"
+                + " case sto_io.bill_state_flag when 'OP' then '已审核' when 'CC' then '已作废' when 'CL' then '已结案' else '未审核' end as state_name_of_state,"
+                + " sto_io.qty * " + sign + " as sale_qty_display, sto_io.amount * " + sign + " as sale_amount_display,"
+                + " (select sum(g.hang_price * d.qty) from retail_detail d join pub_goods g on g.goods_id = d.goods_id where d.bill_id = sto_io.bill_id) * " + sign + " as tag_amount_real,"
+                + " (select sum(cd.amount) from retail_cash_detail cd where cd.ref_bill_id = sto_io.bill_id) as received_amount"
+                + " from sto_io left join pub_company c on c.com_id = sto_io.company_id left join pub_warehouse w on w.warehouse_id = sto_io.warehouse_id"
+                + " left join pub_employee e on e.emp_id = sto_io.emp_id left join vip v on v.vip_id = sto_io.vip_id"
+                + " where " + string.Join(" and ", conds.ToArray()) + " order by sto_io.bill_date, sto_io.bill_no", args.ToArray());
+            foreach (StoIo bill in bills)
+                bill.MoneyRatio = string.IsNullOrEmpty(bill.TagAmountReal) || double.Parse(bill.TagAmountReal) == 0 ? 0 : bill.Amount / Math.Abs(double.Parse(bill.TagAmountReal));
             if (r.Action == StoIoQueryRequest.ActionType.加载明细)
             {
                 foreach (StoIo bill in bills)
@@ -302,22 +322,25 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 客单价：金额除以单数，按是否分销售类型、店铺、营业员汇总（m 单据，d 明细，w 店铺，pt 商品类别）
+        /// 客单价：销售额除以顾客数（VIP 一天算一个顾客，非 VIP 一单一个，退货单减一个），按是否 VIP、店铺、营业员分组
+        /// （m 单据，d 明细，w 店铺，pt 商品类别）
         /// </summary>
         private object PerCustomerTransaction(int saleTypeFlag, int shopFlag, int salemanFlag, string and)
         {
             string sign = Sign.Replace("sto_io.", "m.");
-            string sql = "select " + (saleTypeFlag == 1 ? "m.io_type_flag" : "''") + " as sale_type,"
-                + " " + (saleTypeFlag == 1 ? "case m.io_type_flag when 'RR' then '零售退货' else '零售' end" : "'零售'") + " as io_type_name_of_type,"
+            string isVip = "(case when coalesce(m.vip_id, '') <> '' then '是' else '否' end)";
+            string customers = "(count(distinct case when m.io_type_flag <> 'RR' then (case when coalesce(m.vip_id, '') <> ''"
+                + " then m.vip_id || date(m.bill_date) else m.bill_id end) end) - count(distinct case when m.io_type_flag = 'RR' then m.bill_id end))";
+            string sql = "select " + (saleTypeFlag == 1 ? isVip : "''") + " as sale_type, '零售' as io_type_name_of_type,"
                 + " " + (shopFlag == 1 ? "max(w.warehouse_name)" : "''") + " as warehouse_name,"
                 + " " + (salemanFlag == 1 ? "max(e.emp_no)" : "''") + " as emp_no, " + (salemanFlag == 1 ? "max(e.emp_name)" : "''") + " as emp_name,"
-                + " count(distinct m.bill_id) as bill_qty, sum(d.qty * " + sign + ") as qty, sum(d.amount * " + sign + ") as amount,"
-                + " sum(d.amount * " + sign + ") as sale_amount, round(sum(d.amount * " + sign + ") * 1.0 / count(distinct m.bill_id), 2) as per_customer_transaction"
+                + " " + customers + " as bill_qty, sum(d.qty * " + sign + ") as qty, sum(d.amount * " + sign + ") as amount,"
+                + " sum(d.amount * " + sign + ") as sale_amount, round(sum(d.amount * " + sign + ") * 1.0 / nullif(" + customers + ", 0), 2) as per_customer_transaction"
                 + " from sto_io m join retail_detail d on d.bill_id = m.bill_id join pub_goods g on g.goods_id = d.goods_id"
                 + " left join pub_goods_type pt on pt.goods_type_id = g.goods_type_id left join pub_warehouse w on w.warehouse_id = m.warehouse_id"
                 + " left join pub_employee e on e.emp_id = m.emp_id"
                 + " where m.io_type_flag in ('RO', 'RR') and m.bill_state_flag <> 'CC' and " + Where(and)
-                + " group by " + (saleTypeFlag == 1 ? "m.io_type_flag" : "1") + ", " + (shopFlag == 1 ? "m.warehouse_id" : "1") + ", " + (salemanFlag == 1 ? "m.emp_id" : "1");
+                + " group by " + (saleTypeFlag == 1 ? isVip : "1") + ", " + (shopFlag == 1 ? "m.warehouse_id" : "1") + ", " + (salemanFlag == 1 ? "m.emp_id" : "1");
             return Fill(typeof(SalePerCustomerTransaction), sql, new List<object>());
         }
 
