@@ -6,7 +6,6 @@ namespace GARTEDOR.MOD
     public class RpVipRetail : IEditableObject, INotifyPropertyChanged
     {
         private double amount;
-        private double avgAmount;
         private DateTime billDate;
         private string billDateText;
         private int buyTimes;
@@ -63,18 +62,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        /// <summary>
+        /// 平均消费：该 VIP 的消费金额除以消费次数
+        /// </summary>
         public double AvgAmount
         {
-            get { return avgAmount; }
-            set
-            {
-                double v = value;
-                if (!object.Equals(avgAmount, v))
-                {
-                    avgAmount = v;
-                    OnChange(EventFlag.FldAvgAmount);
-                }
-            }
+            get { return totalTimes == 0 ? 0 : Math.Round(totalAmount / totalTimes, 2); }
+        }
+
+        /// <summary>
+        /// 消费周期：相邻两次消费平均相隔的天数
+        /// </summary>
+        public double AvgSpanDays
+        {
+            get { return totalTimes > 1 ? Math.Round(totalSpanDays / (totalTimes - 1), 1) : 0; }
         }
 
         public DateTime BillDate
@@ -286,7 +287,6 @@ namespace GARTEDOR.MOD
         public void Copy(RpVipRetail src)
         {
             amount = src.amount;
-            avgAmount = src.avgAmount;
             billDate = src.billDate;
             billDateText = src.billDateText;
             buyTimes = src.buyTimes;
@@ -356,7 +356,6 @@ namespace GARTEDOR.MOD
                 return false;
             RpVipRetail b = o as RpVipRetail;
             return object.Equals(amount, b.amount)
-                && object.Equals(avgAmount, b.avgAmount)
                 && object.Equals(billDate, b.billDate)
                 && object.Equals(billDateText, b.billDateText)
                 && object.Equals(buyTimes, b.buyTimes)

@@ -345,25 +345,19 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// VIP 回头率：每个 VIP 在期间内的购买次数、金额和两次购买相隔的天数（i 单据，v VIP）
+        /// VIP 回头率：VIP 的每一次消费（一张零售单或退货单，退货记负），按 VIP 和日期排好；次数、间隔由客户端算（i 单据，v VIP）
         /// </summary>
         private object VipRetail(string and, string companyId)
         {
+            string sign = Sign.Replace("sto_io.", "i.");
             string sql = "select v.vip_no as vip_no, v.vip_name as vip_name, t.vip_type_name as vip_type_name, w.warehouse_name as warehouse_name,"
-                + " '零售' as io_type_name_of_type, count(distinct i.bill_id) as buy_times, count(distinct i.bill_id) as count,"
-                + " sum(i.amount) as amount, sum(i.amount) as total_amount, count(distinct i.bill_id) as total_times, sum(i.qty) as qty,"
-                + " max(i.bill_date) as bill_date, cast(julianday(max(i.bill_date)) - julianday(min(i.bill_date)) as integer) as total_span_days"
+                + " case i.io_type_flag when 'RR' then '零售退货' else '零售' end as io_type_name_of_type, i.bill_date as bill_date,"
+                + " strftime('%Y-%m-%d', i.bill_date) as bill_date_text, i.qty * " + sign + " as qty, i.amount * " + sign + " as amount"
                 + " from sto_io i join vip v on v.vip_id = i.vip_id left join vip_type t on t.vip_type_id = v.vip_type_id"
                 + " left join pub_warehouse w on w.warehouse_id = v.oc_warehose_id"
-                + " where i.io_type_flag = 'RO' and i.bill_state_flag <> 'CC' and (i.company_id = @a0 or @a0 is null) and " + Where(and)
-                + " group by v.vip_id order by v.vip_no";
-            IList list = Fill(typeof(RpVipRetail), sql, new List<object> { companyId });
-            foreach (RpVipRetail v in list)
-            {
-                v.AvgAmount = v.BuyTimes == 0 ? 0 : Math.Round(v.Amount / v.BuyTimes, 2);
-                v.SpanDays = v.BuyTimes > 1 ? v.TotalSpanDays / (v.BuyTimes - 1) : 0;
-            }
-            return list;
+                + " where i.io_type_flag in ('RO', 'RR') and i.bill_state_flag <> 'CC' and i.company_id = @a0 and " + Where(and)
+                + " order by v.vip_no, i.bill_date";
+            return Fill(typeof(RpVipRetail), sql, new List<object> { companyId });
         }
     }
 }
