@@ -243,8 +243,10 @@ namespace DevExpress.XtraReports.UI
             doc.PrintPage += delegate(object sender, PrintPageEventArgs e)
             {
                 Graphics g = e.Graphics;
-                g.PageUnit = GraphicsUnit.Inch;
-                g.PageScale = 1f / UnitsPerInch;
+                // A page's graphics measure in hundredths of an inch; the report's units are scaled to it (Mono's
+                // libgdiplus draws nothing on a page whose PageUnit is set to Inch).
+                g.PageUnit = GraphicsUnit.Display;
+                g.ScaleTransform(100f / UnitsPerInch, 100f / UnitsPerInch);
                 float left = Margins.Left, y = Margins.Top, bottom = PageHeight - Margins.Bottom;
                 if (PaperKind != PaperKind.Custom) bottom = e.PageBounds.Height * UnitsPerInch / 100f - Margins.Bottom;
                 bool first = true;
