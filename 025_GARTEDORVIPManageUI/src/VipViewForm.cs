@@ -8,7 +8,8 @@ using System.Windows.Forms;
 using GARTEDOR.BaseUI;
 using GARTEDOR.BLL;
 using GARTEDOR.CommonData;
-using GARTEDOR.OEM;
+using GARTEDOR.MOD;
+using GARTEDOR.RPC.PROXY;
 using GARTEDOR.UtilityTools;
 using GARTEDOR.Report;
 using GARTEDOR.RPC;
@@ -205,23 +206,60 @@ namespace GARTEDOR.VIPManageUI
         public VipViewForm()
         {
             InitializeComponent();
-
-            cmbDegree.DataSource = StaticResMgr.GetResourceText("VIP_DEGREE_TYPE_ID").Split(',');
         }
 
-        protected override ISingleMainBLL MainBLLInstance
-        {
-            get
-            {
-                return BLLFactory<VipViewBLL>.Instance;
-            }
-        }
-
-        protected override object ActiveData
+        protected object ActiveData
         {
             get
             {
                 return bsSale006.Current;
+            }
+        }
+
+        /// <summary>
+        /// 开通：新的VIP客户资料，保存后 target 为保存的资料
+        /// </summary>
+        public static bool InitOpen(IWin32Window owner, Vip target)
+        {
+            return Init(owner, target, ActionMode.Add, "开通");
+        }
+
+        public static bool InitDisable(IWin32Window owner, Vip target)
+        {
+            target.IsUsed = 0;
+            return Init(owner, target, ActionMode.Disable, "停用");
+        }
+
+        public static bool InitModify(IWin32Window owner, Vip target)
+        {
+            return Init(owner, target, ActionMode.Modify, "修改");
+        }
+
+        public static bool InitView(IWin32Window owner, Vip target)
+        {
+            return Init(owner, target, ActionMode.View, "浏览");
+        }
+
+        /// <summary>
+        /// 升级到 VIP 级别的下一级，记下升级记录
+        /// </summary>
+        public static bool InitUpgrade(IWin32Window owner, Vip target)
+        {
+            return Init(owner, target, ActionMode.Upgrade, "升级");
+        }
+
+        private static bool Init(IWin32Window owner, Vip target, ActionMode action, string text)
+        {
+            using (VipViewForm form = new VipViewForm())
+            {
+                form.Action = action;
+                form.Text = form.lblTitle.Caption = form.Text + "-" + text;
+                form.bsSale006.DataSource = target;
+                if (action == ActionMode.View)
+                {
+                    form.Load += delegate { form.SetViewState(); form.Toolbar.DisableButton("Save"); };
+                }
+                return form.ShowDialog(owner) == DialogResult.OK;
             }
         }
         #endregion
@@ -237,123 +275,67 @@ namespace GARTEDOR.VIPManageUI
             base.Dispose(disposing);
         }
 
-        protected override void OnLoaded()
+        protected override void OnLoad(EventArgs e)
         {
-            base.OnLoaded();
+            base.OnLoad(e);
+            Response<DataPack> codes = Rpc.Call<DataPack>(new VipCardListRequest { ActionMode = VipCardListRequest.ActionType.BasicCodeForType, Type = "'WH'" });
+            if (codes.IsDone)
+            {
+                cmbDegree.Bind(codes.Value["系统代码"] as PubCodeList, delegate(PubCode code, out object value, out string text) { value = text = code.Code; });
+            }
+            Vip vip = bsSale006.Current as Vip;
             // A missing VipTypeId or the value "N" marks a record that is not yet a member. It is
             // normalised to "N", and the history grids are left empty because there is nothing to
             // look up yet.
-            if (string.IsNullOrEmpty((bsSale006.Current as VIP0010UDO).VipTypeId)||(bsSale006.Current as VIP0010UDO).VipTypeId=="N")
+            if (string.IsNullOrEmpty(vip.VipTypeId) || vip.VipTypeId == "N")
             {
-                (bsSale006.Current as VIP0010UDO).VipTypeId = "N";
-                // The type list is refreshed before SetControlText and SetcmbOEM so the bound
-                // controls find their lookup values when the record is painted.
-                BaseData.VipTypeIdSource = new BaseData().GetVipTypeData();
-                SetControlText(this, bsSale006);
-                SetcmbOEM(this, bsSale006);
-                // The base form uses New here, so the toolbar offers creation rather than editing
+                vip.VipTypeId = "N";
+                bsSale006.ResetCurrentItem();
+                // The form opens in New state, so the toolbar offers creation rather than editing
                 // for a record without a member type.
-                base.ButtonStatus = ButtonStatus.New;
+                FormState = FormStateType.New;
             }
             else
             {
-                // This repeats the refresh-and-bind order of the other branch, so both paths show
-                // the same controls before any history is loaded.
-                BaseData.VipTypeIdSource = new BaseData().GetVipTypeData();
-                SetControlText(this, bsSale006);
-                SetcmbOEM(this, bsSale006);
                 //查询顾客消费记录
-                SearchObj searchObj = new SearchObj();
-                // Purchase history is keyed by the record's Guid, while every later lookup is
-                // keyed by VipNo. Both must be filled on an existing member.
-                searchObj.Set(VIP0010UDO.SearchKey.guid, (bsSale006.Current as VIP0010UDO).Guid.ToString());
-                BaseData.RetailSource = BLLFactory<VIP0010BLL>.Instance.FindRetailById(searchObj);
+                Sale006Request sale = new Sale006Request();
+                sale.VipNo = vip.VipNo;
+                Response<ROSale006List> retail = Rpc.Call<ROSale006List>(sale);
+                if (retail.IsDone) bsRetail.DataSource = retail.Value;
 
-                // A fresh SearchObj is needed because Set adds to the object it is called on.
-                // Reusing the earlier one would carry the guid condition into the points query.
-                searchObj = new SearchObj();
                 //查询顾客消分记录
-                AcceptData acceptData = BLLFactory<VipViewBLL>.Instance.Search
-                    (
-                        new MessageHead
-                        (
-                            new Search
-                            (
-                                SearchMode.MultipleData,
-                                VIP0020UDO.TableName,
-                                searchObj.Set(VIP0020UDO.SearchKey.vipNo, (bsSale006.Current as VIP0010UDO).VipNo)
-                                .SetOrder(VIP0020UDO.SearchKey.createdTime2, OrderByType.DESC)
-                            )
-                        )
-                    );
-                // Points entries are ordered newest first by createdTime2, so the top grid row is
+                // Points entries are ordered newest first by created time, so the top grid row is
                 // the latest change.
-                bsVipIntegralRecord.DataSource = ConvertData.ConvertDataTable2List(new List<VIP0020UDO>(), acceptData.SqlDataReader);
+                bsVipIntegralRecord.DataSource = RetailVipintegralDetailProxy.SelectWith(SqlBuilder.Equal("r.vip_id", vip.VipId).ToString(), "r.created_time desc");
 
                 //查询vip升级记录
-                acceptData = BLLFactory<VipViewBLL>.Instance.Search
-                    (
-                        new MessageHead
-                        (
-                            new SearchGroup(SearchKey.Or,
-                                new SearchCondition(Relation.Equal, VIP0060UDO.SearchKey2.vipNoOfV, (bsSale006.Current as VIP0010UDO).VipNo)
-                                , new SearchCondition(Relation.Equal, VIP0060UDO.SearchKey.vipNo, (bsSale006.Current as VIP0010UDO).VipNo)))
-                    );
-                // The Or group matches the member on either side of an upgrade record. An entry
-                // made for this member is listed whether the number sits in vipNo or vipNoOfV.
-                bsUpgrade.DataSource = ConvertData.ConvertDataTable2List(new List<VIP0060UDO>(), acceptData.SqlDataReader);
+                // The Or group matches the member on either side of an upgrade record: by number
+                // or by id.
+                bsUpgrade.DataSource = VipUpgradeProxy.SelectWith(SqlBuilder.Equal("vi.vip_no", vip.VipNo).Add(SqlBuilder.OrEqual("v.vip_id", vip.VipId)).ToString());
 
                 //查询VIP储值信息
-                acceptData = BLLFactory<VipViewBLL>.Instance.Search
-                    (
-                        new MessageHead
-                        (
-                            new SearchGroup(SearchKey.Or,
-                                new SearchCondition(Relation.Equal, VIP0040UDO.SearchKey2.vipNoOfV, (bsSale006.Current as VIP0010UDO).VipNo),
-                                new SearchCondition(Relation.Equal, VIP0040UDO.SearchKey.vipNo, (bsSale006.Current as VIP0010UDO).VipNo))))
-                    ;
-                // Stored-value rows use the same two-column Or match as the upgrade history.
-                bsMoneyAdd.DataSource = ConvertData.ConvertDataTable2List(new List<VipMoneyUDO>(), acceptData.SqlDataReader);
+                bsMoneyAdd.DataSource = VipMoneyAddProxy.SelectWith(SqlBuilder.Equal("vi.vip_no", vip.VipNo).Add(SqlBuilder.OrEqual("m.vip_id", vip.VipId)).ToString());
+
                 //查询推荐人信息
-                acceptData = BLLFactory<VIP0050BLL>.Instance.Search(
-                    new MessageHead(
-                        new SearchGroup(SearchKey.Or,
-                                new SearchCondition(Relation.Equal, VIP0050UDO.SearchKey.recommender, (bsSale006.Current as VIP0010UDO).VipNo),
-                                new SearchCondition(Relation.Equal, VIP0050UDO.SearchKey.vipNo, (bsSale006.Current as VIP0010UDO).VipNo))));
                 // Referrals are matched both where this member is the recommender and where this
                 // member was recommended, so one grid shows both directions.
-                bsRecommend.DataSource = ConvertData.ConvertDataTable2List(new List<VIP0050UDO>(), acceptData.SqlDataReader);
-
-                //查询是否是推荐人
-                SearchObj search = new SearchObj();
-                search.Set(VIP0010UDO.SearchKey.vipNo, (bsSale006.Current as VIP0010UDO).VipNo);
-                // IsRecommender returns a count row only when the member has referred someone.
-                // With no table or no rows, IfRecommender keeps its previous value.
-                AcceptData sqlData = BLLFactory<VIP0010BLL>.Instance.IsRecommender(search);
-                if (sqlData.SqlDataReader != null && sqlData.SqlDataReader.Rows.Count > 0)
-                {
-                    IList list = ConvertData.ConvertDataTable2List(new List<VIP0010UDO>(), sqlData.SqlDataReader);
-                    // Only the first row is read; RecommenderCounts on it is taken as the member's
-                    // referral count.
-                    IfRecommender = (list[0] as VIP0010UDO).RecommenderCounts;
-                }
+                bsRecommend.DataSource = VipSimpleProxy.SelectWith(SqlBuilder.Equal("v.recommender", vip.VipId).Add(SqlBuilder.OrEqual("v.vip_id", vip.Recommender)).ToString());
 
                 // Existing members open in Edit state, unlike the New state used for records
                 // without a member type.
-                ButtonStatus = ButtonStatus.Edit;
+                FormState = FormStateType.Edit;
             }
         }
-        protected override void OnCreateStatusStrip()
-        {
-             base.OnCreateStatusStrip();
-        }
-        protected override void OnLoadActionAuthority()
-        {
-            base.OnLoadActionAuthority();
 
-            // Add rights are granted unconditionally on this pop-up, so ActionAuthority.IsAdd is
-            // true in the save paths below.
-            ActionAuthority.Add(GARTEDOR.MODResource.Resource.New, true);
+        [MethodProperty(MethodName = "保存", Sequence = 1, Image = "Save")]
+        private void Save()
+        {
+            lblTitle.Focus();
+            bsSale006.EndEdit();
+            if (OnSave())
+            {
+                DialogResult = DialogResult.OK;
+            }
         }
 
         /// <summary>
@@ -362,139 +344,120 @@ namespace GARTEDOR.VIPManageUI
         /// mode checks for a duplicate phone number, then saves. Returning false keeps the form
         /// open.
         /// </summary>
-        protected override bool OnSave()
+        protected bool OnSave()
         {
-            AcceptData acceptData = null;
             // Every branch works on the record bound to bsSale006, the same object ActiveData
             // exposes.
-            object data = bsSale006.Current;
+            Vip data = bsSale006.Current as Vip;
 
-            // CreationDate uses the local clock, not GVServerDateTime, so it follows the client
-            // machine's time.
+            // CreatedTime uses the local clock through Global.Now.
             if (this.Action == ActionMode.Add)
             {
-                (data as VIP0010UDO).CreationDate = System.DateTime.Now;
-                SearchObj searchObj = new SearchObj();
-                searchObj.Set(VIP0010UDO.SearchKey.vipName, (data as VIP0010UDO).VipName);
-                // A new member may not share a name with an existing one. Any row returned by
-                // FindByName blocks the save.
-                acceptData = BLLFactory<VIP0010BLL>.Instance.FindByName(searchObj);
-                if (acceptData.SqlDataReader != null && acceptData.SqlDataReader.Rows.Count > 0)
+                data.CreatedTime = Global.Now;
+                // A new member may not share a name with an existing one. Any row found by the
+                // name blocks the save.
+                if (VipProxy.Count(SqlBuilder.Equal("v.vip_name", data.VipName).Add(SqlBuilder.Equal("v.company_id", Global.User.ComId)).ToString()) > 0)
                 {
-                    MODBox.ShowMessageBox(GARTEDOR.MOD.Common.VIPManage.VIPManageResource.VIP018);
+                    CommonTools.ShowWarning("VIP客户[{0}]已经存在，请核实。", data.VipName);
                     return false;
-
                 }
                 else
                 {
-                    if (GVServerDateTime.GetUserDate.Year - (Convert.ToDouble((data as VIP0010UDO).VipName.Length) > 15.0 ? 0000 : Convert.ToDouble((data as VIP0010UDO).VipName)) > 30)
+                    if (Global.Now.Year - data.Birthday.Year > 30)
                     {
                         // If the user answers No, the save stops and the form stays open.
-                        if (MessageBox.Show("您的VIP客户年龄已经大于30岁，真的需要发卡么？", MODResource.MODResource.MessageBox, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+                        if (CommonTools.Confirm("您的VIP客户年龄已经大于30岁，真的需要发卡么？"))
                         {
-                            // SaveVip returns a non-zero value when it succeeds. Only then is the
-                            // Guid written back and the form closed.
-                            if (BLLFactory<VipViewBLL>.Instance.SaveVip(data) != 0)
-                            {
-                                (bsSale006.Current as VIP0010UDO).Guid = (Guid)acceptData.ReturnValue;
-                                return true;
-                            }
+                            return SaveVip(data, null);
                         }
                         else
                         {
                             return false;
                         }
                     }
-                    else
-                    {
-                        if (BLLFactory<VipViewBLL>.Instance.SaveVip(data) != 0)
-                        {
-                            (bsSale006.Current as VIP0010UDO).Guid = (Guid)acceptData.ReturnValue;
-                            return true;
-                        }
-                    }
+                    return SaveVip(data, null);
                 }
-
-                // This generic save is reached only when SaveVip returned zero. Its result then
-                // decides the final outcome through the success check at the end.
-                acceptData = BLLFactory<VipViewBLL>.Instance.Save(new MessageHead(new OriginalData(ActionAuthority.IsAdd ? OriginalData.OriginalBehavior.Add : OriginalData.OriginalBehavior.Modify, data)));
             }
             else if (this.Action == ActionMode.Recommender)
             {
-                // The Recommender mode only adds a referral link, stored as VIP0050UDO. The bound
-                // VIP0010UDO itself is not saved.
-                VIP0010UDO origiData = data as VIP0010UDO;
-                VIP0050UDO udoFor50 = new VIP0050UDO();
-                SearchObj search = new SearchObj();
-                search.Set(VIP0010UDO.SearchKey.vipNo, txtRecommender.Text);
-                // The recommender is looked up by member number before any checks. An empty text
-                // box still runs the query, and the empty test below rejects it.
-                AcceptData sqlData = BLLFactory<VIP0010BLL>.Instance.GetVip(search);              
-                DataTable dtFor10 = sqlData.SqlDataReader;
-                // Three cases are all rejected with one warning: an empty recommender number, no
-                // result table, or no matching member.
-                if (string.IsNullOrEmpty(txtRecommender.Text) || dtFor10 == null || dtFor10.Rows.Count <= 0)
+                // The Recommender mode only records who referred the current member. The recommender
+                // is looked up by member number before any checks.
+                Vip recommender = VipProxy.GetWithByVipNoAndCompanyId(txtRecommender.Text, Global.User.ComId);
+                // Three cases are all rejected with one warning: an empty recommender number or no
+                // matching member.
+                if (string.IsNullOrEmpty(txtRecommender.Text) || recommender == null)
                 {
-                    MODBox.ShowMessageBox(GARTEDOR.MOD.Common.VIPManage.VIPManageResource.VIP0012, MessageBoxIcon.Warning);
+                    CommonTools.ShowWarning("推荐人的VIP卡号不存在，请核实。");
                     return false;
                 }
-                else if (dtFor10.Rows[0][VIP0010UDO.field.VipNo3].ToString() == origiData.VipNo)
+                else if (recommender.VipNo == data.VipNo)
                 {
-                    MODBox.ShowMessageBox(GARTEDOR.MOD.Common.VIPManage.VIPManageResource.VIP0013, MessageBoxIcon.Warning);
+                    CommonTools.ShowWarning("推荐人不能是VIP本人。");
                     return false;
                 }
-                // VipNo is set as the record key, which ties the referral row to the member being
-                // referred.
-                udoFor50.SetKey(VIP0050UDO.FieldKey.VipNo);
-                udoFor50.VipNo = origiData.VipNo;
-                udoFor50.Recommender = txtRecommender.Text;
-                // ApplyDate comes from the local clock, while CreatedTime comes from
-                // GVServerDateTime, so the two can differ.
-                udoFor50.ApplyDate = System.DateTime.Now;
-                udoFor50.CreatedTime = GVServerDateTime.GetUserDate;
-                udoFor50.CreatedBy =GlobalStaticData.LoginUser.LoginId;
-                // The save result is kept in sqlData and not checked. This branch returns false
-                // whatever the save does.
-                sqlData = BLLFactory<VIP0050BLL>.Instance.Save(new MessageHead(new OriginalData(OriginalData.OriginalBehavior.Add, udoFor50)));
+                data.Recommender = recommender.VipId;
+                // The save result is not checked. This branch returns false whatever the save does.
+                SaveVip(data, null);
                 return false;
             }
             else
             {
-                // The phone-number duplicate check is skipped for the login whose id is the
-                // all-zero Guid string. Every other login goes through CheckRePeatData on VipTel.
-                if (!GlobalStaticData.LoginUser.LoginId.Equals("00000000-0000-0000-0000-000000000000"))
+                // The phone-number duplicate check: another member that already uses this phone
+                // number blocks the save.
+                VipList same = string.IsNullOrEmpty(data.Phone) ? null : VipProxy.SelectWith(SqlBuilder.Equal("v.phone", data.Phone).Add(SqlBuilder.NotEqual("v.vip_id", data.VipId)).ToString());
+                if (same != null && same.Count > 0)
                 {
-                    CheckRePeatData r=new CheckRePeatData(data as VIP0010UDO);
-                    if(r.Check(VIP0010UDO.FieldKey.VipTel))
-                    {
-                       // Result holds the other member that already uses this phone number. Their
-                       // name is shown so the user can tell whose number it is.
-                       VIP0010UDO vipTempp= r.Result as VIP0010UDO;
-                       // Focus moves to the phone field before the message appears, so the user
-                       // lands on the value to correct.
-                       txtPhone.Select();
-                       MODBox.ShowMessageBox("[" + vipTempp.VipName + "]已经使用过该电话号码,请重新输入电话");
-                       return false;
-                    }
+                    // Focus moves to the phone field before the message appears, so the user
+                    // lands on the value to correct.
+                    txtPhone.Select();
+                    CommonTools.ShowWarning("[" + same[0].VipName + "]已经使用过该电话号码,请重新输入电话");
+                    return false;
                 }
-                // The default path adds or modifies depending on ActionAuthority.IsAdd. Because
-                // Add rights are granted at load, this path always sends Add.
-                acceptData = BLLFactory<VipViewBLL>.Instance.Save(new MessageHead(new OriginalData(ActionAuthority.IsAdd ? OriginalData.OriginalBehavior.Add : OriginalData.OriginalBehavior.Modify, data)));
+                VipUpgrade upgrade = null;
+                if (this.Action == ActionMode.Upgrade)
+                {
+                    upgrade = new VipUpgrade();
+                    upgrade.PkId = Sequence.NewKey();
+                    upgrade.VipId = data.VipId;
+                    upgrade.OrgVipTypeId = data.VipTypeId;
+                    upgrade.NewVipTypeId = data.NextLevelIdOfT;
+                    upgrade.UpgradeTime = Global.Now;
+                    upgrade.UpgradedFlagName = "升级";
+                    upgrade.CreatedBy = Global.User.EmpName;
+                    upgrade.CreatedTime = Global.Now;
+                    data.VipTypeId = data.NextLevelIdOfT;
+                }
+                return SaveVip(data, upgrade);
             }
+        }
 
-            // Only a save that reports IsSuccess lets the form close. Any failure leaves it open
+        /// <summary>
+        /// 保存VIP资料（升级时连同升级记录），成功时 bsSale006 为保存后的资料
+        /// </summary>
+        private bool SaveVip(Vip data, VipUpgrade upgrade)
+        {
+            data.UpdatedBy = Global.User.EmpName;
+            data.UpdatedTime = Global.Now;
+            Response<Vip> response = Rpc.Call<Vip>(new VipCardListRequest { ActionMode = VipCardListRequest.ActionType.Save, Vip = data, VipUpgrade = upgrade });
+            // Only a save that reports IsDone lets the form close. Any failure leaves it open
             // with the entered data in place.
-            if (acceptData.Message.IsSuccess == false)
+            if (!response.IsDone)
             {
+                CommonTools.ShowError(response.Exception);
                 return false;
             }
-
+            data.Copy(response.Value);
             return true;
         }
 
-        protected override void OnCancel()
+        private void txtRecommender_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            base.OnCancel();
+            Vip vip;
+            if (SelectVipForm.Get(out vip))
+            {
+                txtRecommender.Text = vip.VipNo;
+                Action = ActionMode.Recommender;
+            }
         }
         #endregion
     }

@@ -1,0 +1,12 @@
+-- The system administrator's rights on the VIP screens brought into the build: the VIP list (VipListForm) and its
+-- edit form (VipViewForm): the run right (运行) and each toolbar action.
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
+SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FROM (VALUES
+  ('VIP管理.VIP客户资料', '运行'), ('VIP管理.VIP客户资料', '查询'), ('VIP管理.VIP客户资料', '查询本店客户'), ('VIP管理.VIP客户资料', '查询其他店客户'),
+  ('VIP管理.VIP客户资料', 'ESC:重置'), ('VIP管理.VIP客户资料', '开通'), ('VIP管理.VIP客户资料', '停用'), ('VIP管理.VIP客户资料', '修改'),
+  ('VIP管理.VIP客户资料', '浏览'), ('VIP管理.VIP客户资料', '充值'), ('VIP管理.VIP客户资料', '系统计算'), ('VIP管理.VIP客户资料', '手工调整'),
+  ('VIP管理.VIP客户资料', '删除'), ('VIP管理.VIP客户资料', '批量升级'), ('VIP管理.VIP客户资料', '批量降级'), ('VIP管理.VIP客户资料', '批量修改'),
+  ('VIP管理.VIP客户资料', '制卡'), ('VIP管理.VIP客户资料', '查询积分兑换'), ('VIP管理.VIP客户资料', '导入VIP资料'), ('VIP管理.VIP客户资料', '导出XLS'),
+  ('VIP管理.VIP客户资料', '导出CSV'), ('VIP管理.VIP客户资料', '常用'), ('VIP管理.VIP客户资料', '收藏'), ('VIP管理.VIP客户资料', '问题'), ('VIP管理.VIP客户资料', '关闭'),
+  ('VIP管理.VIP客户资料编辑', '运行'), ('VIP管理.VIP客户资料编辑', '保存'), ('VIP管理.VIP客户资料编辑', '常用'), ('VIP管理.VIP客户资料编辑', '收藏'),
+  ('VIP管理.VIP客户资料编辑', '问题'), ('VIP管理.VIP客户资料编辑', '关闭'));
