@@ -198,7 +198,7 @@ namespace GARTEDOR.VIPManageUI
             {
                 switch (flag)
                 {
-                    case VipMoneyAdd.EventFlag.VipId:
+                    case VipMoneyAdd.EventFlag.FldVipNoOfVi:
                         // An empty card number drops the member found earlier, so saving is
                         // blocked until a new lookup succeeds.
                         if (string.IsNullOrEmpty(src.VipNoOfVi))

@@ -145,7 +145,7 @@ namespace GARTEDOR.AppServer
                 if (card != null && card.IsUsed == 0 && !string.IsNullOrEmpty(v.VipName))
                 {
                     v.VipId = card.VipId;
-                    v.VipInnerNo = v.VipInnerNo ?? card.VipInnerNo;
+                    v.VipInnerNo = string.IsNullOrEmpty(v.VipInnerNo) ? card.VipInnerNo : v.VipInnerNo;
                     if (string.IsNullOrEmpty(v.VipTypeId) || v.VipTypeId == "N") v.VipTypeId = card.VipTypeId;
                     if (v.FromDate == DateTime.MinValue) { v.FromDate = card.FromDate; v.ToDate = card.ToDate; v.IsPermanent = card.IsPermanent; }
                 }
@@ -153,11 +153,9 @@ namespace GARTEDOR.AppServer
                 {
                     throw new ApplicationException("卡号为：[" + v.VipNo + "]的VIP卡已存在。");
                 }
-                if (!string.IsNullOrEmpty(v.VipName))
-                {
-                    v.IsUsed = 1;
-                    if (v.ApplyDate == DateTime.MinValue) v.ApplyDate = DateTime.Now;
-                }
+                if (!string.IsNullOrEmpty(v.VipName)) v.IsUsed = 1;
+                if (v.ApplyDate == DateTime.MinValue) v.ApplyDate = DateTime.Now;
+                if (string.IsNullOrEmpty(v.VipInnerNo)) v.VipInnerNo = v.VipNo;
                 v.CompanyId = session.ComId;
             }
             if (upgrade != null)
