@@ -304,9 +304,9 @@ namespace GARTEDOR.VIPManageUI
                 if (retail.IsDone) bsRetail.DataSource = retail.Value;
 
                 //查询顾客消分记录
-                // Points entries are ordered newest first by created time, so the top grid row is
-                // the latest change.
-                bsVipIntegralRecord.DataSource = RetailVipintegralDetailProxy.SelectWith(SqlBuilder.Equal("r.vip_id", vip.VipId).ToString(), "r.created_time desc");
+                // Points entries are ordered newest first by version, so the top grid row is the
+                // latest change.
+                bsVipIntegralRecord.DataSource = RetailVipintegralDetailProxy.SelectWith(SqlBuilder.Equal("r.vip_id", vip.VipId).ToString(), "r.version desc");
 
                 //查询vip升级记录
                 // The Or group matches the member on either side of an upgrade record: by number

@@ -88,8 +88,8 @@ namespace GARTEDOR.Tests
         [Fact]
         public void VipIsAddedFoundAndChanged()
         {
-            Vip target = new Vip { VipNo = "V100", VipName = "赵六", Birthday = new DateTime(2000, 1, 1) };
-            Answer<VipViewForm>(f => f.InvokeAction("Save", null), () => Assert.True(VipViewForm.InitOpen(null, target)));
+            Vip target = new Vip { VipNo = "V100", VipName = "赵六", VipTypeId = "VT0001", Birthday = new DateTime(2000, 1, 1) };
+            Assert.Empty(Answer<VipViewForm>(f => f.InvokeAction("Save", null), () => Assert.True(VipViewForm.InitOpen(null, target))));
             using (VipListForm list = new VipListForm())
             {
                 list.Show();
@@ -100,8 +100,8 @@ namespace GARTEDOR.Tests
                 Assert.Equal(1, found[0].IsUsed);
             }
             Vip saved = VipProxy.GetWith(target.VipId);
-            Answer<VipViewForm>(f => { ((TextEdit)f.Controls.Find("txtMobile", true)[0]).EditValue = "13911112222"; f.InvokeAction("Save", null); },
-                () => Assert.True(VipViewForm.InitModify(null, saved)));
+            Assert.Empty(Answer<VipViewForm>(f => { ((TextEdit)f.Controls.Find("txtMobile", true)[0]).EditValue = "13911112222"; f.InvokeAction("Save", null); },
+                () => Assert.True(VipViewForm.InitModify(null, saved))));
             Assert.Equal("13911112222", VipProxy.GetWith(target.VipId).Mobile);
         }
 
