@@ -23,7 +23,8 @@ namespace GARTEDOR.VIPManageUI
         public VipUpgradeEditForm()
         {
             Text = lblTitle.Caption = "VIP级别手工调整";
-            ClientSize = new Size(420, 260);
+            ClientSize = new Size(420, 300);
+            cmbNewVipTypeId.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo));
             StartPosition = FormStartPosition.CenterParent;
             int y = 12;
             foreach (object[] row in new object[][] {

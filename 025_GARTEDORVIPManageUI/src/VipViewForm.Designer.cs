@@ -64,6 +64,9 @@ namespace GARTEDOR.VIPManageUI
                 Control edit = (Control)inputs[i + 1];
                 edit.Name = edit.Name == "" ? "txt" + inputs[i + 2] : edit.Name;
                 edit.SetBounds(x + 84, y, 150, 21);
+                ButtonEdit dropDown = edit as ButtonEdit;
+                if (dropDown != null && dropDown.Properties.Buttons.Count == 0)
+                    dropDown.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo));
                 edit.DataBindings.Add(new Binding(edit is CheckEdit ? "Checked" : "EditValue", bindingSource, (string)inputs[i + 2], true, DataSourceUpdateMode.OnPropertyChanged));
                 groupVipInfo.Controls.AddRange(new Control[] { label, edit });
             }
