@@ -6,6 +6,11 @@ namespace GARTEDOR.MOD
     public class DIRetail : IEditableObject, INotifyPropertyChanged
     {
         private string remark1;
+        private string billNo;
+        private DateTime billDate;
+        private double cardAmt;
+        private double cashAmt;
+        private DateTime createdTime;
         [NonSerialized]
         private DIRetail bak;
         [NonSerialized]
@@ -26,13 +31,83 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldRemark1
+            BeginEdit,CancelEdit,EndEdit,FldRemark1,FldBillNo,FldBillDate,FldCardAmt,FldCashAmt,FldCreatedTime
         }
 
         public event ChangedHandler Changed;
         public event PropertyChangedEventHandler PropertyChanged;
 
         #region Properties
+
+        public string BillNo
+        {
+            get { return billNo; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(billNo, v))
+                {
+                    billNo = v;
+                    OnChange(EventFlag.FldBillNo);
+                }
+            }
+        }
+
+        public DateTime BillDate
+        {
+            get { return billDate; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(billDate, v))
+                {
+                    billDate = v;
+                    OnChange(EventFlag.FldBillDate);
+                }
+            }
+        }
+
+        public double CardAmt
+        {
+            get { return cardAmt; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(cardAmt, v))
+                {
+                    cardAmt = v;
+                    OnChange(EventFlag.FldCardAmt);
+                }
+            }
+        }
+
+        public double CashAmt
+        {
+            get { return cashAmt; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(cashAmt, v))
+                {
+                    cashAmt = v;
+                    OnChange(EventFlag.FldCashAmt);
+                }
+            }
+        }
+
+        public DateTime CreatedTime
+        {
+            get { return createdTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(createdTime, v))
+                {
+                    createdTime = v;
+                    OnChange(EventFlag.FldCreatedTime);
+                }
+            }
+        }
 
         public string Remark1
         {
@@ -60,6 +135,11 @@ namespace GARTEDOR.MOD
         }
         public void Copy(DIRetail src)
         {
+            billNo = src.billNo;
+            billDate = src.billDate;
+            cardAmt = src.cardAmt;
+            cashAmt = src.cashAmt;
+            createdTime = src.createdTime;
             remark1 = src.remark1;
         }
 

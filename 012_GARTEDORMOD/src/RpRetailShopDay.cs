@@ -5,6 +5,13 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.RpRetailShopDay")]
     public class RpRetailShopDay : IEditableObject, INotifyPropertyChanged
     {
+        private string warehouseName;
+        private double qty;
+        private double amt;
+        private double tagAmt;
+        private string startDate;
+        private string endDate;
+        private DateTime billDate;
         [NonSerialized]
         private RpRetailShopDay bak;
         [NonSerialized]
@@ -25,13 +32,111 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit
+            BeginEdit,CancelEdit,EndEdit,FldWarehouseName,FldQty,FldAmt,FldTagAmt,FldStartDate,FldEndDate,FldBillDate
         }
 
         public event ChangedHandler Changed;
         public event PropertyChangedEventHandler PropertyChanged;
 
         #region Properties
+
+        public string WarehouseName
+        {
+            get { return warehouseName; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(warehouseName, v))
+                {
+                    warehouseName = v;
+                    OnChange(EventFlag.FldWarehouseName);
+                }
+            }
+        }
+
+        public double Qty
+        {
+            get { return qty; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(qty, v))
+                {
+                    qty = v;
+                    OnChange(EventFlag.FldQty);
+                }
+            }
+        }
+
+        public double Amt
+        {
+            get { return amt; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(amt, v))
+                {
+                    amt = v;
+                    OnChange(EventFlag.FldAmt);
+                }
+            }
+        }
+
+        public double TagAmt
+        {
+            get { return tagAmt; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(tagAmt, v))
+                {
+                    tagAmt = v;
+                    OnChange(EventFlag.FldTagAmt);
+                }
+            }
+        }
+
+        public string StartDate
+        {
+            get { return startDate; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(startDate, v))
+                {
+                    startDate = v;
+                    OnChange(EventFlag.FldStartDate);
+                }
+            }
+        }
+
+        public string EndDate
+        {
+            get { return endDate; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(endDate, v))
+                {
+                    endDate = v;
+                    OnChange(EventFlag.FldEndDate);
+                }
+            }
+        }
+
+        public DateTime BillDate
+        {
+            get { return billDate; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(billDate, v))
+                {
+                    billDate = v;
+                    OnChange(EventFlag.FldBillDate);
+                }
+            }
+        }
 
         #endregion Properties
 
@@ -45,6 +150,13 @@ namespace GARTEDOR.MOD
         }
         public void Copy(RpRetailShopDay src)
         {
+            warehouseName = src.warehouseName;
+            qty = src.qty;
+            amt = src.amt;
+            tagAmt = src.tagAmt;
+            startDate = src.startDate;
+            endDate = src.endDate;
+            billDate = src.billDate;
         }
 
         void IEditableObject.BeginEdit()

@@ -5,6 +5,15 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.RpRetailShopYyyymm")]
     public class RpRetailShopYyyymm : IEditableObject, INotifyPropertyChanged
     {
+        private string warehouseName;
+        private double qty;
+        private double amt;
+        private double tagAmt;
+        private string startDate;
+        private string endDate;
+        private string yyyy;
+        private string mm;
+        private string yyyymm;
         [NonSerialized]
         private RpRetailShopYyyymm bak;
         [NonSerialized]
@@ -25,13 +34,139 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit
+            BeginEdit,CancelEdit,EndEdit,FldWarehouseName,FldQty,FldAmt,FldTagAmt,FldStartDate,FldEndDate,FldYyyy,FldMm,FldYyyymm
         }
 
         public event ChangedHandler Changed;
         public event PropertyChangedEventHandler PropertyChanged;
 
         #region Properties
+
+        public string WarehouseName
+        {
+            get { return warehouseName; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(warehouseName, v))
+                {
+                    warehouseName = v;
+                    OnChange(EventFlag.FldWarehouseName);
+                }
+            }
+        }
+
+        public double Qty
+        {
+            get { return qty; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(qty, v))
+                {
+                    qty = v;
+                    OnChange(EventFlag.FldQty);
+                }
+            }
+        }
+
+        public double Amt
+        {
+            get { return amt; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(amt, v))
+                {
+                    amt = v;
+                    OnChange(EventFlag.FldAmt);
+                }
+            }
+        }
+
+        public double TagAmt
+        {
+            get { return tagAmt; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(tagAmt, v))
+                {
+                    tagAmt = v;
+                    OnChange(EventFlag.FldTagAmt);
+                }
+            }
+        }
+
+        public string StartDate
+        {
+            get { return startDate; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(startDate, v))
+                {
+                    startDate = v;
+                    OnChange(EventFlag.FldStartDate);
+                }
+            }
+        }
+
+        public string EndDate
+        {
+            get { return endDate; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(endDate, v))
+                {
+                    endDate = v;
+                    OnChange(EventFlag.FldEndDate);
+                }
+            }
+        }
+
+        public string Yyyy
+        {
+            get { return yyyy; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(yyyy, v))
+                {
+                    yyyy = v;
+                    OnChange(EventFlag.FldYyyy);
+                }
+            }
+        }
+
+        public string Mm
+        {
+            get { return mm; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(mm, v))
+                {
+                    mm = v;
+                    OnChange(EventFlag.FldMm);
+                }
+            }
+        }
+
+        public string Yyyymm
+        {
+            get { return yyyymm; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(yyyymm, v))
+                {
+                    yyyymm = v;
+                    OnChange(EventFlag.FldYyyymm);
+                }
+            }
+        }
 
         #endregion Properties
 
@@ -45,6 +180,15 @@ namespace GARTEDOR.MOD
         }
         public void Copy(RpRetailShopYyyymm src)
         {
+            warehouseName = src.warehouseName;
+            qty = src.qty;
+            amt = src.amt;
+            tagAmt = src.tagAmt;
+            startDate = src.startDate;
+            endDate = src.endDate;
+            yyyy = src.yyyy;
+            mm = src.mm;
+            yyyymm = src.yyyymm;
         }
 
         void IEditableObject.BeginEdit()

@@ -95,6 +95,11 @@ namespace GARTEDOR.AppServer
         };
 
         /// <summary>
+        /// 不按 DO 读法的查询脚本（"Name.method" -> 按参数执行），由各部分登记
+        /// </summary>
+        private static readonly Dictionary<string, System.Func<Db, List<object>, object>> Scripts = new Dictionary<string, System.Func<Db, List<object>, object>>();
+
+        /// <summary>
         /// 各部分（Requests.&lt;Part&gt;.cs）登记自己的 DO 名
         /// </summary>
         static Proxy()
@@ -151,6 +156,8 @@ namespace GARTEDOR.AppServer
             List<object> args = new List<object>();
             foreach (string p in m.Groups[3].Value.Split(new char[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries))
                 args.Add(ps[p]);
+            System.Func<Db, List<object>, object> run;
+            if (Scripts.TryGetValue(m.Groups[1].Value + "." + m.Groups[2].Value, out run)) return run(db, args);
             return Call(m.Groups[1].Value, m.Groups[2].Value, args);
         }
 
