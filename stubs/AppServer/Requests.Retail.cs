@@ -94,7 +94,7 @@ namespace GARTEDOR.AppServer
                     + Cond("i.emp_id = @a{0}", q.EmpId, args)
                     + Cond("i.warehouse_id = @a{0}", q.WarehouseId, args)
                     + Cond("i.customer_id = @a{0}", q.CustomerId, args);
-                result = proxy.Select("RetailCashDetailDO", where + " order by i.bill_date, c.cash_time", args.ToArray());
+                result = CashLines(where + " order by i.bill_date, c.cash_time", args.ToArray());
                 return true;
             }
             if (request is RetailCashStatEverydayQueryRequest)
@@ -124,7 +124,7 @@ namespace GARTEDOR.AppServer
                 // 零售单连同收银明细
                 StoIoVO vo = store.Load(typeof(StoIoVO), io.PkId) as StoIoVO;
                 if (vo == null || (vo.IoTypeFlag != "RO" && vo.IoTypeFlag != "RR")) return false;
-                vo.retailCashDetailList = (RetailCashDetailList)proxy.Select("RetailCashDetailDO", "c.ref_bill_id = @a0 order by c.cash_time", vo.BillId);
+                vo.retailCashDetailList = CashLines("c.ref_bill_id = @a0 order by c.cash_time", vo.BillId);
                 result = vo;
                 return true;
             }
@@ -155,7 +155,108 @@ namespace GARTEDOR.AppServer
                 result = store.Load(typeof(RetailDepositVO), id);
                 return true;
             }
+            RetailSpePromotionRequest pro = request as RetailSpePromotionRequest;
+            if (pro != null)
+            {
+                switch (pro.ActinMode)
+                {
+                    case RetailSpePromotionRequest.ActionType.Load:
+                    case RetailSpePromotionRequest.ActionType.GetCombox:
+                    case RetailSpePromotionRequest.ActionType.GetRelativeData:
+                        DataPack pack = new DataPack();
+                        pack["RetailPromotionTypeList"] = store.List(typeof(RetailPromotionType), null, "priority", 0, 0);
+                        pack["RetailPromotionRangeList"] = store.List(typeof(RetailPromotionRange), null, "range_id", 0, 0);
+                        pack["RetailSpePriceTypeList"] = store.List(typeof(RetailSpePriceType), null, null, 0, 0);
+                        pack["RetailPromotionVipTypeList"] = proxy.Select("VipTypeDO", "1 = 1");
+                        result = pack;
+                        return true;
+                    case RetailSpePromotionRequest.ActionType.Save:
+                        result = store.Load(typeof(RetailSpePromotionVO), store.Save(pro.RetailSpePromotionVO, session.EmpId));
+                        return true;
+                    case RetailSpePromotionRequest.ActionType.ValidateDataDuplicate:
+                    case RetailSpePromotionRequest.ActionType.CheckRangeData:
+                    case RetailSpePromotionRequest.ActionType.GetValidPromotion:
+                        result = Overlapping(pro.RetailSpePromotionVO);
+                        return true;
+                    default:
+                        result = store.Load(typeof(RetailSpePromotionVO), pro.BillId);
+                        return true;
+                }
+            }
+            RetailSpePromotionQueryRequest proQuery = request as RetailSpePromotionQueryRequest;
+            if (proQuery != null)
+            {
+                List<object> args = new List<object>();
+                string where = "1 = 1" + Cond("o.bill_no like '%' || @a{0} || '%'", proQuery.BillNo, args)
+                    + Cond("date(o.end_date) >= @a{0}", proQuery.BeginDate, args) + Cond("date(o.begin_date) <= @a{0}", proQuery.EndDate, args)
+                    + Cond("o.created_by = @a{0}", proQuery.CreatedBy, args) + Cond("o.promotion_type_id = @a{0}", proQuery.PromotionTypeId, args)
+                    + Cond("o.range_id = @a{0}", proQuery.ProRange, args) + Cond("o.status_flag = @a{0}", proQuery.BillStatusFlag, args)
+                    + (proQuery.IsNotSelectCC ? " and coalesce(o.status_flag, '') <> 'CC'" : "");
+                result = proxy.Select("RetailSpePromotionDO", where + " order by o.bill_date desc", args.ToArray());
+                return true;
+            }
+            RetailMultiplesIntegralRequest mul = request as RetailMultiplesIntegralRequest;
+            if (mul != null)
+            {
+                // 积分翻倍：主表与明细、店铺明细（pk_id 相连）
+                string id = mul.PKId;
+                if (mul.ActionMode == RetailMultiplesIntegralRequest.ActionType.Save)
+                {
+                    id = store.Save(mul.Master, session.EmpId);
+                    foreach (IList lines in new IList[] { mul.DetailList, mul.ShopDetailList })
+                    {
+                        if (lines == null) continue;
+                        db.Execute("delete from " + store.Table(lines.GetType().BaseType.GetGenericArguments()[0]) + " where pk_id = @a0", id);
+                        foreach (object line in lines)
+                        {
+                            Store.Set(line, "pk_id", id);
+                            store.Save(line, session.EmpId);
+                        }
+                    }
+                }
+                result = store.Load(typeof(RetailMultiplesIntegral), id);
+                return true;
+            }
             return false;
+        }
+
+        /// <summary>
+        /// 与促销单的明细冲突的其他未作废促销单明细：同一促销方式、同一商品（类型、品牌）、日期相交
+        /// </summary>
+        private RetailSpePromotionDetailList Overlapping(RetailSpePromotionVO vo)
+        {
+            RetailSpePromotionDetailList found = new RetailSpePromotionDetailList();
+            if (vo == null) return found;
+            foreach (RetailSpePromotionDetail d in vo.DetailList)
+            {
+                foreach (RetailSpePromotionDetail other in store.List(typeof(RetailSpePromotionDetail),
+                    "bill_id <> @a0 and bill_id in (select bill_id from retail_spe_promotion where coalesce(status_flag, '') <> 'CC'"
+                    + " and promotion_type_id = @a1 and range_id = @a2 and begin_date <= @a3 and end_date >= @a4)"
+                    + " and coalesce(goods_id, '') = @a5 and coalesce(goods_type_id, '') = @a6 and coalesce(brand_id, '') = @a7", null, 0, 0,
+                    vo.BillId, vo.PromotionTypeId, vo.RangeId, vo.EndDate, vo.BeginDate, d.GoodsId ?? "", d.GoodsTypeId ?? "", d.BrandId ?? ""))
+                {
+                    Dictionary<string, object> m = db.Row("select bill_no, begin_date, end_date from retail_spe_promotion where bill_id = @a0", other.BillId);
+                    other.BillNoOfP = (string)m["bill_no"];
+                    other.BeginDateOfP = Convert.ToDateTime(m["begin_date"]);
+                    other.EndDateOfP = Convert.ToDateTime(m["end_date"]);
+                    found.Add(other);
+                }
+            }
+            return found;
+        }
+
+        /// <summary>
+        /// 零售单的收银明细（连单据、店铺、营业员），日期另有文字列
+        /// </summary>
+        private RetailCashDetailList CashLines(string where, params object[] args)
+        {
+            RetailCashDetailList list = (RetailCashDetailList)proxy.Select("RetailCashDetailDO", where, args);
+            foreach (RetailCashDetail d in list)
+            {
+                d.BillDateOfIText = d.BillDateOfI;
+                d.CashTimeText = d.CashTime.ToString("yyyy-MM-dd HH:mm:ss");
+            }
+            return list;
         }
 
         /// <summary>

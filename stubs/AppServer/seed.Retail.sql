@@ -22,3 +22,7 @@ INSERT INTO retail_cash_detail (detail_id, ref_bill_id, pay_type_id, receivable_
   ('RC.SEED1', 'RO.SEED1', '现金', 118, 118, 118, '管理员', datetime('now', 'localtime', 'start of day', '+10 hours'), 1, datetime('now', 'localtime')),
   ('RC.SEED2', 'RO.SEED2', '现金', 120, 100, 100, '收银员', datetime('now', 'localtime', 'start of day', '+15 hours'), 1, datetime('now', 'localtime')),
   ('RC.SEED3', 'RO.SEED2', '刷卡', 120, 20, 20, '收银员', datetime('now', 'localtime', 'start of day', '+15 hours'), 1, datetime('now', 'localtime'));
+
+-- A promotion's shops: one row per shop (detail_id), the shop is no key.
+DROP TABLE retail_promotion_warehouse;
+CREATE TABLE retail_promotion_warehouse (detail_id varchar(36) not null primary key, bill_id varchar(255), warehouse_id varchar(255));

@@ -1,0 +1,155 @@
+using System;
+using System.Linq;
+using GARTEDOR.AppServer;
+using GARTEDOR.BLL;
+using GARTEDOR.MOD;
+using GARTEDOR.RPC;
+using GARTEDOR.RPC.PROXY;
+using GARTEDOR.RPC.RETAIL;
+using GARTEDOR.UtilityTools;
+using Xunit;
+
+namespace GARTEDOR.Tests
+{
+    /// <summary>
+    /// 零售后台（020）的各项工作，对着进程内的替身服务器：种子里的两张零售单（RO.SEED1 一号店 10 点 118 元现金，
+    /// RO.SEED2 二号店 15 点 120 元，现金 100、刷卡 20）
+    /// </summary>
+    public class RetailJobTests : IClassFixture<AppServerFixture>
+    {
+        private readonly AppServerFixture fixture;
+
+        public RetailJobTests(AppServerFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Login("admin", "123");
+        }
+
+        private static string Today()
+        {
+            // 与报表界面相同：整天的日期范围
+            return SqlBuilder.BetweenTime("m.bill_date", DateTime.Now.ToString("yyyy-MM-dd") + " 00:00:00",
+                DateTime.Now.ToString("yyyy-MM-dd") + " 23:59:59").ToString();
+        }
+
+        private T Call<T>(Request request)
+        {
+            Response<T> response = Rpc.Call<T>(request);
+            Assert.True(response.IsDone, response.Exception == null ? "" : response.Exception.ToString());
+            return response.Value;
+        }
+
+        // 零售分析：每日按店铺，时段、周几、月份合计
+        [Fact]
+        public void RetailAnalysesSumTheTillsBills()
+        {
+            RpRetailShopDayList days = RpRetailShopDayProxy.Select("COM0001", "0", Today());
+            Assert.Equal(new[] { "一号店:118", "二号店:120" }, days.Cast<RpRetailShopDay>().Select(d => d.WarehouseName + ":" + d.Amt).OrderBy(x => x));
+            RpRetailShopHourList hours = RpRetailShopHourProxy.Select("1", "COM0001", Today());
+            Assert.Equal(new[] { "10:118", "15:120" }, hours.Cast<RpRetailShopHour>().Select(h => h.Hour + ":" + h.Amt));
+            RpRetailShopWeekDay week = RpRetailShopWeekDayProxy.Select("1", "COM0001", Today()).Cast<RpRetailShopWeekDay>().Single();
+            Assert.Equal(3, week.Qty);
+            Assert.Equal(238, week.Amt);
+            RpRetailShopYyyymm month = RpRetailShopYyyymmProxy.Select("1", "COM0001", Today() + " and w.warehouse_no = '002'").Cast<RpRetailShopYyyymm>().Single();
+            Assert.Equal(DateTime.Now.ToString("yyyyMM"), month.Yyyymm);
+            Assert.Equal(129, month.TagAmt);
+        }
+
+        // 零售数据接口：每张单的实收分现金、刷卡
+        [Fact]
+        public void DataInterfaceSplitsCashAndCard()
+        {
+            DIRetail bill = DIRetailProxy.Select(Today() + " and w.warehouse_no = '002'").Cast<DIRetail>().Single();
+            Assert.Equal(100, bill.CashAmt);
+            Assert.Equal(20, bill.CardAmt);
+        }
+
+        // 零售收银明细查询与收银编辑：按店铺查出收银行；改过的收银行存回后读回
+        [Fact]
+        public void CashLinesAreQueriedByShopAndEditedBack()
+        {
+            RetailCashDetailList lines = Call<RetailCashDetailList>(new RetailCashDetailQueryRequest { WarehouseId = "WH0002" });
+            Assert.Equal(2, lines.Count);
+            Assert.All(lines.Cast<RetailCashDetail>(), l => Assert.Equal("RO.SEED2", l.RefBillId));
+
+            StoIoVO vo = StoIoHandler.Get("RO.SEED2", DateTime.Now);
+            Assert.Equal(120, vo.retailCashDetailList.Cast<RetailCashDetail>().Sum(l => l.FactAmount));
+            vo.retailCashDetailList[0].FactAmount = 90;
+            vo.retailCashDetailList[1].FactAmount = 30;
+            StoIoVO saved = Call<StoIoVO>(new RetailCashRequest { ActionMode = RetailCashRequest.ActionType.Update, StoIoVO = vo });
+            Assert.Equal(new[] { 30.0, 90.0 }, saved.retailCashDetailList.Cast<RetailCashDetail>().Select(l => l.FactAmount).OrderBy(x => x));
+
+            RetailCashStatEverydayQueryRequest stat = new RetailCashStatEverydayQueryRequest();
+            stat.WarehouseIdList.Add("WH0002");
+            Assert.Equal(120, Call<RetailCashStatEverydayQueryList>(stat).Cast<RetailCashStatEverydayQuery>().Sum(s => s.Amount));
+        }
+
+        // 零售定金单：收下的定金，在零售单里以定金收银用去一部分后，读回时已用金额即那部分
+        [Fact]
+        public void DepositUsedAtTheTillShowsItsUsedAmount()
+        {
+            RetailDepositVO vo = new RetailDepositVO();
+            vo.WarehouseId = "WH0001";
+            vo.BillDate = DateTime.Now;
+            vo.Amount = 500;
+            vo.ClientName = "张三";
+            RetailDepositVO taken = Call<RetailDepositVO>(new RetailDepositRequest { ActionMode = RetailDepositRequest.ActionType.Save, VO = vo });
+            Assert.False(string.IsNullOrEmpty(taken.BillNo));
+            Assert.Equal(0, taken.MatchedAmount);
+
+            Db db = new Db(fixture.Settings.DbPath, fixture.Settings.SqlFolder);
+            RetailCashDetail pay = new RetailCashDetail();
+            pay.RefBillId = "RO.SEED1";
+            pay.PayTypeId = "定金";
+            pay.SrcBillId = taken.BillId;
+            pay.FactAmount = 200;
+            new Store(db, new Proxy(db)).Save(pay, "administrator");
+
+            RetailDepositVO read = Call<RetailDepositVO>(new RetailDepositRequest { ActionMode = RetailDepositRequest.ActionType.Get, BillId = taken.BillId });
+            Assert.Equal(200, read.MatchedAmount);
+            Assert.Equal(500, read.Amount);
+        }
+
+        // 零售特价促销：保存、审核后读回；同一商品、日期相交的另一张单报出冲突
+        [Fact]
+        public void SpecialPricePromotionIsSavedAuditedAndClashesAreFound()
+        {
+            RetailSpePromotionVO vo = Promotion();
+            RetailSpePromotionVO saved = Call<RetailSpePromotionVO>(new RetailSpePromotionRequest { ActinMode = RetailSpePromotionRequest.ActionType.Save, RetailSpePromotionVO = vo });
+            saved.StatusFlag = "OP";
+            saved = Call<RetailSpePromotionVO>(new RetailSpePromotionRequest { ActinMode = RetailSpePromotionRequest.ActionType.Save, RetailSpePromotionVO = saved });
+            RetailSpePromotionVO read = Call<RetailSpePromotionVO>(new RetailSpePromotionRequest { ActinMode = RetailSpePromotionRequest.ActionType.Get, BillId = saved.BillId });
+            Assert.Equal("OP", read.StatusFlag);
+            Assert.Equal(49, read.DetailList.Single().SpePrice);
+            Assert.Equal("WH0001", read.WarehouseList.Cast<RetailPromotionWarehouse>().Single().WarehouseId);
+
+            RetailSpePromotionDetailList clash = Call<RetailSpePromotionDetailList>(new RetailSpePromotionRequest
+            { ActinMode = RetailSpePromotionRequest.ActionType.ValidateDataDuplicate, RetailSpePromotionVO = Promotion() });
+            Assert.Equal(saved.BillNo, clash.Single().BillNoOfP);
+
+            RetailSpePromotionList listed = Call<RetailSpePromotionList>(new RetailSpePromotionQueryRequest { PromotionTypeId = RetailPromotionTypes.RETAIL_PRO_LSTJ });
+            Assert.Contains(listed.Cast<RetailSpePromotion>(), p => p.BillId == saved.BillId);
+        }
+
+        private static RetailSpePromotionVO Promotion()
+        {
+            RetailSpePromotionVO vo = new RetailSpePromotionVO();
+            vo.BillId = Guid.NewGuid().ToString("N");
+            vo.BillDate = DateTime.Now;
+            vo.BeginDate = DateTime.Now.Date;
+            vo.EndDate = DateTime.Now.Date.AddDays(3);
+            vo.PromotionTypeId = RetailPromotionTypes.RETAIL_PRO_LSTJ;
+            vo.RangeId = "1";
+            vo.StatusFlag = "NA";
+            RetailSpePromotionDetail d = new RetailSpePromotionDetail();
+            d.GoodsId = "G0001";
+            d.SpePriceTypeId = "TJ";
+            d.SpePrice = 49;
+            vo.DetailList.Add(d);
+            RetailPromotionWarehouse w = new RetailPromotionWarehouse();
+            w.WarehouseId = "WH0001";
+            vo.WarehouseList.Add(w);
+            return vo;
+        }
+    }
+}
