@@ -183,6 +183,16 @@ namespace GARTEDOR.AppServer
                         return true;
                 }
             }
+            if (request is GARTEDOR.RPC.SELECTDATA.WarehouseTreeRequest)
+            {
+                // 促销单选店铺的树：部门及其下的仓库（未归部门的仓库放在第一个部门下）
+                DataPackHash hash = new DataPackHash();
+                hash["DEPT_LIST"] = proxy.Select("DeptDO", "1 = 1 order by d.dept_id");
+                hash["WAREHOUSE_LIST"] = db.Fill(new WarehouseList(), typeof(Warehouse), "select w.*, coalesce(w.parent_id,"
+                    + " (select min(dept_id) from pub_dept)) as parent_id from pub_warehouse w where coalesce(w.is_stop, 0) = 0 order by w.warehouse_no");
+                result = hash;
+                return true;
+            }
             RetailSpePromotionQueryRequest proQuery = request as RetailSpePromotionQueryRequest;
             if (proQuery != null)
             {
