@@ -118,6 +118,12 @@ namespace GARTEDOR.AppServer
                     + " group by date(i.bill_date), w.warehouse_name, e.emp_name, c.cash_by, c.pay_type_id order by 1, 2", args.ToArray());
                 return true;
             }
+            StockQueryRequest summary = request as StockQueryRequest;
+            if (summary != null && summary.ActionMode == StockQueryRequest.ActionType.进销存查询_店铺)
+            {
+                result = ShopSummary(summary);
+                return true;
+            }
             StoIoRequest io = request as StoIoRequest;
             if (io != null && io.ActionMode == StoIoRequest.ActionType.Get)
             {
@@ -228,6 +234,33 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 店铺业务汇总：期间内各类出入库单的数量（按单据类型），期末为现在的库存减去期末以后的进出，期初为期末减去期间内的进出
+        /// </summary>
+        private StockQueryList ShopSummary(StockQueryRequest q)
+        {
+            string begin = DateTime.Parse(q.StartDate).ToString("yyyy-MM-dd");
+            string next = DateTime.Parse(q.EndDate).AddDays(1).ToString("yyyy-MM-dd");
+            string keys = (q.WarehouseDetail == 1 ? "w.warehouse_id, w.warehouse_name" : "'' as warehouse_id, '全部店铺' as warehouse_name")
+                + (q.GoodsDetail == 1 ? ", g.goods_id, g.goods_no, g.goods_name, g.hang_price" : ", '' as goods_id, '' as goods_no, '' as goods_name, 0 as hang_price");
+            string group = (q.WarehouseDetail == 1 ? "w.warehouse_id, w.warehouse_name" : "1") + (q.GoodsDetail == 1 ? ", g.goods_id, g.goods_no, g.goods_name, g.hang_price" : "");
+            List<object> args = new List<object> { begin, next };
+            string where = " where w.warehouse_type = 'S'" + Cond("w.warehouse_id = @a{0}", q.WarehouseId, args) + Cond("g.goods_no like @a{0} || '%'", q.GoodsNo, args);
+            string types = "";
+            foreach (string t in new string[] { "PI", "PR", "OO", "OI", "MO", "MI", "CP", "CL", "RO", "RR", "BP", "JI", "JF" })
+                types += string.Format(", sum(case when x.io_type_flag = '{0}' and x.bill_date >= @a0 and x.bill_date < @a1 then x.qty else 0 end) as {1}_qty", t, t.ToLowerInvariant());
+            // x：各仓库各商品的库存（io_type_flag 为空）与各张单的明细（qty 为正，io_mode 为方向）
+            string sql = "select " + keys + types + ","
+                + " sum(case when x.io_type_flag is null then x.qty when x.bill_date >= @a1 then -x.qty * x.io_mode else 0 end) as qm_qty,"
+                + " sum(case when x.io_type_flag is null then x.qty when x.bill_date >= @a0 then -x.qty * x.io_mode else 0 end) as qc_qty"
+                + " from (select warehouse_id, goods_id, null as io_type_flag, null as bill_date, 0 as io_mode, qty from stock"
+                + " union all select m.warehouse_id, d.goods_id, m.io_type_flag, m.bill_date, coalesce(m.io_mode, 1), d.qty"
+                + " from sto_io m join sto_io_detail d on d.bill_id = m.bill_id where coalesce(m.bill_state_flag, '') <> 'CC') x"
+                + " join pub_warehouse w on w.warehouse_id = x.warehouse_id join pub_goods g on g.goods_id = x.goods_id"
+                + where + " group by " + group + " order by " + group;
+            return (StockQueryList)db.Fill(new StockQueryList(), typeof(StockQuery), sql, args.ToArray());
         }
 
         /// <summary>

@@ -84,6 +84,41 @@ namespace GARTEDOR.Tests
             Assert.Equal(120, Call<RetailCashStatEverydayQueryList>(stat).Cast<RetailCashStatEverydayQuery>().Sum(s => s.Amount));
         }
 
+        // 店铺业务汇总：期间内的零售数量，期初为期末加上期间内售出的
+        [Fact]
+        public void ShopSummaryCountsRetailSalesBetweenOpeningAndClosing()
+        {
+            StockQueryRequest q = new StockQueryRequest();
+            q.ActionMode = StockQueryRequest.ActionType.进销存查询_店铺;
+            q.WarehouseId = "WH0001";
+            q.WarehouseDetail = 1;
+            q.StartDate = q.EndDate = DateTime.Now.ToString("yyyy-MM-dd");
+            StockQuery shop = Call<StockQueryList>(q).Cast<StockQuery>().Single();
+            Assert.Equal(2, shop.RoQty);
+            Assert.Equal(shop.QmQty + 2, shop.QcQty);
+        }
+
+        // 申请调入单：店铺的申请连同明细存下，审核（送出）后读回
+        [Fact]
+        public void TransferRequestIsSavedAndSent()
+        {
+            ApplyDeliverGoodsVO vo = new ApplyDeliverGoodsVO();
+            vo.ApplyDeliverGoods = new ApplyDeliverGoods();
+            vo.ApplyDeliverGoods.BillId = Guid.NewGuid().ToString("N");
+            vo.ApplyDeliverGoods.WarehouseId = "WH0002";
+            vo.ApplyDeliverGoods.BillDate = DateTime.Now;
+            vo.ApplyDeliverGoods.Qty = 3;
+            vo.ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList();
+            vo.ApplyDeliverGoodsDetailList.Add(new ApplyDeliverGoodsDetail { BillId = vo.ApplyDeliverGoods.BillId, GoodsId = "G0001", Color = "白色", SizeValue = "M", Qty = 3 });
+            ApplyDeliverGoodsVO saved = Call<ApplyDeliverGoodsVO>(new ApplyDeliverGoodsRequest { ApplyDeliverGoodsVO = vo, ActionMode = ApplyDeliverGoodsRequest.ActionType.Insert });
+            Assert.Equal("NA", saved.ApplyDeliverGoods.BillStateFlag);
+            saved.ApplyDeliverGoods.BillStateFlag = "OP";
+            Call<ApplyDeliverGoods>(new ApplyDeliverGoodsRequest { ApplyDeliverGoods = saved.ApplyDeliverGoods, ActionMode = ApplyDeliverGoodsRequest.ActionType.ModifyStatus });
+            ApplyDeliverGoodsVO read = Call<ApplyDeliverGoodsVO>(new ApplyDeliverGoodsRequest { PkId = vo.ApplyDeliverGoods.BillId, ActionMode = ApplyDeliverGoodsRequest.ActionType.Get });
+            Assert.Equal("OP", read.ApplyDeliverGoods.BillStateFlag);
+            Assert.Equal(3, read.ApplyDeliverGoodsDetailList.Cast<ApplyDeliverGoodsDetail>().Single().Qty);
+        }
+
         // 零售定金单：收下的定金，在零售单里以定金收银用去一部分后，读回时已用金额即那部分
         [Fact]
         public void DepositUsedAtTheTillShowsItsUsedAmount()
