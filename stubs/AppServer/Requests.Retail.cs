@@ -118,6 +118,29 @@ namespace GARTEDOR.AppServer
                     + " group by date(i.bill_date), w.warehouse_name, e.emp_name, c.cash_by, c.pay_type_id order by 1, 2", args.ToArray());
                 return true;
             }
+            GoodsPriceRequest price = request as GoodsPriceRequest;
+            if (price != null && price.ActionMode == GoodsPriceRequest.ActionType.GetRetailPricePack)
+            {
+                // 收银台的零售价：商品零售价与当日、该店铺在用的（已审核、未停用）零售促销
+                PricePack pack = new PricePack();
+                Goods goods = (Goods)proxy.First("GoodsDO", "g.goods_id = @a0", price.GoodsId);
+                if (goods == null) return true;
+                Store.Set(pack, "goods", goods);
+                Store.Set(pack, "org_price", goods.RetailPriceOfP != 0 ? goods.RetailPriceOfP : goods.HangPrice);
+                Store.Set(pack, "retail_promotion_query_list", db.Fill(new RetailPromotionQueryList(), typeof(RetailPromotionQuery),
+                    "select o.promotion_type_id, t.promotion_type_name, o.vip_type_id, o.is_integral, d.spe_price_type_id as spe_price_type,"
+                    + " d.spe_price as price, d.cute_rate, d.pur_radix from retail_spe_promotion o"
+                    + " join retail_spe_promotion_detail d on d.bill_id = o.bill_id"
+                    + " left join retail_promotion_type t on t.promotion_type_id = o.promotion_type_id"
+                    + " join pub_goods g on g.goods_id = @a0"
+                    + " where o.status_flag = 'OP' and coalesce(o.is_stop, 0) = 0 and date(o.begin_date) <= date(@a2) and date(o.end_date) >= date(@a2)"
+                    + " and o.bill_id in (select bill_id from retail_promotion_warehouse where warehouse_id = @a1)"
+                    + " and ((o.range_id = '1' and d.goods_id = g.goods_id) or (o.range_id = '2' and d.goods_type_id = g.goods_type_id)"
+                    + " or (o.range_id = '3' and d.brand_id = g.brand_id))",
+                    price.GoodsId, price.ShopId, price.RetailBillDate.ToString("yyyy-MM-dd")));
+                result = pack;
+                return true;
+            }
             StockQueryRequest summary = request as StockQueryRequest;
             if (summary != null && summary.ActionMode == StockQueryRequest.ActionType.进销存查询_店铺)
             {

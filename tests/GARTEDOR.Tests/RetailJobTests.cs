@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using GARTEDOR.AppServer;
 using GARTEDOR.BLL;
+using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
@@ -157,6 +158,9 @@ namespace GARTEDOR.Tests
             Assert.Equal("OP", read.StatusFlag);
             Assert.Equal(49, read.DetailList.Single().SpePrice);
             Assert.Equal("WH0001", read.WarehouseList.Cast<RetailPromotionWarehouse>().Single().WarehouseId);
+            // 收银台按店铺取价：一号店按特价 49，二号店仍是零售价 59
+            Assert.Equal(49, TillPrice("WH0001"));
+            Assert.Equal(59, TillPrice("WH0002"));
 
             RetailSpePromotionDetailList clash = Call<RetailSpePromotionDetailList>(new RetailSpePromotionRequest
             { ActinMode = RetailSpePromotionRequest.ActionType.ValidateDataDuplicate, RetailSpePromotionVO = Promotion() });
@@ -164,6 +168,13 @@ namespace GARTEDOR.Tests
 
             RetailSpePromotionList listed = Call<RetailSpePromotionList>(new RetailSpePromotionQueryRequest { PromotionTypeId = RetailPromotionTypes.RETAIL_PRO_LSTJ });
             Assert.Contains(listed.Cast<RetailSpePromotion>(), p => p.BillId == saved.BillId);
+        }
+
+        private double TillPrice(string shopId)
+        {
+            PricePack pack = Call<PricePack>(new GoodsPriceRequest
+            { ActionMode = GoodsPriceRequest.ActionType.GetRetailPricePack, ShopId = shopId, GoodsId = "G0001", RetailBillDate = DateTime.Now });
+            return GoodsPriceManager.GetRetailPrice(pack, null, 0, 0, new GoodsForPosVO()).Price;
         }
 
         private static RetailSpePromotionVO Promotion()
