@@ -148,6 +148,43 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             StoIoRequest io = request as StoIoRequest;
+            if (io != null && io.ActionMode == StoIoRequest.ActionType.GetByBillNo)
+            {
+                // 补扣库存：未扣库存（没有出库明细）的零售单及其商品明细；其他单号不是这里的
+                StoIo bill = store.LoadBy(typeof(StoIo), "bill_no", io.BillNo) as StoIo;
+                if (bill == null || (bill.IoTypeFlag != "RO" && bill.IoTypeFlag != "RR")) return false;
+                if (store.Count(typeof(StoIoDetail), "bill_id = @a0", bill.BillId) == 0)
+                {
+                    DataPack pack = new DataPack();
+                    pack["stoio"] = bill;
+                    pack["gsdetail"] = store.List(typeof(RetailGsDetail), "bill_id = @a0", null, 0, 0, bill.BillId);
+                    result = pack;
+                }
+                return true;
+            }
+            RetailRequest retail = request as RetailRequest;
+            if (retail != null && retail.Action == RetailRequest.ActionType.Dispatch)
+            {
+                // 补扣库存：零售单的出库明细存下，店铺库存按单据方向扣减（零售 io_mode -1）
+                StoIoVO vo = retail.StoIoVO;
+                ResultValue done = new ResultValue();
+                if (store.Count(typeof(StoIoDetail), "bill_id = @a0", vo.BillId) > 0)
+                {
+                    done.Message = "该零售单已扣库存。";
+                    result = done;
+                    return true;
+                }
+                foreach (StoIoDetail d in vo.DetailList)
+                {
+                    d.BillId = vo.BillId;
+                    store.Save(d, session.EmpId);
+                    store.AddStock(vo.CompanyId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, d.Qty * (vo.IoMode == 0 ? -1 : vo.IoMode), d.Price);
+                }
+                done.IsSuccess = true;
+                done.Obj = store.Load(typeof(StoIoVO), vo.BillId);
+                result = done;
+                return true;
+            }
             if (io != null && io.ActionMode == StoIoRequest.ActionType.Get)
             {
                 // 零售单连同收银明细

@@ -120,6 +120,34 @@ namespace GARTEDOR.Tests
             Assert.Equal(3, read.ApplyDeliverGoodsDetailList.Cast<ApplyDeliverGoodsDetail>().Single().Qty);
         }
 
+        // 补扣库存：收银时没扣库存的零售单按单号取出，出库后店铺库存减少，同一单号不再取出
+        [Fact]
+        public void ShortSoldRetailBillTakesItsStockOnce()
+        {
+            StoIoVO bill = new StoIoVO();
+            bill.BillNo = "RO-SHORT-1";
+            bill.IoTypeFlag = "RO";
+            bill.IoMode = -1;
+            bill.WarehouseId = "WH0002";
+            bill.EmpId = "EMP0002";
+            bill.CompanyId = "COM0001";
+            bill.BillDate = DateTime.Now;
+            bill.gsDetailList.Add(new RetailGsDetail { GoodsId = "G0003", Color = "-", SizeValue = "-", Qty = 2, SalePrice = 89 });
+            Db db = new Db(fixture.Settings.DbPath, fixture.Settings.SqlFolder);
+            new Store(db, new Proxy(db)).Save(bill, "EMP0002");
+            Func<object> stock = () => db.Scalar("select qty from stock where warehouse_id = 'WH0002' and goods_id = 'G0003'");
+
+            DataPack pack = StoIoHandler.GetByNo("RO-SHORT-1");
+            StoIoVO vo = new StoIoVO();
+            vo.StoIo.Copy(pack["stoio"] as StoIo);
+            foreach (RetailGsDetail gs in (RetailGsDetailList)pack["gsdetail"])
+                vo.DetailList.Add(new StoIoDetail { GoodsId = gs.GoodsId, Color = gs.Color, SizeValue = gs.SizeValue, Qty = gs.Qty, Price = 50 });
+            double before = Convert.ToDouble(stock());
+            Assert.True(RetailPosVO.DisPatch(vo).IsSuccess);
+            Assert.Equal(before - 2, Convert.ToDouble(stock()));
+            Assert.Null(StoIoHandler.GetByNo("RO-SHORT-1"));
+        }
+
         // 零售定金单：收下的定金，在零售单里以定金收银用去一部分后，读回时已用金额即那部分
         [Fact]
         public void DepositUsedAtTheTillShowsItsUsedAmount()
