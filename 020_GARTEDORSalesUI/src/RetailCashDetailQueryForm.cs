@@ -95,6 +95,19 @@ namespace GARTEDOR.SalesUI
         }
 
         /// <summary>
+        /// 浏览：当前收银明细所属的零售单
+        /// </summary>
+        [MethodProperty(MethodName = "浏览", Sequence = 3)]
+        private void View()
+        {
+            RetailCashDetail current = bindingSource.Current as RetailCashDetail;
+            if (current == null) return;
+            StoIo bill = new StoIo();
+            bill.BillId = current.RefBillId;
+            SaleBillViewMoreForm.View(bill);
+        }
+
+        /// <summary>
         /// 重置
         /// </summary>
         [MethodProperty(MethodName = "ESC:重置", Image = "Reset", Sequence = 2, IsPrivilege = false)]

@@ -191,6 +191,24 @@ namespace GARTEDOR.AppServer
                 StoIoVO vo = store.Load(typeof(StoIoVO), io.PkId) as StoIoVO;
                 if (vo == null || (vo.IoTypeFlag != "RO" && vo.IoTypeFlag != "RR")) return false;
                 vo.retailCashDetailList = CashLines("c.ref_bill_id = @a0 order by c.cash_time", vo.BillId);
+                // 单头的店铺、营业员，明细的商品编号、名称
+                Dictionary<string, object> names = db.Row("select w.warehouse_no, w.warehouse_name, e.emp_no, e.emp_name from pub_warehouse w"
+                    + " left join pub_employee e on e.emp_id = @a1 where w.warehouse_id = @a0", vo.WarehouseId, vo.EmpId) ?? new Dictionary<string, object>();
+                foreach (KeyValuePair<string, object> n in names)
+                    Store.Set(vo, n.Key + "_of_" + n.Key.Substring(0, n.Key.IndexOf('_')), n.Value);
+                foreach (IList lines in new IList[] { vo.retaildetaillist, vo.DetailList, vo.gsDetailList })
+                {
+                    foreach (object line in lines)
+                    {
+                        Dictionary<string, object> g = db.Row("select goods_no, goods_name from pub_goods where goods_id = @a0", Store.Get(line, "goods_id"));
+                        if (g == null) continue;
+                        foreach (string of in new string[] { "_of_g", "_of_goods" })
+                        {
+                            Store.Set(line, "goods_no" + of, g["goods_no"]);
+                            Store.Set(line, "goods_name" + of, g["goods_name"]);
+                        }
+                    }
+                }
                 result = vo;
                 return true;
             }

@@ -26,3 +26,6 @@ INSERT INTO retail_cash_detail (detail_id, ref_bill_id, pay_type_id, receivable_
 -- A promotion's shops: one row per shop (detail_id), the shop is no key.
 DROP TABLE retail_promotion_warehouse;
 CREATE TABLE retail_promotion_warehouse (detail_id varchar(36) not null primary key, bill_id varchar(255), warehouse_id varchar(255));
+
+-- 零售收银明细查询's 浏览 (the retail bill of the current cash line) for the administrator.
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('ADM.零售管理.零售收银明细查询.浏览', 'administrator', '零售管理.零售收银明细查询', '浏览');
