@@ -196,8 +196,8 @@ namespace DevExpress.XtraGrid
             set { embeddedNavigator.Visible = value; }
         }
 
-        /// <summary>The views of the grid (main view and detail templates).</summary>
-        public IEnumerable Views { get { return viewCollection; } }
+        /// <summary>The views the grid shows: its main view (the detail templates are not shown as such).</summary>
+        public IEnumerable Views { get { return mainView == null ? new BaseView[0] : new BaseView[] { mainView }; } }
 
         public BaseView DefaultView { get { return mainView; } }
 
