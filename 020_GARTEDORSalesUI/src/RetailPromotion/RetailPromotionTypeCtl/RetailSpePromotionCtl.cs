@@ -16,12 +16,19 @@ namespace GARTEDOR.SalesUI.RetailPromotion.RetailPromotionTypeCtl
     {
         private readonly BindingSource bindingSource = new BindingSource();
         private readonly GridView view;
+        private readonly string typeId;
+        private readonly System.Type editForm;
         private bool isShowStop;
         private string beginDate;
         private string endDate;
 
-        protected RetailSpePromotionCtl()
+        /// <summary>
+        /// typeId：促销方式；editForm：该方式的编辑界面，其静态方法 ShowAdd、ShowModify、ShowAudit、ShowAntiAudit、ShowCancel、ShowView
+        /// </summary>
+        protected RetailSpePromotionCtl(string typeId, System.Type editForm)
         {
+            this.typeId = typeId;
+            this.editForm = editForm;
             ToolStrip bar = new ToolStrip();
             bar.Items.Add("新增", null, delegate { if (Edit("ShowAdd", new RetailSpePromotion())) Query(isShowStop, beginDate, endDate); });
             foreach (string[] item in new string[][] { new string[] { "修改", "ShowModify" }, new string[] { "审核", "ShowAudit" },
@@ -47,12 +54,19 @@ namespace GARTEDOR.SalesUI.RetailPromotion.RetailPromotionTypeCtl
             Controls.Add(bar);
         }
 
-        public abstract string RetailPromotionTypeId { get; }
+        public string RetailPromotionTypeId
+        {
+            get { return typeId; }
+        }
 
         /// <summary>
-        /// 该方式的编辑界面的静态方法（ShowAdd、ShowModify、ShowAudit、ShowAntiAudit、ShowCancel、ShowView）
+        /// 以编辑界面的静态方法打开促销单；改过（返回 true）时重新查询
         /// </summary>
-        protected abstract bool Edit(string method, RetailSpePromotion obj);
+        private bool Edit(string method, RetailSpePromotion obj)
+        {
+            object changed = editForm.GetMethod(method).Invoke(null, new object[] { FindForm(), obj });
+            return changed is bool && (bool)changed;
+        }
 
         public void LoadData(bool isShowStop, string beginDate, string endDate)
         {
@@ -93,43 +107,16 @@ namespace GARTEDOR.SalesUI.RetailPromotion.RetailPromotionTypeCtl
 
     internal class RetailSpePriceCtl : RetailSpePromotionCtl
     {
-        public override string RetailPromotionTypeId
-        {
-            get { return RetailPromotionTypes.RETAIL_PRO_LSTJ; }
-        }
-
-        protected override bool Edit(string method, RetailSpePromotion obj)
-        {
-            if (method == "ShowView") { RetailSpePromotionEditForm.ShowView(FindForm(), obj); return false; }
-            return (bool)typeof(RetailSpePromotionEditForm).GetMethod(method).Invoke(null, new object[] { FindForm(), obj });
-        }
+        public RetailSpePriceCtl() : base(RetailPromotionTypes.RETAIL_PRO_LSTJ, typeof(RetailSpePromotionEditForm)) { }
     }
 
     internal class RetailSpePriceForVipCtl : RetailSpePromotionCtl
     {
-        public override string RetailPromotionTypeId
-        {
-            get { return RetailPromotionTypes.RETAIL_PRO_HYTJ; }
-        }
-
-        protected override bool Edit(string method, RetailSpePromotion obj)
-        {
-            if (method == "ShowView") { RetailSpePromotionForVIPEditForm.ShowView(FindForm(), obj); return false; }
-            return (bool)typeof(RetailSpePromotionForVIPEditForm).GetMethod(method).Invoke(null, new object[] { FindForm(), obj });
-        }
+        public RetailSpePriceForVipCtl() : base(RetailPromotionTypes.RETAIL_PRO_HYTJ, typeof(RetailSpePromotionForVIPEditForm)) { }
     }
 
     internal class RetailGenerousCtl : RetailSpePromotionCtl
     {
-        public override string RetailPromotionTypeId
-        {
-            get { return RetailPromotionTypes.RETAIL_PRO_LDCY; }
-        }
-
-        protected override bool Edit(string method, RetailSpePromotion obj)
-        {
-            if (method == "ShowView") { RetailPromotionOfGenerousEditForm.ShowView(FindForm(), obj); return false; }
-            return (bool)typeof(RetailPromotionOfGenerousEditForm).GetMethod(method).Invoke(null, new object[] { FindForm(), obj });
-        }
+        public RetailGenerousCtl() : base(RetailPromotionTypes.RETAIL_PRO_LDCY, typeof(RetailPromotionOfGenerousEditForm)) { }
     }
 }
