@@ -29,3 +29,8 @@ CREATE TABLE retail_promotion_warehouse (detail_id varchar(36) not null primary 
 
 -- 零售收银明细查询's 浏览 (the retail bill of the current cash line) for the administrator.
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('ADM.零售管理.零售收银明细查询.浏览', 'administrator', '零售管理.零售收银明细查询', '浏览');
+
+-- 零售收银统计 (RetailCashStatEverydayQueryForm) for the administrator.
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
+SELECT 'ADM.零售管理.零售收银统计.' || column1, 'administrator', '零售管理.零售收银统计', column1 FROM (VALUES
+  ('运行'), ('查询'), ('ESC:重置'), ('导出XLS'), ('导出CSV'), ('保存布局'), ('恢复布局'), ('关闭'), ('常用'), ('收藏'), ('问题'));

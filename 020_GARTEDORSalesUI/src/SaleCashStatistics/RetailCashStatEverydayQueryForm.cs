@@ -17,6 +17,7 @@ namespace GARTEDOR.SalesUI.SaleCashStatistics
 	/// <summary>
 	/// 零售收银汇总表（按日期）
 	/// </summary>
+	[ModuleInfo(ModuleName = "零售管理.零售收银统计", Sequence = 1900.4, Image = "报表")]
 	public class RetailCashStatEverydayQueryForm : GARTEDOR.BaseUI.ListBaseForm
 	{
         private GARTEDOR.UtilityControls.TextEditEx txtWarehouseName;
