@@ -308,7 +308,13 @@ namespace GARTEDOR.AppServer
                         }
                     }
                 }
-                result = store.Load(typeof(RetailMultiplesIntegral), id);
+                RetailMultiplesIntegral bill = store.Load(typeof(RetailMultiplesIntegral), id) as RetailMultiplesIntegral;
+                if (bill != null)
+                {
+                    bill.DetailList = (RetailMulIntegralDetList)store.List(typeof(RetailMulIntegralDet), "pk_id = @a0", null, 0, 0, id);
+                    bill.ShopDetailList = (RetailMulIntegralShopDetList)store.List(typeof(RetailMulIntegralShopDet), "pk_id = @a0", null, 0, 0, id);
+                }
+                result = bill;
                 return true;
             }
             return false;

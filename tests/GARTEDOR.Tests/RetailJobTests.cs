@@ -198,6 +198,25 @@ namespace GARTEDOR.Tests
             Assert.Contains(listed.Cast<RetailSpePromotion>(), p => p.BillId == saved.BillId);
         }
 
+        // 积分翻倍促销：主表连同翻倍日期、店铺明细存下，取回时明细都在
+        [Fact]
+        public void IntegralMultiplesAreSavedWithTheirDaysAndShops()
+        {
+            RetailMultiplesIntegral master = new RetailMultiplesIntegral();
+            master.PkId = Guid.NewGuid().ToString("N");
+            master.BeginDate = DateTime.Now.Date;
+            master.EndDate = DateTime.Now.Date.AddDays(7);
+            RetailMulIntegralDetList days = new RetailMulIntegralDetList();
+            days.Add(new RetailMulIntegralDet { DetailId = "D1", PkId = master.PkId, TypeId = "DATE", SpecificDate = DateTime.Now.Date, Multiples = 2 });
+            RetailMulIntegralShopDetList shops = new RetailMulIntegralShopDetList();
+            shops.Add(new RetailMulIntegralShopDet { DetailId = "S1", PkId = master.PkId, WarehouseId = "WH0001" });
+            Call<RetailMultiplesIntegral>(new RetailMultiplesIntegralRequest
+            { ActionMode = RetailMultiplesIntegralRequest.ActionType.Save, Master = master, DetailList = days, ShopDetailList = shops });
+            RetailMultiplesIntegral read = Call<RetailMultiplesIntegral>(new RetailMultiplesIntegralRequest { ActionMode = RetailMultiplesIntegralRequest.ActionType.Get, PKId = master.PkId });
+            Assert.Equal(2, read.DetailList.Cast<RetailMulIntegralDet>().Single().Multiples);
+            Assert.Equal("WH0001", read.ShopDetailList.Cast<RetailMulIntegralShopDet>().Single().WarehouseId);
+        }
+
         private double TillPrice(string shopId)
         {
             PricePack pack = Call<PricePack>(new GoodsPriceRequest
