@@ -6,7 +6,6 @@ using System.Collections;
 using System.Collections.Generic;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
-using GARTEDOR.RPC.SYS;
 
 namespace GARTEDOR.AppServer
 {
@@ -19,6 +18,12 @@ namespace GARTEDOR.AppServer
         {
             tables["VPubGoodsSeriesDO"] = new DoTable("(select distinct series from pub_goods where series is not null)", "s");
             tables["VPubGoodsYearDO"] = new DoTable("(select distinct years from pub_goods where years is not null)", "y");
+            foreach (string name in new string[] { "FranchiseeRetail", "FranchiseeRetailOfCompany", "FranchiseeRetailOfShop", "FranchiseeStock",
+                "SalePerCustomerTransaction", "RpVipRetail" })
+            {
+                string script = name + ".select";
+                Scripts[script] = (db, a) => Requests.ReportScript(db, script, a);
+            }
         }
     }
 
@@ -64,7 +69,6 @@ namespace GARTEDOR.AppServer
             else if (request is Sale006Request) result = Sale006((Sale006Request)request);
             else if (request is Sale009Request) result = Sale009((Sale009Request)request);
             else if (request is StoIoQueryRequest && ((StoIoQueryRequest)request).IoTypeFlagArray == "RO,RR") result = RetailBills((StoIoQueryRequest)request);
-            else if (request is ProxyRequest) result = ReportFunction((ProxyRequest)request);
             return result != null;
         }
 
@@ -98,7 +102,7 @@ namespace GARTEDOR.AppServer
             return conds.Count == 0 ? "" : " and " + string.Join(" and ", conds.ToArray());
         }
 
-        private IList Fill(Type entity, string sql, List<object> args)
+        private static IList Fill(Db db, Type entity, string sql, List<object> args)
         {
             Type list = entity.Assembly.GetType(entity.FullName + "List");
             return db.Fill((IList)Activator.CreateInstance(list), entity, sql, args.ToArray());
@@ -128,7 +132,7 @@ namespace GARTEDOR.AppServer
                 + ") t" + (string.IsNullOrEmpty(r.Biztype) ? "" : " where biztype = @a" + args.Count)
                 + " group by biztype, yyyy, mm, warehouse_name, goods_no, color, size_value, property1, property2, property3 order by yyyy, mm, biztype";
             if (!string.IsNullOrEmpty(r.Biztype)) args.Add(r.Biztype);
-            return Fill(typeof(ROSale005), sql, args);
+            return Fill(db, typeof(ROSale005), sql, args);
         }
 
         /// <summary>
@@ -163,7 +167,7 @@ namespace GARTEDOR.AppServer
                 + " case when sto_io.io_type_flag = 'RR' or sto_io.io_mode = 1 then '零售退货' else '零售' end as io_type_name_of_it,"
                 + " case sto_io.bill_state_flag when 'OP' then '已审核' when 'CL' then '已结案' else '未审核' end as state_name_of_b"
                 + RetailLines + And(conds) + " order by sto_io.bill_date, sto_io.bill_no";
-            return Fill(typeof(ROSale006), sql, args);
+            return Fill(db, typeof(ROSale006), sql, args);
         }
 
         /// <summary>
@@ -192,7 +196,7 @@ namespace GARTEDOR.AppServer
                     + " sum(coalesce(pub_goods_biz_property.purch_price, 0) * retail_detail.qty * " + Sign + ") as cost_amount2";
             }
             sql += RetailLines + And(conds) + GoodsGroup + ", " + day + ", sto_io.warehouse_id, sto_io.emp_id order by " + day + ", goods_no";
-            IList list = Fill(profit ? typeof(ROSale009A) : typeof(ROSale009), sql, args);
+            IList list = Fill(db, profit ? typeof(ROSale009A) : typeof(ROSale009), sql, args);
             if (profit)
             {
                 foreach (ROSale009A line in list)
@@ -242,34 +246,30 @@ namespace GARTEDOR.AppServer
         /// <summary>
         /// 报表函数：加盟商（上级公司 supCompId 的下级公司，includeSelf 为 1 时连本公司）的零售、库存，客单价，VIP 回头率
         /// </summary>
-        private object ReportFunction(ProxyRequest p)
+        internal static object ReportScript(Db db, string name, List<object> a)
         {
-            string name = p.Script.Substring(0, p.Script.IndexOf('('));
-            List<object> a = new List<object>();
-            foreach (string key in p.Script.Substring(name.Length + 1).TrimEnd(')').Split(new char[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries))
-                a.Add(p.Params[key]);
             switch (name)
             {
                 case "FranchiseeRetail.select":
-                    return Franchisee(typeof(FranchiseeRetail), (string)a[0], (string)a[1], Convert.ToInt32(a[2]),
+                    return Franchisee(db, typeof(FranchiseeRetail), (string)a[0], (string)a[1], Convert.ToInt32(a[2]),
                         "pub_company.com_name as com_name, pub_warehouse.warehouse_name as warehouse_name, " + GoodsColumns, ", sto_io.warehouse_id");
                 case "FranchiseeRetailOfCompany.select":
-                    return Franchisee(typeof(FranchiseeRetailOfCompany), (string)a[0], (string)a[2], Convert.ToInt32(a[1]),
+                    return Franchisee(db, typeof(FranchiseeRetailOfCompany), (string)a[0], (string)a[2], Convert.ToInt32(a[1]),
                         "pub_company.com_name as com_name, " + GoodsColumns, ", sto_io.company_id");
                 case "FranchiseeRetailOfShop.select":
                     // 同比：每个店铺、年、月、类别、系列一行
-                    return FranchiseeSql(typeof(FranchiseeRetailOfShop), (string)a[0], (string)a[2], Convert.ToInt32(a[1]),
+                    return FranchiseeSql(db, typeof(FranchiseeRetailOfShop), (string)a[0], (string)a[2], Convert.ToInt32(a[1]),
                         "select pub_company.com_name as com_name, pub_warehouse.warehouse_name as warehouse_name,"
                         + " cast(strftime('%Y', sto_io.bill_date) as integer) as yyyy, cast(strftime('%m', sto_io.bill_date) as integer) as mm,"
                         + " pub_goods_type.goods_type_name as goods_type_name, pub_goods.series as series, '零售' as io_type_name_of_type,"
                         + " " + Qty + " as qty, " + Amount + " as amount" + RetailLines + " and {0}"
                         + " group by sto_io.warehouse_id, yyyy, mm, pub_goods_type.goods_type_id, pub_goods.series order by yyyy, mm");
                 case "FranchiseeStock.select":
-                    return FranchiseeStock((string)a[0], (string)a[1], Convert.ToInt32(a[2]), Convert.ToInt32(a[3]));
+                    return FranchiseeStock(db, (string)a[0], (string)a[1], Convert.ToInt32(a[2]), Convert.ToInt32(a[3]));
                 case "SalePerCustomerTransaction.select":
-                    return PerCustomerTransaction(Convert.ToInt32(a[0]), Convert.ToInt32(a[1]), Convert.ToInt32(a[2]), (string)a[3]);
+                    return PerCustomerTransaction(db, Convert.ToInt32(a[0]), Convert.ToInt32(a[1]), Convert.ToInt32(a[2]), (string)a[3]);
                 case "RpVipRetail.select":
-                    return VipRetail((string)a[0], (string)a[1]);
+                    return VipRetail(db, (string)a[0], (string)a[1]);
             }
             return null;
         }
@@ -282,9 +282,9 @@ namespace GARTEDOR.AppServer
         /// <summary>
         /// 加盟商零售按商品、颜色、尺码（和 group 所加的列）汇总
         /// </summary>
-        private object Franchisee(Type entity, string supCompId, string and, int includeSelf, string columns, string group)
+        private static object Franchisee(Db db, Type entity, string supCompId, string and, int includeSelf, string columns, string group)
         {
-            return FranchiseeSql(entity, supCompId, and, includeSelf, "select " + columns + ", '零售' as io_type_name_of_type, " + Qty + " as qty, "
+            return FranchiseeSql(db, entity, supCompId, and, includeSelf, "select " + columns + ", '零售' as io_type_name_of_type, " + Qty + " as qty, "
                 + Amount + " as amount, sum(pub_goods.hang_price * retail_detail.qty * " + Sign + ") as hang_price_amt"
                 + RetailLines + " and {0}" + GoodsGroup + group + " order by com_name, goods_no");
         }
@@ -292,16 +292,16 @@ namespace GARTEDOR.AppServer
         /// <summary>
         /// {0} 换成：公司是 supCompId 的下级（includeSelf 为 1 时也可是它自己），且合乎客户端的条件
         /// </summary>
-        private IList FranchiseeSql(Type entity, string supCompId, string and, int includeSelf, string sql)
+        private static IList FranchiseeSql(Db db, Type entity, string supCompId, string and, int includeSelf, string sql)
         {
             string companies = "sto_io.company_id in (select com_id from pub_company where parent_id = @a0 or (@a1 = 1 and com_id = @a0))";
-            return Fill(entity, string.Format(sql, companies + " and " + Where(and)), new List<object> { supCompId, includeSelf });
+            return Fill(db, entity, string.Format(sql, companies + " and " + Where(and)), new List<object> { supCompId, includeSelf });
         }
 
         /// <summary>
         /// 加盟商库存：下级公司各仓库的库存（showColor 为 0 时不分颜色尺码）
         /// </summary>
-        private object FranchiseeStock(string supCompId, string and, int includeSelf, int showColor)
+        private static object FranchiseeStock(Db db, string supCompId, string and, int includeSelf, int showColor)
         {
             string color = showColor == 1 ? "stock.color" : "''";
             string size = showColor == 1 ? "stock.size_value" : "''";
@@ -318,14 +318,14 @@ namespace GARTEDOR.AppServer
                 + " where pub_warehouse.company_id in (select com_id from pub_company where parent_id = @a0 or (@a1 = 1 and com_id = @a0))"
                 + " and " + Where(and)
                 + " group by stock.warehouse_id, stock.goods_id, " + color + ", " + size + " order by com_name, warehouse_name, goods_no";
-            return Fill(typeof(FranchiseeStock), sql, new List<object> { supCompId, includeSelf });
+            return Fill(db, typeof(FranchiseeStock), sql, new List<object> { supCompId, includeSelf });
         }
 
         /// <summary>
         /// 客单价：销售额除以顾客数（VIP 一天算一个顾客，非 VIP 一单一个，退货单减一个），按是否 VIP、店铺、营业员分组
         /// （m 单据，d 明细，w 店铺，pt 商品类别）
         /// </summary>
-        private object PerCustomerTransaction(int saleTypeFlag, int shopFlag, int salemanFlag, string and)
+        private static object PerCustomerTransaction(Db db, int saleTypeFlag, int shopFlag, int salemanFlag, string and)
         {
             string sign = Sign.Replace("sto_io.", "m.");
             string isVip = "(case when coalesce(m.vip_id, '') <> '' then '是' else '否' end)";
@@ -341,13 +341,13 @@ namespace GARTEDOR.AppServer
                 + " left join pub_employee e on e.emp_id = m.emp_id"
                 + " where m.io_type_flag in ('RO', 'RR') and m.bill_state_flag <> 'CC' and " + Where(and)
                 + " group by " + (saleTypeFlag == 1 ? isVip : "1") + ", " + (shopFlag == 1 ? "m.warehouse_id" : "1") + ", " + (salemanFlag == 1 ? "m.emp_id" : "1");
-            return Fill(typeof(SalePerCustomerTransaction), sql, new List<object>());
+            return Fill(db, typeof(SalePerCustomerTransaction), sql, new List<object>());
         }
 
         /// <summary>
         /// VIP 回头率：VIP 的每一次消费（一张零售单或退货单，退货记负），按 VIP 和日期排好；次数、间隔由客户端算（i 单据，v VIP）
         /// </summary>
-        private object VipRetail(string and, string companyId)
+        private static object VipRetail(Db db, string and, string companyId)
         {
             string sign = Sign.Replace("sto_io.", "i.");
             string sql = "select v.vip_no as vip_no, v.vip_name as vip_name, t.vip_type_name as vip_type_name, w.warehouse_name as warehouse_name,"
@@ -357,7 +357,7 @@ namespace GARTEDOR.AppServer
                 + " left join pub_warehouse w on w.warehouse_id = v.oc_warehose_id"
                 + " where i.io_type_flag in ('RO', 'RR') and i.bill_state_flag <> 'CC' and i.company_id = @a0 and " + Where(and)
                 + " order by v.vip_no, i.bill_date";
-            return Fill(typeof(RpVipRetail), sql, new List<object> { companyId });
+            return Fill(db, typeof(RpVipRetail), sql, new List<object> { companyId });
         }
     }
 }

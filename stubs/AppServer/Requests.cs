@@ -1,6 +1,6 @@
 // Stand-in for the application server (stubs/AppServer): the hand-written requests, answered from its database.
 // Sign-in, sign-out, the 60-second client report, system info, the trial registration, speed test and error log;
-// once signed in, every request goes to its part's file (Requests.<Part>.cs), then a ProxyRequest to Proxy and the rest to
+// ProxyRequest goes to Proxy; every other request, once signed in, to its part's file (Requests.<Part>.cs) and then to
 // the common path (Requests.Common.cs). Sessions (the Identity header) live in memory.
 using System;
 using System.Collections.Generic;
@@ -51,6 +51,12 @@ namespace GARTEDOR.AppServer
                 report.ServerTime = DateTime.Now;
                 return report;
             }
+            if (request is ProxyRequest)
+            {
+                if (Find(identity) == null) throw new ApplicationException("尚未登录或已在别处被踢出，请重新登录。");
+                ProxyRequest p = (ProxyRequest)request;
+                return proxy.Call(p.Script, p.Params);
+            }
             if (request is TryappUserRequest) return Tryapp((TryappUserRequest)request);
             if (request is AspSysInfoRequest)
             {
@@ -74,8 +80,6 @@ namespace GARTEDOR.AppServer
                 || HandleReport(request, session, out result) || HandleSys(request, session, out result)
                 || HandlePos(request, session, out result))
                 return result;
-            // 通用的代理查询（各部分可先答自己的报表函数，如 FranchiseeRetail.select）
-            if (request is ProxyRequest) return proxy.Call(((ProxyRequest)request).Script, ((ProxyRequest)request).Params);
             if (HandleCommon(request, session, out result)) return result;
             throw new NotSupportedException("替身服务器尚不处理 " + request.GetType().Name + "." + ActionOf(request));
         }
