@@ -1,5 +1,11 @@
 // Stand-in for the application server (stubs/AppServer): the requests of stock queries, moves and counts (023 StockUI).
+// A move out (MO) takes its goods out of the sending warehouse when audited and leaves a move in (MI) for the receiving
+// one, whose audit puts them in; a stock count's audit brings the stock to the counted figures. Stock changes only
+// through store.AddStock.
+using System;
+using System.Collections;
 using System.Collections.Generic;
+using GARTEDOR.MOD;
 using GARTEDOR.RPC;
 
 namespace GARTEDOR.AppServer
@@ -11,6 +17,28 @@ namespace GARTEDOR.AppServer
         /// </summary>
         private static void StockTables(Dictionary<string, DoTable> tables)
         {
+            // 出入库单为各部分共用：别人已登记时用别人的
+            if (!tables.ContainsKey("StoIoDO"))
+                tables["StoIoDO"] = new DoTable("sto_io", "i",
+                    "warehouse", "pub_warehouse", "warehouse.warehouse_id = i.warehouse_id",
+                    "inW", "pub_warehouse", "inW.warehouse_id = i.in_warehouse_id");
+            if (!tables.ContainsKey("StoIoDetailDO"))
+                tables["StoIoDetailDO"] = new DoTable("sto_io_detail", "d",
+                    "goods", "pub_goods", "goods.goods_id = d.goods_id");
+            tables["StoCheckDO"] = new DoTable("sto_check", "m",
+                "w", "pub_warehouse", "w.warehouse_id = m.warehouse_id",
+                "checker", "pub_employee", "checker.emp_id = m.emp_id");
+            // 库存查询（stock_q、stock_qzb 为 seed.Stock.sql 建的视图）
+            tables["StockQ"] = new DoTable("stock_q", "s",
+                "w", "pub_warehouse", "w.warehouse_id = s.warehouse_id",
+                "g", "pub_goods", "g.goods_id = s.goods_id",
+                "pp", "pub_goods_biz_property", "pp.goods_id = s.goods_id",
+                "t", "pub_goods_type", "t.goods_type_id = g.goods_type_id");
+            tables["StockQZB"] = new DoTable("stock_qzb", "s",
+                "w", "pub_warehouse", "w.warehouse_id = s.warehouse_id",
+                "g", "pub_goods", "g.goods_id = s.goods_id",
+                "pp", "pub_goods_biz_property", "pp.goods_id = s.goods_id",
+                "t", "pub_goods_type", "t.goods_type_id = g.goods_type_id");
         }
     }
 
@@ -22,7 +50,103 @@ namespace GARTEDOR.AppServer
         private bool HandleStock(Request request, Session session, out object result)
         {
             result = null;
+            StoIoRequest io = request as StoIoRequest;
+            if (io != null && IsMove(IoTypeOf(io))) return Move(io, session, out result);
+            StoIoQueryRequest q = request as StoIoQueryRequest;
+            if (q != null && IsMove(q.IoTypeFlag))
+            {
+                result = store.List(typeof(StoIo), "io_type_flag = @a0 and bill_no like '%' || @a1 || '%' and date(bill_date) between date(@a2) and date(@a3)",
+                    "bill_date, bill_no", q.PageSize, q.PageNo, q.IoTypeFlag, q.BillNo ?? "",
+                    string.IsNullOrEmpty(q.BillDate1) ? "0001-01-01" : q.BillDate1, string.IsNullOrEmpty(q.BillDate2) ? "9999-12-31" : q.BillDate2);
+                return true;
+            }
             return false;
+        }
+
+        private static bool IsMove(string ioType)
+        {
+            return ioType == "MO" || ioType == "MI";
+        }
+
+        /// <summary>
+        /// 请求所指单据的出入库类型：所带的单据，否则按 PkId 读出的单据
+        /// </summary>
+        private string IoTypeOf(StoIoRequest r)
+        {
+            StoIo bill = (StoIo)r.VO ?? r.StoIo;
+            if (bill == null && !string.IsNullOrEmpty(r.PkId)) bill = (StoIo)store.Load(typeof(StoIo), r.PkId);
+            return bill == null ? null : bill.IoTypeFlag;
+        }
+
+        /// <summary>
+        /// 调出单、调入单：新增答 StoIoVO，修改答 StoIo；审核、弃审改库存
+        /// </summary>
+        private bool Move(StoIoRequest r, Session session, out object result)
+        {
+            result = null;
+            switch (r.ActionMode)
+            {
+                case StoIoRequest.ActionType.Insert:
+                case StoIoRequest.ActionType.Update:
+                    if (string.IsNullOrEmpty(r.VO.CompanyId)) r.VO.CompanyId = session.ComId;
+                    if (string.IsNullOrEmpty(r.VO.EmpId)) r.VO.EmpId = session.EmpId;
+                    string id = store.Save(r.VO, session.EmpId);
+                    Total(id);
+                    result = store.Load(r.ActionMode == StoIoRequest.ActionType.Insert ? typeof(StoIoVO) : typeof(StoIo), id);
+                    return true;
+                case StoIoRequest.ActionType.Audit:
+                case StoIoRequest.ActionType.UnAudit:
+                    bool audit = r.ActionMode == StoIoRequest.ActionType.Audit;
+                    StoIoVO vo = (StoIoVO)store.Load(typeof(StoIoVO), r.PkId);
+                    if (vo.BillStateFlag != (audit ? "NA" : "OP")) throw new ApplicationException("单据 " + vo.BillNo + " 的状态已改变，请刷新后再操作。");
+                    if (vo.IoTypeFlag == "MO" && !audit)
+                    {
+                        StoIo inBill = string.IsNullOrEmpty(vo.InBillId) ? null : (StoIo)store.Load(typeof(StoIo), vo.InBillId);
+                        if (inBill != null && inBill.BillStateFlag == "OP") throw new ApplicationException("调入单 " + inBill.BillNo + " 已审核，调出单不能弃审。");
+                        if (inBill != null) store.Delete(typeof(StoIoVO), inBill.BillId);
+                        db.Execute("update sto_io set in_bill_id = null where bill_id = @a0", vo.BillId);
+                    }
+                    // 调出单审核出库，调入单审核入库；弃审反向
+                    double sign = (vo.IoTypeFlag == "MO") == audit ? -1 : 1;
+                    foreach (StoIoDetail d in vo.DetailList)
+                        store.AddStock(vo.CompanyId ?? session.ComId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, sign * d.Qty, d.Price);
+                    store.SetState(typeof(StoIo), vo.BillId, audit ? "OP" : "NA", session.EmpId);
+                    if (vo.IoTypeFlag == "MO" && audit) NewMoveIn(vo, session);
+                    if (vo.IoTypeFlag == "MI")
+                        db.Execute("update sto_io set in_state_flag = @a1 where bill_id = @a0", vo.RefBillId, audit ? "OP" : "NA");
+                    result = true;
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 调出单审核后为调入仓库生成的调入单（未审核），调出单记下它
+        /// </summary>
+        private void NewMoveIn(StoIoVO mo, Session session)
+        {
+            StoIoVO mi = (StoIoVO)store.Load(typeof(StoIoVO), mo.BillId);
+            mi.BillId = Guid.NewGuid().ToString("N");
+            mi.BillNo = null;
+            mi.BillStateFlag = null;
+            mi.AuditedBy = null;
+            mi.IoTypeFlag = "MI";
+            mi.WarehouseId = mo.InWarehouseId;
+            mi.InWarehouseId = mo.WarehouseId;
+            mi.RefBillId = mo.BillId;
+            mi.RefBillNo = mo.BillNo;
+            foreach (StoIoDetail d in mi.DetailList) d.DetailId = null;
+            store.Save(mi, session.EmpId);
+            db.Execute("update sto_io set in_bill_id = @a1, in_state_flag = 'NA' where bill_id = @a0", mo.BillId, mi.BillId);
+        }
+
+        /// <summary>
+        /// 单据表头的数量、金额为明细之和
+        /// </summary>
+        private void Total(string billId)
+        {
+            db.Execute("update sto_io set qty = (select coalesce(sum(qty), 0) from sto_io_detail where bill_id = @a0),"
+                + " amount = (select coalesce(sum(qty * price), 0) from sto_io_detail where bill_id = @a0) where bill_id = @a0", billId);
         }
     }
 }

@@ -1,0 +1,21 @@
+-- Stock queries (库存数量查询 StockQ, 库存金额查询 StockQZB): each stock row with its goods and warehouse, as views over the one
+-- stock table. The stand-in first made them as empty tables from the client's entities; they are views from here on.
+DROP TABLE IF EXISTS stock_q;
+CREATE VIEW stock_q AS
+SELECT s.warehouse_id, w.warehouse_no, w.warehouse_name, s.goods_id, g.goods_no, g.goods_name, g.barcode, g.icon, g.spec, g.unit,
+  g.series, g.years, g.size_value_group_id, b.brand_name, t.goods_type_name, s.color, s.size_value, s.property1, s.property2, s.property3,
+  s.qty, s.en_route_qty, s.out_route_qty, s.qty - coalesce(s.out_route_qty, 0) AS supply_qty, NULL AS vague_qty,
+  g.hang_price, g.hang_price * s.qty AS hang_price_amount, s.company_id
+FROM stock s JOIN pub_goods g ON g.goods_id = s.goods_id JOIN pub_warehouse w ON w.warehouse_id = s.warehouse_id
+LEFT JOIN pub_brand b ON b.brand_id = g.brand_id LEFT JOIN pub_goods_type t ON t.goods_type_id = g.goods_type_id;
+DROP TABLE IF EXISTS stock_qzb;
+CREATE VIEW stock_qzb AS
+SELECT s.warehouse_id, w.warehouse_no, w.warehouse_name, s.goods_id, g.goods_no, g.goods_name, g.spec, g.series, g.years,
+  b.brand_name, t.goods_type_name, s.color, s.color AS col, s.size_value, s.property1, s.property2, s.property3,
+  s.qty, s.en_route_qty, s.out_route_qty, s.qty - coalesce(s.out_route_qty, 0) AS supply_qty, s.price, s.cost_money,
+  s.cost_money AS total_price, g.hang_price, g.hang_price * s.qty AS hang_price_amount, s.company_id,
+  NULL AS aux_stone_cost, NULL AS certificate1_fee, NULL AS certificate1_no, NULL AS finished_weight, NULL AS gold_cost,
+  NULL AS gold_fineness, NULL AS gold_wastage, NULL AS gold_weight, NULL AS jewelry_size, NULL AS main_stone_cost,
+  NULL AS purity, NULL AS work_fee_total
+FROM stock s JOIN pub_goods g ON g.goods_id = s.goods_id JOIN pub_warehouse w ON w.warehouse_id = s.warehouse_id
+LEFT JOIN pub_brand b ON b.brand_id = g.brand_id LEFT JOIN pub_goods_type t ON t.goods_type_id = g.goods_type_id;

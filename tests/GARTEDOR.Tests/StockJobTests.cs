@@ -1,0 +1,88 @@
+using System;
+using System.Windows.Forms;
+using GARTEDOR.BLL;
+using GARTEDOR.MOD;
+using GARTEDOR.RPC.PROXY;
+using Xunit;
+
+namespace GARTEDOR.Tests
+{
+    /// <summary>
+    /// 库存管理 (023 StockUI) against the in-process stand-in: moves and counts change the one set of stock figures.
+    /// </summary>
+    public class StockJobTests : IClassFixture<AppServerFixture>, IDisposable
+    {
+        private readonly Timer closer = new Timer();
+
+        public StockJobTests(AppServerFixture fixture)
+        {
+            fixture.Login("admin", "123");
+            // the handlers' errors are message boxes: close them as they open
+            closer.Interval = 200;
+            closer.Tick += delegate
+            {
+                Form[] open = new Form[Application.OpenForms.Count];
+                ((System.Collections.ICollection)Application.OpenForms).CopyTo(open, 0);
+                foreach (Form f in open)
+                    if (f.Modal) f.Close();
+            };
+            closer.Start();
+        }
+
+        public void Dispose()
+        {
+            closer.Dispose();
+        }
+
+        private static double Qty(string warehouseId, string goodsId)
+        {
+            double qty = 0;
+            foreach (Stock s in StockProxy.Select("s.warehouse_id = '" + warehouseId + "' and s.goods_id = '" + goodsId + "'")) qty += s.Qty;
+            return qty;
+        }
+
+        private static StoIoVO MoveOut(string from, string to, params object[] goodsQty)
+        {
+            StoIoVO vo = new StoIoVO();
+            vo.IoTypeFlag = "MO";
+            vo.BillDate = DateTime.Today;
+            vo.WarehouseId = from;
+            vo.InWarehouseId = to;
+            for (int i = 0; i < goodsQty.Length; i += 2)
+            {
+                StoIoDetail d = new StoIoDetail();
+                d.GoodsId = (string)goodsQty[i];
+                d.Qty = (double)goodsQty[i + 1];
+                vo.DetailList.Add(d);
+            }
+            StoIo bill;
+            Assert.True(StoIoHandler.Insert(vo, out bill));
+            return StoIoHandler.Get(bill.BillId);
+        }
+
+        // 调出单: two goods moved out of the central warehouse leave it when audited; the move in the audit makes
+        // for the shop puts them there when the shop audits it.
+        [Fact]
+        public void MoveOutAndInChangeBothWarehouses()
+        {
+            double out2 = Qty("WH0000", "G0002"), out3 = Qty("WH0000", "G0003"), in2 = Qty("WH0002", "G0002");
+            StoIoVO mo = MoveOut("WH0000", "WH0002", "G0002", 2d, "G0003", 3d);
+            Assert.Equal(5, mo.Qty);
+
+            Assert.True(StoIoHandler.Audit(mo));
+            Assert.Equal(out2 - 2, Qty("WH0000", "G0002"));
+            Assert.Equal(out3 - 3, Qty("WH0000", "G0003"));
+            Assert.Equal(in2, Qty("WH0002", "G0002"));
+
+            StoIoVO mi = StoIoHandler.Get(StoIoHandler.GetOnlyMaster(mo.BillId).InBillId);
+            Assert.Equal("MI", mi.IoTypeFlag);
+            Assert.Equal("WH0002", mi.WarehouseId);
+            Assert.True(StoIoHandler.Audit(mi));
+            Assert.Equal(in2 + 2, Qty("WH0002", "G0002"));
+
+            // once received, the move out can no longer be taken back
+            Assert.False(StoIoHandler.UnAudit(mo));
+            Assert.Equal(out2 - 2, Qty("WH0000", "G0002"));
+        }
+    }
+}
