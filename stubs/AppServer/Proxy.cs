@@ -155,7 +155,7 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// select/count/get/sum/max/min[With][Column][ByXAndY]: 只有 ...With... 连接其他表，其余只查主表
+        /// select/count/get/sum/max/min[With][Column][ByXAndY]: 只有 ...With... 和不以 DO 结尾的查询名连接其他表，其余只查主表
         /// </summary>
         private object Call(string name, string method, List<object> args)
         {
@@ -262,7 +262,8 @@ namespace GARTEDOR.AppServer
                     throw new NotSupportedException("替身服务器没有 " + name + " 的数据");
                 d = new DoTable(Store.Snake(entity), entity.Substring(0, 1).ToLowerInvariant());
             }
-            return with ? d : new DoTable(d.Table, d.Alias);
+            // 不以 DO 结尾的查询名（StockQ...）的条件总用到所连的表
+            return with || !name.EndsWith("DO") ? d : new DoTable(d.Table, d.Alias);
         }
 
         private static string From(DoTable d)

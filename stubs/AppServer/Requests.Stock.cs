@@ -52,6 +52,29 @@ namespace GARTEDOR.AppServer
             result = null;
             StoIoRequest io = request as StoIoRequest;
             if (io != null && IsMove(IoTypeOf(io))) return Move(io, session, out result);
+            // 单据明细按编号取商品（StoIoUtil.SetGoods）：答一个 Goods
+            GoodsQueryRequest goods = request as GoodsQueryRequest;
+            if (goods != null && goods.Action == GoodsQueryRequest.ActionType.Equal)
+            {
+                result = store.LoadBy(typeof(Goods), "goods_no", goods.GoodsNo);
+                return true;
+            }
+            // 一个仓库里一个商品、颜色、尺码的库存（没有颜色、尺码的库存记作 "-"）
+            StockQueryRequest sq = request as StockQueryRequest;
+            if (sq != null && sq.ActionMode == StockQueryRequest.ActionType.QueryStockSingleWithLock)
+            {
+                IList list = store.List(typeof(Stock), "warehouse_id = @a0 and goods_id in (select goods_id from pub_goods where goods_no = @a1)"
+                    + " and color = @a2 and size_value = @a3", null, 1, 1, sq.WarehouseId, sq.GoodsNo,
+                    string.IsNullOrEmpty(sq.Color) ? "-" : sq.Color, string.IsNullOrEmpty(sq.Size) ? "-" : sq.Size);
+                result = list.Count > 0 ? list[0] : null;
+                return true;
+            }
+            StockBizDetailRequest biz = request as StockBizDetailRequest;
+            if (biz != null)
+            {
+                result = BizDetail(biz);
+                return true;
+            }
             StoIoQueryRequest q = request as StoIoQueryRequest;
             if (q != null && IsMove(q.IoTypeFlag))
             {
@@ -61,6 +84,27 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 仓库业务明细：期间内已审核的出入库单明细，io_mode 为负的出库，其余入库
+        /// </summary>
+        private IList BizDetail(StockBizDetailRequest r)
+        {
+            DateTime start, end;
+            if (!DateTime.TryParse(r.StartDate, out start)) start = DateTime.MinValue;
+            if (!DateTime.TryParse(r.EndDate, out end)) end = DateTime.MaxValue.Date;
+            return db.Fill(new StockBizDetailList(), typeof(StockBizDetail),
+                "select i.bill_date, i.bill_no, w.warehouse_name, t.type_name as io_type_name, g.goods_no, g.goods_name, g.series, g.years,"
+                + " g.hang_price as tag_price, d.color, d.size_value, d.property1, d.property2, d.property3, d.price, e.emp_name, i.created_by, i.remark,"
+                + " case when i.io_mode < 0 then 0 else d.qty end as in_qty, case when i.io_mode < 0 then d.qty else 0 end as out_qty"
+                + " from sto_io i join sto_io_detail d on d.bill_id = i.bill_id join pub_goods g on g.goods_id = d.goods_id"
+                + " join pub_warehouse w on w.warehouse_id = i.warehouse_id left join bill_type t on t.type_id = i.io_type_flag"
+                + " left join pub_employee e on e.emp_id = i.emp_id"
+                + " where i.bill_state_flag = 'OP' and date(i.bill_date) between date(@a0) and date(@a1)"
+                + " and (@a2 = '' or i.warehouse_id = @a2 or w.warehouse_no = @a2) and (@a3 = '' or g.goods_no like @a3 || '%')"
+                + " and (@a4 = '' or i.io_type_flag = @a4) order by i.bill_date, i.bill_no, d.seq_id",
+                start.ToString("yyyy-MM-dd"), end.ToString("yyyy-MM-dd"), r.WareHouseId ?? r.WareHouseNo ?? "", r.GoodsNo ?? "", r.IoTypeFlag ?? "");
         }
 
         private static bool IsMove(string ioType)
@@ -131,6 +175,7 @@ namespace GARTEDOR.AppServer
             mi.BillStateFlag = null;
             mi.AuditedBy = null;
             mi.IoTypeFlag = "MI";
+            mi.IoMode = 1;
             mi.WarehouseId = mo.InWarehouseId;
             mi.InWarehouseId = mo.WarehouseId;
             mi.RefBillId = mo.BillId;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using GARTEDOR.BLL;
 using GARTEDOR.MOD;
+using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using Xunit;
 
@@ -45,6 +46,7 @@ namespace GARTEDOR.Tests
         {
             StoIoVO vo = new StoIoVO();
             vo.IoTypeFlag = "MO";
+            vo.IoMode = -1;
             vo.BillDate = DateTime.Today;
             vo.WarehouseId = from;
             vo.InWarehouseId = to;
@@ -83,6 +85,16 @@ namespace GARTEDOR.Tests
             // once received, the move out can no longer be taken back
             Assert.False(StoIoHandler.UnAudit(mo));
             Assert.Equal(out2 - 2, Qty("WH0000", "G0002"));
+
+            // 仓库业务明细表: the move out's lines leave the central warehouse, the move in's enter the shop
+            StockBizDetailRequest request = new StockBizDetailRequest();
+            request.ActionMode = StockBizDetailRequest.ActionType.Query;
+            request.StartDate = DateTime.Today.ToString("yyyy-MM-dd");
+            request.EndDate = request.StartDate;
+            request.GoodsNo = "A002";
+            StockBizDetailList lines = Rpc.Call<StockBizDetailList>(request).Value;
+            Assert.Contains(lines, l => l.BillNo == mo.BillNo && l.OutQty == 2 && l.InQty == 0);
+            Assert.Contains(lines, l => l.BillNo == mi.BillNo && l.InQty == 2 && l.WarehouseName == "二号店");
         }
     }
 }
