@@ -67,12 +67,30 @@ namespace GARTEDOR.AppServer
                     + " and color = @a2 and size_value = @a3", null, 1, 1, sq.WarehouseId, sq.GoodsNo,
                     string.IsNullOrEmpty(sq.Color) ? "-" : sq.Color, string.IsNullOrEmpty(sq.Size) ? "-" : sq.Size);
                 result = list.Count > 0 ? list[0] : null;
+                // 可用数：库存减去已调出在途的
+                if (result != null) ((Stock)result).SupplyQty = ((Stock)result).Qty - ((Stock)result).OutRouteQty;
+                return true;
+            }
+            // 调出单的发货人：一个部门的员工
+            EmployeeSelectRequest emp = request as EmployeeSelectRequest;
+            if (emp != null)
+            {
+                result = proxy.Select("EmployeeDO", "e.dept_id = @a0", emp.DeptID);
                 return true;
             }
             StockBizDetailRequest biz = request as StockBizDetailRequest;
             if (biz != null)
             {
                 result = BizDetail(biz);
+                return true;
+            }
+            StoCheckRequest check = request as StoCheckRequest;
+            if (check != null) return Check(check, session, out result);
+            StoCheckQueryRequest cq = request as StoCheckQueryRequest;
+            if (cq != null)
+            {
+                result = store.List(typeof(StoCheck), "bill_no like '%' || @a0 || '%' and (@a1 = '' or warehouse_id = @a1)", "bill_date, bill_no",
+                    cq.PageSize, cq.PageNo, cq.BillNo ?? "", cq.WarehouseId ?? "");
                 return true;
             }
             StoIoQueryRequest q = request as StoIoQueryRequest;
@@ -84,6 +102,100 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 盘点单：建单（全盘时带出仓库的全部库存）、保存、取单；审核时按实盘数生成盘盈盘亏单（CP，盘亏数量为负），库存改为实盘数
+        /// </summary>
+        private bool Check(StoCheckRequest r, Session session, out object result)
+        {
+            result = null;
+            string id = string.IsNullOrEmpty(r.BillId) ? r.PkId : r.BillId;
+            switch (r.ActionMode)
+            {
+                case StoCheckRequest.ActionType.Create:
+                case StoCheckRequest.ActionType.Insert:
+                case StoCheckRequest.ActionType.Update:
+                    StoCheck m = r.VO.MasterBill;
+                    id = store.Save(m, session.EmpId);
+                    StoCheckDetailList details = r.VO.DetailList;
+                    if (r.ActionMode == StoCheckRequest.ActionType.Create && m.IsPart != "Y")
+                        details = (StoCheckDetailList)db.Fill(new StoCheckDetailList(), typeof(StoCheckDetail),
+                            "select g.goods_no as goods_no_of_g, g.hang_price as hang_price_of_g, nullif(s.color, '-') as color,"
+                            + " nullif(s.size_value, '-') as size_value, s.property1, s.property2, s.property3, s.qty as stock_qty, s.price, 1 as detail_mode"
+                            + " from stock s join pub_goods g on g.goods_id = s.goods_id where s.warehouse_id = @a0 order by g.goods_no", m.WarehouseId);
+                    if (details != null)
+                    {
+                        db.Execute("delete from sto_check_detail where bill_id = @a0", id);
+                        foreach (StoCheckDetail d in details)
+                        {
+                            d.BillId = id;
+                            d.DetailId = null;
+                            store.Save(d, session.EmpId);
+                        }
+                    }
+                    result = true;
+                    return true;
+                case StoCheckRequest.ActionType.Get:
+                    StoCheckVO vo = new StoCheckVO();
+                    vo.MasterBill = (StoCheck)store.Load(typeof(StoCheck), id);
+                    vo.DetailList = (StoCheckDetailList)store.List(typeof(StoCheckDetail), "bill_id = @a0", "goods_no_of_g, color, size_value", 0, 0, id);
+                    result = vo;
+                    return true;
+                case StoCheckRequest.ActionType.Audit:
+                    result = AuditCheck(id, session);
+                    return true;
+            }
+            return false;
+        }
+
+        private ResultValue AuditCheck(string id, Session session)
+        {
+            StoCheck bill = (StoCheck)store.Load(typeof(StoCheck), id);
+            ResultValue rv = new ResultValue();
+            if (bill == null || bill.BillStateFlag != "NA")
+            {
+                rv.Message = "盘点单的状态已改变，请刷新后再审核。";
+                return rv;
+            }
+            StoIoVO pl = new StoIoVO();
+            pl.IoTypeFlag = "CP";
+            pl.IoMode = 1;
+            pl.BillDate = DateTime.Now;
+            pl.WarehouseId = bill.WarehouseId;
+            pl.EmpId = session.EmpId;
+            pl.CompanyId = session.ComId;
+            pl.RefBillId = bill.BillId;
+            pl.RefBillNo = bill.BillNo;
+            foreach (StoCheckDetail d in store.List(typeof(StoCheckDetail), "bill_id = @a0", null, 0, 0, id))
+            {
+                Dictionary<string, object> s = db.Row("select g.goods_id, coalesce(s.qty, 0) as qty, coalesce(s.price, 0) as price from pub_goods g"
+                    + " left join stock s on s.goods_id = g.goods_id and s.warehouse_id = @a1 and s.color = @a2 and s.size_value = @a3 where g.goods_no = @a0",
+                    d.GoodsNoOfG, bill.WarehouseId, string.IsNullOrEmpty(d.Color) ? "-" : d.Color, string.IsNullOrEmpty(d.SizeValue) ? "-" : d.SizeValue);
+                if (s == null) continue;
+                double diff = d.CheckQty - Convert.ToDouble(s["qty"]);
+                if (diff == 0) continue;
+                StoIoDetail line = new StoIoDetail();
+                line.GoodsId = (string)s["goods_id"];
+                line.Color = d.Color;
+                line.SizeValue = d.SizeValue;
+                line.Qty = diff;
+                line.Price = Convert.ToDouble(s["price"]);
+                line.SeqId = pl.DetailList.Count + 1;
+                pl.DetailList.Add(line);
+                store.AddStock(session.ComId, bill.WarehouseId, line.GoodsId, line.Color, line.SizeValue, diff, line.Price);
+            }
+            if (pl.DetailList.Count > 0)
+            {
+                string plId = store.Save(pl, session.EmpId);
+                Total(plId);
+                store.SetState(typeof(StoIo), plId, "OP", session.EmpId);
+                rv.Obj = plId;
+            }
+            store.SetState(typeof(StoCheck), id, "OP", session.EmpId);
+            rv.IsSuccess = true;
+            rv.Message = pl.DetailList.Count > 0 ? "审核成功，已生成盘盈盘亏单 " + ((StoIo)store.Load(typeof(StoIo), (string)rv.Obj)).BillNo + "。" : "审核成功，实盘数与库存相同。";
+            return rv;
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using GARTEDOR.BLL;
+using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
@@ -95,6 +96,44 @@ namespace GARTEDOR.Tests
             StockBizDetailList lines = Rpc.Call<StockBizDetailList>(request).Value;
             Assert.Contains(lines, l => l.BillNo == mo.BillNo && l.OutQty == 2 && l.InQty == 0);
             Assert.Contains(lines, l => l.BillNo == mi.BillNo && l.InQty == 2 && l.WarehouseName == "二号店");
+        }
+            // 仓库盘点: a full count of a shop lists its stock; with one goods counted two short, the audit makes a
+        // gain/loss bill and the stock then equals the count.
+        [Fact]
+        public void CountAuditBringsStockToCountedFigures()
+        {
+            StoCheck check = new StoCheck();
+            check.BillDate = DateTime.Today;
+            check.WarehouseId = "WH0001";
+            check.EmpId = "administrator";
+            check.IsPart = "N";
+            check.BillStateFlag = "NA";
+            StoCheckRequest create = new StoCheckRequest();
+            create.ActionMode = StoCheckRequest.ActionType.Create;
+            create.VO.MasterBill = check;
+            Exception ex;
+            Assert.True(create.Save(out ex));
+            string msg;
+            Assert.True(StockCheckManager.IsStockChecking("WH0001", out msg));
+
+            StoCheck saved = StoCheckProxy.SelectWith("m.warehouse_id = 'WH0001'")[0];
+            StoCheckVO vo = new StoCheckRequest().GetBill(saved.BillId, saved.Version);
+            Assert.Equal(3, vo.DetailList.Count);
+            foreach (StoCheckDetail d in vo.DetailList)
+                d.CheckQty = d.GoodsNoOfG == "A002" ? d.StockQty - 2 : d.StockQty;
+            double a002 = Qty("WH0001", "G0002"), b001 = Qty("WH0001", "G0003");
+            StoCheckRequest update = new StoCheckRequest();
+            update.ActionMode = StoCheckRequest.ActionType.Update;
+            update.VO = vo;
+            Assert.True(update.Save(out ex));
+
+            Assert.True(new StoCheckRequest().Audit(saved.BillId, saved.Version, null, out msg), msg);
+            Assert.Equal(a002 - 2, Qty("WH0001", "G0002"));
+            Assert.Equal(b001, Qty("WH0001", "G0003"));
+            StoIo gainLoss = StoIoProxy.SelectWith("i.io_type_flag = 'CP' and i.ref_bill_id = '" + saved.BillId + "'")[0];
+            Assert.Contains(gainLoss.BillNo, msg);
+            Assert.Equal(-2, gainLoss.Qty);
+            Assert.False(StockCheckManager.IsStockChecking("WH0001", out msg));
         }
     }
 }
