@@ -185,6 +185,8 @@ namespace GARTEDOR.StockUI
                 return;
             }
             CommonTools.ShowMsg("盘点单保存成功！");
+            vo.MasterBill.IsModified = false;
+            vo.DetailList.IsModified = false;
             SetViewState();
             LoadForm(typeof(StockCheckListForm), "RefreshData", vo.MasterBill);
             Close();
@@ -203,6 +205,9 @@ namespace GARTEDOR.StockUI
             {
                 CommonTools.ShowMsg(msg);
                 LoadForm(typeof(StockCheckListForm), "RefreshData", vo.MasterBill);
+                // 打开审核生成的盘盈盘亏单（实盘数与库存相同时没有）
+                StoIoList gainLoss = StoIoProxy.SelectWith(SqlBuilder.Equal("i.ref_bill_id", vo.MasterBill.BillId).ToString());
+                if (gainLoss.Count > 0) LoadForm("库存管理.盘盈盘亏单浏览", "View", gainLoss[0]);
                 Close();
             }
             else
