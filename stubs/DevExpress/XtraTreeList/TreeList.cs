@@ -291,6 +291,8 @@ namespace DevExpress.XtraTreeList
             try
             {
                 nodes.Clear();
+                // bound nodes are numbered by their row's index in the data source, afresh on each load
+                nextId = 0;
                 if (rows == null) return;
                 Dictionary<object, TreeListNode> byKey = new Dictionary<object, TreeListNode>();
                 List<TreeListNode> all = new List<TreeListNode>();
@@ -323,6 +325,8 @@ namespace DevExpress.XtraTreeList
                         nodes.Add(n);
                 }
                 RefreshNodes(nodes);
+                // as in the library, the first node takes the focus once the data is loaded
+                if (view.SelectedNode == null && nodes.Count > 0) view.SelectedNode = nodes[0].View;
             }
             finally
             {
