@@ -199,7 +199,7 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 仓库业务明细：期间内已审核的出入库单明细，io_mode 为负的出库，其余入库
+        /// 仓库业务明细：期间内已审核的出入库单明细（采购、销售业务只取其单据类别），io_mode 为负的出库，其余入库
         /// </summary>
         private IList BizDetail(StockBizDetailRequest r)
         {
@@ -215,8 +215,9 @@ namespace GARTEDOR.AppServer
                 + " left join pub_employee e on e.emp_id = i.emp_id"
                 + " where i.bill_state_flag = 'OP' and date(i.bill_date) between date(@a0) and date(@a1)"
                 + " and (@a2 = '' or i.warehouse_id = @a2 or w.warehouse_no = @a2) and (@a3 = '' or g.goods_no like @a3 || '%')"
-                + " and (@a4 = '' or i.io_type_flag = @a4) order by i.bill_date, i.bill_no, d.seq_id",
-                start.ToString("yyyy-MM-dd"), end.ToString("yyyy-MM-dd"), r.WareHouseId ?? r.WareHouseNo ?? "", r.GoodsNo ?? "", r.IoTypeFlag ?? "");
+                + " and (@a4 = '' or i.io_type_flag = @a4) and (@a5 = '' or instr(@a5, i.io_type_flag) > 0) order by i.bill_date, i.bill_no, d.seq_id",
+                start.ToString("yyyy-MM-dd"), end.ToString("yyyy-MM-dd"), r.WareHouseId ?? r.WareHouseNo ?? "", r.GoodsNo ?? "", r.IoTypeFlag ?? "",
+                r.ActionMode == StockBizDetailRequest.ActionType.QueryPurch ? "PI,PR" : r.ActionMode == StockBizDetailRequest.ActionType.QuerySale ? "SO,SR,RO" : "");
         }
 
         private static bool IsMove(string ioType)

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.PosUI;
+using GARTEDOR.SalesUI.SaleStatistics;
 
 namespace GARTEDOR.StockUI.StockBizStatistics
 {
