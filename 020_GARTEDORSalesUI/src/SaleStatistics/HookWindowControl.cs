@@ -65,8 +65,10 @@ namespace GARTEDOR.SalesUI.SaleStatistics
             if (panel == null)
                 return;
             // Reparenting comes first so the later layout positions the form relative to this
-            // control's client area rather than the screen.
-            SetParent(panel.Handle, this.Handle);
+            // control's client area rather than the screen. The form becomes a child control
+            // (Mono's WinForms has no native SetParent).
+            panel.TopLevel = false;
+            Controls.Add(panel);
             panel.FormBorderStyle = FormBorderStyle.None;
             LayoutControls();
 
