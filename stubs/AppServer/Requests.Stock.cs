@@ -78,6 +78,11 @@ namespace GARTEDOR.AppServer
                 result = proxy.Select("EmployeeDO", "e.dept_id = @a0", emp.DeptID);
                 return true;
             }
+            if (sq != null && sq.ActionMode == StockQueryRequest.ActionType.QueryByDay)
+            {
+                result = Summary(sq);
+                return true;
+            }
             StockBizDetailRequest biz = request as StockBizDetailRequest;
             if (biz != null)
             {
@@ -218,6 +223,38 @@ namespace GARTEDOR.AppServer
                 + " and (@a4 = '' or i.io_type_flag = @a4) and (@a5 = '' or instr(@a5, i.io_type_flag) > 0) order by i.bill_date, i.bill_no, d.seq_id",
                 start.ToString("yyyy-MM-dd"), end.ToString("yyyy-MM-dd"), r.WareHouseId ?? r.WareHouseNo ?? "", r.GoodsNo ?? "", r.IoTypeFlag ?? "",
                 r.ActionMode == StockBizDetailRequest.ActionType.QueryPurch ? "PI,PR" : r.ActionMode == StockBizDetailRequest.ActionType.QuerySale ? "SO,SR,RO" : "");
+        }
+
+        /// <summary>
+        /// 仓库业务量汇总：按仓库（WarehouseDetail）、商品（GoodsDetail）汇总期间内已审核单据各业务类别的数量、金额；
+        /// 期末为现存库存减去期末之后的进出，期初为期末减去期间的进出
+        /// </summary>
+        private IList Summary(StockQueryRequest r)
+        {
+            DateTime start, next;
+            if (!DateTime.TryParse(r.StartDate, out start)) start = DateTime.MinValue;
+            if (!DateTime.TryParse(r.NextStartDate, out next)) next = DateTime.MaxValue.Date;
+            string sums = "";
+            foreach (string io in new string[] { "PI", "PR", "OO", "OI", "MO", "MI", "RO", "RR", "SO", "SR" })
+                sums += string.Format(", sum(case when m.io = '{0}' and m.in_period = 1 then m.qty else 0 end) as {1}_qty,"
+                    + " sum(case when m.io = '{0}' and m.in_period = 1 then m.money else 0 end) as {1}_money", io, io.ToLowerInvariant());
+            string key = (r.WarehouseDetail == 1 ? "m.warehouse_id" : "''") + ", " + (r.GoodsDetail == 1 ? "m.goods_id" : "''");
+            return db.Fill(new StockQueryList(), typeof(StockQuery),
+                "select max(case when " + r.WarehouseDetail + " = 1 then w.warehouse_name end) as warehouse_name,"
+                + " max(case when " + r.GoodsDetail + " = 1 then g.goods_no end) as goods_no, max(case when " + r.GoodsDetail + " = 1 then g.goods_name end) as goods_name,"
+                + " max(case when " + r.GoodsDetail + " = 1 then g.hang_price end) as hang_price" + sums + ","
+                + " sum(case when m.io = 'CP' and m.in_period = 1 and m.qty > 0 then m.qty else 0 end) as cp_qty,"
+                + " sum(case when m.io = 'CP' and m.in_period = 1 and m.qty < 0 then -m.qty else 0 end) as cl_qty,"
+                + " sum(m.now_qty) - sum(case when m.in_period = 0 then m.signed else 0 end) as qm_qty,"
+                + " sum(m.now_qty) - sum(m.signed) as qc_qty"
+                + " from (select s.warehouse_id, s.goods_id, null as io, 0 as in_period, s.qty as now_qty, 0 as signed, 0 as qty, 0 as money from stock s"
+                + "  union all select i.warehouse_id, d.goods_id, i.io_type_flag, date(i.bill_date) < date(@a1), 0,"
+                + "  case when i.io_mode < 0 then -d.qty else d.qty end, d.qty, d.qty * d.price"
+                + "  from sto_io i join sto_io_detail d on d.bill_id = i.bill_id where i.bill_state_flag = 'OP' and date(i.bill_date) >= date(@a0)) m"
+                + " join pub_warehouse w on w.warehouse_id = m.warehouse_id join pub_goods g on g.goods_id = m.goods_id"
+                + " where (@a2 = '' or m.warehouse_id = @a2) and (@a3 = '' or g.goods_no like @a3 || '%')"
+                + " group by " + key + " order by " + key,
+                start.ToString("yyyy-MM-dd"), next.ToString("yyyy-MM-dd"), r.WarehouseId ?? "", r.GoodsNo ?? "");
         }
 
         private static bool IsMove(string ioType)

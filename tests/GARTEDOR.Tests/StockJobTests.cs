@@ -134,6 +134,17 @@ namespace GARTEDOR.Tests
             Assert.Contains(gainLoss.BillNo, msg);
             Assert.Equal(-2, gainLoss.Qty);
             Assert.False(StockCheckManager.IsStockChecking("WH0001", out msg));
+
+            // 仓库业务量汇总: the shop's loss of two between its opening and closing figures
+            StockQueryRequest summary = new StockQueryRequest();
+            summary.ActionMode = StockQueryRequest.ActionType.QueryByDay;
+            summary.StartDate = DateTime.Today.ToShortDateString();
+            summary.NextStartDate = DateTime.Today.AddDays(1).ToShortDateString();
+            summary.WarehouseId = "WH0001";
+            summary.WarehouseDetail = 1;
+            StockQuery shop = Rpc.Call<StockQueryList>(summary).Value[0];
+            Assert.Equal(2, shop.ClQty);
+            Assert.Equal(shop.QcQty - 2, shop.QmQty);
         }
     }
 }
