@@ -25,6 +25,9 @@ namespace GARTEDOR.AppServer
             if (!tables.ContainsKey("StoIoDetailDO"))
                 tables["StoIoDetailDO"] = new DoTable("sto_io_detail", "d",
                     "goods", "pub_goods", "goods.goods_id = d.goods_id");
+            tables["SafetyStockDO"] = new DoTable("safety_stock", "s",
+                "g", "pub_goods", "g.goods_id = s.goods_id",
+                "w", "pub_warehouse", "w.warehouse_id = s.warehouse_id");
             tables["StoCheckDO"] = new DoTable("sto_check", "m",
                 "w", "pub_warehouse", "w.warehouse_id = m.warehouse_id",
                 "checker", "pub_employee", "checker.emp_id = m.emp_id");
@@ -81,6 +84,22 @@ namespace GARTEDOR.AppServer
             if (sq != null && sq.ActionMode == StockQueryRequest.ActionType.QueryByDay)
             {
                 result = Summary(sq);
+                return true;
+            }
+            SafetyStockRequest safety = request as SafetyStockRequest;
+            if (safety != null && (safety.Action == Actions.Insert || safety.Action == Actions.Update || safety.Action == Actions.Delete))
+            {
+                // 安全库存按 safety_id 存（seed.Stock.sql 重建的表），每仓库每商品一行
+                db.Forget("safety_stock");
+                if (safety.Action == Actions.Delete)
+                    result = db.Execute("delete from safety_stock where safety_id = @a0", safety.PkId) > 0;
+                else
+                {
+                    safety.Safety.Version = DateTime.Now;
+                    if (db.Scalar("select 1 from safety_stock where safety_id = @a0", safety.Safety.SafetyId) == null) db.Insert("safety_stock", safety.Safety, null);
+                    else db.Update("safety_stock", safety.Safety, "safety_id");
+                    result = true;
+                }
                 return true;
             }
             StockBizDetailRequest biz = request as StockBizDetailRequest;

@@ -28,6 +28,11 @@ INSERT INTO bill_type (type_id, type_name, module) VALUES ('CP', '盘盈盘亏�
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'ADM.' || m.column1 || '.' || a.column1, 'administrator', m.column1, a.column1
 FROM (VALUES ('库存管理.仓库盘点'), ('库存管理.仓库盘点单'), ('库存管理.仓库局部盘点单'), ('库存管理.仓库业务统计'),
-  ('库存管理.仓库采购业务明细表'), ('库存管理.仓库销售业务明细表'), ('库存管理.序列号业务明细表')) m,
+  ('库存管理.仓库采购业务明细表'), ('库存管理.仓库销售业务明细表'), ('库存管理.序列号业务明细表'), ('库存管理.安全库存'), ('库存管理.库存安全设定')) m,
   (VALUES ('运行'), ('查询'), ('ESC:重置'), ('新增'), ('修改'), ('审核'), ('浏览'), ('增行'), ('删行'), ('导入'), ('保存'), ('打印'),
-    ('打印盘点表格'), ('关闭'), ('常用'), ('收藏'), ('问题'), ('导出XLS'), ('导出CSV'), ('保存布局'), ('恢复布局')) a;
+    ('打印盘点表格'), ('删除'), ('关闭'), ('常用'), ('收藏'), ('问题'), ('导出XLS'), ('导出CSV'), ('保存布局'), ('恢复布局')) a;
+
+-- Safety stock (库存安全设定): one row per warehouse and goods, keyed by safety_id.
+DROP TABLE IF EXISTS safety_stock;
+CREATE TABLE safety_stock (safety_id varchar(36) NOT NULL PRIMARY KEY, goods_id varchar(36), warehouse_id varchar(36), min_qty numeric,
+  max_qty numeric, qty numeric, remark varchar(255), version datetime);

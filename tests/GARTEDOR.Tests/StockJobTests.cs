@@ -146,5 +146,25 @@ namespace GARTEDOR.Tests
             Assert.Equal(2, shop.ClQty);
             Assert.Equal(shop.QcQty - 2, shop.QmQty);
         }
+            // 库存安全设定: the same goods has its own limits in each warehouse
+        [Fact]
+        public void SafetyStockIsKeptPerWarehouse()
+        {
+            foreach (string warehouseId in new[] { "WH0001", "WH0002" })
+            {
+                SafetyStockRequest request = new SafetyStockRequest();
+                request.Action = Actions.Insert;
+                request.Safety = new SafetyStock();
+                request.Safety.SafetyId = Guid.NewGuid().ToString("N");
+                request.Safety.WarehouseId = warehouseId;
+                request.Safety.GoodsId = "G0003";
+                request.Safety.MinQty = warehouseId == "WH0001" ? 3 : 4;
+                request.Safety.MaxQty = 20;
+                Assert.True(Rpc.Call<bool>(request).Value);
+            }
+            SafetyStockList list = SafetyStockProxy.SelectWith("s.goods_id = 'G0003'", "w.warehouse_no");
+            Assert.Equal(new[] { "一号店", "二号店" }, new[] { list[0].WarehouseNameOfW, list[1].WarehouseNameOfW });
+            Assert.Equal(4, list[1].MinQty);
+        }
     }
 }
