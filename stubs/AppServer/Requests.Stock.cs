@@ -205,6 +205,7 @@ namespace GARTEDOR.AppServer
                 line.SizeValue = d.SizeValue;
                 line.Qty = diff;
                 line.Price = Convert.ToDouble(s["price"]);
+                line.Amount = diff * line.Price;
                 line.SeqId = pl.DetailList.Count + 1;
                 pl.DetailList.Add(line);
                 store.AddStock(session.ComId, bill.WarehouseId, line.GoodsId, line.Color, line.SizeValue, diff, line.Price);

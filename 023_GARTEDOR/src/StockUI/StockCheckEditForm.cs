@@ -26,6 +26,10 @@ namespace GARTEDOR.StockUI
         /// </summary>
         protected StoCheckVO vo = new StoCheckVO();
         protected FormParam param;
+        /// <summary>
+        /// 新建的盘点单（保存后加到列表）
+        /// </summary>
+        private bool isNew;
         private WarehouseButtonEdit txtWarehouseNo;
         private TextEditEx txtBillNo;
         private TextEditEx txtWarehouseName;
@@ -60,9 +64,9 @@ namespace GARTEDOR.StockUI
             ResetCurrentItem(MasterSource);
         }
 
-        #region 打开单据
+        #region 打开单据（局部盘点窗体也经这些动作打开，故为 protected）
 
-        private void Add()
+        protected void Add()
         {
             ShowAdd();
         }
@@ -84,25 +88,26 @@ namespace GARTEDOR.StockUI
             check.CheckType = "WC";
             vo.MasterBill = check;
             vo.DetailList = new StoCheckDetailList();
+            isNew = true;
             Bind();
             SetEditState();
         }
 
-        private void Modify(StoCheck obj)
+        protected void Modify(StoCheck obj)
         {
             Load(obj);
             SetEditState();
             txtWarehouseNo.Properties.ReadOnly = true;
         }
 
-        private void Audit(StoCheck obj)
+        protected void Audit(StoCheck obj)
         {
             Load(obj);
             SetViewState();
             Toolbar.EnableButton("Audit");
         }
 
-        private void View(StoCheck obj)
+        protected void View(StoCheck obj)
         {
             Load(obj);
             SetViewState();
@@ -188,7 +193,7 @@ namespace GARTEDOR.StockUI
             vo.MasterBill.IsModified = false;
             vo.DetailList.IsModified = false;
             SetViewState();
-            LoadForm(typeof(StockCheckListForm), "RefreshData", vo.MasterBill);
+            LoadForm(typeof(StockCheckListForm), isNew ? "RefreshNewData" : "RefreshData", vo.MasterBill);
             Close();
         }
 

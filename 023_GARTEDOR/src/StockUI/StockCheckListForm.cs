@@ -8,7 +8,7 @@ using GARTEDOR.RPC.PROXY;
 namespace GARTEDOR.StockUI
 {
     /// <summary>
-    /// 仓库盘点：查询盘点单；新增在盘点单生成窗体中完成，录入实盘数、审核、浏览在盘点单编辑窗体中完成。
+    /// 仓库盘点：查询盘点单；新增在盘点单生成窗体中完成，局部盘点在局部盘点窗体中逐行录入，录入实盘数、审核、浏览在盘点单编辑窗体中完成。
     /// </summary>
     [ModuleInfo(ModuleName = "库存管理.仓库盘点", IsShowInMenu = true, Sequence = 9, Image = "仓库盘点")]
     [ToolbarSequence(Actions = "查询,ESC:重置,|,新增")]
@@ -29,6 +29,12 @@ namespace GARTEDOR.StockUI
         private void Add()
         {
             this.LoadForm(typeof(StockCheckCreate), "Add", null);
+        }
+
+        [MethodProperty(MethodName = "局部盘点", Sequence = 3.5d)]
+        private void AddPart()
+        {
+            this.LoadForm(typeof(StockPartCheckEditForm), "Add", null);
         }
 
         [MethodProperty(MethodName = "修改", Sequence = 4d)]
