@@ -74,16 +74,16 @@ namespace GARTEDOR.AppServer
                 if (result != null) ((Stock)result).SupplyQty = ((Stock)result).Qty - ((Stock)result).OutRouteQty;
                 return true;
             }
+            if (sq != null && sq.ActionMode == StockQueryRequest.ActionType.QueryByDay)
+            {
+                result = Summary(sq);
+                return true;
+            }
             // 调出单的发货人：一个部门的员工
             EmployeeSelectRequest emp = request as EmployeeSelectRequest;
             if (emp != null)
             {
                 result = proxy.Select("EmployeeDO", "e.dept_id = @a0", emp.DeptID);
-                return true;
-            }
-            if (sq != null && sq.ActionMode == StockQueryRequest.ActionType.QueryByDay)
-            {
-                result = Summary(sq);
                 return true;
             }
             SafetyStockRequest safety = request as SafetyStockRequest;
