@@ -1,0 +1,170 @@
+using System;
+using System.Windows.Forms;
+using GARTEDOR.BLL;
+using GARTEDOR.CommonData;
+using GARTEDOR.MOD;
+using GARTEDOR.RPC;
+using GARTEDOR.RPC.PROXY;
+using Xunit;
+
+namespace GARTEDOR.Tests
+{
+    /// <summary>
+    /// 库存管理 (023 StockUI) against the in-process stand-in: moves and counts change the one set of stock figures.
+    /// </summary>
+    public class StockJobTests : IClassFixture<AppServerFixture>, IDisposable
+    {
+        private readonly Timer closer = new Timer();
+
+        public StockJobTests(AppServerFixture fixture)
+        {
+            fixture.Login("admin", "123");
+            // the handlers' errors are message boxes: close them as they open
+            closer.Interval = 200;
+            closer.Tick += delegate
+            {
+                Form[] open = new Form[Application.OpenForms.Count];
+                ((System.Collections.ICollection)Application.OpenForms).CopyTo(open, 0);
+                foreach (Form f in open)
+                    if (f.Modal) f.Close();
+            };
+            closer.Start();
+        }
+
+        public void Dispose()
+        {
+            closer.Dispose();
+        }
+
+        private static double Qty(string warehouseId, string goodsId)
+        {
+            double qty = 0;
+            foreach (Stock s in StockProxy.Select("s.warehouse_id = '" + warehouseId + "' and s.goods_id = '" + goodsId + "'")) qty += s.Qty;
+            return qty;
+        }
+
+        private static StoIoVO MoveOut(string from, string to, params object[] goodsQty)
+        {
+            StoIoVO vo = new StoIoVO();
+            vo.IoTypeFlag = "MO";
+            vo.IoMode = -1;
+            vo.BillDate = DateTime.Today;
+            vo.WarehouseId = from;
+            vo.InWarehouseId = to;
+            for (int i = 0; i < goodsQty.Length; i += 2)
+            {
+                StoIoDetail d = new StoIoDetail();
+                d.GoodsId = (string)goodsQty[i];
+                d.Qty = (double)goodsQty[i + 1];
+                vo.DetailList.Add(d);
+            }
+            StoIo bill;
+            Assert.True(StoIoHandler.Insert(vo, out bill));
+            return StoIoHandler.Get(bill.BillId);
+        }
+
+        // 调出单: two goods moved out of the central warehouse leave it when audited; the move in the audit makes
+        // for the shop puts them there when the shop audits it.
+        [Fact]
+        public void MoveOutAndInChangeBothWarehouses()
+        {
+            double out2 = Qty("WH0000", "G0002"), out3 = Qty("WH0000", "G0003"), in2 = Qty("WH0002", "G0002");
+            StoIoVO mo = MoveOut("WH0000", "WH0002", "G0002", 2d, "G0003", 3d);
+            Assert.Equal(5, mo.Qty);
+
+            Assert.True(StoIoHandler.Audit(mo));
+            Assert.Equal(out2 - 2, Qty("WH0000", "G0002"));
+            Assert.Equal(out3 - 3, Qty("WH0000", "G0003"));
+            Assert.Equal(in2, Qty("WH0002", "G0002"));
+
+            StoIoVO mi = StoIoHandler.Get(StoIoHandler.GetOnlyMaster(mo.BillId).InBillId);
+            Assert.Equal("MI", mi.IoTypeFlag);
+            Assert.Equal("WH0002", mi.WarehouseId);
+            Assert.True(StoIoHandler.Audit(mi));
+            Assert.Equal(in2 + 2, Qty("WH0002", "G0002"));
+
+            // once received, the move out can no longer be taken back
+            Assert.False(StoIoHandler.UnAudit(mo));
+            Assert.Equal(out2 - 2, Qty("WH0000", "G0002"));
+
+            // 仓库业务明细表: the move out's lines leave the central warehouse, the move in's enter the shop
+            StockBizDetailRequest request = new StockBizDetailRequest();
+            request.ActionMode = StockBizDetailRequest.ActionType.Query;
+            request.StartDate = DateTime.Today.ToString("yyyy-MM-dd");
+            request.EndDate = request.StartDate;
+            request.GoodsNo = "A002";
+            StockBizDetailList lines = Rpc.Call<StockBizDetailList>(request).Value;
+            Assert.Contains(lines, l => l.BillNo == mo.BillNo && l.OutQty == 2 && l.InQty == 0);
+            Assert.Contains(lines, l => l.BillNo == mi.BillNo && l.InQty == 2 && l.WarehouseName == "二号店");
+        }
+            // 仓库盘点: a full count of a shop lists its stock; with one goods counted two short, the audit makes a
+        // gain/loss bill and the stock then equals the count.
+        [Fact]
+        public void CountAuditBringsStockToCountedFigures()
+        {
+            StoCheck check = new StoCheck();
+            check.BillDate = DateTime.Today;
+            check.WarehouseId = "WH0001";
+            check.EmpId = "administrator";
+            check.IsPart = "N";
+            check.BillStateFlag = "NA";
+            StoCheckRequest create = new StoCheckRequest();
+            create.ActionMode = StoCheckRequest.ActionType.Create;
+            create.VO.MasterBill = check;
+            Exception ex;
+            Assert.True(create.Save(out ex));
+            string msg;
+            Assert.True(StockCheckManager.IsStockChecking("WH0001", out msg));
+
+            StoCheck saved = StoCheckProxy.SelectWith("m.warehouse_id = 'WH0001'")[0];
+            StoCheckVO vo = new StoCheckRequest().GetBill(saved.BillId, saved.Version);
+            Assert.Equal(3, vo.DetailList.Count);
+            foreach (StoCheckDetail d in vo.DetailList)
+                d.CheckQty = d.GoodsNoOfG == "A002" ? d.StockQty - 2 : d.StockQty;
+            double a002 = Qty("WH0001", "G0002"), b001 = Qty("WH0001", "G0003");
+            StoCheckRequest update = new StoCheckRequest();
+            update.ActionMode = StoCheckRequest.ActionType.Update;
+            update.VO = vo;
+            Assert.True(update.Save(out ex));
+
+            Assert.True(new StoCheckRequest().Audit(saved.BillId, saved.Version, null, out msg), msg);
+            Assert.Equal(a002 - 2, Qty("WH0001", "G0002"));
+            Assert.Equal(b001, Qty("WH0001", "G0003"));
+            StoIo gainLoss = StoIoProxy.SelectWith("i.io_type_flag = 'CP' and i.ref_bill_id = '" + saved.BillId + "'")[0];
+            Assert.Contains(gainLoss.BillNo, msg);
+            Assert.Equal(-2, gainLoss.Qty);
+            Assert.False(StockCheckManager.IsStockChecking("WH0001", out msg));
+
+            // 仓库业务量汇总: the shop's loss of two between its opening and closing figures
+            StockQueryRequest summary = new StockQueryRequest();
+            summary.ActionMode = StockQueryRequest.ActionType.QueryByDay;
+            summary.StartDate = DateTime.Today.ToShortDateString();
+            summary.NextStartDate = DateTime.Today.AddDays(1).ToShortDateString();
+            summary.WarehouseId = "WH0001";
+            summary.WarehouseDetail = 1;
+            StockQuery shop = Rpc.Call<StockQueryList>(summary).Value[0];
+            Assert.Equal(2, shop.ClQty);
+            Assert.Equal(shop.QcQty - 2, shop.QmQty);
+        }
+            // 库存安全设定: the same goods has its own limits in each warehouse
+        [Fact]
+        public void SafetyStockIsKeptPerWarehouse()
+        {
+            foreach (string warehouseId in new[] { "WH0001", "WH0002" })
+            {
+                SafetyStockRequest request = new SafetyStockRequest();
+                request.Action = Actions.Insert;
+                request.Safety = new SafetyStock();
+                request.Safety.SafetyId = Guid.NewGuid().ToString("N");
+                request.Safety.WarehouseId = warehouseId;
+                request.Safety.GoodsId = "G0003";
+                request.Safety.MinQty = warehouseId == "WH0001" ? 3 : 4;
+                request.Safety.MaxQty = 20;
+                Assert.True(Rpc.Call<bool>(request).Value);
+            }
+            SafetyStockList list = SafetyStockProxy.SelectWith("s.goods_id = 'G0003'", "w.warehouse_no");
+            Assert.Equal(new[] { "一号店", "二号店" }, new[] { list[0].WarehouseNameOfW, list[1].WarehouseNameOfW });
+            Assert.Equal(4, list[1].MinQty);
+        }
+    }
+}
