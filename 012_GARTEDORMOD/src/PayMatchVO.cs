@@ -5,6 +5,10 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.PayMatchVO")]
     public class PayMatchVO : IEditableObject, INotifyPropertyChanged
     {
+        private PurPayMatch purPayMatch;
+        private PurPayMatchDetailList detailList;
+        private PaymatchDetail2List detailList2;
+        private PaymentList paymentList;
         [NonSerialized]
         private PayMatchVO bak;
         [NonSerialized]
@@ -25,13 +29,69 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit
+            BeginEdit,CancelEdit,EndEdit,FldPurPayMatch,FldDetailList,FldDetailList2,FldPaymentList
         }
 
         public event ChangedHandler Changed;
         public event PropertyChangedEventHandler PropertyChanged;
 
         #region Properties
+
+        public PurPayMatch PurPayMatch
+        {
+            get { return purPayMatch; }
+            set
+            {
+                PurPayMatch v = value;
+                if (!object.Equals(purPayMatch, v))
+                {
+                    purPayMatch = v;
+                    OnChange(EventFlag.FldPurPayMatch);
+                }
+            }
+        }
+
+        public PurPayMatchDetailList DetailList
+        {
+            get { return detailList; }
+            set
+            {
+                PurPayMatchDetailList v = value;
+                if (!object.Equals(detailList, v))
+                {
+                    detailList = v;
+                    OnChange(EventFlag.FldDetailList);
+                }
+            }
+        }
+
+        public PaymatchDetail2List DetailList2
+        {
+            get { return detailList2; }
+            set
+            {
+                PaymatchDetail2List v = value;
+                if (!object.Equals(detailList2, v))
+                {
+                    detailList2 = v;
+                    OnChange(EventFlag.FldDetailList2);
+                }
+            }
+        }
+
+        public PaymentList PaymentList
+        {
+            get { return paymentList; }
+            set
+            {
+                PaymentList v = value;
+                if (!object.Equals(paymentList, v))
+                {
+                    paymentList = v;
+                    OnChange(EventFlag.FldPaymentList);
+                }
+            }
+        }
 
         #endregion Properties
 
@@ -45,6 +105,10 @@ namespace GARTEDOR.MOD
         }
         public void Copy(PayMatchVO src)
         {
+            purPayMatch = src.purPayMatch;
+            detailList = src.detailList;
+            detailList2 = src.detailList2;
+            paymentList = src.paymentList;
         }
 
         void IEditableObject.BeginEdit()

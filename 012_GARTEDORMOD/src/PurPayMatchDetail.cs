@@ -6,7 +6,16 @@ namespace GARTEDOR.MOD
     public class PurPayMatchDetail : IEditableObject, INotifyPropertyChanged
     {
         private string billId;
-        private string detaileId;
+        private string detailId;
+        private string bizBillNo;
+        private string bizTypeFlag;
+        private string ioTypeNameOfI;
+        private double bizAmount;
+        private DateTime lastPayDate;
+        private double matchAmount;
+        private double currentPayableAmount;
+        private double currentPaymentAmount;
+        private string remark;
         private DateTime version;
         [NonSerialized]
         private PurPayMatchDetail bak;
@@ -28,7 +37,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldBillId,FldDetaileId,FldVersion
+            BeginEdit,CancelEdit,EndEdit,FldBillId,FldDetailId,FldBizBillNo,FldBizTypeFlag,FldIoTypeNameOfI,FldBizAmount,FldLastPayDate,FldMatchAmount,FldCurrentPayableAmount,FldCurrentPaymentAmount,FldRemark,FldVersion
         }
 
         public event ChangedHandler Changed;
@@ -50,16 +59,142 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public string DetaileId
+        public string DetailId
         {
-            get { return detaileId; }
+            get { return detailId; }
             set
             {
                 string v = value == null ? null : value.Trim();
-                if (!object.Equals(detaileId, v))
+                if (!object.Equals(detailId, v))
                 {
-                    detaileId = v;
-                    OnChange(EventFlag.FldDetaileId);
+                    detailId = v;
+                    OnChange(EventFlag.FldDetailId);
+                }
+            }
+        }
+
+        public string BizBillNo
+        {
+            get { return bizBillNo; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(bizBillNo, v))
+                {
+                    bizBillNo = v;
+                    OnChange(EventFlag.FldBizBillNo);
+                }
+            }
+        }
+
+        public string BizTypeFlag
+        {
+            get { return bizTypeFlag; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(bizTypeFlag, v))
+                {
+                    bizTypeFlag = v;
+                    OnChange(EventFlag.FldBizTypeFlag);
+                }
+            }
+        }
+
+        public string IoTypeNameOfI
+        {
+            get { return ioTypeNameOfI; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(ioTypeNameOfI, v))
+                {
+                    ioTypeNameOfI = v;
+                    OnChange(EventFlag.FldIoTypeNameOfI);
+                }
+            }
+        }
+
+        public double BizAmount
+        {
+            get { return bizAmount; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(bizAmount, v))
+                {
+                    bizAmount = v;
+                    OnChange(EventFlag.FldBizAmount);
+                }
+            }
+        }
+
+        public DateTime LastPayDate
+        {
+            get { return lastPayDate; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(lastPayDate, v))
+                {
+                    lastPayDate = v;
+                    OnChange(EventFlag.FldLastPayDate);
+                }
+            }
+        }
+
+        public double MatchAmount
+        {
+            get { return matchAmount; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(matchAmount, v))
+                {
+                    matchAmount = v;
+                    OnChange(EventFlag.FldMatchAmount);
+                }
+            }
+        }
+
+        public double CurrentPayableAmount
+        {
+            get { return currentPayableAmount; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(currentPayableAmount, v))
+                {
+                    currentPayableAmount = v;
+                    OnChange(EventFlag.FldCurrentPayableAmount);
+                }
+            }
+        }
+
+        public double CurrentPaymentAmount
+        {
+            get { return currentPaymentAmount; }
+            set
+            {
+                double v = value;
+                if (!object.Equals(currentPaymentAmount, v))
+                {
+                    currentPaymentAmount = v;
+                    OnChange(EventFlag.FldCurrentPaymentAmount);
+                }
+            }
+        }
+
+        public string Remark
+        {
+            get { return remark; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(remark, v))
+                {
+                    remark = v;
+                    OnChange(EventFlag.FldRemark);
                 }
             }
         }
@@ -91,7 +226,16 @@ namespace GARTEDOR.MOD
         public void Copy(PurPayMatchDetail src)
         {
             billId = src.billId;
-            detaileId = src.detaileId;
+            detailId = src.detailId;
+            bizBillNo = src.bizBillNo;
+            bizTypeFlag = src.bizTypeFlag;
+            ioTypeNameOfI = src.ioTypeNameOfI;
+            bizAmount = src.bizAmount;
+            lastPayDate = src.lastPayDate;
+            matchAmount = src.matchAmount;
+            currentPayableAmount = src.currentPayableAmount;
+            currentPaymentAmount = src.currentPaymentAmount;
+            remark = src.remark;
             version = src.version;
         }
 
@@ -138,27 +282,6 @@ namespace GARTEDOR.MOD
                 Changed(this, flag);
         }
         #endregion Methods
-
-        #region object override
-        public override bool Equals(object o)
-        {
-            if (o == null)
-                return false;
-            if (!(o is PurPayMatchDetail))
-                return false;
-            PurPayMatchDetail b = o as PurPayMatchDetail;
-            return object.Equals(billId, b.billId)
-                && object.Equals(detaileId, b.detaileId)
-                && object.Equals(version, b.version)
-                ;
-        }
-        public override int GetHashCode()
-        {
-            if (detaileId == null)
-                return 0;
-            return detaileId.GetHashCode();
-        }
-        #endregion object override
 
     }
 }

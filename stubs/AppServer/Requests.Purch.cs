@@ -1,5 +1,10 @@
 // Stand-in for the application server (stubs/AppServer): the requests of purchasing and payables (016 PurchUI, 017's payables report).
+// A goods receipt (PI) raises the warehouse's stock when audited and makes the supplier's payable; a purchase return (PR)
+// lowers both; un-auditing takes them back. A settlement (PurPayMatch) pays payables from the supplier's payments when audited.
+using System;
+using System.Collections;
 using System.Collections.Generic;
+using GARTEDOR.MOD;
 using GARTEDOR.RPC;
 
 namespace GARTEDOR.AppServer
@@ -11,6 +16,24 @@ namespace GARTEDOR.AppServer
         /// </summary>
         private static void PurchTables(Dictionary<string, DoTable> tables)
         {
+            string[] stoIoJoins = { "supplier", "pub_supplier", "supplier.supplier_id = i.supplier_id",
+                "warehouse", "pub_warehouse", "warehouse.warehouse_id = i.warehouse_id",
+                "emp", "pub_employee", "emp.emp_id = i.emp_id" };
+            tables["StoIoDO"] = new DoTable("sto_io", "i", stoIoJoins);
+            tables["PurchInDO"] = new DoTable("sto_io", "i", stoIoJoins);
+            tables["StoIoDetailDO"] = new DoTable("sto_io_detail", "d",
+                "goods", "pub_goods", "goods.goods_id = d.goods_id",
+                "master", "sto_io", "master.bill_id = d.bill_id");
+            tables["PayableDO"] = new DoTable("payable", "p",
+                "s", "pub_supplier", "s.supplier_id = p.supplier_id",
+                "i", "sto_io", "i.bill_id = p.bill_id",
+                "a", "account_bill_type", "a.biz_bill_type_flag = p.biz_bill_type_flag");
+            tables["PaymentDO"] = new DoTable("payment", "p",
+                "s", "pub_supplier", "s.supplier_id = p.supplier_id",
+                "pt", "bill_payment_type", "pt.bill_type_flag = p.bill_type_flag",
+                "t", "payment_type", "t.payment_type_flag = p.payment_type_flag");
+            tables["PurPayMatchDO"] = new DoTable("pur_pay_match", "p",
+                "ps", "pub_supplier", "ps.supplier_id = p.supplier_id");
         }
     }
 
@@ -22,7 +45,375 @@ namespace GARTEDOR.AppServer
         private bool HandlePurch(Request request, Session session, out object result)
         {
             result = null;
+            if (request is StoIoRequest) return PurchStoIo((StoIoRequest)request, session, out result);
+            StoIoQueryRequest q = request as StoIoQueryRequest;
+            if (q != null && (q.Action == StoIoQueryRequest.ActionType.QueryPurchIn || q.IoTypeFlag == "PI" || q.IoTypeFlag == "PR"))
+            {
+                result = QueryStoIo(q, q.Action == StoIoQueryRequest.ActionType.QueryPurchIn ? typeof(PurchIn) : typeof(StoIo));
+                return true;
+            }
+            if (request is PayableQueryRequest)
+            {
+                PayableQueryRequest pq = (PayableQueryRequest)request;
+                if (pq.ActionMode == PayableQueryRequest.ActionType.GetStateList)
+                    result = store.List(typeof(PayableState), null, "state_flag", 0, 0);
+                else
+                    result = proxy.Select("PayableDO", Where("p.state_flag", pq.SupplierId, pq.StateFlag, pq.StrCC, pq.BillDate1, pq.BillDate2, "p.esta_date")
+                        + (string.IsNullOrEmpty(pq.PayableNo) ? "" : " and p.payable_no like '%' || @a5 || '%'")
+                        + (string.IsNullOrEmpty(pq.BillBizTypeFlag) ? "" : " and p.biz_bill_type_flag = @a6") + " order by p.payable_no",
+                        pq.SupplierId, pq.StateFlag, pq.StrCC, pq.BillDate1, pq.BillDate2, pq.PayableNo, pq.BillBizTypeFlag);
+                return true;
+            }
+            if (request is PayableRequest)
+            {
+                PayableRequest pr = (PayableRequest)request;
+                if (pr.ActionMode == PayableRequest.ActionType.Query)
+                    result = store.LoadBy(typeof(AccountBillType), "biz_bill_type_flag", "HA");
+                else if (pr.ActionMode == PayableRequest.ActionType.Save)
+                    result = proxy.First("PayableDO", "p.payable_id = @a0", SavePayable(pr.Payable, session));
+                return result != null || pr.ActionMode == PayableRequest.ActionType.Save;
+            }
+            if (request is PayableAlterQueryRequest)
+            {
+                PayableAlterQueryRequest a = (PayableAlterQueryRequest)request;
+                result = a.ActionMode == PayableAlterQueryRequest.ActionType.GetBillTypeList
+                    ? store.List(typeof(AccountBillType), null, "biz_bill_type_flag", 0, 0) : PayableAlter(a);
+                return true;
+            }
+            if (request is PaymentRequest)
+            {
+                PaymentRequest pr = (PaymentRequest)request;
+                if (pr.ActionMode == PaymentRequest.ActionType.GetBillTypeListAndPaymentTypeList)
+                {
+                    DataPack pack = new DataPack();
+                    pack["BILL_TYPE_LIST"] = store.List(typeof(BillPaymentType), null, "bill_type_flag", 0, 0);
+                    pack["PAYMENT_TYPE_LIST"] = store.List(typeof(PaymentType), null, "payment_type_flag", 0, 0);
+                    result = pack;
+                }
+                else if (pr.ActionMode == PaymentRequest.ActionType.Save)
+                {
+                    Payment p = pr.Payment;
+                    if (string.IsNullOrEmpty(p.PaymentNo)) p.PaymentNo = store.NextNo("Payment", session.ComId, p.BillDate == default(DateTime) ? DateTime.Today : p.BillDate);
+                    if (p.UnUseAmount == 0 && p.MatchedAmount == 0) p.UnUseAmount = p.PaymentAmount;
+                    result = proxy.First("PaymentDO", "p.payment_id = @a0", store.Save(p, session.EmpId));
+                }
+                else
+                {
+                    result = proxy.First("PaymentDO", "p.payment_id = @a0", pr.PkId);
+                }
+                return true;
+            }
+            if (request is PaymentQueryRequest)
+            {
+                PaymentQueryRequest pq = (PaymentQueryRequest)request;
+                if (pq.QueryAction == PaymentQueryRequest.ActionMode.GetByPaymentIds)
+                {
+                    // 供应商已审核、尚有未用金额的预付款，及本结算单已用的那些
+                    PaymentList list = (PaymentList)proxy.Select("PaymentDO", "p.supplier_id = @a0 and p.bill_state_flag = 'OP'"
+                        + " and p.payment_amount - coalesce(p.matched_amount, 0) <> 0 order by p.payment_no", pq.SupplierId);
+                    foreach (string id in pq.PaymentIdList)
+                        if (!System.Linq.Enumerable.Any(list, o => o.PaymentId == id)) list.AddRange((PaymentList)proxy.Select("PaymentDO", "p.payment_id = @a0", id));
+                    result = list;
+                }
+                else
+                {
+                    // 供应商可用的预付款：已审核、尚有未用金额
+                    result = proxy.Select("PaymentDO", Where("p.bill_state_flag", pq.SupplierId, pq.BillStateFlag, pq.StrCC, pq.Date1, pq.Date2, "p.bill_date")
+                        + (string.IsNullOrEmpty(pq.PaymentNo) ? "" : " and p.payment_no like '%' || @a5 || '%'")
+                        + (pq.QueryAction == PaymentQueryRequest.ActionMode.PaymentQuery ? " and p.bill_state_flag = 'OP' and p.payment_amount - coalesce(p.matched_amount, 0) <> 0" : "")
+                        + " order by p.payment_no", pq.SupplierId, pq.BillStateFlag, pq.StrCC, pq.Date1, pq.Date2, pq.PaymentNo);
+                }
+                return true;
+            }
+            if (request is PayMatchRequest) return PayMatch((PayMatchRequest)request, session, out result);
+            SupplierRequest sr = request as SupplierRequest;
+            if (sr != null && sr.ActionMode == SupplierRequest.ActionType.GetByNo)
+            {
+                // 单据上输入供应商编号
+                Supplier s = (Supplier)proxy.First("SupplierDO", "s.supplier_no = @a0", sr.PkId);
+                result = s == null ? null : new SupplierVO { Master = s };
+                return true;
+            }
             return false;
         }
+
+        /// <summary>
+        /// 应付、预付款的查询条件：供应商、状态、不含作废（strCC）、日期范围（参数 @a0..@a4）
+        /// </summary>
+        private static string Where(string stateColumn, string supplierId, string state, string strCC, DateTime date1, DateTime date2, string dateColumn)
+        {
+            string where = "1 = 1";
+            if (!string.IsNullOrEmpty(supplierId)) where += " and p.supplier_id = @a0";
+            if (!string.IsNullOrEmpty(state)) where += " and " + stateColumn + " = @a1";
+            if (!string.IsNullOrEmpty(strCC)) where += " and coalesce(" + stateColumn + ", '') <> @a2";
+            if (date1 != default(DateTime)) where += " and " + dateColumn + " >= @a3";
+            if (date2 != default(DateTime)) where += " and " + dateColumn + " < date(@a4, '+1 day')";
+            return where;
+        }
+
+        #region 入库验收单、采购退货单
+
+        /// <summary>
+        /// 采购的出入库单（PI 入库验收，PR 采购退货）；别的出入库类型交给其他部分
+        /// </summary>
+        private bool PurchStoIo(StoIoRequest r, Session session, out object result)
+        {
+            result = null;
+            StoIo carried = r.VO != null ? r.VO.StoIo : r.StoIo;
+            StoIo bill = carried ?? (string.IsNullOrEmpty(r.PkId) ? null : (StoIo)store.Load(typeof(StoIo), r.PkId));
+            string io = bill == null ? null : bill.IoTypeFlag;
+            if (io != "PI" && io != "PR") return false;
+            string id = carried != null ? carried.BillId : r.PkId;
+            StoIo saved = string.IsNullOrEmpty(id) ? null : (StoIo)store.Load(typeof(StoIo), id);
+            string state = saved == null ? null : saved.BillStateFlag;
+            switch (r.ActionMode)
+            {
+                case StoIoRequest.ActionType.Insert:
+                case StoIoRequest.ActionType.Update:
+                    if (state != null && state != "NA") throw new ApplicationException("单据已审核或作废，不能修改。");
+                    if (string.IsNullOrEmpty(carried.CompanyId)) carried.CompanyId = session.ComId;
+                    id = store.Save(r.VO != null ? (object)r.VO : carried, session.EmpId);
+                    result = r.ActionMode == StoIoRequest.ActionType.Insert ? store.Load(typeof(StoIoVO), id) : store.Load(typeof(StoIo), id);
+                    return true;
+                case StoIoRequest.ActionType.Audit:
+                    if (state != "NA") throw new ApplicationException("只有未审核的单据才能审核。");
+                    PostStock(id, 1);
+                    store.SetState(typeof(StoIo), id, "OP", session.EmpId);
+                    if (Convert.ToInt32(db.Scalar("select coalesce(max(imm_account_after_audit), 0) from pub_biz_param_config where company_id = @a0", saved.CompanyId ?? session.ComId)) == 1)
+                        Account(id, session);
+                    result = true;
+                    return true;
+                case StoIoRequest.ActionType.UnAudit:
+                    if (state != "OP") throw new ApplicationException("只有已审核的单据才能弃审。");
+                    if (Convert.ToDouble(db.Scalar("select coalesce(sum(abs(matched_money)), 0) from payable where bill_id = @a0", id)) != 0)
+                        throw new ApplicationException("该单据的应付账款已经结算，不能弃审。");
+                    db.Execute("delete from payable where bill_id = @a0", id);
+                    db.Execute("update sto_io set is_account = 0 where bill_id = @a0", id);
+                    PostStock(id, -1);
+                    store.SetState(typeof(StoIo), id, "NA", session.EmpId);
+                    result = true;
+                    return true;
+                case StoIoRequest.ActionType.Cancel:
+                    if (state != "NA") throw new ApplicationException("只有未审核的单据才能作废。");
+                    result = store.SetState(typeof(StoIo), id, "CC", session.EmpId);
+                    return true;
+                case StoIoRequest.ActionType.Account:
+                    if (state != "OP") throw new ApplicationException("只有已审核的单据才能立账。");
+                    result = Account(id, session);
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 审核（sign 1）或弃审（-1）时改库存：入库验收加、采购退货减
+        /// </summary>
+        private void PostStock(string billId, int sign)
+        {
+            StoIoVO vo = (StoIoVO)store.Load(typeof(StoIoVO), billId);
+            int io = vo.StoIo.IoTypeFlag == "PR" ? -1 : 1;
+            foreach (StoIoDetail d in vo.DetailList)
+                store.AddStock(vo.StoIo.CompanyId, vo.StoIo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, sign * io * d.Qty, d.Price);
+        }
+
+        /// <summary>
+        /// 立账：按单据金额生成供应商的应付账款（采购退货为负数），已立账的不再生成
+        /// </summary>
+        private bool Account(string billId, Session session)
+        {
+            if (Convert.ToInt32(db.Scalar("select count(*) from payable where bill_id = @a0", billId)) > 0) return true;
+            StoIo bill = (StoIo)store.Load(typeof(StoIo), billId);
+            Payable p = new Payable();
+            p.BillId = billId;
+            p.BizBillTypeFlag = bill.IoTypeFlag;
+            p.SupplierId = bill.SupplierId;
+            p.EstaDate = bill.BillDate;
+            p.LastPayDate = bill.LastPayDate == default(DateTime) ? bill.BillDate : bill.LastPayDate;
+            p.EstaMoney = bill.IoTypeFlag == "PR" ? -Math.Abs(bill.Amount) : bill.Amount;
+            p.StateFlag = "OP";
+            p.Remark = bill.BillNo;
+            SavePayable(p, session);
+            db.Execute("update sto_io set is_account = 1 where bill_id = @a0", billId);
+            return true;
+        }
+
+        private string SavePayable(Payable p, Session session)
+        {
+            if (string.IsNullOrEmpty(p.PayableNo)) p.PayableNo = store.NextNo("Payable", session.ComId, p.EstaDate == default(DateTime) ? DateTime.Today : p.EstaDate);
+            p.LeftAmount = p.EstaMoney - p.MatchedMoney;
+            p.CreatedBy = p.CreatedBy ?? session.EmpId;
+            return store.Save(p, session.EmpId);
+        }
+
+        private IList QueryStoIo(StoIoQueryRequest q, Type type)
+        {
+            List<string> conds = new List<string>();
+            List<object> args = new List<object>();
+            System.Action<string, object> add = (cond, value) => { conds.Add(cond.Replace("@a", "@a" + args.Count)); args.Add(value); };
+            if (!string.IsNullOrEmpty(q.IoTypeFlag)) add("i.io_type_flag = @a", q.IoTypeFlag);
+            else add("i.io_type_flag = @a", "PI");
+            if (!string.IsNullOrEmpty(q.BillNo)) add("i.bill_no like '%' || @a || '%'", q.BillNo);
+            if (!string.IsNullOrEmpty(q.WarehouseId)) add("i.warehouse_id = @a", q.WarehouseId);
+            if (!string.IsNullOrEmpty(q.SupplierNo)) add("(supplier.supplier_no = @a or i.supplier_id = @a)", q.SupplierNo);
+            if (!string.IsNullOrEmpty(q.StateFlag)) add("i.bill_state_flag = @a", q.StateFlag);
+            if (!string.IsNullOrEmpty(q.BillDate1)) add("i.bill_date >= @a", q.BillDate1);
+            if (!string.IsNullOrEmpty(q.BillDate2)) add("i.bill_date < date(@a, '+1 day')", q.BillDate2);
+            if (q.IsNotSelectCC) conds.Add("i.bill_state_flag <> 'CC'");
+            string where = string.Join(" and ", conds.ToArray()) + " order by i.bill_no";
+            return proxy.Select(type == typeof(PurchIn) ? "PurchInDO" : "StoIoDO", where, args.ToArray());
+        }
+
+        #endregion
+
+        #region 应付账单跟踪表
+
+        private PayableAlterQueryList PayableAlter(PayableAlterQueryRequest a)
+        {
+            PayableAlterQueryList result = new PayableAlterQueryList();
+            string where = "1 = 1";
+            if (!string.IsNullOrEmpty(a.SupplierId)) where += " and p.supplier_id = @a0";
+            if (!string.IsNullOrEmpty(a.BizBillTypeFlag)) where += " and p.biz_bill_type_flag = @a1";
+            if (!string.IsNullOrEmpty(a.PayableNo)) where += " and p.payable_no like '%' || @a2 || '%'";
+            if (!string.IsNullOrEmpty(a.StoIoBillNo)) where += " and i.bill_no like '%' || @a3 || '%'";
+            if (!string.IsNullOrEmpty(a.Date1)) where += " and p.esta_date >= @a4";
+            if (!string.IsNullOrEmpty(a.Date2)) where += " and p.esta_date < date(@a5, '+1 day')";
+            foreach (Payable p in proxy.Select("PayableDO", where + " order by p.esta_date, p.payable_no",
+                a.SupplierId, a.BizBillTypeFlag, a.PayableNo, a.StoIoBillNo, a.Date1, a.Date2))
+            {
+                double left = p.EstaMoney - p.MatchedMoney;
+                PayableAlterQueryRequest.MatchState state = p.MatchedMoney == 0 ? PayableAlterQueryRequest.MatchState.未结算
+                    : left == 0 ? PayableAlterQueryRequest.MatchState.全部结算 : PayableAlterQueryRequest.MatchState.部分结算;
+                if (a.MatchMode != PayableAlterQueryRequest.MatchState.所有单据 && a.MatchMode != state) continue;
+                int leftDays = (int)(p.LastPayDate.Date - DateTime.Today).TotalDays;
+                if (a.LeftDates > 0 && (left == 0 || leftDays > a.LeftDates)) continue;
+                PayableAlterQuery row = new PayableAlterQuery();
+                row.PayableNo = p.PayableNo;
+                row.StoioBillNo = p.BillNoOfI;
+                row.BizBillTypeName = p.BizBillTypeNameOfA;
+                row.SupplierNo = p.SupplierNoOfS;
+                row.SupplierName = p.SupplierNameOfS;
+                row.EstaDateText = p.EstaDate.ToString("yyyy-MM-dd");
+                row.LastPayDateText = p.LastPayDate.ToString("yyyy-MM-dd");
+                row.LeftDate = leftDays;
+                row.EstaMoney = p.EstaMoney;
+                row.MatchedMoney = p.MatchedMoney;
+                row.UnMatchedMoney = left;
+                row.MatchStateName = state.ToString();
+                row.Remark = p.Remark;
+                result.Add(row);
+            }
+            return result;
+        }
+
+        #endregion
+
+        #region 采购结算单
+
+        private bool PayMatch(PayMatchRequest r, Session session, out object result)
+        {
+            result = null;
+            PurPayMatch m = r.VO == null ? null : r.VO.PurPayMatch;
+            string id = m != null ? m.BillId : r.PayMatchId;
+            PurPayMatch saved = string.IsNullOrEmpty(id) ? null : (PurPayMatch)store.Load(typeof(PurPayMatch), id);
+            string state = saved == null ? null : saved.StatusFlag;
+            switch (r.ActionMode)
+            {
+                case PayMatchRequest.Action.GetPaymentTypes:
+                    result = store.List(typeof(PaymentType), null, "payment_type_flag", 0, 0);
+                    return true;
+                case PayMatchRequest.Action.GetMatchStateList:
+                    result = store.List(typeof(MatchedState), null, "state_flag", 0, 0);
+                    return true;
+                case PayMatchRequest.Action.Query:
+                    string where = "1 = 1";
+                    if (!string.IsNullOrEmpty(r.BillNo)) where += " and p.bill_no like '%' || @a0 || '%'";
+                    if (!string.IsNullOrEmpty(r.SupplierId)) where += " and p.supplier_id = @a1";
+                    if (!string.IsNullOrEmpty(r.StatusFlag)) where += " and p.status_flag = @a2";
+                    if (!string.IsNullOrEmpty(r.strCC)) where += " and p.status_flag <> @a3";
+                    if (!string.IsNullOrEmpty(r.BeginDate)) where += " and p.create_time >= @a4";
+                    if (!string.IsNullOrEmpty(r.EndDate)) where += " and p.create_time < date(@a5, '+1 day')";
+                    result = proxy.Select("PurPayMatchDO", where + " order by p.bill_no", r.BillNo, r.SupplierId, r.StatusFlag, r.strCC, r.BeginDate, r.EndDate);
+                    return true;
+                case PayMatchRequest.Action.GetStoBySupplier:
+                    // 供应商尚未结清的应付账款（已审核），本结算单已用的不算
+                    result = proxy.Select("PayableDO", "p.supplier_id = @a0 and p.state_flag = 'OP' and p.esta_money - coalesce(p.matched_money, 0) <> 0"
+                        + (string.IsNullOrEmpty(r.BeginDate) ? "" : " and p.esta_date >= @a1") + (string.IsNullOrEmpty(r.EndDate) ? "" : " and p.esta_date <= @a2")
+                        + " order by p.esta_date, p.payable_no", r.SupplierId, r.BeginDate, r.EndDate);
+                    return true;
+                case PayMatchRequest.Action.GetPurPayMatchVO:
+                    PayMatchVO vo = new PayMatchVO();
+                    vo.PurPayMatch = (PurPayMatch)proxy.First("PurPayMatchDO", "p.bill_id = @a0", id);
+                    vo.DetailList = (PurPayMatchDetailList)store.List(typeof(PurPayMatchDetail), "bill_id = @a0", "rowid", 0, 0, id);
+                    vo.DetailList2 = (PaymatchDetail2List)store.List(typeof(PaymatchDetail2), "bill_id = @a0", "rowid", 0, 0, id);
+                    result = vo;
+                    return true;
+                case PayMatchRequest.Action.Insert:
+                case PayMatchRequest.Action.Update:
+                    if (state != null && state != "NA") throw new ApplicationException("结算单已审核或作废，不能修改。");
+                    if (string.IsNullOrEmpty(m.BillNo)) m.BillNo = store.NextNo("PurPayMatch", session.ComId, DateTime.Today);
+                    if (string.IsNullOrEmpty(m.StatusFlag)) m.StatusFlag = "NA";
+                    store.Save(m, session.EmpId);
+                    SaveMatchDetails(r.VO, id, session);
+                    break;
+                case PayMatchRequest.Action.Audit:
+                    if (state != "NA") throw new ApplicationException("只有未审核的结算单才能审核。");
+                    ApplyMatch(id, 1);
+                    SetMatchState(id, "OP", session);
+                    break;
+                case PayMatchRequest.Action.UnAudit:
+                    if (state != "OP") throw new ApplicationException("只有已审核的结算单才能弃审。");
+                    ApplyMatch(id, -1);
+                    SetMatchState(id, "NA", session);
+                    break;
+                case PayMatchRequest.Action.Cancel:
+                    if (state != "NA") throw new ApplicationException("只有未审核的结算单才能作废。");
+                    SetMatchState(id, "CC", session);
+                    break;
+                default:
+                    return false;
+            }
+            result = proxy.First("PurPayMatchDO", "p.bill_id = @a0", id);
+            return true;
+        }
+
+        private void SaveMatchDetails(PayMatchVO vo, string id, Session session)
+        {
+            db.Execute("delete from pur_pay_match_detail where bill_id = @a0", id);
+            db.Execute("delete from paymatch_detail2 where bill_id = @a0", id);
+            foreach (IList list in new IList[] { vo.DetailList, vo.DetailList2 })
+            {
+                if (list == null) continue;
+                foreach (object d in list)
+                {
+                    Store.Set(d, "bill_id", id);
+                    store.Save(d, session.EmpId);
+                }
+            }
+        }
+
+        private void SetMatchState(string id, string flag, Session session)
+        {
+            db.Execute("update pur_pay_match set status_flag = @a1, audit_by = @a2, audit_time_text = @a3, version = @a4 where bill_id = @a0",
+                id, flag, flag == "OP" ? session.EmpId : null, flag == "OP" ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : null, DateTime.Now);
+        }
+
+        /// <summary>
+        /// 审核（sign 1）：各应付账款的已结算金额加本次付款，各预付款的已用金额加本次使用；弃审（-1）减回
+        /// </summary>
+        private void ApplyMatch(string id, int sign)
+        {
+            foreach (PurPayMatchDetail d in store.List(typeof(PurPayMatchDetail), "bill_id = @a0", null, 0, 0, id))
+            {
+                db.Execute("update payable set matched_money = coalesce(matched_money, 0) + @a1, left_amount = esta_money - coalesce(matched_money, 0) - @a1,"
+                    + " version = @a2 where payable_no = @a0", d.BizBillNo, sign * d.CurrentPaymentAmount, DateTime.Now);
+            }
+            foreach (PaymatchDetail2 d in store.List(typeof(PaymatchDetail2), "bill_id = @a0", null, 0, 0, id))
+            {
+                db.Execute("update payment set matched_amount = coalesce(matched_amount, 0) + @a1, un_use_amount = payment_amount - coalesce(matched_amount, 0) - @a1,"
+                    + " version = @a2 where payment_id = @a0", d.PaymentId, sign * d.UsedAmount, DateTime.Now);
+            }
+        }
+
+        #endregion
     }
 }

@@ -1,0 +1,20 @@
+-- Stand-in for the application server (stubs/AppServer): the seed rows of purchasing and payables (016 PurchUI, 017's payables report).
+
+-- 应付账单的业务类型、状态，预付款的单据类型、付款方式，结算单状态
+INSERT INTO account_bill_type (row_id, biz_bill_type_flag, biz_bill_type_name) VALUES
+  ('ABT.PI', 'PI', '入库验收单'), ('ABT.PR', 'PR', '采购退货单'), ('ABT.HA', 'HA', '手工立账');
+INSERT INTO payable_state (row_id, state_flag, state_name) VALUES
+  ('PS.NA', 'NA', '未审核'), ('PS.OP', 'OP', '已审核'), ('PS.CC', 'CC', '作废');
+INSERT INTO bill_payment_type (row_id, bill_type_flag, bill_type_name) VALUES ('BPT.AD', 'AD', '预付款');
+INSERT INTO payment_type (row_id, payment_type_flag, payment_type_name) VALUES ('PT.01', '01', '现金'), ('PT.02', '02', '银行转账');
+INSERT INTO matched_state (row_id, state_flag, state_name) VALUES ('MS.NA', 'NA', '未审核'), ('MS.OP', 'OP', '已审核'), ('MS.CC', 'CC', '作废');
+
+-- 管理员运行采购结算单及其编辑界面
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
+SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FROM (VALUES
+  ('采购管理.采购结算单', 'ESC:重置'), ('采购管理.采购结算单', '作废'), ('采购管理.采购结算单', '关闭'), ('采购管理.采购结算单', '审核'),
+  ('采购管理.采购结算单', '导出CSV'), ('采购管理.采购结算单', '导出XLS'), ('采购管理.采购结算单', '常用'), ('采购管理.采购结算单', '弃审'),
+  ('采购管理.采购结算单', '收藏'), ('采购管理.采购结算单', '新增'), ('采购管理.采购结算单', '查询'), ('采购管理.采购结算单', '浏览'),
+  ('采购管理.采购结算单', '运行'), ('采购管理.采购结算单', '问题'),
+  ('采购管理.采购结算单编辑', '作废'), ('采购管理.采购结算单编辑', '保存'), ('采购管理.采购结算单编辑', '全额结算'), ('采购管理.采购结算单编辑', '关闭'),
+  ('采购管理.采购结算单编辑', '审核'), ('采购管理.采购结算单编辑', '弃审'), ('采购管理.采购结算单编辑', '运行'), ('采购管理.采购结算单编辑', '重新结算'));
