@@ -22,8 +22,7 @@ namespace GARTEDOR.AppServer
             tables["StoIoDO"] = new DoTable("sto_io", "i", stoIoJoins);
             tables["PurchInDO"] = new DoTable("sto_io", "i", stoIoJoins);
             tables["StoIoDetailDO"] = new DoTable("sto_io_detail", "d",
-                "goods", "pub_goods", "goods.goods_id = d.goods_id",
-                "master", "sto_io", "master.bill_id = d.bill_id");
+                "goods", "pub_goods", "goods.goods_id = d.goods_id");
             tables["PayableDO"] = new DoTable("payable", "p",
                 "s", "pub_supplier", "s.supplier_id = p.supplier_id",
                 "i", "sto_io", "i.bill_id = p.bill_id",

@@ -1,0 +1,130 @@
+using System;
+using System.Linq;
+using GARTEDOR.BLL;
+using GARTEDOR.MOD;
+using GARTEDOR.RPC;
+using GARTEDOR.RPC.PROXY;
+using Xunit;
+
+namespace GARTEDOR.Tests
+{
+    /// <summary>
+    /// Purchasing against the in-process stand-in: a receipt audited raises the stock and makes the supplier's payable,
+    /// a return lowers both, a settlement pays the payables from a prepayment and the tracking report shows it.
+    /// </summary>
+    public class PurchJobTests : IClassFixture<AppServerFixture>
+    {
+        public PurchJobTests(AppServerFixture fixture)
+        {
+            fixture.Login("admin", "123");
+        }
+
+        private static double Stock(string goodsId, string color, string size)
+        {
+            return StockProxy.Select(string.Format("s.warehouse_id = 'WH0001' and s.goods_id = '{0}' and s.color = '{1}' and s.size_value = '{2}'", goodsId, color, size))
+                .Cast<Stock>().Sum(s => s.Qty);
+        }
+
+        private static Payable PayableOf(string billId)
+        {
+            return PayableProxy.Select("p.bill_id = '" + billId + "'").Cast<Payable>().SingleOrDefault();
+        }
+
+        private static StoIoDetail Line(string goodsId, string color, string size, double qty, double price)
+        {
+            StoIoDetail d = new StoIoDetail();
+            d.GoodsId = goodsId;
+            d.Color = color;
+            d.SizeValue = size;
+            d.Qty = qty;
+            d.Price = price;
+            d.Amount = qty * price;
+            return d;
+        }
+
+        /// <summary>
+        /// 入库验收单（PI）或采购退货单（PR）：一件不分尺码的 G0002，一件分颜色尺码的 G0001，经 BLL 保存并审核
+        /// </summary>
+        private static StoIo SaveAndAudit(string io, double qty)
+        {
+            StoIoVO vo = new StoIoVO();
+            vo.StoIo.IoTypeFlag = io;
+            vo.StoIo.BillDate = DateTime.Today;
+            vo.StoIo.SupplierId = "SUP0001";
+            vo.StoIo.WarehouseId = "WH0001";
+            vo.StoIo.EmpId = "administrator";
+            vo.StoIo.CompanyId = "COM0001";
+            vo.StoIo.BillStateFlag = "NA";
+            vo.DetailList.Add(Line("G0002", "-", "-", qty, 60));
+            vo.DetailList.Add(Line("G0001", "白色", "M", qty, 30));
+            vo.StoIo.Qty = 2 * qty;
+            vo.StoIo.Amount = qty * 90;
+            StoIo saved;
+            Assert.True(StoIoHandler.Insert(vo, out saved));
+            Assert.True(StoIoHandler.Audit(saved));
+            return saved;
+        }
+
+        // 入库验收: auditing raises both goods' stock and makes the supplier's payable; un-auditing takes both back.
+        [Fact]
+        public void ReceiptAuditRaisesStockAndMakesThePayableUnauditTakesThemBack()
+        {
+            double plain = Stock("G0002", "-", "-"), sized = Stock("G0001", "白色", "M");
+            StoIo bill = SaveAndAudit("PI", 5);
+            Assert.Equal(plain + 5, Stock("G0002", "-", "-"));
+            Assert.Equal(sized + 5, Stock("G0001", "白色", "M"));
+            Payable payable = PayableOf(bill.BillId);
+            Assert.Equal(450d, payable.EstaMoney);
+            Assert.Equal("SUP0001", payable.SupplierId);
+
+            Assert.True(StoIoHandler.UnAudit(bill));
+            Assert.Equal(plain, Stock("G0002", "-", "-"));
+            Assert.Null(PayableOf(bill.BillId));
+            // 已弃审的单据不能再弃审
+            Assert.False(Rpc.Call<bool>(new StoIoRequest { ActionMode = StoIoRequest.ActionType.UnAudit, PkId = bill.BillId }).IsDone);
+        }
+
+        // 采购退货: a return lowers the stock and makes a negative payable.
+        [Fact]
+        public void ReturnLowersStockAndPayable()
+        {
+            double plain = Stock("G0002", "-", "-");
+            StoIo bill = SaveAndAudit("PR", 2);
+            Assert.Equal(plain - 2, Stock("G0002", "-", "-"));
+            Assert.Equal(-180d, PayableOf(bill.BillId).EstaMoney);
+        }
+
+        // 采购结算单: the audited settlement pays the payable from a prepayment; the tracking report shows it settled,
+        // and a payable already paid keeps its receipt from being un-audited.
+        [Fact]
+        public void SettlementPaysThePayableFromAPrepayment()
+        {
+            StoIo bill = SaveAndAudit("PI", 1);
+            Payable payable = PayableOf(bill.BillId);
+            Payment payment = new Payment();
+            payment.SupplierId = "SUP0001";
+            payment.BillDate = DateTime.Today;
+            payment.PaymentAmount = 100;
+            payment.BillTypeFlag = "AD";
+            payment.BillStateFlag = "OP";
+            payment = Rpc.Call<Payment>(new PaymentRequest { ActionMode = PaymentRequest.ActionType.Save, Payment = payment }).Value;
+
+            PayMatchVO vo = new PayMatchVO();
+            vo.PurPayMatch = new PurPayMatch { BillId = Guid.NewGuid().ToString("N"), SupplierId = "SUP0001", PaymentAmount = 90 };
+            vo.DetailList = new PurPayMatchDetailList();
+            vo.DetailList.Add(new PurPayMatchDetail { DetailId = Guid.NewGuid().ToString("N"), BizBillNo = payable.PayableNo, CurrentPaymentAmount = 90 });
+            vo.DetailList2 = new PaymatchDetail2List();
+            vo.DetailList2.Add(new PaymatchDetail2 { DetailId = Guid.NewGuid().ToString("N"), PaymentId = payment.PaymentId, UsedAmount = 90 });
+            Assert.Equal("NA", Rpc.Call<PurPayMatch>(new PayMatchRequest { ActionMode = PayMatchRequest.Action.Insert, VO = vo }).Value.StatusFlag);
+            Assert.Equal("OP", Rpc.Call<PurPayMatch>(new PayMatchRequest { ActionMode = PayMatchRequest.Action.Audit, VO = vo }).Value.StatusFlag);
+
+            Assert.Equal(90d, PayableOf(bill.BillId).MatchedMoney);
+            Assert.Equal(10d, PaymentProxy.Select("p.payment_id = '" + payment.PaymentId + "'").Cast<Payment>().Single().UnUseAmount);
+            PayableAlterQuery row = Rpc.Call<PayableAlterQueryList>(new PayableAlterQueryRequest { ActionMode = PayableAlterQueryRequest.ActionType.Query, PayableNo = payable.PayableNo })
+                .Value.Cast<PayableAlterQuery>().Single();
+            Assert.Equal("全部结算", row.MatchStateName);
+            Assert.Equal(bill.BillNo, row.StoioBillNo);
+            Assert.False(Rpc.Call<bool>(new StoIoRequest { ActionMode = StoIoRequest.ActionType.UnAudit, PkId = bill.BillId }).IsDone);
+        }
+    }
+}
