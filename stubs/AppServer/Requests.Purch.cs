@@ -125,6 +125,20 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             if (request is PayMatchRequest) return PayMatch((PayMatchRequest)request, session, out result);
+            GoodsRequest gr = request as GoodsRequest;
+            if (gr != null && gr.Action == GoodsRequest.ActionType.GetByBarcode)
+            {
+                // 单据上扫描的条码或商品编号（商品编号取其第一个条码）
+                result = proxy.First("BarcodeDO", "b.barcode_no = @a0 or g.goods_no = @a0 order by b.barcode_no = @a0 desc, b.barcode_no", gr.GoodsBarcode);
+                return true;
+            }
+            GoodsPriceRequest gp = request as GoodsPriceRequest;
+            if (gp != null && gp.ActionMode == GoodsPriceRequest.ActionType.GetSupplierGoodsPrice)
+            {
+                // 供应商的进货价：商品的采购价
+                result = Convert.ToDouble(db.Scalar("select coalesce(max(purch_price), 0) from pub_goods_biz_property where goods_id = @a0", gp.GoodsId));
+                return true;
+            }
             SupplierRequest sr = request as SupplierRequest;
             if (sr != null && sr.ActionMode == SupplierRequest.ActionType.GetByNo)
             {
