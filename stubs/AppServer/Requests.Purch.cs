@@ -31,6 +31,8 @@ namespace GARTEDOR.AppServer
                 "s", "pub_supplier", "s.supplier_id = p.supplier_id",
                 "pt", "bill_payment_type", "pt.bill_type_flag = p.bill_type_flag",
                 "t", "payment_type", "t.payment_type_flag = p.payment_type_flag");
+            // 审核前查仓库是否在盘点（别名 m）
+            if (!tables.ContainsKey("StoCheckDO")) tables["StoCheckDO"] = new DoTable("sto_check", "m");
             tables["PurPayMatchDO"] = new DoTable("pur_pay_match", "p",
                 "ps", "pub_supplier", "ps.supplier_id = p.supplier_id");
         }
@@ -132,6 +134,13 @@ namespace GARTEDOR.AppServer
                 result = proxy.First("BarcodeDO", "b.barcode_no = @a0 or g.goods_no = @a0 order by b.barcode_no = @a0 desc, b.barcode_no", gr.GoodsBarcode);
                 return true;
             }
+            GoodsQueryRequest gq = request as GoodsQueryRequest;
+            if (gq != null && gq.Action == GoodsQueryRequest.ActionType.Equal)
+            {
+                // 单据上输入的商品编号
+                result = proxy.First("GoodsDO", "g.goods_no = @a0", gq.GoodsNo);
+                return true;
+            }
             GoodsPriceRequest gp = request as GoodsPriceRequest;
             if (gp != null && gp.ActionMode == GoodsPriceRequest.ActionType.GetSupplierGoodsPrice)
             {
@@ -209,6 +218,13 @@ namespace GARTEDOR.AppServer
                 case StoIoRequest.ActionType.Cancel:
                     if (state != "NA") throw new ApplicationException("只有未审核的单据才能作废。");
                     result = store.SetState(typeof(StoIo), id, "CC", session.EmpId);
+                    return true;
+                case StoIoRequest.ActionType.GET_VO_BY_BILLID:
+                    // 单据及其仓库中这些商品的库存
+                    DataPack pack = new DataPack();
+                    pack["StoIoVO"] = store.Load(typeof(StoIoVO), id);
+                    pack["StockList"] = proxy.Select("StockDO", "s.warehouse_id = @a0 and s.goods_id in (select goods_id from sto_io_detail where bill_id = @a1)", saved.WarehouseId, id);
+                    result = pack;
                     return true;
                 case StoIoRequest.ActionType.Account:
                     if (state != "OP") throw new ApplicationException("只有已审核的单据才能立账。");
