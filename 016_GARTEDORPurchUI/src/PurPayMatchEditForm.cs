@@ -38,6 +38,7 @@ namespace GARTEDOR.PurchUI
         private PurPayMatchEditForm()
         {
             lblTitle.Caption = "采购结算单";
+            ClientSize = new Size(760, 480);
             detailSource = new BindingSource(components);
             txtBillNo = new TextEditEx();
             txtSupplierNo = new SupplierButtonEdit();
@@ -46,6 +47,8 @@ namespace GARTEDOR.PurchUI
             txtMatchAmount = new TextEditEx();
             txtRemark = new TextEditEx();
             txtBillNo.ReadOnly = txtSupplierName.ReadOnly = txtMatchAmount.ReadOnly = true;
+            txtSupplierNo.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
+            bePayment.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
             AddEdit("单据编号", txtBillNo, 12, 10, "BillNo");
             AddEdit("供应商", txtSupplierNo, 248, 10, "SupplierNoOfPs");
             AddEdit("名称", txtSupplierName, 484, 10, "SupplierNameOfPs");
