@@ -127,6 +127,20 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             if (request is PayMatchRequest) return PayMatch((PayMatchRequest)request, session, out result);
+            PurSpeOffersRequest so = request as PurSpeOffersRequest;
+            if (so != null)
+            {
+                // 采购特价单（动作字段名为 ActinMode，通用处理读不到）
+                string id = so.ActinMode == PurSpeOffersRequest.ActionType.Save ? store.Save(so.PurSpeOffersVO, session.EmpId) : so.BillId;
+                result = store.Load(typeof(PurSpeOffersVO), id);
+                return true;
+            }
+            PurchInquiryRequest pi = request as PurchInquiryRequest;
+            if (pi != null && pi.ActionMode != PurchInquiryRequest.ActionType.Load)
+            {
+                result = PurchInquiry(pi, session);
+                return true;
+            }
             GoodsRequest gr = request as GoodsRequest;
             if (gr != null && gr.Action == GoodsRequest.ActionType.GetByBarcode)
             {
@@ -294,6 +308,46 @@ namespace GARTEDOR.AppServer
 
         #endregion
 
+        #region 采购询价单
+
+        /// <summary>
+        /// 询价单：主表与明细（明细按主表的键相连）；审核、弃审、作废改状态；都返回读回的单据
+        /// </summary>
+        private PurchInquiryVO PurchInquiry(PurchInquiryRequest r, Session session)
+        {
+            PurInquiry m = r.PurchInquiryVO != null ? r.PurchInquiryVO.PurInquiry : r.PurInquiry;
+            string key = store.Key(typeof(PurInquiry));
+            string id = m != null ? m.BillId : r.PkId;
+            switch (r.ActionMode)
+            {
+                case PurchInquiryRequest.ActionType.Insert:
+                case PurchInquiryRequest.ActionType.Update:
+                    id = store.Save(m, session.EmpId);
+                    db.Execute("delete from " + store.Table(typeof(PurInquiryDetail)) + " where " + key + " = @a0", id);
+                    foreach (PurInquiryDetail d in r.PurchInquiryVO.PurInquiryDetailList)
+                    {
+                        Store.Set(d, key, id);
+                        store.Save(d, session.EmpId);
+                    }
+                    break;
+                case PurchInquiryRequest.ActionType.Audit:
+                    store.SetState(typeof(PurInquiry), id, "OP", session.EmpId);
+                    break;
+                case PurchInquiryRequest.ActionType.UnAudit:
+                    store.SetState(typeof(PurInquiry), id, "NA", session.EmpId);
+                    break;
+                case PurchInquiryRequest.ActionType.Cancel:
+                    store.SetState(typeof(PurInquiry), id, "CC", session.EmpId);
+                    break;
+            }
+            PurchInquiryVO vo = new PurchInquiryVO();
+            vo.PurInquiry = (PurInquiry)store.Load(typeof(PurInquiry), id);
+            vo.PurInquiryDetailList = (PurInquiryDetailList)store.List(typeof(PurInquiryDetail), key + " = @a0", null, 0, 0, id);
+            return vo;
+        }
+
+        #endregion
+
         #region 应付账单跟踪表
 
         private PayableAlterQueryList PayableAlter(PayableAlterQueryRequest a)
@@ -314,7 +368,7 @@ namespace GARTEDOR.AppServer
                     : left == 0 ? PayableAlterQueryRequest.MatchState.全部结算 : PayableAlterQueryRequest.MatchState.部分结算;
                 if (a.MatchMode != PayableAlterQueryRequest.MatchState.所有单据 && a.MatchMode != state) continue;
                 int leftDays = (int)(p.LastPayDate.Date - DateTime.Today).TotalDays;
-                if (a.LeftDates > 0 && (left == 0 || leftDays > a.LeftDates)) continue;
+                if (a.LeftDates > 0 && leftDays > a.LeftDates) continue;
                 PayableAlterQuery row = new PayableAlterQuery();
                 row.PayableNo = p.PayableNo;
                 row.StoioBillNo = p.BillNoOfI;

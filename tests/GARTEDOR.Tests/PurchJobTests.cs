@@ -126,5 +126,20 @@ namespace GARTEDOR.Tests
             Assert.Equal(bill.BillNo, row.StoioBillNo);
             Assert.False(Rpc.Call<bool>(new StoIoRequest { ActionMode = StoIoRequest.ActionType.UnAudit, PkId = bill.BillId }).IsDone);
         }
+
+        // 采购询价单: an inquiry saved with its line reads back whole, and its audit leaves it audited with the line.
+        [Fact]
+        public void InquirySavedWithItsLineIsAudited()
+        {
+            PurchInquiryVO vo = new PurchInquiryVO();
+            vo.PurInquiry = new PurInquiry { BillId = Guid.NewGuid().ToString("N"), SupplierId = "SUP0001", BillDate = DateTime.Today, BillStateFlag = "NA" };
+            vo.PurInquiryDetailList = new PurInquiryDetailList();
+            vo.PurInquiryDetailList.Add(new PurInquiryDetail { DetailId = Guid.NewGuid().ToString("N"), GoodsId = "G0002", Qty = 3, Price = 55 });
+            PurchInquiryVO saved = Rpc.Call<PurchInquiryVO>(new PurchInquiryRequest { ActionMode = PurchInquiryRequest.ActionType.Insert, PurchInquiryVO = vo }).Value;
+            Assert.Single(saved.PurInquiryDetailList.Cast<PurInquiryDetail>());
+            PurchInquiryVO audited = Rpc.Call<PurchInquiryVO>(new PurchInquiryRequest { ActionMode = PurchInquiryRequest.ActionType.Audit, PurInquiry = saved.PurInquiry }).Value;
+            Assert.Equal("OP", audited.PurInquiry.BillStateFlag);
+            Assert.Equal(55d, audited.PurInquiryDetailList.Cast<PurInquiryDetail>().Single().Price);
+        }
     }
 }
