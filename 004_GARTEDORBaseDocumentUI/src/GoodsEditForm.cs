@@ -374,7 +374,7 @@ namespace GARTEDOR.BaseDocumentUI
             this._action = ActionType.View;
             this.goods = obj;
             //隐藏不需要的按钮
-            this.Toolbar.HideButton(new string[] { "Save", "Print", "SaveAndCreate" });
+            this.Toolbar.HideButton(new string[] { "Save", "Print", "SaveAndNew" });
         }
 
         private bool ValidataInput()

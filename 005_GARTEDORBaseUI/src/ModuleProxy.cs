@@ -79,7 +79,9 @@ namespace GARTEDOR.BaseUI
             {
                 if (!destForm.Visible)
                 {
+                    // 关闭的对话框释放掉，下次打开时重新创建
                     destForm.ShowDialog(formParam.SourceForm ?? mainForm as Form);
+                    destForm.Dispose();
                 }
             }
             else if (mainForm != null)

@@ -172,8 +172,9 @@ namespace GARTEDOR.CommonData
         {
             Form f = sender as Form;
             if (f == null) return;
-            // Removal happens only while Disposing is true.
-            if (f.Disposing)
+            // Removal happens while Disposing is true (under Mono Disposing is already false here,
+            // and IsDisposed true).
+            if (f.Disposing || f.IsDisposed)
             {
                 int index = FormIndex(f);
                 if (index > -1) RemoveFrom(index);

@@ -60,7 +60,105 @@ namespace GARTEDOR.AppServer
             }
             if (goods != null && goods.Action == GoodsRequest.ActionType.SaveGoodsInfoVO)
             {
+                // 业务参数要求按规则编助记码时，没有助记码的商品按规则编
+                Goods g = goods.GoodsInfoVO.Goods;
+                if (string.IsNullOrEmpty(g.GoodsCode) && Convert.ToInt32(db.Scalar("select goods_code_flag from pub_biz_param_config where company_id = @a0", session.ComId) ?? 0) == 1)
+                    g.GoodsCode = GoodsCode(g);
                 result = store.Load(typeof(GoodsInfoVO), store.Save(goods.GoodsInfoVO, session.EmpId));
+                return true;
+            }
+            if (goods != null && goods.Action == GoodsRequest.ActionType.GetDeleteMessage)
+            {
+                // 单据明细或库存里用到的商品不能删
+                Result used = new Result();
+                foreach (string table in new string[] { "sto_io_detail", "retail_detail", "purch_order_detail", "sale_order_detail", "stock" })
+                {
+                    if (!db.Columns(table).Contains("goods_id")) continue;
+                    if (Convert.ToInt32(db.Scalar("select count(*) from " + table + " where goods_id = @a0" + (table == "stock" ? " and qty <> 0" : ""), goods.PkId)) > 0)
+                        used.Message += (table == "stock" ? "该商品还有库存。" : "该商品已用于业务单据（" + table + "）。");
+                }
+                used.Flag = !string.IsNullOrEmpty(used.Message);
+                result = used;
+                return true;
+            }
+            if (goods != null && goods.Action == GoodsRequest.ActionType.GenerateGoodsCode)
+            {
+                // 刷新助记码：0 清空，1 按助记码规则重新生成，2 用客户端给的拼音码
+                foreach (Goods g in goods.GoodsList)
+                {
+                    if (goods.RefreshGoodsCodeFlag == 1) db.Execute("update pub_goods set goods_code = '' where goods_id = @a0", g.GoodsId);
+                    db.Execute("update pub_goods set goods_code = @a1 where goods_id = @a0", g.GoodsId,
+                        goods.RefreshGoodsCodeFlag == 1 ? GoodsCode(g) : goods.RefreshGoodsCodeFlag == 2 ? g.GoodsCode ?? "" : "");
+                }
+                GoodsList list = new GoodsList();
+                foreach (Goods g in goods.GoodsList) list.Add((Goods)store.Load(typeof(Goods), g.GoodsId));
+                result = list;
+                return true;
+            }
+            GoodsCodeRuleRequest codeRule = request as GoodsCodeRuleRequest;
+            if (codeRule != null)
+            {
+                // 助记码规则整体替换，回答保存后的规则
+                db.Execute("delete from goods_code_rule");
+                foreach (GoodsCodeRule rule in codeRule.RuleList) store.Save(rule, session.EmpId);
+                result = store.List(typeof(GoodsCodeRule), null, "rule_no", 0, 0);
+                return true;
+            }
+            PriceTypeRequest priceType = request as PriceTypeRequest;
+            if (priceType != null && (priceType.ActionMode == PriceTypeRequest.ActionType.CustomerPriceInsert
+                || priceType.ActionMode == PriceTypeRequest.ActionType.CustomerPriceUpdate))
+            {
+                // 价格体系连同使用它的客户：列表中的客户用它，其余客户不再用它
+                string id = store.Save(priceType.PriceTypeVO.PriceType, session.EmpId);
+                db.Execute("update customer set price_type_id = null where price_type_id = @a0", id);
+                foreach (Customer c in priceType.PriceTypeVO.CustomerList)
+                    db.Execute("update customer set price_type_id = @a0 where customer_id = @a1", id, c.CustomerId);
+                result = store.Load(typeof(PriceType), id);
+                return true;
+            }
+            if (priceType != null && priceType.ActionMode == PriceTypeRequest.ActionType.CustomerPriceGet)
+            {
+                PriceTypeVO vo = new PriceTypeVO();
+                vo.PriceType = (PriceType)store.Load(typeof(PriceType), priceType.PkId);
+                vo.CustomerList = (CustomerList)store.List(typeof(Customer), "price_type_id = @a0", "customer_no", 0, 0, priceType.PkId);
+                vo.GoodsPriceList = (GoodsPriceList)db.Fill(new GoodsPriceList(), typeof(GoodsPrice), "select p.*, g.goods_no as goods_no_of_go,"
+                    + " g.goods_name as goods_name_of_go, g.hang_price as hang_price_of_go from goods_price p join pub_goods g on g.goods_id = p.goods_id"
+                    + " where p.price_type_id = @a0 order by g.goods_no", priceType.PkId);
+                vo.PriceAdjustList = (GoodsPriceAdjustList)store.List(typeof(GoodsPriceAdjust), "price_type_id = @a0", "bill_date, bill_no", 0, 0, priceType.PkId);
+                result = vo;
+                return true;
+            }
+            GoodsPriceAdjustRequest adjust = request as GoodsPriceAdjustRequest;
+            if (adjust != null && (adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Audit || adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Cancel))
+            {
+                // 审核：先存下所带的单据，再把调整后的价格写进价格体系和商品的参考价；作废只改状态
+                GoodsPriceAdjust bill = adjust.PriceAdjust.PriceAdjust;
+                if (adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Audit)
+                {
+                    store.Save(adjust.PriceAdjust, session.EmpId);
+                    foreach (GoodsPriceAdjustDetail d in adjust.PriceAdjust.PriceAdjustDetailList) AdjustPrice(bill, d, session);
+                }
+                db.Execute("update goods_price_adjust set state_flag = @a1, audited_by = @a2, audited_time = @a3 where bill_id = @a0", bill.BillId,
+                    adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Audit ? "OP" : "CC", session.EmpId, DateTime.Now);
+                result = store.Load(typeof(GoodsPriceAdjustVO), bill.BillId);
+                return true;
+            }
+            if (adjust != null && adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.IsExist)
+            {
+                // 同一价格体系下其他未审核、含有相同商品的调价单
+                GoodsPriceAdjustVOList same = new GoodsPriceAdjustVOList();
+                foreach (GoodsPriceAdjust other in store.List(typeof(GoodsPriceAdjust), "state_flag = 'NA' and bill_id <> @a0 and ifnull(price_type_id, '') = @a1"
+                    + " and price_type_prop = @a2", "bill_no", 0, 0, adjust.PriceAdjust.PriceAdjust.BillId, adjust.PriceAdjust.PriceAdjust.PriceTypeId ?? "",
+                    adjust.PriceAdjust.PriceAdjust.PriceTypeProp))
+                {
+                    foreach (GoodsPriceAdjustDetail d in adjust.PriceAdjust.PriceAdjustDetailList)
+                    {
+                        if (store.Count(typeof(GoodsPriceAdjustDetail), "bill_id = @a0 and goods_id = @a1", other.BillId, d.GoodsId) == 0) continue;
+                        same.Add((GoodsPriceAdjustVO)store.Load(typeof(GoodsPriceAdjustVO), other.BillId));
+                        break;
+                    }
+                }
+                result = same;
                 return true;
             }
             SeqRuleDesignRequest seq = request as SeqRuleDesignRequest;
@@ -81,6 +179,59 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 调价单一行审核：价格体系中该商品的价格；该价格属性的第一个价格体系（或单据不指定价格体系时）同时改商品资料的参考价
+        /// </summary>
+        private void AdjustPrice(GoodsPriceAdjust bill, GoodsPriceAdjustDetail d, Session session)
+        {
+            string typeId = bill.PriceTypeId;
+            if (!string.IsNullOrEmpty(typeId)
+                && db.Execute("update goods_price set price = @a2, updated_by = @a3, version = @a4 where goods_id = @a0 and price_type_id = @a1",
+                    d.GoodsId, typeId, d.AdjustedPrice, session.EmpId, DateTime.Now) == 0)
+                db.Execute("insert into goods_price (iden_id, goods_id, price_type_id, price, price_ratio, updated_by, version) values (@a0, @a1, @a2, @a3, 1, @a4, @a5)",
+                    Guid.NewGuid().ToString("N"), d.GoodsId, typeId, d.AdjustedPrice, session.EmpId, DateTime.Now);
+            string column;
+            if (!new Dictionary<string, string> { { "R", "retail_price" }, { "P", "purch_price" }, { "S", "wholesale_price" }, { "V", "vip_retail_price" } }
+                .TryGetValue(bill.PriceTypeProp ?? "", out column)) return;
+            if (!string.IsNullOrEmpty(typeId) && typeId != Convert.ToString(db.Scalar("select min(price_type_id) from price_type where price_type_prop = @a0", bill.PriceTypeProp))) return;
+            db.Execute("update pub_goods_biz_property set " + column + " = @a1, updated_by = @a2, updated_time = @a3 where goods_id = @a0 and company_id = @a4",
+                d.GoodsId, d.AdjustedPrice, session.EmpId, DateTime.Now, session.ComId);
+            if (string.IsNullOrEmpty(typeId))
+                db.Execute("update goods_price set price = @a1 where goods_id = @a0 and price_type_id = (select min(price_type_id) from price_type where price_type_prop = @a2)",
+                    d.GoodsId, d.AdjustedPrice, bill.PriceTypeProp);
+        }
+
+        /// <summary>
+        /// 按助记码规则（基础资料.商品助记码规则）给商品编助记码：供应商编号、品牌编号、商品类型编码、流水号各段依次相接
+        /// </summary>
+        private string GoodsCode(Goods g)
+        {
+            string code = "";
+            foreach (GoodsCodeRule rule in store.List(typeof(GoodsCodeRule), null, "rule_no", 0, 0))
+            {
+                switch (rule.RuleType)
+                {
+                    case "Supplier":
+                        code += Convert.ToString(db.Scalar("select supplier_no from pub_supplier where supplier_id = @a0", g.DefaultSupplierId ?? ""));
+                        break;
+                    case "Brand":
+                        code += Convert.ToString(db.Scalar("select brand_no from pub_brand where brand_id = @a0", g.BrandId ?? ""));
+                        break;
+                    case "GoodsType":
+                        code += Convert.ToString(db.Scalar("select code from pub_goods_type where goods_type_id = @a0", g.GoodsTypeId ?? ""));
+                        break;
+                    case "Sequence":
+                        // 值为“长度,补位字符”：同一前缀下的下一个号
+                        string[] args = (rule.RuleValue ?? "4,0").Split(',');
+                        int next = Convert.ToInt32(db.Scalar("select count(*) from pub_goods where goods_code like @a0 || '%'", code)) + 1;
+                        string pad = args.Length > 1 && args[1].Trim().Length > 0 ? args[1].Trim() : "0";
+                        code += next.ToString().PadLeft(int.Parse(args[0].Trim()), pad[0]);
+                        break;
+                }
+            }
+            return code;
         }
     }
 }
