@@ -344,7 +344,7 @@ namespace GARTEDOR.PriceTypeUI
         {
             switch (flag)
             {
-                case GoodsPriceAdjustDetail.EventFlag.SetGoodsNoOfG:
+                case GoodsPriceAdjustDetail.EventFlag.FldGoodsNoOfG:
                     // Empty numbers are skipped. SetGoods itself writes "" back into this field
                     // when a lookup fails or the goods is rejected.
                     if (!string.IsNullOrEmpty(src.GoodsNoOfG))

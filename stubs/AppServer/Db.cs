@@ -53,7 +53,8 @@ namespace GARTEDOR.AppServer
         {
             List<string> scripts = new List<string>();
             string[] files = Directory.GetFiles(sqlFolder, "seed*.sql");
-            Array.Sort(files, StringComparer.Ordinal);
+            // seed.sql 先于各部分的 seed.<Part>.sql（它们可能改 seed.sql 的行），其余按名称
+            Array.Sort(files, (a, b) => string.CompareOrdinal(Path.GetFileName(a) == "seed.sql" ? "" : a, Path.GetFileName(b) == "seed.sql" ? "" : b));
             foreach (string file in files)
                 scripts.Add(File.ReadAllText(file, Encoding.UTF8));
             Run(scripts);

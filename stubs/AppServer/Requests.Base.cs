@@ -128,6 +128,25 @@ namespace GARTEDOR.AppServer
                 result = vo;
                 return true;
             }
+            // 按编号取一个商品（GoodsVO.GetGoodsByNo）
+            GoodsQueryRequest byNo = request as GoodsQueryRequest;
+            if (byNo != null && byNo.Action == GoodsQueryRequest.ActionType.Equal)
+            {
+                result = proxy.First("GoodsDO", "g.goods_no = @a0", byNo.GoodsNo);
+                return true;
+            }
+            GoodsPriceRequest price = request as GoodsPriceRequest;
+            if (price != null && price.ActionMode == GoodsPriceRequest.ActionType.GetPrice)
+            {
+                // 价格体系中的价格；不指定价格体系时取商品资料中该价格属性的参考价
+                string column;
+                object value = !string.IsNullOrEmpty(price.PriceTypeId)
+                    ? db.Scalar("select price from goods_price where goods_id = @a0 and price_type_id = @a1", price.GoodsId, price.PriceTypeId)
+                    : PriceColumns.TryGetValue(price.PriceTypeProp ?? "", out column)
+                        ? db.Scalar("select " + column + " from pub_goods_biz_property where goods_id = @a0 and company_id = @a1", price.GoodsId, session.ComId) : null;
+                result = Convert.ToDouble(value ?? 0);
+                return true;
+            }
             GoodsPriceAdjustRequest adjust = request as GoodsPriceAdjustRequest;
             if (adjust != null && (adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Audit || adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Cancel))
             {
@@ -182,6 +201,12 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
+        /// 价格属性（零售、采购、批发、会员）在商品资料中的参考价列
+        /// </summary>
+        private static readonly Dictionary<string, string> PriceColumns = new Dictionary<string, string>
+            { { "R", "retail_price" }, { "P", "purch_price" }, { "S", "wholesale_price" }, { "V", "vip_retail_price" } };
+
+        /// <summary>
         /// 调价单一行审核：价格体系中该商品的价格；该价格属性的第一个价格体系（或单据不指定价格体系时）同时改商品资料的参考价
         /// </summary>
         private void AdjustPrice(GoodsPriceAdjust bill, GoodsPriceAdjustDetail d, Session session)
@@ -193,8 +218,7 @@ namespace GARTEDOR.AppServer
                 db.Execute("insert into goods_price (iden_id, goods_id, price_type_id, price, price_ratio, updated_by, version) values (@a0, @a1, @a2, @a3, 1, @a4, @a5)",
                     Guid.NewGuid().ToString("N"), d.GoodsId, typeId, d.AdjustedPrice, session.EmpId, DateTime.Now);
             string column;
-            if (!new Dictionary<string, string> { { "R", "retail_price" }, { "P", "purch_price" }, { "S", "wholesale_price" }, { "V", "vip_retail_price" } }
-                .TryGetValue(bill.PriceTypeProp ?? "", out column)) return;
+            if (!PriceColumns.TryGetValue(bill.PriceTypeProp ?? "", out column)) return;
             if (!string.IsNullOrEmpty(typeId) && typeId != Convert.ToString(db.Scalar("select min(price_type_id) from price_type where price_type_prop = @a0", bill.PriceTypeProp))) return;
             db.Execute("update pub_goods_biz_property set " + column + " = @a1, updated_by = @a2, updated_time = @a3 where goods_id = @a0 and company_id = @a4",
                 d.GoodsId, d.AdjustedPrice, session.EmpId, DateTime.Now, session.ComId);
