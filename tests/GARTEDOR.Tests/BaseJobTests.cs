@@ -1,0 +1,130 @@
+using System;
+using System.Windows.Forms;
+using GARTEDOR.CommonData;
+using GARTEDOR.MOD;
+using GARTEDOR.RPC;
+using GARTEDOR.RPC.PROXY;
+using GARTEDOR.RPC.SYS;
+using GARTEDOR.UtilityTools;
+using Xunit;
+
+namespace GARTEDOR.Tests
+{
+    /// <summary>
+    /// 基础资料与价格体系（issue 13）：商品资料的保存与检查、助记码规则、调价单审核，及弹出窗体关闭后重新创建
+    /// </summary>
+    public class BaseJobTests : IClassFixture<AppServerFixture>
+    {
+        /// <summary>The back office's main form, as far as the module loader asks it: the open-form list.</summary>
+        private class MainForm : IMainForm
+        {
+            private readonly FormList formList = new FormList();
+            public void ShowPopForm(Form destForm) { }
+            public void MinimizeForm() { }
+            public bool IsWatchIdle { get { return false; } }
+            public int LoginTimes { get; set; }
+            public Global.SubSystemType SystemType { get { return Global.SubSystemType.SaleSystem; } }
+            public Type InstanceType { get { return GetType(); } }
+            public FormList FormList { get { return formList; } }
+            public int OpenFormsCount { get { return formList.Count; } }
+        }
+
+        private readonly LoginResponse login;
+
+        public BaseJobTests(AppServerFixture fixture)
+        {
+            login = fixture.Login("admin", "123");
+        }
+
+        private static T Call<T>(Request request)
+        {
+            Response<T> response = Rpc.Call<T>(request);
+            Assert.True(response.IsDone, response.Exception == null ? "" : response.Exception.ToString());
+            return response.Value;
+        }
+
+        // 价格体系.编辑调价资料: the sheet the wholesale price type's 调价 saves, once audited (执行调价), sets the goods'
+        // price in that price type and, as it is the first wholesale price type, the goods' wholesale reference price.
+        [Fact]
+        public void AuditedPriceAdjustmentChangesTheGoodsPrices()
+        {
+            GoodsPriceAdjustVO vo = new GoodsPriceAdjustVO();
+            vo.PriceAdjust = new GoodsPriceAdjust();
+            vo.PriceAdjust.BillId = Sequence.NewKey();
+            vo.PriceAdjust.BillDate = DateTime.Now;
+            vo.PriceAdjust.StateFlag = "NA";
+            vo.PriceAdjust.PriceTypeProp = "S";
+            vo.PriceAdjust.PriceTypeId = "PT03";
+            GoodsPriceAdjustDetail detail = new GoodsPriceAdjustDetail();
+            detail.DetailId = Sequence.NewKey();
+            detail.BillId = vo.PriceAdjust.BillId;
+            detail.GoodsId = "G0001";
+            detail.AdjustedPrice = 48;
+            vo.PriceAdjustDetailList = new GoodsPriceAdjustDetailList();
+            vo.PriceAdjustDetailList.Add(detail);
+
+            GoodsPriceAdjustVO saved = Call<GoodsPriceAdjustVO>(new GoodsPriceAdjustRequest { ActionMode = GoodsPriceAdjustRequest.ActionType.Insert, PriceAdjust = vo });
+            Assert.Equal(45d, GoodsPriceProxy.GetByGoodsIdAndPriceTypeId("G0001", "PT03").Price);
+
+            GoodsPriceAdjustVO audited = Call<GoodsPriceAdjustVO>(new GoodsPriceAdjustRequest { ActionMode = GoodsPriceAdjustRequest.ActionType.Audit, PriceAdjust = saved });
+            Assert.Equal("OP", audited.PriceAdjust.StateFlag);
+            Assert.Equal(48d, GoodsPriceProxy.GetByGoodsIdAndPriceTypeId("G0001", "PT03").Price);
+            GoodsInfoVO goods = Call<GoodsInfoVO>(new GoodsRequest { Action = GoodsRequest.ActionType.GetGoodsInfoVO, PkId = "G0001" });
+            Assert.Equal(48d, goods.BizProperty.WholesalePrice);
+            Assert.Equal(48d, Call<double>(new GoodsPriceRequest { ActionMode = GoodsPriceRequest.ActionType.GetPrice, GoodsId = "G0001", PriceTypeId = "PT03" }));
+        }
+
+        // 基础资料.商品助记码规则: the rule saved (type code, then a 3-digit sequence) gives the next new goods its code, and
+        // 刷新助记码 by the rule renumbers listed goods.
+        [Fact]
+        public void GoodsCodeRuleGivesTheNextGoodsItsCode()
+        {
+            GoodsCodeRuleRequest rules = new GoodsCodeRuleRequest();
+            rules.RuleList.Add(new GoodsCodeRule { RuleId = Sequence.NewKey(), RuleNo = 1, RuleType = "GoodsType" });
+            rules.RuleList.Add(new GoodsCodeRule { RuleId = Sequence.NewKey(), RuleNo = 2, RuleType = "Sequence", RuleValue = "3,0" });
+            Assert.Equal(2, Call<GoodsCodeRuleList>(rules).Count);
+            Assert.Equal(2, GoodsCodeRuleProxy.Select().Count);
+
+            GoodsInfoVO vo = new GoodsInfoVO();
+            vo.Goods = new Goods { GoodsId = Sequence.NewKey(), GoodsNo = "T9001", GoodsName = "测试外套", GoodsTypeId = "GT0001", CompanyId = "COM0001" };
+            vo.BizProperty = new GoodsBizProperty { PropertyId = Sequence.NewKey(), GoodsId = vo.Goods.GoodsId, CompanyId = "COM0001" };
+            GoodsInfoVO saved = Call<GoodsInfoVO>(new GoodsRequest { Action = GoodsRequest.ActionType.SaveGoodsInfoVO, GoodsInfoVO = vo });
+            Assert.Equal("01001", saved.Goods.GoodsCode);
+
+            GoodsList list = new GoodsList();
+            list.Add(Call<GoodsInfoVO>(new GoodsRequest { Action = GoodsRequest.ActionType.GetGoodsInfoVO, PkId = "G0002" }).Goods);
+            GoodsList refreshed = Call<GoodsList>(new GoodsRequest { Action = GoodsRequest.ActionType.GenerateGoodsCode, GoodsList = list, RefreshGoodsCodeFlag = 1 });
+            Assert.Equal("01002", refreshed[0].GoodsCode);
+        }
+
+        // 编辑商品资料 checks: a goods number or a barcode another goods has is refused, and goods in stock are not deleted.
+        [Fact]
+        public void GoodsChecksRefuseDuplicatesAndDeletingGoodsInStock()
+        {
+            Goods copy = new Goods { GoodsId = "NEW1", GoodsNo = "A001", Barcode = "" };
+            Assert.False(Call<ResultValue>(new GoodsRequest { Action = GoodsRequest.ActionType.ValidateGoods, Goods = copy }).IsSuccess);
+            copy.GoodsNo = "A009";
+            Assert.True(Call<ResultValue>(new GoodsRequest { Action = GoodsRequest.ActionType.ValidateGoods, Goods = copy }).IsSuccess);
+
+            BarcodeList barcodes = new BarcodeList();
+            barcodes.Add(new Barcode { GoodsId = "NEW1", BarcodeNo = "69000000011011", Color = "白色", SizeValue = "M" });
+            Assert.False(Call<ResultValue>(new GoodsRequest { Action = GoodsRequest.ActionType.ValidateBarcodeAndColorSize, BarcodeDetailList = barcodes }).IsSuccess);
+
+            Assert.True(Call<Result>(new GoodsRequest { Action = GoodsRequest.ActionType.GetDeleteMessage, PkId = "G0001" }).Flag);
+        }
+
+        // A closed (disposed) form leaves the open-form list, so the next open of a pop-up (编辑商品资料) builds a new form in the mode
+        // asked instead of the old one.
+        [Fact]
+        public void ClosedFormIsCreatedAnewOnTheNextOpen()
+        {
+            Global.Login(login);
+            Global.ExecutingForm = new MainForm();
+            string dll = typeof(GARTEDOR.BaseUI.BaseForm).Assembly.Location;
+            Form first = ModuleLoader.Instance.LoadForm(dll, "GARTEDOR.BaseUI.BaseForm");
+            Assert.Same(first, ModuleLoader.Instance.LoadForm(dll, "GARTEDOR.BaseUI.BaseForm"));
+            first.Dispose();
+            Assert.NotSame(first, ModuleLoader.Instance.LoadForm(dll, "GARTEDOR.BaseUI.BaseForm"));
+        }
+    }
+}
