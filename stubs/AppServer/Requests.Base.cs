@@ -64,7 +64,14 @@ namespace GARTEDOR.AppServer
                 Goods g = goods.GoodsInfoVO.Goods;
                 if (string.IsNullOrEmpty(g.GoodsCode) && Convert.ToInt32(db.Scalar("select goods_code_flag from pub_biz_param_config where company_id = @a0", session.ComId) ?? 0) == 1)
                     g.GoodsCode = GoodsCode(g);
+                if (string.IsNullOrEmpty(g.CompanyId)) g.CompanyId = session.ComId;
+                GoodsBizProperty biz = goods.GoodsInfoVO.BizProperty;
+                if (biz != null && string.IsNullOrEmpty(biz.CompanyId)) biz.CompanyId = session.ComId;
                 result = store.Load(typeof(GoodsInfoVO), store.Save(goods.GoodsInfoVO, session.EmpId));
+                // 商品资料中的参考价即各价格属性第一个价格体系中的价格
+                foreach (KeyValuePair<string, string> prop in PriceColumns)
+                    SetPrice(g.GoodsId, Convert.ToString(db.Scalar("select min(price_type_id) from price_type where price_type_prop = @a0", prop.Key)),
+                        Convert.ToDouble(db.Scalar("select " + prop.Value + " from pub_goods_biz_property where goods_id = @a0 and company_id = @a1", g.GoodsId, session.ComId) ?? 0), session);
                 return true;
             }
             if (goods != null && goods.Action == GoodsRequest.ActionType.GetDeleteMessage)
@@ -212,19 +219,26 @@ namespace GARTEDOR.AppServer
         private void AdjustPrice(GoodsPriceAdjust bill, GoodsPriceAdjustDetail d, Session session)
         {
             string typeId = bill.PriceTypeId;
-            if (!string.IsNullOrEmpty(typeId)
-                && db.Execute("update goods_price set price = @a2, updated_by = @a3, version = @a4 where goods_id = @a0 and price_type_id = @a1",
-                    d.GoodsId, typeId, d.AdjustedPrice, session.EmpId, DateTime.Now) == 0)
-                db.Execute("insert into goods_price (iden_id, goods_id, price_type_id, price, price_ratio, updated_by, version) values (@a0, @a1, @a2, @a3, 1, @a4, @a5)",
-                    Guid.NewGuid().ToString("N"), d.GoodsId, typeId, d.AdjustedPrice, session.EmpId, DateTime.Now);
+            SetPrice(d.GoodsId, typeId, d.AdjustedPrice, session);
             string column;
             if (!PriceColumns.TryGetValue(bill.PriceTypeProp ?? "", out column)) return;
             if (!string.IsNullOrEmpty(typeId) && typeId != Convert.ToString(db.Scalar("select min(price_type_id) from price_type where price_type_prop = @a0", bill.PriceTypeProp))) return;
             db.Execute("update pub_goods_biz_property set " + column + " = @a1, updated_by = @a2, updated_time = @a3 where goods_id = @a0 and company_id = @a4",
                 d.GoodsId, d.AdjustedPrice, session.EmpId, DateTime.Now, session.ComId);
             if (string.IsNullOrEmpty(typeId))
-                db.Execute("update goods_price set price = @a1 where goods_id = @a0 and price_type_id = (select min(price_type_id) from price_type where price_type_prop = @a2)",
-                    d.GoodsId, d.AdjustedPrice, bill.PriceTypeProp);
+                SetPrice(d.GoodsId, Convert.ToString(db.Scalar("select min(price_type_id) from price_type where price_type_prop = @a0", bill.PriceTypeProp)), d.AdjustedPrice, session);
+        }
+
+        /// <summary>
+        /// 商品在一个价格体系中的价格（没有该价格体系时不记）
+        /// </summary>
+        private void SetPrice(string goodsId, string typeId, double price, Session session)
+        {
+            if (string.IsNullOrEmpty(typeId)) return;
+            if (db.Execute("update goods_price set price = @a2, updated_by = @a3, version = @a4 where goods_id = @a0 and price_type_id = @a1",
+                    goodsId, typeId, price, session.EmpId, DateTime.Now) == 0)
+                db.Execute("insert into goods_price (iden_id, goods_id, price_type_id, price, price_ratio, updated_by, version) values (@a0, @a1, @a2, @a3, 1, @a4, @a5)",
+                    Guid.NewGuid().ToString("N"), goodsId, typeId, price, session.EmpId, DateTime.Now);
         }
 
         /// <summary>
