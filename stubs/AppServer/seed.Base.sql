@@ -1,7 +1,8 @@
 -- Stand-in for the application server (stubs/AppServer): the seed rows of master data and prices (issue 13).
--- Two brands for the goods tree by brand and the goods-code rule.
-INSERT INTO pub_brand (brand_id, brand_no, brand_name, code, company_id, is_valid, version) VALUES
-  ('BR0001', 'B01', '春风', 'B01', 'COM0001', 1, '2024-01-01 00:00:00'), ('BR0002', 'B02', '秋实', 'B02', 'COM0001', 1, '2024-01-01 00:00:00');
+-- Two brands for the goods tree by brand and the goods-code rule; brands and suppliers hang under the tree's root (001).
+INSERT INTO pub_brand (brand_id, brand_no, brand_name, code, pid, company_id, is_valid, version) VALUES
+  ('BR0001', 'B01', '春风', 'B01', '001', 'COM0001', 1, '2024-01-01 00:00:00'), ('BR0002', 'B02', '秋实', 'B02', '001', 'COM0001', 1, '2024-01-01 00:00:00');
+UPDATE pub_supplier SET pid = '001';
 UPDATE pub_goods SET brand_id = 'BR0001' WHERE goods_id IN ('G0001', 'G0002');
 UPDATE pub_goods SET brand_id = 'BR0002' WHERE goods_id = 'G0003';
 -- Every seeded price type holds a price per goods (按商品价格), so it can be adjusted by a price-adjustment sheet.
