@@ -9,3 +9,5 @@ UPDATE pub_goods SET brand_id = 'BR0002' WHERE goods_id = 'G0003';
 UPDATE price_type SET price_flag = 'P';
 -- The goods' mnemonic code is made from the rule 基础资料.商品助记码规则 designs.
 UPDATE pub_biz_param_config SET goods_code_flag = 1;
+-- The goods' default supplier is read from its business property (the goods list's tree by supplier, the edit form).
+UPDATE pub_goods_biz_property SET default_supplier_id = (SELECT g.default_supplier_id FROM pub_goods g WHERE g.goods_id = pub_goods_biz_property.goods_id);
