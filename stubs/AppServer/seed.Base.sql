@@ -11,3 +11,5 @@ UPDATE price_type SET price_flag = 'P';
 UPDATE pub_biz_param_config SET goods_code_flag = 1;
 -- The goods' default supplier is read from its business property (the goods list's tree by supplier, the edit form).
 UPDATE pub_goods_biz_property SET default_supplier_id = (SELECT g.default_supplier_id FROM pub_goods g WHERE g.goods_id = pub_goods_biz_property.goods_id);
+-- The customer categories hang under the category tree's root (inside code 1000) with their own inside codes.
+UPDATE customer_type SET parent_id = '1000', inside_id = '1000' || substr('0000' || substr(customer_type_id, 3), -4);
