@@ -1,0 +1,15 @@
+-- Stand-in for the application server (stubs/AppServer): the seed rows of master data and prices (issue 13).
+-- Two brands for the goods tree by brand and the goods-code rule; brands and suppliers hang under the tree's root (001).
+INSERT INTO pub_brand (brand_id, brand_no, brand_name, code, pid, company_id, is_valid, version) VALUES
+  ('BR0001', 'B01', '春风', 'B01', '001', 'COM0001', 1, '2024-01-01 00:00:00'), ('BR0002', 'B02', '秋实', 'B02', '001', 'COM0001', 1, '2024-01-01 00:00:00');
+UPDATE pub_supplier SET pid = '001';
+UPDATE pub_goods SET brand_id = 'BR0001' WHERE goods_id IN ('G0001', 'G0002');
+UPDATE pub_goods SET brand_id = 'BR0002' WHERE goods_id = 'G0003';
+-- Every seeded price type holds a price per goods (按商品价格), so it can be adjusted by a price-adjustment sheet.
+UPDATE price_type SET price_flag = 'P';
+-- The goods' mnemonic code is made from the rule 基础资料.商品助记码规则 designs.
+UPDATE pub_biz_param_config SET goods_code_flag = 1;
+-- The goods' default supplier is read from its business property (the goods list's tree by supplier, the edit form).
+UPDATE pub_goods_biz_property SET default_supplier_id = (SELECT g.default_supplier_id FROM pub_goods g WHERE g.goods_id = pub_goods_biz_property.goods_id);
+-- The customer categories hang under the category tree's root (inside code 1000) with their own inside codes.
+UPDATE customer_type SET parent_id = '1000', inside_id = '1000' || substr('0000' || substr(customer_type_id, 3), -4);
