@@ -322,6 +322,7 @@ namespace DevExpress.XtraGrid
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
+            if (View != null && View.ProcessEditorKey(keyData)) return true;
             if (View != null && (keyData & Keys.KeyCode) == Keys.Enter && View.ProcessKey(new KeyEventArgs(keyData))) return true;
             return base.ProcessDialogKey(keyData);
         }

@@ -1073,6 +1073,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>Keys the grid gets: the grid control and the view see them first; Enter, F2 and Delete act as in the original.</summary>
+        /// <summary>Enter, Tab and Escape typed in the open editor reach the grid as dialog keys: the editor takes them first.</summary>
+        internal bool ProcessEditorKey(Keys keyData)
+        {
+            if (editor == null || !editor.ContainsFocus) return false;
+            KeyEventArgs e = new KeyEventArgs(keyData);
+            OnEditorKeyDown(editor, e);
+            return e.Handled;
+        }
+
         internal bool ProcessKey(KeyEventArgs e)
         {
             if (GridControl.RaiseProcessGridKey(e)) return true;
