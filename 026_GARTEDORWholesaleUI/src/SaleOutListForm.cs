@@ -1503,7 +1503,7 @@ namespace GARTEDOR.WholesaleUI
                     string reason = "";
                     // ValidSizeMode can reject the detail lines for this layout. The reason it
                     // fills in is shown instead of the report.
-                    if (!StoIoUtil.ValidSizeMode(vo.DetailList, eachView.DetailListView, ref reason))
+                    if (!StoIoUtil.ValidSizeMode(vo.DetailList, eachView.DetailListView, out reason))
                     {
                         CommonTools.ShowWarning(reason);
                     }
@@ -1564,7 +1564,7 @@ namespace GARTEDOR.WholesaleUI
                     StoIoViewVO eachView = new StoIoViewVO();
                     eachView.Copy(vo, dictionary2, dictionary, ColorCache.ColorDic);
                     string reason = "";
-                    if (!StoIoUtil.ValidSizeMode(vo.DetailList, eachView.DetailListView, ref reason))
+                    if (!StoIoUtil.ValidSizeMode(vo.DetailList, eachView.DetailListView, out reason))
                     {
                         CommonTools.ShowWarning(reason);
                     }

@@ -1,5 +1,12 @@
 // Stand-in for the application server (stubs/AppServer): the requests of wholesale and receivables (026 WholesaleUI, 017's receivables report).
+// Quotes change state and answer the quote read back; a sale out (SO) or sales return (SR) lowers or raises the stock on
+// audit and makes the customer's receivable (a return's is negative); receipts (Received) are saved as they come; a
+// settlement (ReceiveMatch) on audit adds its amounts to the receivables' and receipts' matched amounts; the tracking
+// report lists the receivables with what is settled and what is left.
+using System;
+using System.Collections;
 using System.Collections.Generic;
+using GARTEDOR.MOD;
 using GARTEDOR.RPC;
 
 namespace GARTEDOR.AppServer
@@ -11,18 +18,348 @@ namespace GARTEDOR.AppServer
         /// </summary>
         private static void WholesaleTables(Dictionary<string, DoTable> tables)
         {
+            tables["SaleQuoteDO"] = new DoTable("sale_quote", "s",
+                "c", "customer", "c.customer_id = s.customer_id",
+                "e", "pub_employee", "e.emp_id = s.quoter");
+            tables["SaleQuoteDetailDO"] = new DoTable("sale_quote_detail", "d",
+                "g", "pub_goods", "g.goods_id = d.goods_id");
+            tables["ReceivableDO"] = new DoTable("receivable", "r",
+                "c", "customer", "c.customer_id = r.customer_id",
+                "i", "sto_io", "i.bill_id = r.sto_bill_id");
+            tables["ReceivedDO"] = new DoTable("received", "r",
+                "c", "customer", "c.customer_id = r.customer_id");
+            tables["ReceiveMatchDO"] = new DoTable("receive_match", "r",
+                "c", "customer", "c.customer_id = r.customer_id",
+                "e", "pub_employee", "e.emp_id = r.applicant");
         }
     }
 
     public partial class Requests
     {
         /// <summary>
+        /// 批发的出入库类型：销售发货、加盟发货、销售退货
+        /// </summary>
+        private static readonly string[] SaleIoTypes = { "SO", "JO", "SR" };
+
+        /// <summary>
         /// 这一部分的请求；不是时返回 false，交给通用处理
         /// </summary>
         private bool HandleWholesale(Request request, Session session, out object result)
         {
             result = null;
+            if (request is SaleQuoteRequest) return SaleQuote((SaleQuoteRequest)request, session, out result);
+            if (request is StoIoRequest) return SaleOut((StoIoRequest)request, session, out result);
+            StoIoQueryRequest query = request as StoIoQueryRequest;
+            if (query != null && (query.OrderType == "All_1" || Array.IndexOf(SaleIoTypes, query.IoTypeFlag) >= 0))
+            {
+                result = SaleOutList(query);
+                return true;
+            }
+            if (request is ReceivableRequest) return Receivable((ReceivableRequest)request, session, out result);
+            if (request is ReceivedRequest) return Received((ReceivedRequest)request, session, out result);
+            if (request is ReceiveMatchRequest) return Match((ReceiveMatchRequest)request, session, out result);
+            if (request is ReceivableAlterQueryRequest) return Tracking((ReceivableAlterQueryRequest)request, out result);
+            PayMatchRequest pay = request as PayMatchRequest;
+            if (pay != null && pay.ActionMode == PayMatchRequest.Action.GetPaymentTypes)
+            {
+                result = store.List(typeof(PaymentType), null, null, 0, 0);
+                return true;
+            }
             return false;
         }
+
+        #region 批发报价单
+
+        private bool SaleQuote(SaleQuoteRequest r, Session session, out object result)
+        {
+            result = null;
+            string flag = r.ActionMode == SaleQuoteRequest.ActionType.Audit ? "OP" : r.ActionMode == SaleQuoteRequest.ActionType.UnAudit ? "NA"
+                : r.ActionMode == SaleQuoteRequest.ActionType.Cancel ? "CC" : null;
+            if (flag == null || r.SaleQuote == null) return false;
+            // 审核、弃审、作废后返回整张报价单
+            store.SetState(typeof(SaleQuote), r.SaleQuote.BillId, flag, session.EmpId);
+            result = store.Load(typeof(SaleQuoteVO), r.SaleQuote.BillId);
+            return true;
+        }
+
+        #endregion
+
+        #region 销售发货、退货
+
+        private bool SaleOut(StoIoRequest r, Session session, out object result)
+        {
+            result = null;
+            StoIoVO vo = r.VO ?? (string.IsNullOrEmpty(r.PkId) ? null : (StoIoVO)store.Load(typeof(StoIoVO), r.PkId));
+            if (vo == null || Array.IndexOf(SaleIoTypes, vo.IoTypeFlag) < 0) return false;
+            switch (r.ActionMode)
+            {
+                case StoIoRequest.ActionType.Get:
+                case StoIoRequest.ActionType.GetAndLock:
+                    result = Named(vo);
+                    return true;
+                case StoIoRequest.ActionType.Insert:
+                    result = Named((StoIoVO)store.Load(typeof(StoIoVO), store.Save(vo, session.EmpId)));
+                    return true;
+                case StoIoRequest.ActionType.Update:
+                    result = Named((StoIoVO)store.Load(typeof(StoIoVO), store.Save(vo, session.EmpId))).StoIo;
+                    return true;
+                case StoIoRequest.ActionType.Audit:
+                    Post(vo, 1, session);
+                    result = store.SetState(typeof(StoIo), vo.BillId, "OP", session.EmpId);
+                    return true;
+                case StoIoRequest.ActionType.CheckIsCanAntiAudit:
+                    ResultValue can = new ResultValue();
+                    can.Message = AntiAuditRefusal(vo);
+                    can.IsSuccess = can.Message == null;
+                    result = can;
+                    return true;
+                case StoIoRequest.ActionType.UnAudit:
+                    string refusal = AntiAuditRefusal(vo);
+                    if (refusal != null) throw new ApplicationException(refusal);
+                    Post(vo, -1, session);
+                    result = store.SetState(typeof(StoIo), vo.BillId, "NA", session.EmpId);
+                    return true;
+                case StoIoRequest.ActionType.Return:
+                    // 退货单随即审核：库存加回、负数应收；原发货单记下已退数量
+                    vo.IoTypeFlag = "SR";
+                    StoIoVO saved = (StoIoVO)store.Load(typeof(StoIoVO), store.Save(vo, session.EmpId));
+                    Post(saved, 1, session);
+                    store.SetState(typeof(StoIo), saved.BillId, "OP", session.EmpId);
+                    double qty = 0;
+                    foreach (StoIoDetail d in saved.DetailList)
+                    {
+                        qty += d.Qty;
+                        db.Execute("update sto_io_detail set return_qty = coalesce(return_qty, 0) + @a0 where detail_id = @a1", d.Qty, d.RefDetailId);
+                    }
+                    db.Execute("update sto_io set return_qty = coalesce(return_qty, 0) + @a0, return_bill_no = @a1,"
+                        + " return_state_flag = case when coalesce(return_qty, 0) + @a0 >= qty then 'AR' else 'PR' end where bill_id = @a2",
+                        qty, saved.BillNo, saved.RefBillId);
+                    result = true;
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 已结算、已退货的发货单不能弃审
+        /// </summary>
+        private string AntiAuditRefusal(StoIoVO vo)
+        {
+            if (vo.ReturnQty > 0) return "该销售发货单已有退货，不允许弃审！";
+            object matched = db.Scalar("select coalesce(sum(matched_amt), 0) from receivable where sto_bill_id = @a0", vo.BillId);
+            return Convert.ToDouble(matched) != 0 ? "该单据的应收账款已结算，不允许弃审！" : null;
+        }
+
+        /// <summary>
+        /// 审核（sign 1）或弃审（sign -1）：发货减库存、退货加库存，并立或撤客户的应收账
+        /// </summary>
+        private void Post(StoIoVO vo, int sign, Session session)
+        {
+            int direction = vo.IoTypeFlag == "SR" ? 1 : -1;
+            double amount = 0;
+            foreach (StoIoDetail d in vo.DetailList)
+            {
+                store.AddStock(vo.CompanyId ?? session.ComId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, direction * sign * d.Qty, d.Price);
+                amount += d.Amount != 0 ? d.Amount : d.Qty * d.SalePrice;
+            }
+            if (sign < 0)
+            {
+                db.Execute("delete from receivable where sto_bill_id = @a0", vo.BillId);
+                db.Execute("update sto_io set is_account = 0 where bill_id = @a0", vo.BillId);
+                return;
+            }
+            Receivable receivable = new Receivable();
+            receivable.ReceivableNo = store.NextNo("Receivable", session.ComId, vo.BillDate);
+            receivable.BizBillTypeFlag = vo.IoTypeFlag;
+            receivable.CustomerId = vo.CustomerId;
+            receivable.StoBillId = vo.BillId;
+            receivable.EstaAmt = -direction * amount;
+            receivable.LeftAmount = receivable.EstaAmt;
+            receivable.EstaDate = vo.BillDate;
+            receivable.LastPayDate = vo.LastPayDate != default(DateTime) ? vo.LastPayDate : vo.BillDate.AddDays(vo.MoneyBackDays);
+            receivable.MatchedStateFlag = "N";
+            receivable.StateFlag = "OP";
+            receivable.CompanyId = session.ComId;
+            receivable.Remark = vo.Remark;
+            store.Save(receivable, session.EmpId);
+            db.Execute("update sto_io set is_account = 1 where bill_id = @a0", vo.BillId);
+        }
+
+        private const string SaleOutSelect = "select i.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c,"
+            + " w.warehouse_no as warehouse_no_of_warehouse, w.warehouse_name as warehouse_name_of_warehouse, e.emp_name as emp_name_of_emp,"
+            + " case i.bill_state_flag when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else i.bill_state_flag end as state_name_of_state"
+            + " from sto_io i left join customer c on c.customer_id = i.customer_id left join pub_warehouse w on w.warehouse_id = i.warehouse_id"
+            + " left join pub_employee e on e.emp_id = i.emp_id";
+
+        /// <summary>
+        /// 表头带上客户、仓库、经办人、状态名，明细带上商品编号名称
+        /// </summary>
+        private StoIoVO Named(StoIoVO vo)
+        {
+            IList master = db.Fill(new ArrayList(), typeof(StoIo), SaleOutSelect + " where i.bill_id = @a0", vo.BillId);
+            if (master.Count > 0) vo.Copy((StoIo)master[0]);
+            StoIoDetailList details = new StoIoDetailList();
+            db.Fill(details, typeof(StoIoDetail), "select d.*, g.goods_no as goods_no_of_goods, g.goods_name as goods_name_of_goods"
+                + " from sto_io_detail d left join pub_goods g on g.goods_id = d.goods_id where d.bill_id = @a0 order by d.rowid", vo.BillId);
+            vo.DetailList = details;
+            return vo;
+        }
+
+        private StoIoList SaleOutList(StoIoQueryRequest q)
+        {
+            List<string> conds = new List<string>();
+            List<object> args = new List<object>();
+            if (!string.IsNullOrEmpty(q.IoTypeFlag)) Where(conds, args, "i.io_type_flag = @a", q.IoTypeFlag);
+            else conds.Add("i.io_type_flag in ('SO', 'JO')");
+            if (!string.IsNullOrEmpty(q.BillNo)) Where(conds, args, "i.bill_no like '%' || @a || '%'", q.BillNo);
+            if (!string.IsNullOrEmpty(q.CustomerId)) Where(conds, args, "i.customer_id = @a", q.CustomerId);
+            if (!string.IsNullOrEmpty(q.WarehouseId)) Where(conds, args, "i.warehouse_id = @a", q.WarehouseId);
+            if (!string.IsNullOrEmpty(q.EmpId)) Where(conds, args, "i.emp_id = @a", q.EmpId);
+            if (!string.IsNullOrEmpty(q.StateFlag)) Where(conds, args, "i.bill_state_flag = @a", q.StateFlag);
+            if (!string.IsNullOrEmpty(q.BillDate1)) Where(conds, args, "date(i.bill_date) >= date(@a)", q.BillDate1);
+            if (!string.IsNullOrEmpty(q.BillDate2)) Where(conds, args, "date(i.bill_date) <= date(@a)", q.BillDate2);
+            if (!string.IsNullOrEmpty(q.GoodsNo))
+                Where(conds, args, "exists (select 1 from sto_io_detail d join pub_goods g on g.goods_id = d.goods_id where d.bill_id = i.bill_id and g.goods_no like '%' || @a || '%')", q.GoodsNo);
+            if (q.IsNotSelectCC) conds.Add("i.bill_state_flag <> 'CC'");
+            string sql = SaleOutSelect + " where " + string.Join(" and ", conds.ToArray()) + " order by i.bill_date, i.bill_no";
+            if (q.PageSize > 0) sql += string.Format(" limit {0} offset {1}", q.PageSize, Math.Max(0, q.PageNo - 1) * q.PageSize);
+            return (StoIoList)db.Fill(new StoIoList(), typeof(StoIo), sql, args.ToArray());
+        }
+
+        #endregion
+
+        #region 应收、收款、结算
+
+        private bool Receivable(ReceivableRequest r, Session session, out object result)
+        {
+            result = null;
+            if (r.Receivable == null) return false;
+            if (r.ActionMode == ReceivableRequest.ActionType.Save || r.ActionMode == ReceivableRequest.ActionType.Audit)
+            {
+                // 手工立账：没有编号时取应收账单编号，未结算金额为立账金额减已结算
+                Receivable a = r.Receivable;
+                if (string.IsNullOrEmpty(a.ReceivableNo)) a.ReceivableNo = store.NextNo("Receivable", session.ComId, a.EstaDate == default(DateTime) ? DateTime.Today : a.EstaDate);
+                if (string.IsNullOrEmpty(a.CompanyId)) a.CompanyId = session.ComId;
+                a.LeftAmount = a.EstaAmt - a.MatchedAmt;
+                if (r.ActionMode == ReceivableRequest.ActionType.Audit) a.StateFlag = "OP";
+                result = store.Load(typeof(Receivable), store.Save(a, session.EmpId));
+                return true;
+            }
+            return false;
+        }
+
+        private bool Received(ReceivedRequest r, Session session, out object result)
+        {
+            result = null;
+            if (r.ActionMode == ReceivedRequest.ActionType.GetBillTypeListAndPaymentTypeList)
+            {
+                DataPack pack = new DataPack();
+                pack["BILL_TYPE_LIST"] = store.List(typeof(ReceivedType), null, null, 0, 0);
+                pack["RECEIVED_PAYMENT_TYPE_LIST"] = store.List(typeof(PaymentType), null, null, 0, 0);
+                result = pack;
+                return true;
+            }
+            if (r.ActionMode == ReceivedRequest.ActionType.Save && r.Received != null)
+            {
+                Received a = r.Received;
+                if (string.IsNullOrEmpty(a.ReceivedNo)) a.ReceivedNo = store.NextNo("Received", session.ComId, a.BillDate == default(DateTime) ? DateTime.Today : a.BillDate);
+                a.LeftAmount = a.ReceivedAmt - a.MatchedAmt;
+                result = store.Load(typeof(Received), store.Save(a, session.EmpId));
+                return true;
+            }
+            return false;
+        }
+
+        private bool Match(ReceiveMatchRequest r, Session session, out object result)
+        {
+            result = null;
+            switch (r.ActionMode)
+            {
+                case ReceiveMatchRequest.Action.GetReceivableByCustomer:
+                    // 客户已审核、尚未结清的应收账单
+                    result = store.List(typeof(Receivable), "customer_id = @a0 and state_flag = 'OP' and abs(coalesce(esta_amt, 0) - coalesce(matched_amt, 0)) > 0.000001",
+                        "esta_date, receivable_no", 0, 0, r.CustomerId);
+                    return true;
+                case ReceiveMatchRequest.Action.GetReceivedMatchVO:
+                    result = store.Load(typeof(ReceiveMatchVO), r.ReceiveMatchId);
+                    return true;
+                case ReceiveMatchRequest.Action.Insert:
+                case ReceiveMatchRequest.Action.Update:
+                    if (string.IsNullOrEmpty(r.VO.ReceiveMatch.BillNo))
+                        r.VO.ReceiveMatch.BillNo = store.NextNo("ReceiveMatch", session.ComId, r.VO.ReceiveMatch.BillDate);
+                    result = store.Load(typeof(ReceiveMatch), store.Save(r.VO, session.EmpId));
+                    return true;
+                case ReceiveMatchRequest.Action.Audit:
+                case ReceiveMatchRequest.Action.UnAudit:
+                    string id = r.VO.ReceiveMatch.BillId;
+                    ReceiveMatchVO vo = (ReceiveMatchVO)store.Load(typeof(ReceiveMatchVO), id);
+                    int sign = r.ActionMode == ReceiveMatchRequest.Action.Audit ? 1 : -1;
+                    // 本次收款记入应收账单的已结算金额，所用收款单记入其已结算金额
+                    foreach (ReceiveMatchDetail d in vo.DetailList)
+                        db.Execute("update receivable set matched_amt = coalesce(matched_amt, 0) + @a0, left_amount = esta_amt - coalesce(matched_amt, 0) - @a0,"
+                            + " matched_state_flag = case when abs(esta_amt - coalesce(matched_amt, 0) - @a0) < 0.000001 then 'Y' when coalesce(matched_amt, 0) + @a0 = 0 then 'N' else 'P' end"
+                            + " where receivable_no = @a1", sign * d.CurrentReceivedAmount, d.BizBillNo);
+                    if (vo.DetailList2 != null)
+                        foreach (ReceiveMatchDetail2 d in vo.DetailList2)
+                            db.Execute("update received set matched_amt = coalesce(matched_amt, 0) + @a0, left_amount = received_amt - coalesce(matched_amt, 0) - @a0 where received_id = @a1",
+                                sign * d.UsedAmount, d.PaymentId);
+                    store.SetState(typeof(ReceiveMatch), id, sign > 0 ? "OP" : "NA", session.EmpId);
+                    result = store.Load(typeof(ReceiveMatch), id);
+                    return true;
+                case ReceiveMatchRequest.Action.Cancel:
+                    store.SetState(typeof(ReceiveMatch), r.VO.ReceiveMatch.BillId, "CC", session.EmpId);
+                    result = store.Load(typeof(ReceiveMatch), r.VO.ReceiveMatch.BillId);
+                    return true;
+            }
+            return false;
+        }
+
+        #endregion
+
+        #region 应收账单跟踪表
+
+        /// <summary>
+        /// 加一个条件，其中的 @a 换成下一个参数
+        /// </summary>
+        private static void Where(List<string> conds, List<object> args, string cond, object value)
+        {
+            conds.Add(cond.Replace("@a", "@a" + args.Count));
+            args.Add(value);
+        }
+
+        private bool Tracking(ReceivableAlterQueryRequest r, out object result)
+        {
+            if (r.ActionMode == ReceivableAlterQueryRequest.ActionType.查询业务类型)
+            {
+                ReceivableBillTypeList types = new ReceivableBillTypeList();
+                db.Fill(types, typeof(ReceivableBillType), "select type_id as biz_bill_type_flag, type_name as biz_bill_type_name from bill_type where type_id in ('SO', 'SR', 'JO', 'Receivable')");
+                result = types;
+                return true;
+            }
+            List<string> conds = new List<string> { "r.state_flag = 'OP'" };
+            List<object> args = new List<object>();
+            if (!string.IsNullOrEmpty(r.CustomerId)) Where(conds, args, "r.customer_id = @a", r.CustomerId);
+            if (!string.IsNullOrEmpty(r.ReceivableNo)) Where(conds, args, "r.receivable_no like '%' || @a || '%'", r.ReceivableNo);
+            if (!string.IsNullOrEmpty(r.StoIoBillNo)) Where(conds, args, "i.bill_no like '%' || @a || '%'", r.StoIoBillNo);
+            if (!string.IsNullOrEmpty(r.BizBillTypeFlag)) Where(conds, args, "r.biz_bill_type_flag = @a", r.BizBillTypeFlag);
+            if (!string.IsNullOrEmpty(r.Date1)) Where(conds, args, "date(r.esta_date) >= date(@a)", r.Date1);
+            if (!string.IsNullOrEmpty(r.Date2)) Where(conds, args, "date(r.esta_date) <= date(@a)", r.Date2);
+            string left = "(coalesce(r.esta_amt, 0) - coalesce(r.matched_amt, 0))";
+            if (r.MatchMode == ReceivableAlterQueryRequest.MatchState.未结算) conds.Add("coalesce(r.matched_amt, 0) = 0");
+            if (r.MatchMode == ReceivableAlterQueryRequest.MatchState.部分结算) conds.Add("coalesce(r.matched_amt, 0) <> 0 and abs(" + left + ") > 0.000001");
+            if (r.MatchMode == ReceivableAlterQueryRequest.MatchState.全部结算) conds.Add("abs(" + left + ") <= 0.000001");
+            if (r.LeftDates > 0) Where(conds, args, "julianday(r.last_pay_date) - julianday('now', 'localtime') <= @a", r.LeftDates);
+            string sql = "select r.receivable_no, i.bill_no as stoio_bill_no, i.ref_bill_no as order_no, c.customer_no, c.customer_name,"
+                + " coalesce(t.type_name, r.biz_bill_type_flag) as biz_bill_type_name, r.esta_amt, coalesce(r.matched_amt, 0) as matched_amt,"
+                + " " + left + " as un_matched_money, strftime('%Y-%m-%d', r.esta_date) as esta_date_text, strftime('%Y-%m-%d', r.last_pay_date) as last_pay_date_text,"
+                + " cast(julianday(r.last_pay_date) - julianday('now', 'localtime') as integer) as left_date, r.remark,"
+                + " case when coalesce(r.matched_amt, 0) = 0 then '未结算' when abs(" + left + ") <= 0.000001 then '全部结算' else '部分结算' end as match_state_name"
+                + " from receivable r left join sto_io i on i.bill_id = r.sto_bill_id left join customer c on c.customer_id = r.customer_id"
+                + " left join bill_type t on t.type_id = r.biz_bill_type_flag where " + string.Join(" and ", conds.ToArray()) + " order by r.esta_date, r.receivable_no";
+            result = db.Fill(new ReceivableAlterQueryList(), typeof(ReceivableAlterQuery), sql, args.ToArray());
+            return true;
+        }
+
+        #endregion
     }
 }

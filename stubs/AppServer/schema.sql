@@ -145,3 +145,11 @@ CREATE TABLE seq_counter
   last_no integer NOT NULL,
   PRIMARY KEY (bill_type, prefix)
 );
+
+-- settlement lines: their key is detaile_id (so the entity spells it); the other columns come from the entity
+CREATE TABLE receive_match_detail
+(
+  detaile_id varchar(36) NOT NULL,
+  bill_id varchar(36),
+  PRIMARY KEY (detaile_id)
+);

@@ -1,0 +1,15 @@
+-- Stand-in for the application server (stubs/AppServer): wholesale's seed rows. The receipt types and payment types a
+-- receipt (批发管理.收款单) chooses from, and the privileges of the sale-out screens brought into the build.
+INSERT OR IGNORE INTO received_type (row_id, bill_type_flag, bill_type_name) VALUES ('RT1', 'SK', '收款'), ('RT2', 'YS', '预收款');
+INSERT OR IGNORE INTO payment_type (row_id, payment_type_flag, payment_type_name, version) VALUES
+  ('PT1', 'XJ', '现金', '2024-01-01 00:00:00'), ('PT2', 'YH', '银行转账', '2024-01-01 00:00:00');
+-- The administrator's rights on the sale-out list and its two edit forms (each toolbar action and the common ones).
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
+SELECT 'ADM.' || m.column1 || '.' || a.column1, 'administrator', m.column1, a.column1
+FROM (VALUES ('批发管理.销售发货')) m, (VALUES ('查询'), ('ESC:重置'), ('新增'), ('修改'), ('审核'), ('弃审'), ('作废'), ('删除'), ('浏览'), ('立账'),
+  ('退货'), ('打印'), ('明细方式'), ('尺码横排'), ('尺码横排(新)'), ('打印条码'), ('金工石格式'), ('裸钻格式'), ('保存布局'), ('恢复布局'),
+  ('关闭'), ('常用'), ('收藏'), ('运行'), ('问题')) a
+UNION ALL
+SELECT 'ADM.' || m.column1 || '.' || a.column1, 'administrator', m.column1, a.column1
+FROM (VALUES ('批发管理.编辑销售发货单'), ('批发管理.编辑销售退货单')) m,
+  (VALUES ('保存'), ('审核'), ('弃审'), ('作废'), ('立账'), ('关闭'), ('常用'), ('收藏'), ('运行'), ('问题')) a;
