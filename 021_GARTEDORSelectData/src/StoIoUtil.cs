@@ -556,7 +556,7 @@ namespace GARTEDOR.SelectData
 		{
 			Response<ResultValue> response = Rpc.Call<ResultValue>(new StoIoRequest()
 			{
-				ActionMode = StoIoRequest.ActionType.UnAudit,
+				ActionMode = StoIoRequest.ActionType.CheckIsCanAntiAudit,
 				PkId = billId,
 				Version = version
 			});

@@ -1548,7 +1548,7 @@ namespace GARTEDOR.WholesaleUI
         {
             switch (flag)
             {
-                case ReceiveMatchDetail.EventFlag.BalanceAmountChanged:
+                case ReceiveMatchDetail.EventFlag.FldCurrentReceivedAmount:
 
                     // A line's received amount must have the same sign as its receivable. On
                     // failure it is reset to 0 rather than rejected.

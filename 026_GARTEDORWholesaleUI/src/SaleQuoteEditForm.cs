@@ -240,15 +240,15 @@ namespace GARTEDOR.WholesaleUI
         {
             switch (flag)
             {
-                case SaleQuote.EventFlag.ExpiresDate:
-                case SaleQuote.EventFlag.BeginDate:
+                case SaleQuote.EventFlag.FldExpiresDate:
+                case SaleQuote.EventFlag.FldBeginDate:
                     // The validity days are the whole days from BeginDate to ExpiresDate. For
                     // example, a begin date on the 1st and an expiry on the 11th gives 10, which
                     // matches the default that Add sets.
                     TimeSpan ts = src.ExpiresDate - src.BeginDate;
                     src.Efficiency = ts.Days;
                     break;
-                case SaleQuote.EventFlag.CustomerId:
+                case SaleQuote.EventFlag.FldCustomerId:
                     // Clearing the customer leaves the current prices unchanged. Only a newly
                     // chosen customer reprices the lines.
                     if (string.IsNullOrEmpty(src.CustomerId)) return;
@@ -291,7 +291,7 @@ namespace GARTEDOR.WholesaleUI
         {
             switch (flag)
             {
-                case SaleQuoteDetail.EventFlag.GoodsNoOfG:
+                case SaleQuoteDetail.EventFlag.FldGoodsNoOfG:
                     // Blanking the goods number below raises this event again, and the empty check
                     // ends that second call at once.
                     if (string.IsNullOrEmpty(src.GoodsNoOfG)) return;
@@ -328,8 +328,8 @@ namespace GARTEDOR.WholesaleUI
             // always recomputes the amount no matter which branch ran above.
             switch (flag)
             {
-                case SaleQuoteDetail.EventFlag.Qty:
-                case SaleQuoteDetail.EventFlag.Price:
+                case SaleQuoteDetail.EventFlag.FldQty:
+                case SaleQuoteDetail.EventFlag.FldPrice:
                     CalcMoney(src);
                     break;
             }

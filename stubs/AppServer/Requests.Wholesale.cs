@@ -59,6 +59,34 @@ namespace GARTEDOR.AppServer
             if (request is ReceivedRequest) return Received((ReceivedRequest)request, session, out result);
             if (request is ReceiveMatchRequest) return Match((ReceiveMatchRequest)request, session, out result);
             if (request is ReceivableAlterQueryRequest) return Tracking((ReceivableAlterQueryRequest)request, out result);
+            GoodsPriceRequest price = request as GoodsPriceRequest;
+            if (price != null && price.ActionMode == GoodsPriceRequest.ActionType.GetCustomerGoodsPrice)
+            {
+                result = CustomerPrice(price.CustomerId, price.GoodsId);
+                return true;
+            }
+            if (price != null && price.ActionMode == GoodsPriceRequest.ActionType.GetCusQuoGoodsPrice)
+            {
+                DataPack prices = new DataPack();
+                foreach (SaleQuoteDetail d in price.SaleQuoteVO.SaleQuoteDetailList)
+                    if (!string.IsNullOrEmpty(d.GoodsId)) prices[d.GoodsId] = CustomerPrice(price.SaleQuoteVO.SaleQuote.CustomerId, d.GoodsId);
+                result = prices;
+                return true;
+            }
+            // 批发单据按编号取客户、商品（基础资料部分没有回答时）
+            CustomerRequest customer = request as CustomerRequest;
+            if (customer != null && customer.ActionMode == CustomerRequest.ActionType.GetByNo)
+            {
+                Customer master = (Customer)proxy.First("CustomerDO", "c.customer_no = @a0", customer.PkId);
+                result = master == null ? null : new CustomerVO { Master = master };
+                return true;
+            }
+            GoodsQueryRequest goods = request as GoodsQueryRequest;
+            if (goods != null && goods.Action == GoodsQueryRequest.ActionType.Equal)
+            {
+                result = proxy.First("GoodsDO", "g.goods_no = @a0", goods.GoodsNo);
+                return true;
+            }
             PayMatchRequest pay = request as PayMatchRequest;
             if (pay != null && pay.ActionMode == PayMatchRequest.Action.GetPaymentTypes)
             {
@@ -80,6 +108,16 @@ namespace GARTEDOR.AppServer
             store.SetState(typeof(SaleQuote), r.SaleQuote.BillId, flag, session.EmpId);
             result = store.Load(typeof(SaleQuoteVO), r.SaleQuote.BillId);
             return true;
+        }
+
+        /// <summary>
+        /// 客户的批发价：客户价格类型（没有时为批发价 PT03）下该商品的价格
+        /// </summary>
+        private double CustomerPrice(string customerId, string goodsId)
+        {
+            object p = db.Scalar("select p.price from goods_price p where p.goods_id = @a1 and p.price_type_id ="
+                + " coalesce((select nullif(price_type_id, '') from customer where customer_id = @a0), 'PT03')", customerId, goodsId);
+            return p == null ? 0 : Convert.ToDouble(p);
         }
 
         #endregion

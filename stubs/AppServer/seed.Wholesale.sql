@@ -13,3 +13,6 @@ UNION ALL
 SELECT 'ADM.' || m.column1 || '.' || a.column1, 'administrator', m.column1, a.column1
 FROM (VALUES ('批发管理.编辑销售发货单'), ('批发管理.编辑销售退货单')) m,
   (VALUES ('保存'), ('审核'), ('弃审'), ('作废'), ('立账'), ('关闭'), ('常用'), ('收藏'), ('运行'), ('问题')) a;
+-- The wholesale customer buys at the wholesale price type, the franchisee at the retail price.
+UPDATE customer SET price_type_id = 'PT03' WHERE customer_id = 'CUS0001';
+UPDATE customer SET price_type_id = 'PT01' WHERE customer_id = 'CUS0002';
