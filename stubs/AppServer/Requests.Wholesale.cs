@@ -57,6 +57,11 @@ namespace GARTEDOR.AppServer
             }
             if (request is ReceivableRequest) return Receivable((ReceivableRequest)request, session, out result);
             if (request is ReceivedRequest) return Received((ReceivedRequest)request, session, out result);
+            if (request is ReceivedQueryRequest)
+            {
+                result = ReceivedList((ReceivedQueryRequest)request);
+                return true;
+            }
             if (request is ReceiveMatchRequest) return Match((ReceiveMatchRequest)request, session, out result);
             if (request is ReceivableAlterQueryRequest) return Tracking((ReceivableAlterQueryRequest)request, out result);
             GoodsPriceRequest price = request as GoodsPriceRequest;
@@ -129,6 +134,9 @@ namespace GARTEDOR.AppServer
             result = null;
             StoIoVO vo = r.VO ?? (string.IsNullOrEmpty(r.PkId) ? null : (StoIoVO)store.Load(typeof(StoIoVO), r.PkId));
             if (vo == null || Array.IndexOf(SaleIoTypes, vo.IoTypeFlag) < 0) return false;
+            // 新单据属于登录的公司，没有经办人时为登录的员工
+            if (string.IsNullOrEmpty(vo.CompanyId)) vo.CompanyId = session.ComId;
+            if (string.IsNullOrEmpty(vo.EmpId)) vo.EmpId = session.EmpId;
             switch (r.ActionMode)
             {
                 case StoIoRequest.ActionType.Get:
@@ -306,6 +314,27 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 收款单列表：带客户、状态、单据类型、收款方式的名称
+        /// </summary>
+        private ReceivedList ReceivedList(ReceivedQueryRequest q)
+        {
+            List<string> conds = new List<string> { "1 = 1" };
+            List<object> args = new List<object>();
+            if (!string.IsNullOrEmpty(q.ReceivedNo)) Where(conds, args, "r.received_no like '%' || @a || '%'", q.ReceivedNo);
+            if (!string.IsNullOrEmpty(q.CustomerId)) Where(conds, args, "r.customer_id = @a", q.CustomerId);
+            if (!string.IsNullOrEmpty(q.BillStateFlag)) Where(conds, args, "r.bill_state_flag = @a", q.BillStateFlag);
+            if (!string.IsNullOrEmpty(q.BillDate1)) Where(conds, args, "date(r.bill_date) >= date(@a)", q.BillDate1);
+            if (!string.IsNullOrEmpty(q.BillDate2)) Where(conds, args, "date(r.bill_date) <= date(@a)", q.BillDate2);
+            if (!string.IsNullOrEmpty(q.StrCC)) conds.Add("coalesce(r.bill_state_flag, '') <> 'CC'");
+            string sql = "select r.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, t.bill_type_name as bill_type_name_of_t,"
+                + " p.payment_type_name as payment_type_name_of_p,"
+                + " case r.bill_state_flag when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else r.bill_state_flag end as bill_state_name_of_s"
+                + " from received r left join customer c on c.customer_id = r.customer_id left join received_type t on t.bill_type_flag = r.bill_type_flag"
+                + " left join payment_type p on p.payment_type_flag = r.received_payment_type where " + string.Join(" and ", conds.ToArray()) + " order by r.bill_date, r.received_no";
+            return (ReceivedList)db.Fill(new ReceivedList(), typeof(Received), sql, args.ToArray());
         }
 
         private bool Match(ReceiveMatchRequest r, Session session, out object result)

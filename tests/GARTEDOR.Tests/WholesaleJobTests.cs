@@ -1,0 +1,195 @@
+using System;
+using GARTEDOR.BLL;
+using GARTEDOR.CommonData;
+using GARTEDOR.MOD;
+using GARTEDOR.RPC;
+using GARTEDOR.RPC.PROXY;
+using Xunit;
+
+namespace GARTEDOR.Tests
+{
+    /// <summary>
+    /// Wholesale (issue 15) against the in-process stand-in: quotes, sales out and returns through StoIoHandler, receipts
+    /// and settlements, the receivables tracking report. Each test makes its own bills for the wholesale customer C001
+    /// (CUS0001, wholesale price type) from the central warehouse WH0000.
+    /// </summary>
+    public class WholesaleJobTests : IClassFixture<AppServerFixture>
+    {
+        public WholesaleJobTests(AppServerFixture fixture)
+        {
+            fixture.Login("admin", "123");
+        }
+
+        private static double Stock(string goodsId)
+        {
+            double qty = 0;
+            foreach (Stock s in StockProxy.Select("s.warehouse_id = 'WH0000' and s.goods_id = '" + goodsId + "'"))
+                qty += s.Qty;
+            return qty;
+        }
+
+        private static StoIoDetail Line(string goodsId, double qty, double price)
+        {
+            StoIoDetail d = new StoIoDetail();
+            d.GoodsId = goodsId;
+            d.Qty = qty;
+            d.SalePrice = price;
+            d.Amount = qty * price;
+            return d;
+        }
+
+        /// <summary>
+        /// 一张审核过的销售发货单：G0002 两条、G0003 一条
+        /// </summary>
+        private static StoIo AuditedSaleOut()
+        {
+            StoIoVO vo = new StoIoVO();
+            vo.IoTypeFlag = "SO";
+            vo.CustomerId = "CUS0001";
+            vo.WarehouseId = "WH0000";
+            vo.BillDate = DateTime.Today;
+            vo.DetailList.Add(Line("G0002", 2, 99));
+            vo.DetailList.Add(Line("G0003", 1, 60));
+            StoIo bill;
+            Assert.True(StoIoHandler.Insert(vo, out bill));
+            Assert.True(StoIoHandler.Audit(bill));
+            return bill;
+        }
+
+        private static ReceivableList Open()
+        {
+            Response<ReceivableList> r = Rpc.Call<ReceivableList>(new ReceiveMatchRequest
+            { ActionMode = ReceiveMatchRequest.Action.GetReceivableByCustomer, CustomerId = "CUS0001" });
+            Assert.True(r.IsDone, r.Exception == null ? "" : r.Exception.ToString());
+            return r.Value;
+        }
+
+        private static Receivable OpenOf(StoIo bill)
+        {
+            foreach (Receivable a in Open())
+                if (a.StoBillId == bill.BillId) return a;
+            return null;
+        }
+
+        [Fact]
+        public void QuoteOfTwoGoodsTakesTheCustomersPriceAndIsAudited()
+        {
+            double price = GoodsPriceManager.GetCustomerGoodsPrice("CUS0001", "G0002");
+            Assert.Equal(99, price);
+            SaleQuoteVO vo = new SaleQuoteVO();
+            vo.SaleQuote = new SaleQuote();
+            vo.SaleQuote.BillId = Guid.NewGuid().ToString("N");
+            vo.SaleQuote.CustomerId = "CUS0001";
+            vo.SaleQuote.BillDate = DateTime.Today;
+            vo.SaleQuoteDetailList = new SaleQuoteDetailList();
+            foreach (string goods in new string[] { "G0002", "G0003" })
+            {
+                SaleQuoteDetail d = new SaleQuoteDetail();
+                d.GoodsId = goods;
+                d.Qty = 3;
+                d.Price = GoodsPriceManager.GetCustomerGoodsPrice("CUS0001", goods);
+                vo.SaleQuoteDetailList.Add(d);
+            }
+            Response<SaleQuoteVO> saved = Rpc.Call<SaleQuoteVO>(new SaleQuoteRequest { SaleQuoteVO = vo, ActionMode = SaleQuoteRequest.ActionType.Insert });
+            Assert.True(saved.IsDone, saved.Exception == null ? "" : saved.Exception.ToString());
+            Assert.StartsWith("SA", saved.Value.SaleQuote.BillNo);
+            Response<SaleQuoteVO> audited = Rpc.Call<SaleQuoteVO>(new SaleQuoteRequest { SaleQuote = saved.Value.SaleQuote, ActionMode = SaleQuoteRequest.ActionType.Audit });
+            Assert.Equal("OP", audited.Value.SaleQuote.BillStateFlag);
+            Assert.Equal(2, audited.Value.SaleQuoteDetailList.Count);
+        }
+
+        [Fact]
+        public void SaleOutLowersTheStockAndMakesTheReceivable()
+        {
+            double before = Stock("G0002");
+            StoIo bill = AuditedSaleOut();
+            Assert.Equal(before - 2, Stock("G0002"));
+            Receivable receivable = OpenOf(bill);
+            Assert.Equal(2 * 99 + 60, receivable.EstaAmt);
+            Assert.StartsWith("RE", receivable.ReceivableNo);
+            Assert.Equal(1, StoIoHandler.GetOnlyMaster(bill.BillId).IsAccount);
+        }
+
+        [Fact]
+        public void ReceiptSettlesTheReceivableAndTheSaleOutCannotBeUnAudited()
+        {
+            StoIo bill = AuditedSaleOut();
+            Receivable receivable = OpenOf(bill);
+            Received receipt = new Received();
+            receipt.CustomerId = "CUS0001";
+            receipt.ReceivedAmt = receivable.EstaAmt;
+            receipt.BillDate = DateTime.Today;
+            receipt.BillStateFlag = "OP";
+            receipt = Rpc.Call<Received>(new ReceivedRequest { ActionMode = ReceivedRequest.ActionType.Save, Received = receipt }).Value;
+
+            ReceiveMatchVO vo = new ReceiveMatchVO();
+            vo.ReceiveMatch = new ReceiveMatch();
+            vo.ReceiveMatch.BillId = Guid.NewGuid().ToString("N");
+            vo.ReceiveMatch.CustomerId = "CUS0001";
+            vo.ReceiveMatch.BillDate = DateTime.Today;
+            vo.ReceiveMatch.StatusFlag = "NA";
+            vo.DetailList = new ReceiveMatchDetailList();
+            ReceiveMatchDetail line = new ReceiveMatchDetail();
+            line.DetaileId = Guid.NewGuid().ToString("N");
+            line.BizBillNo = receivable.ReceivableNo;
+            line.CurrentReceivedAmount = receivable.EstaAmt;
+            vo.DetailList.Add(line);
+            vo.DetailList2 = new ReceiveMatchDetail2List();
+            ReceiveMatchDetail2 used = new ReceiveMatchDetail2();
+            used.DetailId = Guid.NewGuid().ToString("N");
+            used.PaymentId = receipt.ReceivedId;
+            used.UsedAmount = receivable.EstaAmt;
+            vo.DetailList2.Add(used);
+            Assert.Equal("NA", Rpc.Call<ReceiveMatch>(new ReceiveMatchRequest { ActionMode = ReceiveMatchRequest.Action.Insert, VO = vo }).Value.StatusFlag);
+            Assert.Equal("OP", Rpc.Call<ReceiveMatch>(new ReceiveMatchRequest { ActionMode = ReceiveMatchRequest.Action.Audit, VO = vo }).Value.StatusFlag);
+
+            Assert.Null(OpenOf(bill));
+            Assert.Equal(receivable.EstaAmt, ReceivedMatched(receipt.ReceivedId));
+            Response<ResultValue> can = Rpc.Call<ResultValue>(new StoIoRequest { ActionMode = StoIoRequest.ActionType.CheckIsCanAntiAudit, PkId = bill.BillId });
+            Assert.False(can.Value.IsSuccess);
+            Assert.False(Rpc.Call<bool>(new StoIoRequest { ActionMode = StoIoRequest.ActionType.UnAudit, PkId = bill.BillId }).IsDone);
+        }
+
+        private static double ReceivedMatched(string receivedId)
+        {
+            foreach (Received r in Rpc.Call<ReceivedList>(new ReceivedQueryRequest { CustomerId = "CUS0001" }).Value)
+                if (r.ReceivedId == receivedId) return r.MatchedAmt;
+            return -1;
+        }
+
+        [Fact]
+        public void ReturnOfPartPutsTheStockBackAndTheTrackingReportShowsBoth()
+        {
+            StoIo bill = AuditedSaleOut();
+            double before = Stock("G0002");
+            StoIoVO sale = StoIoHandler.Get(bill.BillId);
+            StoIoVO back = new StoIoVO();
+            back.IoTypeFlag = "SR";
+            back.CustomerId = "CUS0001";
+            back.WarehouseId = "WH0000";
+            back.BillDate = DateTime.Today;
+            back.RefBillId = bill.BillId;
+            StoIoDetail line = Line("G0002", 1, 99);
+            line.RefDetailId = sale.DetailList[0].DetailId;
+            back.DetailList.Add(line);
+            Assert.True(StoIoHandler.Return(back));
+
+            Assert.Equal(before + 1, Stock("G0002"));
+            StoIoVO after = StoIoHandler.Get(bill.BillId);
+            Assert.Equal(1, after.ReturnQty);
+            Assert.Equal(1, after.DetailList[0].ReturnQty);
+
+            Response<ReceivableAlterQueryList> report = Rpc.Call<ReceivableAlterQueryList>(new ReceivableAlterQueryRequest
+            { ActionMode = ReceivableAlterQueryRequest.ActionType.Query, CustomerId = "CUS0001", StoIoBillNo = bill.BillNo });
+            Assert.True(report.IsDone, report.Exception == null ? "" : report.Exception.ToString());
+            Assert.Single(report.Value);
+            Assert.Equal(258, report.Value[0].UnMatchedMoney);
+            Assert.Equal("未结算", report.Value[0].MatchStateName);
+            bool returned = false;
+            foreach (ReceivableAlterQuery row in Rpc.Call<ReceivableAlterQueryList>(new ReceivableAlterQueryRequest
+            { ActionMode = ReceivableAlterQueryRequest.ActionType.Query, CustomerId = "CUS0001", BizBillTypeFlag = "SR" }).Value)
+                returned |= row.EstaAmt == -99 && row.BizBillTypeName == "销售退货单";
+            Assert.True(returned);
+        }
+    }
+}
