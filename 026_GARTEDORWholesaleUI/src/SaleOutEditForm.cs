@@ -175,9 +175,14 @@ namespace GARTEDOR.WholesaleUI
             Goods goods;
             if (SelectGoodsForm.Get(out goods) && goods != null)
             {
-                if (gridView1.IsNewItemRow(gridView1.FocusedRowHandle) && gridView1.GetRow(gridView1.FocusedRowHandle) == null)
-                    gridView1.AddNewRow();
+                // 在新增行上选的商品总是新加一行（正在新增、已有商品的行先结束）
                 StoIoDetail obj = gridView1.GetRow(gridView1.FocusedRowHandle) as StoIoDetail;
+                if (gridView1.IsNewItemRow(gridView1.FocusedRowHandle) && (obj == null || !string.IsNullOrEmpty(obj.GoodsId)))
+                {
+                    gridView1.CloseEditor();
+                    gridView1.AddNewRow();
+                    obj = gridView1.GetRow(gridView1.FocusedRowHandle) as StoIoDetail;
+                }
                 if (obj != null) obj.GoodsNoOfGoods = goods.GoodsNo;
             }
         }
@@ -333,12 +338,17 @@ namespace GARTEDOR.WholesaleUI
         }
 
         /// <summary>
-        /// 取回服务器上的单据交给列表，关闭窗体
+        /// 取回服务器上的单据（表头）交给列表，关闭窗体
         /// </summary>
         protected void Done(string refresh, StoIo bill)
         {
-            StoIo newBill = StoIoHandler.GetOnlyMaster(bill == null ? vo.BillId : bill.BillId) ?? bill;
-            if (newBill != null) LoadForm(typeof(SaleOutListForm), refresh, newBill);
+            StoIoVO saved = StoIoHandler.Get(bill == null ? vo.BillId : bill.BillId);
+            if (saved != null)
+            {
+                StoIo row = new StoIo();
+                row.Copy(saved);
+                LoadForm(typeof(SaleOutListForm), refresh, row);
+            }
             vo.IsModified = false;
             if (Modal) DialogResult = DialogResult.OK;
             else Close();
@@ -356,6 +366,8 @@ namespace GARTEDOR.WholesaleUI
             txtRemark = new TextEditEx();
             txtQty = new TextEditEx();
             txtAmount = new TextEditEx();
+            beCustomerId.Properties.Buttons.Add(new EditorButton());
+            beWarehouseId.Properties.Buttons.Add(new EditorButton());
             beCustomerId.CustomerChanged += beCustomerId_CustomerChanged;
             beWarehouseId.WarehouseChanged += beWarehouseId_WarehouseChanged;
             beWarehouseId.IsCheckIsStoChecking = true;
@@ -389,6 +401,7 @@ namespace GARTEDOR.WholesaleUI
             gridView1.InitNewRow += gridView1_InitNewRow;
             pnlBody.Controls.Add(grid);
 
+            lblTitle.Caption = "销售发货单";
             ClientSize = new System.Drawing.Size(800, 560);
             Name = "SaleOutEditForm";
             Text = "销售发货单";

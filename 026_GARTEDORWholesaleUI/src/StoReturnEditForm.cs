@@ -14,13 +14,13 @@ namespace GARTEDOR.WholesaleUI
     {
         public StoReturnEditForm()
         {
-            Text = "销售退货单";
+            Text = lblTitle.Caption = "销售退货单";
         }
 
         public StoReturnEditForm(object formParam)
             : base(formParam)
         {
-            Text = "销售退货单";
+            Text = lblTitle.Caption = "销售退货单";
         }
 
         private void Return(StoIo saleOut)

@@ -132,6 +132,11 @@ namespace GARTEDOR.AppServer
         private bool SaleOut(StoIoRequest r, Session session, out object result)
         {
             result = null;
+            if (r.ActionMode == StoIoRequest.ActionType.GetStateList)
+            {
+                result = store.List(typeof(StoBillState), null, "rowid", 0, 0);
+                return true;
+            }
             StoIoVO vo = r.VO ?? (string.IsNullOrEmpty(r.PkId) ? null : (StoIoVO)store.Load(typeof(StoIoVO), r.PkId));
             if (vo == null || Array.IndexOf(SaleIoTypes, vo.IoTypeFlag) < 0) return false;
             // 新单据属于登录的公司，没有经办人时为登录的员工

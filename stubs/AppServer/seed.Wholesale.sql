@@ -16,3 +16,5 @@ FROM (VALUES ('批发管理.编辑销售发货单'), ('批发管理.编辑销售
 -- The wholesale customer buys at the wholesale price type, the franchisee at the retail price.
 UPDATE customer SET price_type_id = 'PT03' WHERE customer_id = 'CUS0001';
 UPDATE customer SET price_type_id = 'PT01' WHERE customer_id = 'CUS0002';
+-- The states a stock bill's list offers (销售发货 and the other bill lists).
+INSERT OR IGNORE INTO sto_bill_state (row_id, bill_state_flag, state_name) VALUES ('SBS-NA', 'NA', '未审核'), ('SBS-OP', 'OP', '已审核'), ('SBS-CC', 'CC', '已作废');
