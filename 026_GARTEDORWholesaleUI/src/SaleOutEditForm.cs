@@ -24,7 +24,6 @@ namespace GARTEDOR.WholesaleUI
     public class SaleOutEditForm : BillBaseForm
     {
         protected StoIoVO vo;
-        private FormParam formParam;
 
         protected CustomerButtonEdit beCustomerId;
         private WarehouseButtonEdit beWarehouseId;
@@ -44,7 +43,6 @@ namespace GARTEDOR.WholesaleUI
         public SaleOutEditForm(object formParam)
             : this()
         {
-            this.formParam = formParam as FormParam;
         }
 
         #region 打开
@@ -131,7 +129,7 @@ namespace GARTEDOR.WholesaleUI
 
         protected virtual void SetActionButton()
         {
-            string action = formParam == null ? "View" : formParam.Action;
+            string action = FormParam.Action ?? "View";
             if (action == "Add" || action == "Modify")
                 Toolbar.ShowOnly("Save");
             else if (action == "View")
@@ -302,7 +300,7 @@ namespace GARTEDOR.WholesaleUI
             Summary();
             if (!ValidateInput()) return;
             StoIo bill;
-            bool isAdd = formParam.Action == "Add";
+            bool isAdd = FormParam.Action == "Add";
             if (isAdd ? StoIoHandler.Insert(vo, out bill) : StoIoHandler.Update(vo, out bill))
             {
                 CommonTools.ShowMsg("保存成功");
