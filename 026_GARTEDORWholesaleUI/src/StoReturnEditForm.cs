@@ -25,9 +25,12 @@ namespace GARTEDOR.WholesaleUI
 
         private void Return(StoIo saleOut)
         {
-            LoadBill(saleOut, true);
-            if (vo == null) return;
-            StoIoVO sale = vo;
+            StoIoVO sale = StoIoHandler.Get(saleOut.BillId);
+            if (sale == null)
+            {
+                DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                return;
+            }
             vo = new StoIoVO();
             vo.Copy(sale);
             vo.BillId = Sequence.NewKey();
@@ -54,8 +57,12 @@ namespace GARTEDOR.WholesaleUI
                 line.Amount = BizMathUtil.Round(line.Qty * line.SalePrice);
                 vo.DetailList.Add(line);
             }
-            Init(true);
-            beCustomerId.Properties.ReadOnly = true;
+            // 明细在窗体显示后再绑定
+            Shown += delegate
+            {
+                Init(true);
+                beCustomerId.Properties.ReadOnly = true;
+            };
         }
 
         protected override void SetActionButton()

@@ -28,6 +28,8 @@ namespace GARTEDOR.AppServer
                 "i", "sto_io", "i.bill_id = r.sto_bill_id");
             tables["ReceivedDO"] = new DoTable("received", "r",
                 "c", "customer", "c.customer_id = r.customer_id");
+            // 退货前查仓库是否在盘点（库存部分登记时以它为准）
+            tables["StoCheckDO"] = new DoTable("sto_check", "m");
             tables["ReceiveMatchDO"] = new DoTable("receive_match", "r",
                 "c", "customer", "c.customer_id = r.customer_id",
                 "e", "pub_employee", "e.emp_id = r.applicant");
@@ -233,7 +235,7 @@ namespace GARTEDOR.AppServer
             receivable.CompanyId = session.ComId;
             receivable.Remark = vo.Remark;
             store.Save(receivable, session.EmpId);
-            db.Execute("update sto_io set is_account = 1 where bill_id = @a0", vo.BillId);
+            db.Execute("update sto_io set is_account = 1, left_amount = @a1, matched_amount = 0 where bill_id = @a0", vo.BillId, receivable.EstaAmt);
         }
 
         private const string SaleOutSelect = "select i.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c,"
@@ -371,6 +373,9 @@ namespace GARTEDOR.AppServer
                         db.Execute("update receivable set matched_amt = coalesce(matched_amt, 0) + @a0, left_amount = esta_amt - coalesce(matched_amt, 0) - @a0,"
                             + " matched_state_flag = case when abs(esta_amt - coalesce(matched_amt, 0) - @a0) < 0.000001 then 'Y' when coalesce(matched_amt, 0) + @a0 = 0 then 'N' else 'P' end"
                             + " where receivable_no = @a1", sign * d.CurrentReceivedAmount, d.BizBillNo);
+                    db.Execute("update sto_io set matched_amount = (select sum(coalesce(r.matched_amt, 0)) from receivable r where r.sto_bill_id = sto_io.bill_id),"
+                        + " left_amount = (select sum(r.esta_amt - coalesce(r.matched_amt, 0)) from receivable r where r.sto_bill_id = sto_io.bill_id)"
+                        + " where bill_id in (select sto_bill_id from receivable where receivable_no in (select biz_bill_no from receive_match_detail where bill_id = @a0))", id);
                     if (vo.DetailList2 != null)
                         foreach (ReceiveMatchDetail2 d in vo.DetailList2)
                             db.Execute("update received set matched_amt = coalesce(matched_amt, 0) + @a0, left_amount = received_amt - coalesce(matched_amt, 0) - @a0 where received_id = @a1",
