@@ -5,10 +5,10 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.ReceiveMatchVO")]
     public class ReceiveMatchVO : IEditableObject, INotifyPropertyChanged
     {
-        private ReceiveMatchDetailList detailList;
-        private ReceiveMatchDetail2List detailList2;
+        private ReceiveMatchDetailList detailList = new ReceiveMatchDetailList();
+        private ReceiveMatchDetail2List detailList2 = new ReceiveMatchDetail2List();
         private ReceiveMatch receiveMatch;
-        private ReceivedList receivedList;
+        private ReceivedList receivedList = new ReceivedList();
         [NonSerialized]
         private ReceiveMatchVO bak;
         [NonSerialized]
