@@ -158,6 +158,23 @@ namespace GARTEDOR.Tests
         }
 
         [Fact]
+        public void HandAccountIsNumberedAndOpenForSettlement()
+        {
+            Receivable hand = new Receivable();
+            hand.CustomerId = "CUS0001";
+            hand.EstaAmt = 500;
+            hand.EstaDate = DateTime.Today;
+            hand.BizBillTypeFlag = "Receivable";
+            hand.StateFlag = "OP";
+            Response<Receivable> saved = Rpc.Call<Receivable>(new ReceivableRequest { Receivable = hand, ActionMode = ReceivableRequest.ActionType.Save });
+            Assert.True(saved.IsDone, saved.Exception == null ? "" : saved.Exception.ToString());
+            Assert.Equal(500, saved.Value.LeftAmount);
+            bool open = false;
+            foreach (Receivable a in Open()) open |= a.ReceivableNo == saved.Value.ReceivableNo;
+            Assert.True(open);
+        }
+
+        [Fact]
         public void ReturnOfPartPutsTheStockBackAndTheTrackingReportShowsBoth()
         {
             StoIo bill = AuditedSaleOut();
