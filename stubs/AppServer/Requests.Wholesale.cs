@@ -262,17 +262,16 @@ namespace GARTEDOR.AppServer
         {
             List<string> conds = new List<string>();
             List<object> args = new List<object>();
-            if (!string.IsNullOrEmpty(q.IoTypeFlag)) Where(conds, args, "i.io_type_flag = @a", q.IoTypeFlag);
-            else conds.Add("i.io_type_flag in ('SO', 'JO')");
-            if (!string.IsNullOrEmpty(q.BillNo)) Where(conds, args, "i.bill_no like '%' || @a || '%'", q.BillNo);
-            if (!string.IsNullOrEmpty(q.CustomerId)) Where(conds, args, "i.customer_id = @a", q.CustomerId);
-            if (!string.IsNullOrEmpty(q.WarehouseId)) Where(conds, args, "i.warehouse_id = @a", q.WarehouseId);
-            if (!string.IsNullOrEmpty(q.EmpId)) Where(conds, args, "i.emp_id = @a", q.EmpId);
-            if (!string.IsNullOrEmpty(q.StateFlag)) Where(conds, args, "i.bill_state_flag = @a", q.StateFlag);
-            if (!string.IsNullOrEmpty(q.BillDate1)) Where(conds, args, "date(i.bill_date) >= date(@a)", q.BillDate1);
-            if (!string.IsNullOrEmpty(q.BillDate2)) Where(conds, args, "date(i.bill_date) <= date(@a)", q.BillDate2);
-            if (!string.IsNullOrEmpty(q.GoodsNo))
-                Where(conds, args, "exists (select 1 from sto_io_detail d join pub_goods g on g.goods_id = d.goods_id where d.bill_id = i.bill_id and g.goods_no like '%' || @a || '%')", q.GoodsNo);
+            if (string.IsNullOrEmpty(q.IoTypeFlag)) conds.Add("i.io_type_flag in ('SO', 'JO')");
+            Where(conds, args, "i.io_type_flag = @a", q.IoTypeFlag);
+            Where(conds, args, "i.bill_no like '%' || @a || '%'", q.BillNo);
+            Where(conds, args, "i.customer_id = @a", q.CustomerId);
+            Where(conds, args, "i.warehouse_id = @a", q.WarehouseId);
+            Where(conds, args, "i.emp_id = @a", q.EmpId);
+            Where(conds, args, "i.bill_state_flag = @a", q.StateFlag);
+            Where(conds, args, "date(i.bill_date) >= date(@a)", q.BillDate1);
+            Where(conds, args, "date(i.bill_date) <= date(@a)", q.BillDate2);
+            Where(conds, args, "exists (select 1 from sto_io_detail d join pub_goods g on g.goods_id = d.goods_id where d.bill_id = i.bill_id and g.goods_no like '%' || @a || '%')", q.GoodsNo);
             if (q.IsNotSelectCC) conds.Add("i.bill_state_flag <> 'CC'");
             string sql = SaleOutSelect + " where " + string.Join(" and ", conds.ToArray()) + " order by i.bill_date, i.bill_no";
             if (q.PageSize > 0) sql += string.Format(" limit {0} offset {1}", q.PageSize, Math.Max(0, q.PageNo - 1) * q.PageSize);
@@ -330,11 +329,11 @@ namespace GARTEDOR.AppServer
         {
             List<string> conds = new List<string> { "1 = 1" };
             List<object> args = new List<object>();
-            if (!string.IsNullOrEmpty(q.ReceivedNo)) Where(conds, args, "r.received_no like '%' || @a || '%'", q.ReceivedNo);
-            if (!string.IsNullOrEmpty(q.CustomerId)) Where(conds, args, "r.customer_id = @a", q.CustomerId);
-            if (!string.IsNullOrEmpty(q.BillStateFlag)) Where(conds, args, "r.bill_state_flag = @a", q.BillStateFlag);
-            if (!string.IsNullOrEmpty(q.BillDate1)) Where(conds, args, "date(r.bill_date) >= date(@a)", q.BillDate1);
-            if (!string.IsNullOrEmpty(q.BillDate2)) Where(conds, args, "date(r.bill_date) <= date(@a)", q.BillDate2);
+            Where(conds, args, "r.received_no like '%' || @a || '%'", q.ReceivedNo);
+            Where(conds, args, "r.customer_id = @a", q.CustomerId);
+            Where(conds, args, "r.bill_state_flag = @a", q.BillStateFlag);
+            Where(conds, args, "date(r.bill_date) >= date(@a)", q.BillDate1);
+            Where(conds, args, "date(r.bill_date) <= date(@a)", q.BillDate2);
             if (!string.IsNullOrEmpty(q.StrCC)) conds.Add("coalesce(r.bill_state_flag, '') <> 'CC'");
             string sql = "select r.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, t.bill_type_name as bill_type_name_of_t,"
                 + " p.payment_type_name as payment_type_name_of_p,"
@@ -396,10 +395,11 @@ namespace GARTEDOR.AppServer
         #region 应收账单跟踪表
 
         /// <summary>
-        /// 加一个条件，其中的 @a 换成下一个参数
+        /// 值不空时加一个条件，其中的 @a 换成下一个参数
         /// </summary>
         private static void Where(List<string> conds, List<object> args, string cond, object value)
         {
+            if (value == null || "".Equals(value)) return;
             conds.Add(cond.Replace("@a", "@a" + args.Count));
             args.Add(value);
         }
@@ -415,12 +415,12 @@ namespace GARTEDOR.AppServer
             }
             List<string> conds = new List<string> { "r.state_flag = 'OP'" };
             List<object> args = new List<object>();
-            if (!string.IsNullOrEmpty(r.CustomerId)) Where(conds, args, "r.customer_id = @a", r.CustomerId);
-            if (!string.IsNullOrEmpty(r.ReceivableNo)) Where(conds, args, "r.receivable_no like '%' || @a || '%'", r.ReceivableNo);
-            if (!string.IsNullOrEmpty(r.StoIoBillNo)) Where(conds, args, "i.bill_no like '%' || @a || '%'", r.StoIoBillNo);
-            if (!string.IsNullOrEmpty(r.BizBillTypeFlag)) Where(conds, args, "r.biz_bill_type_flag = @a", r.BizBillTypeFlag);
-            if (!string.IsNullOrEmpty(r.Date1)) Where(conds, args, "date(r.esta_date) >= date(@a)", r.Date1);
-            if (!string.IsNullOrEmpty(r.Date2)) Where(conds, args, "date(r.esta_date) <= date(@a)", r.Date2);
+            Where(conds, args, "r.customer_id = @a", r.CustomerId);
+            Where(conds, args, "r.receivable_no like '%' || @a || '%'", r.ReceivableNo);
+            Where(conds, args, "i.bill_no like '%' || @a || '%'", r.StoIoBillNo);
+            Where(conds, args, "r.biz_bill_type_flag = @a", r.BizBillTypeFlag);
+            Where(conds, args, "date(r.esta_date) >= date(@a)", r.Date1);
+            Where(conds, args, "date(r.esta_date) <= date(@a)", r.Date2);
             string left = "(coalesce(r.esta_amt, 0) - coalesce(r.matched_amt, 0))";
             if (r.MatchMode == ReceivableAlterQueryRequest.MatchState.未结算) conds.Add("coalesce(r.matched_amt, 0) = 0");
             if (r.MatchMode == ReceivableAlterQueryRequest.MatchState.部分结算) conds.Add("coalesce(r.matched_amt, 0) <> 0 and abs(" + left + ") > 0.000001");

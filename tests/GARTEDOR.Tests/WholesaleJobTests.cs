@@ -128,13 +128,11 @@ namespace GARTEDOR.Tests
             vo.ReceiveMatch.CustomerId = "CUS0001";
             vo.ReceiveMatch.BillDate = DateTime.Today;
             vo.ReceiveMatch.StatusFlag = "NA";
-            vo.DetailList = new ReceiveMatchDetailList();
             ReceiveMatchDetail line = new ReceiveMatchDetail();
             line.DetaileId = Guid.NewGuid().ToString("N");
             line.BizBillNo = receivable.ReceivableNo;
             line.CurrentReceivedAmount = receivable.EstaAmt;
             vo.DetailList.Add(line);
-            vo.DetailList2 = new ReceiveMatchDetail2List();
             ReceiveMatchDetail2 used = new ReceiveMatchDetail2();
             used.DetailId = Guid.NewGuid().ToString("N");
             used.PaymentId = receipt.ReceivedId;
