@@ -214,6 +214,8 @@ namespace GARTEDOR.PurchUI
                         Summary();
                         break;
                     #endregion
+                    case StoIoDetail.EventFlag.Qty:
+                    case StoIoDetail.EventFlag.Price:
                     case StoIoDetail.EventFlag.QtyOfO:
                         #region
                         // During batch updates the per-line order checks and the totals are
