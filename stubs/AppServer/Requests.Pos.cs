@@ -1,7 +1,12 @@
 // Stand-in for the application server (stubs/AppServer): the till's requests (014 PosUI): the till's settings of the
-// signed-in employee (PosConfigRequest.Get), whether the employee may work in a shop (SpecialAuditRequest.HasPrivilege).
+// signed-in employee (PosConfigRequest.Get), whether the employee may work in a shop (SpecialAuditRequest.HasPrivilege);
+// selling (RetailRequest): goods by number or barcode, the retail price pack, the shop's stock, saving a retail bill
+// (the bill with its lines and pay lines, the shop's stock lowered, the VIP's integral) and reading it back.
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
+using GARTEDOR.MOD;
 using GARTEDOR.RPC;
 
 namespace GARTEDOR.AppServer
@@ -40,7 +45,191 @@ namespace GARTEDOR.AppServer
                         audit.EmpId, audit.ShopId)) > 0);
                 return true;
             }
+            RetailRequest retail = request as RetailRequest;
+            if (retail != null) return HandleRetailPos(retail, session, out result);
+            GoodsPriceRequest price = request as GoodsPriceRequest;
+            if (price != null && price.ActionMode == GoodsPriceRequest.ActionType.GetRetailPricePack)
+            {
+                result = RetailPricePack(price.GoodsId);
+                return true;
+            }
             return false;
+        }
+
+        private bool HandleRetailPos(RetailRequest request, Session session, out object result)
+        {
+            result = null;
+            switch (request.Action)
+            {
+                case RetailRequest.ActionType.GetGoods:
+                case RetailRequest.ActionType.GetGoodsByBarcode:
+                    result = PosGoods(request.GoodsNo, request.CodeType, session.ComId);
+                    return true;
+                case RetailRequest.ActionType.GetStockByGoodsNoList:
+                    result = ShopStock(request.ShopId, request.GoodsIdList);
+                    return true;
+                case RetailRequest.ActionType.CheckStock:
+                    RetailGsDetail d = request.RetailGsDetail;
+                    ResultValue check = new ResultValue();
+                    check.StockQty = StockQty(request.ShopId, d.GoodsId, d.Color, d.SizeValue);
+                    check.IsSuccess = check.StockQty >= d.Qty;
+                    if (!check.IsSuccess) check.Message = string.Format("商品：[{0}] 库存不足，现有库存：{1}。", d.GoodsNoOfG, check.StockQty);
+                    result = check;
+                    return true;
+                case RetailRequest.ActionType.Save:
+                    result = SaveRetailBill(request.StoIoVO, request.retailCashDetailList, request.IsStock, session);
+                    return true;
+                case RetailRequest.ActionType.GetByBillId:
+                    result = RetailBillOf(request.BillId);
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 按编码类型找商品：条码（pub_barcode）、商品编号，拼音码（goods_code），商品名称；找不到时 Obj 为空
+        /// </summary>
+        private PosPack PosGoods(string code, string codeType, string comId)
+        {
+            object goodsId = null;
+            if (codeType == "barcode" || codeType == "all")
+                goodsId = db.Scalar("select goods_id from pub_barcode where barcode_no = @a0", code)
+                    ?? db.Scalar("select goods_id from pub_goods where goods_no = @a0 and company_id = @a1", code, comId);
+            if (goodsId == null && (codeType == "pinyinma" || codeType == "all"))
+                goodsId = db.Scalar("select goods_id from pub_goods where goods_code = @a0 and company_id = @a1", code, comId);
+            if (goodsId == null && codeType == "goodsname")
+                goodsId = db.Scalar("select goods_id from pub_goods where goods_name = @a0 and company_id = @a1", code, comId);
+            PosPack pack = new PosPack();
+            if (goodsId == null) return pack;
+            Goods goods = (Goods)store.Load(typeof(Goods), goodsId.ToString());
+            pack.Obj = new GoodsForPosVO();
+            pack.Obj.GoodsId = goods.GoodsId;
+            pack.Obj.IsGsGoods = !string.IsNullOrEmpty(goods.GsTypeFlag);
+            return pack;
+        }
+
+        /// <summary>
+        /// 零售价格包：商品（连同零售价等业务属性），原价为零售价
+        /// </summary>
+        private PricePack RetailPricePack(string goodsId)
+        {
+            Goods goods = (Goods)proxy.First("GoodsDO", "g.goods_id = @a0", goodsId);
+            if (goods == null) return null;
+            PricePack pack = new PricePack();
+            SetField(pack, "goods", goods);
+            SetField(pack, "orgPrice", goods.RetailPriceOfP);
+            return pack;
+        }
+
+        private static void SetField(object o, string name, object value)
+        {
+            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, value);
+        }
+
+        /// <summary>
+        /// 店铺里各商品的库存；没有颜色尺码的行（"-"）也以空颜色尺码给出，对得上没有颜色尺码的明细
+        /// </summary>
+        private StockList ShopStock(string shopId, List<string> goodsIdList)
+        {
+            StockList list = new StockList();
+            foreach (string goodsId in goodsIdList ?? new List<string>())
+            {
+                foreach (Stock s in store.List(typeof(Stock), "warehouse_id = @a0 and goods_id = @a1", null, 0, 0, shopId, goodsId))
+                {
+                    list.Add(s);
+                    if (s.Color != "-" && s.SizeValue != "-") continue;
+                    Stock none = s.Copy();
+                    if (none.Color == "-") none.Color = null;
+                    if (none.SizeValue == "-") none.SizeValue = null;
+                    list.Add(none);
+                }
+            }
+            return list;
+        }
+
+        private double StockQty(string shopId, string goodsId, string color, string size)
+        {
+            return Convert.ToDouble(db.Scalar("select coalesce(sum(qty), 0) from stock where warehouse_id = @a0 and goods_id = @a1 and color = @a2 and size_value = @a3",
+                shopId, goodsId, string.IsNullOrEmpty(color) ? "-" : color, string.IsNullOrEmpty(size) ? "-" : size));
+        }
+
+        /// <summary>
+        /// 保存零售单：明细（客户端的 retaildetaillist）作零售明细存，支付明细按单据 id（ref_bill_id）存；
+        /// 扣库存时店铺库存减去各明细数量；VIP 累计消费和积分（按 VIP 类型的积分换算，减去本单用掉的积分）
+        /// </summary>
+        private ResultValue SaveRetailBill(StoIoVO vo, RetailCashDetailList cashList, bool isStock, Session session)
+        {
+            vo.RetailDetail = vo.retaildetaillist;
+            vo.retaildetaillist = null;
+            vo.CompanyId = session.ComId;
+            vo.IoTypeFlag = "RO";
+            if (string.IsNullOrEmpty(vo.VipId) && vo.vip != null) vo.VipId = vo.vip.VipId;
+            if (string.IsNullOrEmpty(vo.BillId)) vo.BillId = Guid.NewGuid().ToString("N");
+            foreach (RetailDetail d in vo.RetailDetail) d.BillId = vo.BillId;
+            double qty = 0, amount = 0, integralAmount = 0;
+            foreach (RetailDetail d in vo.RetailDetail)
+            {
+                qty += d.Qty;
+                amount += d.Amount;
+                if (d.IsIntegral == 1) integralAmount += d.Amount;
+            }
+            vo.Qty = qty;
+            vo.Amount = amount;
+            vo.BillStateFlag = isStock ? "OP" : "NA";
+            if (isStock)
+            {
+                vo.AuditedBy = session.EmpId;
+                vo.AuditedTime = DateTime.Now;
+            }
+            string id = store.Save(vo, session.EmpId);
+            foreach (RetailCashDetail c in cashList ?? new RetailCashDetailList())
+            {
+                c.RefBillId = id;
+                c.DetailId = null;
+                c.VipId = vo.VipId;
+                store.Save(c, session.EmpId);
+            }
+            if (isStock)
+                foreach (RetailDetail d in vo.RetailDetail)
+                    store.AddStock(session.ComId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, -d.Qty, d.SalePrice);
+            if (!string.IsNullOrEmpty(vo.VipId))
+            {
+                double used = 0;
+                foreach (RetailVipintegralDetail v in vo.vipintegralDetailList ?? new RetailVipintegralDetailList()) used += v.Integral;
+                object rate = db.Scalar("select t.conversion_integral from vip v join vip_type t on t.vip_type_id = v.vip_type_id where v.vip_id = @a0", vo.VipId);
+                double integral = Math.Floor(integralAmount * (rate == null ? 0 : Convert.ToDouble(rate)));
+                db.Execute("update vip set cumulative_amount = coalesce(cumulative_amount, 0) + @a1, cumulative_integral = coalesce(cumulative_integral, 0) + @a2,"
+                    + " vip_integral = coalesce(vip_integral, 0) + @a2 - @a3, version = @a4 where vip_id = @a0", vo.VipId, amount, integral, used, DateTime.Now);
+            }
+
+            ResultValue result = new ResultValue();
+            result.IsSuccess = true;
+            StoIoVO saved = (StoIoVO)store.Load(typeof(StoIoVO), id);
+            saved.vip = string.IsNullOrEmpty(vo.VipId) ? new Vip() : (Vip)proxy.First("VipDO", "v.vip_id = @a0", vo.VipId);
+            saved.retailDeposit = vo.retailDeposit;
+            saved.RecommenderVIP = vo.RecommenderVIP;
+            result.Obj = saved;
+            result.cashDetailList = (RetailCashDetailList)store.List(typeof(RetailCashDetail), "ref_bill_id = @a0", null, 0, 0, id);
+            if (!string.IsNullOrEmpty(vo.ShiftrecordId)) result.RtlShiftRecord = (RtlShiftRecord)store.Load(typeof(RtlShiftRecord), vo.ShiftrecordId);
+            return result;
+        }
+
+        /// <summary>
+        /// 一张零售单：主单、零售明细、支付明细、积分明细、VIP
+        /// </summary>
+        private RetailPosResponse RetailBillOf(string billId)
+        {
+            StoIoVO vo = (StoIoVO)store.Load(typeof(StoIoVO), billId);
+            if (vo == null) return null;
+            RetailPosResponse r = new RetailPosResponse();
+            r.Master = vo.StoIo;
+            r.DetailList = vo.DetailList;
+            r.retailDetailList = vo.RetailDetail;
+            r.cashDetailList = (RetailCashDetailList)store.List(typeof(RetailCashDetail), "ref_bill_id = @a0", null, 0, 0, billId);
+            r.vipintegralDetailList = vo.vipintegralDetailList;
+            r.vip = string.IsNullOrEmpty(vo.VipId) ? new Vip() : (Vip)proxy.First("VipDO", "v.vip_id = @a0", vo.VipId);
+            r.retailMultiSalesmanList = vo.retailMultiSalesmanList;
+            return r;
         }
     }
 }
