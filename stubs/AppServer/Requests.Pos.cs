@@ -127,7 +127,7 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 店铺里各商品的库存；没有颜色尺码的行（"-"）也以空颜色尺码给出，对得上没有颜色尺码的明细
+        /// 店铺里各商品的库存；没有颜色尺码的行（"-"）也以空颜色尺码、属性给出，对得上按商品编号录入的明细
         /// </summary>
         private StockList ShopStock(string shopId, List<string> goodsIdList)
         {
@@ -139,8 +139,9 @@ namespace GARTEDOR.AppServer
                     list.Add(s);
                     if (s.Color != "-" && s.SizeValue != "-") continue;
                     Stock none = s.Copy();
-                    if (none.Color == "-") none.Color = null;
-                    if (none.SizeValue == "-") none.SizeValue = null;
+                    none.Color = none.Color == "-" ? null : none.Color;
+                    none.SizeValue = none.SizeValue == "-" ? null : none.SizeValue;
+                    none.Property1 = none.Property2 = none.Property3 = null;
                     list.Add(none);
                 }
             }
@@ -163,6 +164,8 @@ namespace GARTEDOR.AppServer
             vo.retaildetaillist = null;
             vo.CompanyId = session.ComId;
             vo.IoTypeFlag = "RO";
+            // 没有录入营业员时记收银员
+            if (string.IsNullOrEmpty(vo.EmpId)) vo.EmpId = session.EmpId;
             if (string.IsNullOrEmpty(vo.VipId) && vo.vip != null) vo.VipId = vo.vip.VipId;
             if (string.IsNullOrEmpty(vo.BillId)) vo.BillId = Guid.NewGuid().ToString("N");
             foreach (RetailDetail d in vo.RetailDetail) d.BillId = vo.BillId;

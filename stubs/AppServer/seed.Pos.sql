@@ -1,2 +1,11 @@
 -- The till (issue 21): the cashier's right to the till's navigation, whose module name carries the till's root (销售管理).
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('CSH.POSNAV', 'EMP0002', '销售管理.零售管理.模块导航', '运行');
+-- A VIP type whose discount is the rate off, as the till prices it (price x (1 - discount)), and a permanent card of it
+-- (VipInputCtl refuses a card that is neither permanent nor within its dates).
+INSERT INTO vip_type (vip_type_id, rank, vip_type_name, applystandard, discount, conversion_integral, use_times, company_id, version)
+VALUES ('VT0003', 3, '银卡会员', 0, 0.1, 1, 9999, 'COM0001', '2024-01-01 00:00:00');
+INSERT INTO vip (vip_id, vip_no, vip_inner_no, vip_name, vip_type_id, mobile, apply_date, is_used, is_permanent, vip_integral, cumulative_integral, cumulative_amount, company_id, oc_warehose_id, version)
+VALUES ('V0003', 'V003', 'V003', '王五', 'VT0003', '13800000003', '2024-01-07 00:00:00', 1, 1, 100, 100, 0, 'COM0001', 'WH0002', '2024-01-07 00:00:00');
+-- The second shop's stock of the T-shirt in white M, sold by its barcode at the till.
+INSERT INTO stock (stock_id, warehouse_id, goods_id, qty, en_route_qty, out_route_qty, price, size_value, color, company_id, cost_money, version)
+VALUES ('STKPOS01', 'WH0002', 'G0001', 5, 0, 0, 30, 'M', '白色', 'COM0001', 150, '2024-01-01 00:00:00');
