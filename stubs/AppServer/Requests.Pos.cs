@@ -71,7 +71,9 @@ namespace GARTEDOR.AppServer
                 case RetailRequest.ActionType.CheckStock:
                     RetailGsDetail d = request.RetailGsDetail;
                     ResultValue check = new ResultValue();
-                    check.StockQty = StockQty(request.ShopId, d.GoodsId, d.Color, d.SizeValue);
+                    check.StockList = (StockList)store.List(typeof(Stock), "warehouse_id = @a0 and goods_id = @a1 and color = @a2 and size_value = @a3", null, 0, 0,
+                        request.ShopId, d.GoodsId, string.IsNullOrEmpty(d.Color) ? "-" : d.Color, string.IsNullOrEmpty(d.SizeValue) ? "-" : d.SizeValue);
+                    foreach (Stock s in check.StockList) check.StockQty += s.Qty;
                     check.IsSuccess = check.StockQty >= d.Qty;
                     if (!check.IsSuccess) check.Message = string.Format("商品：[{0}] 库存不足，现有库存：{1}。", d.GoodsNoOfG, check.StockQty);
                     result = check;
@@ -146,12 +148,6 @@ namespace GARTEDOR.AppServer
                 }
             }
             return list;
-        }
-
-        private double StockQty(string shopId, string goodsId, string color, string size)
-        {
-            return Convert.ToDouble(db.Scalar("select coalesce(sum(qty), 0) from stock where warehouse_id = @a0 and goods_id = @a1 and color = @a2 and size_value = @a3",
-                shopId, goodsId, string.IsNullOrEmpty(color) ? "-" : color, string.IsNullOrEmpty(size) ? "-" : size));
         }
 
         /// <summary>

@@ -9,3 +9,5 @@ VALUES ('V0003', 'V003', 'V003', '王五', 'VT0003', '13800000003', '2024-01-07 
 -- The second shop's stock of the T-shirt in white M, sold by its barcode at the till.
 INSERT INTO stock (stock_id, warehouse_id, goods_id, qty, en_route_qty, out_route_qty, price, size_value, color, company_id, cost_money, version)
 VALUES ('STKPOS01', 'WH0002', 'G0001', 5, 0, 0, 30, 'M', '白色', 'COM0001', 150, '2024-01-01 00:00:00');
+-- The cashier's till prints the receipt after each sale.
+UPDATE sys_pos_config SET is_print_report = 1 WHERE emp_id = 'EMP0002';

@@ -1749,6 +1749,8 @@ namespace GARTEDOR.PosUI.Cash
             {
                 //避免消息处理中触发递归
                 src.Changed -= Detail_Changed;
+                // 实体在收款金额改变时发出 FldReceivedAmount
+                if (flag == RetailCashDetail.EventFlag.FldReceivedAmount) flag = RetailCashDetail.EventFlag.CHANGED_VALUE;
                 switch (flag)
                 {
                     case RetailCashDetail.EventFlag.CHANGED_VALUE:
