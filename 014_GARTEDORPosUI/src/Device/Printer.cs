@@ -84,6 +84,8 @@ namespace GARTEDOR.PosUI.Device
         /// </summary>
         public void Open(string port)
         {
+            // 小票的各部分都打开端口：先关闭上一次打开的
+            if (lpt != null) lpt.Dispose();
             lpt = new LptDevice();
             lpt.Open(port);
         }

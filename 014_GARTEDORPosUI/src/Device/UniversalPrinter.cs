@@ -15,5 +15,21 @@ namespace GARTEDOR.PosUI.Device
 
 
         #endregion
+
+        /// <summary>
+        /// 开始：清除缓冲
+        /// </summary>
+        public override void Begin()
+        {
+            Init();
+        }
+
+        /// <summary>
+        /// 结束：进纸
+        /// </summary>
+        public override void End()
+        {
+            Feed();
+        }
     }
 }

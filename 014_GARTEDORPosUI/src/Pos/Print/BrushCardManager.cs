@@ -41,7 +41,7 @@ namespace GARTEDOR.PosUI.Pos.Print
             {
                 foreach (RetailCashDetail c in cashList)
                 {
-                    receipt += c.Amount;
+                    receipt += c.ReceivedAmount;
                 }
             }
             entity.ReceiptAmt = (float)receipt;
