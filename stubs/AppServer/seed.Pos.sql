@@ -11,3 +11,5 @@ INSERT INTO stock (stock_id, warehouse_id, goods_id, qty, en_route_qty, out_rout
 VALUES ('STKPOS01', 'WH0002', 'G0001', 5, 0, 0, 30, 'M', '白色', 'COM0001', 150, '2024-01-01 00:00:00');
 -- The cashier's till prints the receipt after each sale.
 UPDATE sys_pos_config SET is_print_report = 1 WHERE emp_id = 'EMP0002';
+-- The till reads the cashier's largest discount as the rate off (a line or bill at most 10% off).
+UPDATE sys_pos_user_actions SET max_discount = 0.1, max_bill_discount = 0.1 WHERE user_id = 'EMP0002';
