@@ -129,7 +129,7 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 店铺里各商品的库存；没有颜色尺码的行（"-"）也以空颜色尺码、属性给出，对得上按商品编号录入的明细
+        /// 店铺里各商品的库存；也以空属性、没有颜色尺码的行（"-"）也以空颜色尺码给出，对得上没有这些的明细（按商品编号录入、定金单的明细）
         /// </summary>
         private StockList ShopStock(string shopId, List<string> goodsIdList)
         {
@@ -139,11 +139,14 @@ namespace GARTEDOR.AppServer
                 foreach (Stock s in store.List(typeof(Stock), "warehouse_id = @a0 and goods_id = @a1", null, 0, 0, shopId, goodsId))
                 {
                     list.Add(s);
+                    // 没有属性的明细（属性为空），和又没有颜色尺码的明细
+                    Stock noProperty = s.Copy();
+                    noProperty.Property1 = noProperty.Property2 = noProperty.Property3 = null;
+                    list.Add(noProperty);
                     if (s.Color != "-" && s.SizeValue != "-") continue;
-                    Stock none = s.Copy();
+                    Stock none = noProperty.Copy();
                     none.Color = none.Color == "-" ? null : none.Color;
                     none.SizeValue = none.SizeValue == "-" ? null : none.SizeValue;
-                    none.Property1 = none.Property2 = none.Property3 = null;
                     list.Add(none);
                 }
             }
@@ -151,7 +154,7 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 保存零售单：明细（客户端的 retaildetaillist）作零售明细存，支付明细按单据 id（ref_bill_id）存；
+        /// 保存零售单：明细（客户端的 retaildetaillist）作零售明细存，支付明细按单据 id（ref_bill_id）存，定金付款计入定金单已使用；
         /// 扣库存时店铺库存减去各明细数量；VIP 累计消费和积分（按 VIP 类型的积分换算，减去本单用掉的积分）
         /// </summary>
         private ResultValue SaveRetailBill(StoIoVO vo, RetailCashDetailList cashList, bool isStock, Session session)
@@ -187,6 +190,10 @@ namespace GARTEDOR.AppServer
                 c.DetailId = null;
                 c.VipId = vo.VipId;
                 store.Save(c, session.EmpId);
+                // 用定金付的部分记为定金单已使用
+                if (c.PayTypeId == "定金" && vo.retailDeposit != null && !string.IsNullOrEmpty(vo.retailDeposit.BillId))
+                    db.Execute("update retail_deposit set matched_amount = coalesce(matched_amount, 0) + @a1, version = @a2 where bill_id = @a0",
+                        vo.retailDeposit.BillId, c.FactAmount, DateTime.Now);
             }
             if (isStock)
                 foreach (RetailDetail d in vo.RetailDetail)

@@ -13,3 +13,8 @@ VALUES ('STKPOS01', 'WH0002', 'G0001', 5, 0, 0, 30, 'M', '白色', 'COM0001', 15
 UPDATE sys_pos_config SET is_print_report = 1 WHERE emp_id = 'EMP0002';
 -- The till reads the cashier's largest discount as the rate off (a line or bill at most 10% off).
 UPDATE sys_pos_user_actions SET max_discount = 0.1, max_bill_discount = 0.1 WHERE user_id = 'EMP0002';
+-- An audited deposit of 50 taken in the second shop for a pair of canvas shoes, to be used at the till.
+INSERT INTO retail_deposit (bill_id, bill_no, bill_date, warehouse_id, amount, matched_amount, bill_amount, bill_state_flag, client_name, tel1, emp_id, pay_type_id, created_by, created_time, version)
+VALUES ('RD0001', 'RE202401100001', '2024-01-10 00:00:00', 'WH0002', 50, 0, 89, 'OP', '钱七', '13900000007', 'EMP0002', '现金', 'EMP0002', '2024-01-10 00:00:00', '2024-01-10 00:00:00');
+INSERT INTO retail_dep_detail (detail_id, bill_id, goods_id, goods_no_of_g, goods_name_of_g, color, size_value, qty, original_sale_price, sale_price, discount, amount, is_present, is_redemption_points, is_return)
+VALUES ('RDD0001', 'RD0001', 'G0003', 'B001', '帆布鞋', '-', '-', 1, 89, 89, 0, 89, 0, 0, 0);
