@@ -1,7 +1,8 @@
 // Stand-in for the application server (stubs/AppServer): the till's requests (014 PosUI): the till's settings of the
 // signed-in employee (PosConfigRequest.Get), whether the employee may work in a shop (SpecialAuditRequest.HasPrivilege);
 // selling (RetailRequest): goods by number or barcode, the retail price pack, the shop's stock, saving a retail bill
-// (the bill with its lines and pay lines, the shop's stock lowered, the VIP's integral) and reading it back.
+// (the bill with its lines and pay lines, the shop's stock lowered, the VIP's integral) and reading it back; the till's
+// stock query (StockQueryRequest.Query).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -53,7 +54,27 @@ namespace GARTEDOR.AppServer
                 result = RetailPricePack(price.GoodsId);
                 return true;
             }
+            StockQueryRequest stockQuery = request as StockQueryRequest;
+            if (stockQuery != null && stockQuery.ActionMode == StockQueryRequest.ActionType.Query)
+            {
+                result = ShopStockQuery(stockQuery);
+                return true;
+            }
             return false;
+        }
+
+        /// <summary>
+        /// 收银的库存查询：各店铺（可按店铺编号）各商品、颜色、尺码的库存，可按商品编号、条形码
+        /// </summary>
+        private StockQList ShopStockQuery(StockQueryRequest q)
+        {
+            string sql = "select s.warehouse_id, w.warehouse_no, w.warehouse_name, s.goods_id, g.goods_no, g.goods_name, g.barcode, g.unit, g.series, g.years,"
+                + " g.hang_price, s.color, s.size_value, s.qty, s.en_route_qty, s.out_route_qty, s.qty * g.hang_price as hang_price_amount"
+                + " from stock s join pub_goods g on g.goods_id = s.goods_id join pub_warehouse w on w.warehouse_id = s.warehouse_id"
+                + " where (@a0 is null or @a0 = '' or w.warehouse_no = @a0 or w.warehouse_id = @a0) and (@a1 is null or @a1 = '' or g.goods_no like '%' || @a1 || '%')"
+                + " and (@a2 is null or @a2 = '' or g.barcode = @a2 or s.goods_id in (select goods_id from pub_barcode where barcode_no = @a2))"
+                + " order by w.warehouse_no, g.goods_no, s.color, s.size_value";
+            return (StockQList)db.Fill(new StockQList(), typeof(StockQ), sql, q.ShopNo ?? q.ShopId, q.GoodsNo, q.Barcode);
         }
 
         private bool HandleRetailPos(RetailRequest request, Session session, out object result)
