@@ -68,6 +68,24 @@ namespace GARTEDOR.Tests
             Assert.Equal(188, back.cashDetailList[0].Amount);
         }
 
+        // The part of a bill paid from a deposit counts as the deposit's used amount.
+        [Fact]
+        public void DepositPaymentCountsAsTheDepositsUsedAmount()
+        {
+            PosExecuteHandler.GoodsNoInput_new(new Inputer(), "B001", "barcode", ctx);
+            ctx.VO.retailDeposit.BillId = "RD0001";
+            RetailCashDetail deposit = new RetailCashDetail();
+            deposit.PayTypeId = "定金";
+            deposit.ReceivedAmount = deposit.FactAmount = 50;
+            RetailCashDetail cash = new RetailCashDetail();
+            cash.PayTypeId = "现金";
+            cash.ReceivedAmount = cash.FactAmount = 39;
+            ctx.VO.retailCashDetailList.Add(deposit);
+            ctx.VO.retailCashDetailList.Add(cash);
+            Assert.True(RetailPosVO.SaveRetailPos(ctx.VO, ctx.VO.retailCashDetailList, true).IsSuccess);
+            Assert.Equal(50.0, System.Convert.ToDouble(db.Scalar("select matched_amount from retail_deposit where bill_id = 'RD0001'")));
+        }
+
         // An unknown code adds no line and leaves the till's message.
         [Fact]
         public void UnknownBarcodeAddsNoLineAndSaysSo()
