@@ -2,7 +2,7 @@
 // signed-in employee (PosConfigRequest.Get), whether the employee may work in a shop (SpecialAuditRequest.HasPrivilege);
 // selling (RetailRequest): goods by number or barcode, the retail price pack, the shop's stock, saving a retail bill
 // (the bill with its lines and pay lines, the shop's stock lowered, the VIP's integral) and reading it back; the till's
-// stock query (StockQueryRequest.Query).
+// stock query (StockQueryRequest.Query); the VIP cards to choose from (VipCardListRequest).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -52,6 +52,15 @@ namespace GARTEDOR.AppServer
             if (price != null && price.ActionMode == GoodsPriceRequest.ActionType.GetRetailPricePack)
             {
                 result = RetailPricePack(price.GoodsId);
+                return true;
+            }
+            VipCardListRequest vipList = request as VipCardListRequest;
+            if (vipList != null && vipList.ActionMode == VipCardListRequest.ActionType.显示所有vip不包括初始化卡)
+            {
+                // 收银选择 VIP：已发卡（不是初始化卡）的 VIP，按卡号、姓名、手机
+                result = proxy.Select("VipDO", "v.is_used = 1 and (@a0 is null or @a0 = '' or v.vip_no like '%' || @a0 || '%')"
+                    + " and (@a1 is null or @a1 = '' or v.vip_name like '%' || @a1 || '%') and (@a2 is null or @a2 = '' or v.mobile like '%' || @a2 || '%')"
+                    + " order by v.vip_no limit @a3", vipList.VipNo, vipList.VipName, vipList.Mobile, vipList.MaxRowcount > 0 ? vipList.MaxRowcount : 100);
                 return true;
             }
             StockQueryRequest stockQuery = request as StockQueryRequest;

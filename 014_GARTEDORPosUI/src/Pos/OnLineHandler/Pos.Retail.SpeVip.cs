@@ -53,7 +53,7 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
                                 // Resets the card before selection, so a cancelled selection
                                 // leaves an empty Vip rather than the previous one.
                                 ctx.VO.vip = new Vip();
-                                if (SelectVIPCardForm.Get(ctx.RetailPosForm,out ctx.VO.vip))
+                                if (GARTEDOR.PosUI.VIP.SelectVipForm.Get(out ctx.VO.vip))
                                 {
                                     // Only cards with IsUsed equal to 1 are active. Any other
                                     // value rejects the discount.
