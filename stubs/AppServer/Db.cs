@@ -53,8 +53,7 @@ namespace GARTEDOR.AppServer
         {
             List<string> scripts = new List<string>();
             string[] files = Directory.GetFiles(sqlFolder, "seed*.sql");
-            // seed.sql 先填，各部分的 seed.<Part>.sql 按名称顺序在其后
-            Array.Sort(files, (a, b) => Path.GetFileName(a) == "seed.sql" ? -1 : Path.GetFileName(b) == "seed.sql" ? 1 : string.CompareOrdinal(a, b));
+            Array.Sort(files, StringComparer.Ordinal);
             foreach (string file in files)
                 scripts.Add(File.ReadAllText(file, Encoding.UTF8));
             Run(scripts);
