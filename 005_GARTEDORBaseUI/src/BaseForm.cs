@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
@@ -451,8 +452,27 @@ namespace GARTEDOR.BaseUI
                     format.DecimalDigitsFormat();
                 }
                 tabIndexCtl1.SetTabIndex();
+                ListTypeSources();
             }
             base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// 设计器里 DataSource 设为列表类型（typeof(XxxList)）的 BindingSource 换成该类型的空列表：
+        /// Mono 的 BindingSource 把这个类型当作行的类型，加入一行时出错
+        /// </summary>
+        private void ListTypeSources()
+        {
+            for (Type t = GetType(); t != null && t != typeof(Form); t = t.BaseType)
+            {
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    BindingSource source = typeof(BindingSource).IsAssignableFrom(f.FieldType) ? f.GetValue(this) as BindingSource : null;
+                    Type type = source == null ? null : source.DataSource as Type;
+                    if (type != null && typeof(IList).IsAssignableFrom(type) && type.GetConstructor(Type.EmptyTypes) != null)
+                        source.DataSource = Activator.CreateInstance(type);
+                }
+            }
         }
     }
 }

@@ -139,6 +139,17 @@ namespace GARTEDOR.AppServer
             return d == null ? null : "(select " + d.Alias + ".rowid as rowid, " + Select(d) + " from " + From(d) + ")";
         }
 
+        /// <summary>
+        /// 登记在该表上的 DO 所连的表
+        /// </summary>
+        public static List<string> JoinedTables(string table)
+        {
+            List<string> joined = new List<string>();
+            foreach (DoTable d in DoTables.Values)
+                for (int i = 0; d.Table == table && i < d.Joins.Length; i += 3) joined.Add(d.Joins[i + 1]);
+            return joined;
+        }
+
         private readonly Db db;
 
         public Proxy(Db db)

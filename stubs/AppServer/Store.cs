@@ -1,6 +1,6 @@
 // Stand-in for the application server (stubs/AppServer): the common request path. An entity maps to its table through
-// Proxy's DO map (XxxDO), otherwise to the snake_case of its class name; a table the database lacks is made from the
-// client's entity on start. A VO is its master (the class it derives from, or the field of the type its
+// Proxy's DO map (XxxDO), otherwise to the snake_case of its class name; a table or column the client's entity has and
+// the database lacks is added on start. A VO is its master (the class it derives from, or the field of the type its
 // name names: GoodsInfoVO -> goods) plus its detail lists, whose rows carry the master's key.
 using System;
 using System.Collections;
@@ -101,8 +101,7 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 没有的表按实体建：列为实体的简单字段（字符串、数、日期、枚举、字节）；表登记了连接时，连接带来的 xxxOfY 不存。
-        /// 已有的表（客户端的建表语句、schema.sql）不改：实体多出的字段是连接来的或只在界面上用
+        /// 建表或补列：列为实体的简单字段（字符串、数、日期、枚举、字节）；表登记了连接时，连接带来的 xxxOfY 和连接表的列不存
         /// </summary>
         private void Ensure(string table, Type t)
         {
@@ -131,6 +130,15 @@ namespace GARTEDOR.AppServer
                     foreach (KeyValuePair<string, string> c in want)
                         defs.Add(c.Key + " " + c.Value + (c.Key == key ? " not null primary key" : ""));
                     sqls.Add("create table " + table + " (" + string.Join(", ", defs.ToArray()) + ")");
+                }
+                else
+                {
+                    // 已有的表补上实体多出的列，连接表里有的列除外（那是连接带来的，如条码的 goods_no）
+                    HashSet<string> viaJoin = new HashSet<string>();
+                    foreach (string joinTable in Proxy.JoinedTables(table))
+                        viaJoin.UnionWith(db.Columns(joinTable));
+                    foreach (KeyValuePair<string, string> c in want)
+                        if (!have.Contains(c.Key) && !viaJoin.Contains(c.Key)) sqls.Add("alter table " + table + " add column " + c.Key + " " + c.Value);
                 }
                 foreach (string sql in sqls) db.Execute(sql);
                 if (sqls.Count > 0) db.Forget(table);

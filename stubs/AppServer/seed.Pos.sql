@@ -3,19 +3,12 @@ INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('CSH.POS
 -- A VIP type whose discount is the rate off, as the till prices it (price x (1 - discount)), and a permanent card of it
 -- (VipInputCtl refuses a card that is neither permanent nor within its dates).
 INSERT INTO vip_type (vip_type_id, rank, vip_type_name, applystandard, discount, conversion_integral, use_times, company_id, version)
-VALUES ('VT0003', 3, '银卡会员', 0, 0.1, 1, 9999, 'COM0001', '2024-01-01 00:00:00');
+VALUES ('VT0004', 3, '银卡会员', 0, 0.1, 1, 9999, 'COM0001', '2024-01-01 00:00:00');
 INSERT INTO vip (vip_id, vip_no, vip_inner_no, vip_name, vip_type_id, mobile, apply_date, is_used, is_permanent, vip_integral, cumulative_integral, cumulative_amount, company_id, oc_warehose_id, version)
-VALUES ('V0003', 'V003', 'V003', '王五', 'VT0003', '13800000003', '2024-01-07 00:00:00', 1, 1, 100, 100, 0, 'COM0001', 'WH0002', '2024-01-07 00:00:00');
+VALUES ('V0004', 'V004', 'V004', '赵六', 'VT0004', '13800000004', '2024-01-07 00:00:00', 1, 1, 100, 100, 0, 'COM0001', 'WH0002', '2024-01-07 00:00:00');
 -- The second shop's stock of the T-shirt in white M, sold by its barcode at the till.
 INSERT INTO stock (stock_id, warehouse_id, goods_id, qty, en_route_qty, out_route_qty, price, size_value, color, company_id, cost_money, version)
 VALUES ('STKPOS01', 'WH0002', 'G0001', 5, 0, 0, 30, 'M', '白色', 'COM0001', 150, '2024-01-01 00:00:00');
--- The cashier's till settings that print the receipt after each sale (read first: this file runs before seed.sql).
-INSERT INTO sys_pos_config (pk_id, emp_id, warehouse_id, com_port, baud, machine_no, is_print_report, version)
-VALUES ('PC0102', 'EMP0002', 'WH0002', 1, 9600, 2, 1, '2024-01-01 00:00:00');
--- A second row of the cashier's till rights granting nothing more: the till takes the smallest largest discount of the
--- rows, read as the rate off (a line or bill at most 10% off).
-INSERT INTO sys_pos_user_actions (pk_id, user_id, can_present, can_spe_discount, max_discount, can_spe_vip, can_return, can_cash, max_bill_discount, max_scrape_zero, version)
-VALUES ('PUA0103', 'EMP0002', 0, 0, 0.1, 0, 0, 0, 0.1, 1, '2024-01-01 00:00:00');
 -- An audited deposit of 50 taken in the second shop for a pair of canvas shoes, to be used at the till.
 INSERT INTO retail_deposit (bill_id, bill_no, bill_date, warehouse_id, amount, matched_amount, bill_amount, bill_state_flag, client_name, tel1, emp_id, pay_type_id, created_by, created_time, version)
 VALUES ('RD0001', 'RE202401100001', '2024-01-10 00:00:00', 'WH0002', 50, 0, 89, 'OP', '钱七', '13900000007', 'EMP0002', '现金', 'EMP0002', '2024-01-10 00:00:00', '2024-01-10 00:00:00');

@@ -34,9 +34,9 @@ INSERT INTO pub_vip_param_config (pk_id, integral2cash_rate, new_vip_discount, c
 VALUES ('VPC0001', 100, 0, 'COM0001', 'V1', '2024-01-01 00:00:00');
 
 INSERT INTO vip_type (vip_type_id, rank, vip_type_name, applystandard, discount, conversion_integral, company_id, version)
-VALUES ('VT0001', 1, '普通会员', 0, 0.95, 1, 'COM0001', '2024-01-01 00:00:00');
+VALUES ('VT0001', 1, '普通会员', 0, 0.05, 1, 'COM0001', '2024-01-01 00:00:00');
 INSERT INTO vip_type (vip_type_id, rank, vip_type_name, applystandard, discount, conversion_integral, company_id, version)
-VALUES ('VT0002', 2, '金卡会员', 1000, 0.9, 1, 'COM0001', '2024-01-01 00:00:00');
+VALUES ('VT0002', 2, '金卡会员', 1000, 0.1, 1, 'COM0001', '2024-01-01 00:00:00');
 
 INSERT INTO vip (vip_id, vip_no, vip_inner_no, vip_name, vip_type_id, mobile, apply_date, is_used, company_id, oc_warehose_id, version)
 VALUES ('V0001', 'V001', 'V001', '张三', 'VT0002', '13800000001', '2024-01-05 00:00:00', 1, 'COM0001', 'WH0001', '2024-01-05 00:00:00');
@@ -286,9 +286,9 @@ VALUES ('EMP0002', 'COM0001', 'cashier', '收银员', '202cb962ac59075b964b07152
 INSERT INTO employee_project (emp_id, project_id) VALUES ('EMP0002', 'GARTEDOR.PosUI');
 INSERT INTO employee_project (emp_id, project_id) VALUES ('EMP0002', 'GARTEDOR.MainUI');
 INSERT INTO sys_pos_config (pk_id, emp_id, warehouse_id, com_port, baud, machine_no, is_print_report, version)
-VALUES ('PC0002', 'EMP0002', 'WH0002', 1, 9600, 2, 0, '2024-01-01 00:00:00');
+VALUES ('PC0002', 'EMP0002', 'WH0002', 1, 9600, 2, 1, '2024-01-01 00:00:00');
 INSERT INTO sys_pos_user_actions (pk_id, user_id, can_present, can_spe_discount, max_discount, can_spe_vip, can_return, can_cash, max_bill_discount, max_scrape_zero, version)
-VALUES ('PUA0003', 'EMP0002', 0, 0, 0.9, 1, 0, 1, 0.9, 1, '2024-01-01 00:00:00');
+VALUES ('PUA0003', 'EMP0002', 0, 0, 0.1, 1, 0, 1, 0.1, 1, '2024-01-01 00:00:00');
 INSERT INTO sys_user_datas (pk_id, user_id, data_type, data_id) VALUES ('UD0001', 'EMP0002', 'WH', 'WH0002');
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'CSH.' || column1 || '.' || column2, 'EMP0002', column1, column2 FROM (VALUES
