@@ -1,6 +1,13 @@
 // Stand-in for the application server (stubs/AppServer): the requests of system administration and initialisation (011 MainUI).
+// Rights: a user's (and a user group's) actions are rows of sys_user_privilege, its sensitive fields of sys_user_views, its
+// data of sys_user_datas, keyed by the user's or the group's id, each saved as a whole; the group members are sys_group_user.
+// Password change, the company's business parameters, questions and answers, and the opening stock (through AddStock).
+using System;
+using System.Collections;
 using System.Collections.Generic;
+using GARTEDOR.MOD;
 using GARTEDOR.RPC;
+using GARTEDOR.RPC.SYS;
 
 namespace GARTEDOR.AppServer
 {
@@ -11,6 +18,13 @@ namespace GARTEDOR.AppServer
         /// </summary>
         private static void SysTables(Dictionary<string, DoTable> tables)
         {
+            // 用户组的权限与用户的放在同一张表，user_id 为用户组 id
+            tables["UserActionsDO"] = new DoTable("sys_user_privilege", "u");
+            tables["GroupActionsDO"] = new DoTable("sys_user_privilege", "u");
+            tables["GroupDatasDO"] = new DoTable("sys_user_datas", "u");
+            tables["StockImportDO"] = new DoTable("stock_import", "s",
+                "goods", "pub_goods", "goods.goods_id = s.goods_id",
+                "warehouse", "pub_warehouse", "warehouse.warehouse_id = s.warehouse_id");
         }
     }
 
@@ -21,6 +35,278 @@ namespace GARTEDOR.AppServer
         /// </summary>
         private bool HandleSys(Request request, Session session, out object result)
         {
+            result = null;
+            if (request is UserActionsRequest)
+            {
+                UserActionsRequest r = (UserActionsRequest)request;
+                result = r.Action == UserActionsRequest.ActionType.Query ? Owned(typeof(UserActions), "user_id", r.UserId)
+                    : SaveOwned(typeof(UserActions), r.UserActionsList, "user_id", r.UserId);
+                return true;
+            }
+            if (request is GroupActionsRequest)
+            {
+                GroupActionsRequest r = (GroupActionsRequest)request;
+                result = r.Action == GroupActionsRequest.ActionType.Query ? Owned(typeof(GroupActions), "user_id", r.GroupId)
+                    : SaveOwned(typeof(GroupActions), r.GroupActionsList, "user_id", r.GroupId);
+                return true;
+            }
+            if (request is UserViewsRequest)
+            {
+                UserViewsRequest r = (UserViewsRequest)request;
+                result = r.Action == UserViewsRequest.ActionType.Query ? Owned(typeof(UserViews), "user_id", r.UserId)
+                    : SaveOwned(typeof(UserViews), r.UserViewsList, "user_id", r.UserId);
+                return true;
+            }
+            if (request is UserDatasRequest)
+            {
+                UserDatasRequest r = (UserDatasRequest)request;
+                result = r.Action == UserDatasRequest.ActionType.Query ? Owned(typeof(UserDatas), "user_id", r.UserId)
+                    : SaveOwned(typeof(UserDatas), r.UserDatasList, "user_id", r.UserId);
+                return true;
+            }
+            if (request is GroupDatasRequest)
+            {
+                GroupDatasRequest r = (GroupDatasRequest)request;
+                result = r.Action == GroupDatasRequest.ActionType.Query ? Owned(typeof(GroupDatas), "user_id", r.GroupId)
+                    : SaveOwned(typeof(GroupDatas), r.GroupDatasList, "user_id", r.GroupId);
+                return true;
+            }
+            if (request is UserPOSActionRequest && ((UserPOSActionRequest)request).ActionMode == UserPOSActionRequest.ActionType.Query)
+            {
+                result = store.LoadBy(typeof(PosUserActions), "user_id", ((UserPOSActionRequest)request).UserId);
+                return true;
+            }
+            if (request is GroupPOSActionRequest && ((GroupPOSActionRequest)request).ActionMode == GroupPOSActionRequest.ActionType.Query)
+            {
+                result = store.LoadBy(typeof(PosGroupActions), "group_id", ((GroupPOSActionRequest)request).GroupId);
+                return true;
+            }
+            if (request is UserGroupRequest)
+                return UserGroup((UserGroupRequest)request, session, out result);
+            if (request is GroupUserRequest)
+            {
+                GroupUserRequest r = (GroupUserRequest)request;
+                if (r.Action == Actions.Select)
+                {
+                    result = proxy.Select("GroupUserDO", "g.user_id = @a0", r.UserId);
+                    return true;
+                }
+                // 用户所属的组：去掉的删除，加上的新增
+                foreach (GroupUser g in r.RemovedList ?? new GroupUserList())
+                    db.Execute("delete from sys_group_user where user_id = @a0 and group_id = @a1", g.UserId, g.GroupId);
+                foreach (GroupUser g in r.AddedList ?? new GroupUserList())
+                    store.Save(g, session.EmpId);
+                result = true;
+                return true;
+            }
+            EmployeeRequest emp = request as EmployeeRequest;
+            if (emp != null && emp.Action == EmployeeRequest.ActionType.ChangePassword)
+            {
+                // 客户端传来新密码的 MD5
+                result = db.Execute("update pub_employee set password = @a0, version = @a1 where emp_id = @a2", emp.Password, DateTime.Now, emp.EmpId) > 0;
+                return true;
+            }
+            if (emp != null && emp.Action == EmployeeRequest.ActionType.IsEmpNoDuplicate)
+            {
+                // 员工号即登录账号，不能与别的员工重复；没填员工号时不算重复
+                result = !string.IsNullOrEmpty(emp.EmployeeNo) && db.Scalar("select 1 from pub_employee where emp_no = @a0 and emp_id <> @a1", emp.EmployeeNo, emp.EmpId ?? "") != null;
+                return true;
+            }
+            if (emp != null && emp.Action == EmployeeRequest.ActionType.Insert)
+            {
+                // 新员工连同可登录的程序
+                store.Save(emp.Employee, session.EmpId);
+                foreach (EmployeeProject project in emp.ProjectList ?? new EmployeeProjectList())
+                    db.Execute("insert into employee_project (emp_id, project_id) values (@a0, @a1)", emp.Employee.EmpId, project.ProjectId);
+                result = true;
+                return true;
+            }
+            BizParamRequest biz = request as BizParamRequest;
+            if (biz != null && biz.ActionMode == BizParamRequest.ActionType.Load)
+            {
+                result = proxy.First("BizParamConfigDO", "b.company_id = @a0", session.ComId);
+                return true;
+            }
+            if (biz != null)
+            {
+                // 每个公司一份业务参数；登录时按公司取出
+                biz.BizParamConfig.CompanyId = session.ComId;
+                if (string.IsNullOrEmpty(biz.BizParamConfig.ParamId))
+                    biz.BizParamConfig.ParamId = Convert.ToString(db.Scalar("select param_id from pub_biz_param_config where company_id = @a0", session.ComId));
+                result = store.Load(typeof(BizParamConfig), store.Save(biz.BizParamConfig, session.EmpId));
+                return true;
+            }
+            if (request is QuestionRequest)
+                return Question((QuestionRequest)request, session, out result);
+            if (request is AnswerRequest)
+            {
+                AnswerRequest r = (AnswerRequest)request;
+                if (r.Action == AnswerRequest.ActionType.QueryByQuestionId)
+                {
+                    result = store.List(typeof(Answer), "question_id = @a0", "rowid", 0, 0, r.QuestionId);
+                    return true;
+                }
+                if (r.Action != AnswerRequest.ActionType.Insert) return false;
+                // 一个问题可有多个回答：回答按行新增，问题的回答数随之加一
+                Dictionary<string, object> key = new Dictionary<string, object>();
+                key["answer_id"] = Guid.NewGuid().ToString("N");
+                db.Insert(store.Table(typeof(Answer)), r.Answer, key);
+                db.Execute("update question set answer_number = (select count(*) from answer where question_id = @a0), question_state = '已回答'"
+                    + " where question_id = @a0", r.Answer.QuestionId);
+                result = r.Answer;
+                return true;
+            }
+            if (request is TodayRemindRequest)
+            {
+                result = new TodayRemindResponse();
+                return true;
+            }
+            if (request is StockImportRequest)
+                return StockImport((StockImportRequest)request, session, out result);
+            RetailBillPrintRequest print = request as RetailBillPrintRequest;
+            if (print != null)
+            {
+                // 小票打印设置：没有保存过时为空白设置
+                if (print.PrintAction == RetailBillPrintRequest.ActionMode.Get)
+                    result = store.Load(typeof(RetailBillPrint), print.BillId) ?? new RetailBillPrint { BillId = print.BillId };
+                else
+                    result = store.Save(print.RetailBillPrint, session.EmpId) != null;
+                return true;
+            }
+            ReportTemplateRequest template = request as ReportTemplateRequest;
+            if (template != null && template.ActionMode == ReportTemplateRequest.Action.QueryForContentList)
+            {
+                result = store.List(typeof(ReportContent), "template_id = @a0", "title", 0, 0, template.TemplateId);
+                return true;
+            }
+            if (template != null && template.ActionMode == ReportTemplateRequest.Action.Update)
+            {
+                // 一个模板 id 下只有一份默认模板
+                if (template.ReportContent.IsDefault == 1)
+                    db.Execute("update " + store.Table(typeof(ReportContent)) + " set is_default = 0 where template_id = @a0", template.TemplateId);
+                result = store.Save(template.ReportContent, session.EmpId) != null;
+                return true;
+            }
+            if (template != null && template.ActionMode == ReportTemplateRequest.Action.Delete)
+            {
+                result = store.Delete(typeof(ReportContent), template.ReportContent.PkId);
+                return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 某用户（或用户组）的权限行
+        /// </summary>
+        private IList Owned(Type item, string ownerColumn, string owner)
+        {
+            return store.List(item, ownerColumn + " = @a0", "rowid", 0, 0, owner ?? "");
+        }
+
+        /// <summary>
+        /// 某用户（或用户组）的权限行整体替换为 list
+        /// </summary>
+        private bool SaveOwned(Type item, IList list, string ownerColumn, string owner)
+        {
+            string table = store.Table(item);
+            string key = store.Key(item);
+            db.Execute("delete from " + table + " where " + ownerColumn + " = @a0", owner);
+            foreach (object o in list ?? new ArrayList())
+            {
+                Dictionary<string, object> values = new Dictionary<string, object>();
+                values[key] = Guid.NewGuid().ToString("N");
+                values[ownerColumn] = owner;
+                values["version"] = DateTime.Now;
+                db.Insert(table, o, values);
+            }
+            return true;
+        }
+
+        private bool UserGroup(UserGroupRequest r, Session session, out object result)
+        {
+            switch (r.Action)
+            {
+                case Actions.Get:
+                case Actions.Select:
+                    result = store.List(typeof(UserGroup), null, "group_name", 0, 0);
+                    return true;
+                case Actions.GetUserByGroup:
+                    result = proxy.Select("GroupUserDO", "g.group_id = @a0", r.UserGroup.GroupId);
+                    return true;
+                case Actions.Insert:
+                case Actions.Update:
+                    store.Save(r.UserGroup, session.EmpId);
+                    result = true;
+                    return true;
+                case Actions.Delete:
+                    // 组连同其成员和权限一起删除
+                    db.Execute("delete from sys_group_user where group_id = @a0", r.UserGroup.GroupId);
+                    db.Execute("delete from sys_user_privilege where user_id = @a0", r.UserGroup.GroupId);
+                    result = store.Delete(typeof(UserGroup), r.UserGroup.GroupId);
+                    return true;
+            }
+            result = null;
+            return false;
+        }
+
+        private bool Question(QuestionRequest r, Session session, out object result)
+        {
+            switch (r.Action)
+            {
+                case QuestionRequest.ActionType.Insert:
+                    r.Question.QuestionTime = DateTime.Now;
+                    result = store.Load(typeof(Question), store.Save(r.Question, session.EmpId));
+                    return true;
+                case QuestionRequest.ActionType.Del:
+                    db.Execute("delete from answer where question_id = @a0", r.QuestionId ?? r.Question.QuestionId);
+                    result = store.Delete(typeof(Question), r.QuestionId ?? r.Question.QuestionId);
+                    return true;
+                case QuestionRequest.ActionType.QueryBySourceModule:
+                    result = store.List(typeof(Question), string.IsNullOrEmpty(r.SourceModule) ? null : "source_module = @a0", "question_time desc", 0, 0, r.SourceModule);
+                    return true;
+                case QuestionRequest.ActionType.QueryByQuestionType:
+                    result = store.List(typeof(Question), "question_type = @a0", "question_time desc", 0, 0, r.QuestionType);
+                    return true;
+            }
+            result = null;
+            return false;
+        }
+
+        private bool StockImport(StockImportRequest r, Session session, out object result)
+        {
+            if (r.ActionMode == StockImportRequest.Action.ComputePrice)
+            {
+                // 商品资料的进价作为库存价格
+                foreach (Stock s in r.StockList)
+                    s.Price = Convert.ToDouble(db.Scalar("select coalesce(purch_price, 0) from pub_goods where goods_id = @a0", s.GoodsId) ?? 0);
+                result = r.StockList;
+                return true;
+            }
+            if (r.ActionMode == StockImportRequest.Action.New)
+            {
+                // 期初库存：每行记一条导入记录，并经 AddStock 计入库存
+                List<string> ids = new List<string>();
+                foreach (Stock s in r.StockList)
+                {
+                    string id = Guid.NewGuid().ToString("N");
+                    db.Execute("insert into stock_import (stock_import_id, warehouse_id, goods_id, color, size_value, qty, price, sale_type, supplier_id, create_by, create_time, version)"
+                        + " values (@a0, @a1, @a2, @a3, @a4, @a5, @a6, @a7, @a8, @a9, @a10, @a10)",
+                        id, r.WarehouseId, s.GoodsId, s.Color, s.SizeValue, s.Qty, s.Price, r.SaleType, r.SupplierId, session.EmpId, DateTime.Now);
+                    store.AddStock(session.ComId, r.WarehouseId, s.GoodsId, s.Color, s.SizeValue, s.Qty, s.Price);
+                    ids.Add("'" + id + "'");
+                }
+                result = store.List(typeof(StockImport), "stock_import_id in (" + string.Join(",", ids.ToArray()) + ")", "rowid", 0, 0);
+                return true;
+            }
+            if (r.ActionMode == StockImportRequest.Action.Query)
+            {
+                List<string> conds = new List<string>();
+                if (!string.IsNullOrEmpty(r.WarehouseId)) conds.Add("warehouse_id = @a0");
+                if (!string.IsNullOrEmpty(r.BeginDate)) conds.Add("date(create_time) >= date(@a1)");
+                if (!string.IsNullOrEmpty(r.EndDate)) conds.Add("date(create_time) <= date(@a2)");
+                result = store.List(typeof(StockImport), string.Join(" and ", conds.ToArray()), "create_time", 0, 0, r.WarehouseId, r.BeginDate, r.EndDate);
+                return true;
+            }
             result = null;
             return false;
         }

@@ -137,7 +137,9 @@ namespace GARTEDOR.AppServer
             res.CompInfo = (Company)proxy.First("CompanyDO", "c.com_id = @a0", emp["com_id"]);
             res.BizParamConfig = (BizParamConfig)proxy.First("BizParamConfigDO", "b.company_id = @a0", emp["com_id"]) ?? res.BizParamConfig;
             res.VipParamConfig = (VipParamConfig)proxy.First("VipParamConfigDO", "v.company_id = @a0", emp["com_id"]);
-            res.PrivilegeInfo = (UserPrivilegeList)proxy.Select("UserPrivilegeDO", "u.user_id = @a0", empId);
+            // 用户自己的权限，加上所属用户组的权限（组的权限行以组 id 为 user_id）
+            res.PrivilegeInfo = (UserPrivilegeList)proxy.Select("UserPrivilegeDO",
+                "u.user_id = @a0 or u.user_id in (select group_id from sys_group_user where user_id = @a0)", empId);
             res.UserViewsList = (UserViewsList)proxy.Select("UserViewsDO", "u.user_id = @a0", empId);
             res.VPosUserActionsList = (UserPosActionsQueryList)proxy.Select("UserPosActionsQuery", "p.user_id = @a0", empId);
             res.FavouriteInfo = (ModCollectionList)proxy.Select("ModCollectionDO", "m.user_id = @a0", empId);

@@ -1,0 +1,24 @@
+-- Stand-in for the application server (stubs/AppServer): seed of system administration and initialisation (011 MainUI).
+-- The opening-stock import records carry their warehouse, goods, sale type and supplier; an answer is one row of its
+-- question's answers.
+ALTER TABLE stock_import ADD COLUMN warehouse_id varchar(36);
+ALTER TABLE stock_import ADD COLUMN goods_id varchar(36);
+ALTER TABLE stock_import ADD COLUMN sale_type integer;
+ALTER TABLE stock_import ADD COLUMN supplier_id varchar(36);
+DROP TABLE answer;
+CREATE TABLE answer
+(
+  answer_id varchar(36) NOT NULL,
+  question_id varchar(36) NOT NULL,
+  answer_title varchar(255),
+  answer_content text,
+  answer_state integer,
+  answerer varchar(50),
+  PRIMARY KEY (answer_id)
+);
+
+-- The administrator's rights on the business parameter settings, brought into the build.
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
+SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FROM (VALUES
+  ('系统管理.业务参数设置', '运行'), ('系统管理.业务参数设置', '保存'), ('系统管理.业务参数设置', '关闭'),
+  ('系统管理.业务参数设置', '常用'), ('系统管理.业务参数设置', '收藏'), ('系统管理.业务参数设置', '问题'));
