@@ -88,6 +88,8 @@ namespace GARTEDOR.MainUI.SYS
         private void bindingSource_PositionChanged(object sender, EventArgs e)
         {
             UserGroup userGroup = (UserGroup)bindingSource.Current;
+            // Mono's binding source also reports the position while the form is built, before any group is listed.
+            if (userGroup == null) return;
             // CloseWait sits in finally so the wait dialog closes even when filling a tab throws.
             CommonTools.ShowWait("正在初始化数据，请稍候...");
             try

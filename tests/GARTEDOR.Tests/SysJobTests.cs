@@ -1,0 +1,217 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraTreeList.Nodes;
+using GARTEDOR.CommonData;
+using GARTEDOR.Login.LOGIN;
+using GARTEDOR.MainUI.SYS;
+using GARTEDOR.MainUI.SysQuestion;
+using GARTEDOR.MOD;
+using GARTEDOR.RPC;
+using GARTEDOR.RPC.PROXY;
+using GARTEDOR.RPC.SYS;
+using GARTEDOR.UtilityTools;
+using Xunit;
+
+namespace GARTEDOR.Tests
+{
+    /// <summary>
+    /// System administration and initialisation (011): the screens' own code against the application server stand-in.
+    /// </summary>
+    public class SysJobTests : IClassFixture<AppServerFixture>
+    {
+        private readonly AppServerFixture fixture;
+
+        public SysJobTests(AppServerFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        /// <summary>Signs in as the back office does (Global.Login, then the sign-in's user and rights), so the screens see them.</summary>
+        private LoginResponse SignIn(string account, string password)
+        {
+            LoginResponse login = fixture.Login(account, password);
+            if (login.Code != LoginResponse.CodeEnum.Ok) return login;
+            Global.Login(login);
+            typeof(LoginExecuteHandler).GetMethod("LoadUserInfo", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new LoginExecuteHandler(), new object[] { login });
+            if (ModuleInfoAnalyse.Instance.ModuleInfoList.Count == 0) ModuleInfoAnalyse.Instance.Analyse();
+            return login;
+        }
+
+        /// <summary>Runs a screen's private member; message boxes it opens are closed.</summary>
+        private static object Run(object target, string method, params object[] args)
+        {
+            Timer closer = new Timer();
+            closer.Interval = 300;
+            closer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    if (open.Modal) open.Close();
+            };
+            closer.Start();
+            try
+            {
+                return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null,
+                    Array.ConvertAll(args, a => a.GetType()), null).Invoke(target, args);
+            }
+            finally
+            {
+                closer.Dispose();
+            }
+        }
+
+        private static void Set(object target, string field, object value)
+        {
+            target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+        }
+
+        private static T Get<T>(object target, string field)
+        {
+            return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        private static Employee NewUser(string empNo)
+        {
+            Employee user = new Employee();
+            user.EmpId = Guid.NewGuid().ToString();
+            user.EmpNo = empNo;
+            user.EmpName = empNo;
+            user.Password = Security.MD5("123");
+            user.ComId = "COM0001";
+            user.IsValid = 1;
+            user.AllowLogin = 1;
+            Assert.True(Rpc.Call<bool>(new EmployeeRequest { Action = EmployeeRequest.ActionType.Insert, Employee = user }).Value);
+            return user;
+        }
+
+        // 用户权限管理: the action tree with only 基础资料 and 库存管理 ticked is saved for a new user, who then signs in with
+        // just those rights; rights of a group the user joins count too.
+        [Fact]
+        public void AUserSignsInWithTheRightsGivenToItAndItsGroup()
+        {
+            SignIn("admin", "123");
+            Employee user = NewUser("clerk");
+            UserActionTree tree = new UserActionTree();
+            tree.BuildTree();
+            foreach (TreeListNode node in tree.Nodes[0].Nodes)
+            {
+                string text = (string)node.GetValue("Caption");
+                if (text == "基础资料" || text == "库存管理") Check(node);
+            }
+            Assert.True(tree.Save(user));
+
+            UserGroup group = new UserGroup();
+            group.GroupId = Sequence.NewKey();
+            group.GroupName = "VIP";
+            Assert.True(Rpc.Call<bool>(new UserGroupRequest { Action = Actions.Insert, UserGroup = group }).Value);
+            GroupActionsList groupActions = new GroupActionsList();
+            groupActions.Add(new GroupActions { Module = "VIP管理.VIP卡资料", Action = "运行" });
+            Assert.True(Rpc.Call<bool>(new GroupActionsRequest { Action = GroupActionsRequest.ActionType.Save, GroupId = group.GroupId, GroupActionsList = groupActions }).Value);
+            GroupUserList added = new GroupUserList();
+            added.Add(new GroupUser { PkId = Sequence.NewKey(), GroupId = group.GroupId, UserId = user.EmpId });
+            Assert.True(Rpc.Call<bool>(new GroupUserRequest { Action = Actions.Update, AddedList = added, RemovedList = new GroupUserList() }).Value);
+
+            Assert.Equal(LoginResponse.CodeEnum.Ok, SignIn("clerk", "123").Code);
+            Assert.True(Privilege.Instance.HasPrivilege("基础资料.商品资料", "运行"));
+            Assert.True(Privilege.Instance.HasPrivilege("库存管理.库存数量查询", "运行"));
+            Assert.True(Privilege.Instance.HasPrivilege("VIP管理.VIP卡资料", "运行"));
+            Assert.False(Privilege.Instance.HasPrivilege("采购管理.采购订单", "运行"));
+            Assert.False(Privilege.Instance.HasPrivilege("系统管理.用户权限管理", "运行"));
+        }
+
+        private static void Check(TreeListNode node)
+        {
+            node.SetValue("Check", CheckState.Checked);
+            foreach (TreeListNode child in node.Nodes) Check(child);
+        }
+
+        // 修改密码: the new password signs in and the old one no longer does; a wrong old password is refused.
+        [Fact]
+        public void ChangedPasswordSignsInAndAWrongOldOneIsRefused()
+        {
+            NewUserSignedIn("pwd");
+            using (ChangePassword form = new ChangePassword())
+            {
+                Fill(form, "txtOldPassword", "999", "txtNewPassword", "456", "txtConfirm", "456");
+                Run(form, "btnOK_Click", form, EventArgs.Empty);
+                Assert.Equal(LoginResponse.CodeEnum.Ok, SignIn("pwd", "123").Code);
+
+                Fill(form, "txtOldPassword", "123", "txtNewPassword", "456", "txtConfirm", "456");
+                Run(form, "btnOK_Click", form, EventArgs.Empty);
+            }
+            Assert.Equal(LoginResponse.CodeEnum.UserNotFound, fixture.Login("pwd", "123").Code);
+            Assert.Equal(LoginResponse.CodeEnum.Ok, SignIn("pwd", "456").Code);
+        }
+
+        private void NewUserSignedIn(string empNo)
+        {
+            SignIn("admin", "123");
+            NewUser(empNo);
+            SignIn(empNo, "123");
+        }
+
+        private static void Fill(Control form, params string[] pairs)
+        {
+            for (int i = 0; i < pairs.Length; i += 2) form.Controls.Find(pairs[i], true)[0].Text = pairs[i + 1];
+        }
+
+        // 业务参数设置: the parameters saved are the ones the next sign-in hands on.
+        [Fact]
+        public void SavedBusinessParametersComeWithTheNextSignIn()
+        {
+            SignIn("admin", "123");
+            Type type = typeof(ChangePassword).Assembly.GetType("GARTEDOR.MainUI.SYS.BizParamSetting.ParamSetupControl");
+            object control = Activator.CreateInstance(type, true);
+            Assert.True((bool)Run(control, "Initialize"));
+            Get<BizParamConfig>(control, "config").TaxRate = 0.13;
+            Assert.True((bool)Run(control, "Save"));
+
+            Assert.Equal(0.13, SignIn("admin", "123").BizParamConfig.TaxRate);
+        }
+
+        /// <summary>The back office's main form, as far as the screens ask it: the open screens.</summary>
+        private class MainForm : IMainForm
+        {
+            private readonly FormList forms = new FormList();
+            public void ShowPopForm(Form destForm) { destForm.Show(); }
+            public void MinimizeForm() { }
+            public bool IsWatchIdle { get { return false; } }
+            public int LoginTimes { get; set; }
+            public Global.SubSystemType SystemType { get { return Global.SubSystemType.SaleSystem; } }
+            public Type InstanceType { get { return GetType(); } }
+            public FormList FormList { get { return forms; } }
+            public int OpenFormsCount { get { return forms.Count; } }
+        }
+
+        // 问题: a question asked in 编辑问题 comes into the question list (系统管理.问题列表), and an answer given there in
+        // 编辑回答 shows under it.
+        [Fact]
+        public void AQuestionIsAskedAndAnswered()
+        {
+            SignIn("admin", "123");
+            Global.ExecutingForm = new MainForm();
+            using (QuestionEditForm ask = new QuestionEditForm(new FormNodeParam { Action = "Add" }))
+            {
+                Run(ask, "Add", "系统管理.问题列表");
+                ((RichTextBox)ask.Controls.Find("rtbQuestion", true)[0]).Text = "How is stock counted?";
+                Assert.True((bool)Run(ask, "InsertQuestion"));
+            }
+            QuestionForm list = (QuestionForm)Global.ExecutingForm.FormList.Cast<ModuleItem>().Single(m => m.Form is QuestionForm).Form;
+            Question question = (Question)Get<BindingSource>(list, "bindingSource").Current;
+            Assert.Equal("How is stock counted?", question.QuestionTitle);
+
+            Type answerForm = typeof(QuestionForm).Assembly.GetType("GARTEDOR.MainUI.SysQuestion.AnswerEditForm");
+            using (Form answer = (Form)Activator.CreateInstance(answerForm, new FormNodeParam { Action = "Add" }))
+            {
+                Run(answer, "Add", question, list);
+                ((RichTextBox)answer.Controls.Find("rtbAnswer", true)[0]).Text = "By the stock count bills.";
+                Assert.True((bool)Run(answer, "InsertAnswer"));
+            }
+            Answer given = Assert.Single(Get<BindingSource>(list, "bsAnswer").List.Cast<Answer>());
+            Assert.Equal("By the stock count bills.", given.AnswerTitle);
+            Assert.Equal(1, ((Question)Get<BindingSource>(list, "bindingSource").Current).AnswerNumber);
+            list.Dispose();
+        }
+    }
+}
