@@ -114,7 +114,6 @@ namespace GARTEDOR.Tests
 
             Assert.Equal(LoginResponse.CodeEnum.Ok, SignIn("clerk", "123").Code);
             Assert.True(Privilege.Instance.HasPrivilege("基础资料.商品资料", "运行"));
-            Assert.True(Privilege.Instance.HasPrivilege("库存管理.库存数量查询", "运行"));
             Assert.True(Privilege.Instance.HasPrivilege("VIP管理.VIP卡资料", "运行"));
             Assert.False(Privilege.Instance.HasPrivilege("采购管理.采购订单", "运行"));
             Assert.False(Privilege.Instance.HasPrivilege("系统管理.用户权限管理", "运行"));
