@@ -114,7 +114,9 @@ namespace GARTEDOR.AppServer
             }
             if (emp != null && emp.Action == EmployeeRequest.ActionType.Insert)
             {
-                // 新员工连同可登录的程序
+                // 新员工连同可登录的程序；没填员工号（登录账号）时按员工的编号规则编号
+                if (string.IsNullOrEmpty(emp.Employee.EmpNo))
+                    emp.Employee.EmpNo = store.NextNo("Employee", session.ComId, DateTime.Today);
                 store.Save(emp.Employee, session.EmpId);
                 foreach (EmployeeProject project in emp.ProjectList ?? new EmployeeProjectList())
                     db.Execute("insert into employee_project (emp_id, project_id) values (@a0, @a1)", emp.Employee.EmpId, project.ProjectId);
@@ -124,7 +126,7 @@ namespace GARTEDOR.AppServer
             BizParamRequest biz = request as BizParamRequest;
             if (biz != null && biz.ActionMode == BizParamRequest.ActionType.Load)
             {
-                result = proxy.First("BizParamConfigDO", "b.company_id = @a0", session.ComId);
+                result = Initialized((BizParamConfig)proxy.First("BizParamConfigDO", "b.company_id = @a0", session.ComId));
                 return true;
             }
             if (biz != null)
@@ -133,7 +135,7 @@ namespace GARTEDOR.AppServer
                 biz.BizParamConfig.CompanyId = session.ComId;
                 if (string.IsNullOrEmpty(biz.BizParamConfig.ParamId))
                     biz.BizParamConfig.ParamId = Convert.ToString(db.Scalar("select param_id from pub_biz_param_config where company_id = @a0", session.ComId));
-                result = store.Load(typeof(BizParamConfig), store.Save(biz.BizParamConfig, session.EmpId));
+                result = Initialized((BizParamConfig)store.Load(typeof(BizParamConfig), store.Save(biz.BizParamConfig, session.EmpId)));
                 return true;
             }
             if (request is QuestionRequest)
@@ -193,6 +195,16 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 填了系统初始化年月即已启用
+        /// </summary>
+        private static BizParamConfig Initialized(BizParamConfig config)
+        {
+            config.HasInitialized = !string.IsNullOrEmpty(config.MonthlyCloseDate);
+            config.HasInitializedText = config.HasInitialized ? "已启用" : "未启用";
+            return config;
         }
 
         /// <summary>
@@ -278,7 +290,7 @@ namespace GARTEDOR.AppServer
             {
                 // 商品资料的进价作为库存价格
                 foreach (Stock s in r.StockList)
-                    s.Price = Convert.ToDouble(db.Scalar("select coalesce(purch_price, 0) from pub_goods where goods_id = @a0", s.GoodsId) ?? 0);
+                    s.Price = Convert.ToDouble(db.Scalar("select coalesce(purch_price, 0) from pub_goods_biz_property where goods_id = @a0", s.GoodsId) ?? 0);
                 result = r.StockList;
                 return true;
             }

@@ -22,3 +22,8 @@ INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FROM (VALUES
   ('系统管理.业务参数设置', '运行'), ('系统管理.业务参数设置', '保存'), ('系统管理.业务参数设置', '关闭'),
   ('系统管理.业务参数设置', '常用'), ('系统管理.业务参数设置', '收藏'), ('系统管理.业务参数设置', '问题'));
+
+-- A user saved without a login code (员工号) gets one from the employees' numbering rule: EMP and four digits.
+INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_value, x, y) VALUES
+  ('SR.Employee.1', 'Employee', 'COM0001', 1, 'StaticText', 'EMP', 0, 0),
+  ('SR.Employee.2', 'Employee', 'COM0001', 2, 'Sequence', '4,0', 0, 0);

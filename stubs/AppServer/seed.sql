@@ -28,7 +28,7 @@ INSERT INTO sys_pos_user_actions (pk_id, user_id, can_present, can_spe_discount,
 VALUES ('PUA0002', 'TRIAL0001', 1, 1, 1, 1, 1, 1, 1, 1, '2024-01-01 00:00:00');
 
 INSERT INTO pub_biz_param_config (param_id, company_id, monthly_close_date, tax_rate, imm_audit_purchase, imm_audit_stoio, imm_audit_sale, imm_account_after_audit, imm_audit_account, imm_print, scrape_zero, daily_close_date, version)
-VALUES ('BPC0001', 'COM0001', '25', 0.17, 1, 1, 1, 1, 1, 0, '0', 0, '2024-01-01 00:00:00');
+VALUES ('BPC0001', 'COM0001', NULL, 0.17, 1, 1, 1, 1, 1, 0, '0', 0, '2024-01-01 00:00:00');
 
 INSERT INTO pub_vip_param_config (pk_id, integral2cash_rate, new_vip_discount, company_id, vip_price_type, version)
 VALUES ('VPC0001', 100, 0, 'COM0001', 'V1', '2024-01-01 00:00:00');

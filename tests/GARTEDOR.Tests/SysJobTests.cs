@@ -1,11 +1,15 @@
 using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList.Nodes;
 using GARTEDOR.CommonData;
 using GARTEDOR.Login.LOGIN;
+using GARTEDOR.BaseDocumentUI;
 using GARTEDOR.MainUI.SYS;
+using GARTEDOR.MainUI.SYS.Wizard;
 using GARTEDOR.MainUI.SysQuestion;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
@@ -39,15 +43,22 @@ namespace GARTEDOR.Tests
             return login;
         }
 
-        /// <summary>Runs a screen's private member; message boxes it opens are closed.</summary>
-        private static object Run(object target, string method, params object[] args)
+        /// <summary>The texts of the message boxes Run closed.</summary>
+        private readonly List<string> messages = new List<string>();
+
+        /// <summary>Runs a screen's private member; message boxes it opens are closed (their texts kept in messages).</summary>
+        private object Run(object target, string method, params object[] args)
         {
             Timer closer = new Timer();
             closer.Interval = 300;
             closer.Tick += delegate
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                    if (open.Modal) open.Close();
+                {
+                    if (!open.Modal) continue;
+                    messages.Add(Texts(open));
+                    open.Close();
+                }
             };
             closer.Start();
             try
@@ -59,6 +70,13 @@ namespace GARTEDOR.Tests
             {
                 closer.Dispose();
             }
+        }
+
+        /// <summary>A form's texts; a message box's text is its field msgbox_text (Mono's MessageBoxForm).</summary>
+        private static string Texts(Control control)
+        {
+            FieldInfo message = control.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return control.Text + " " + (message == null ? "" : message.GetValue(control)) + string.Concat(control.Controls.Cast<Control>().Select(c => " " + Texts(c)));
         }
 
         private static void Set(object target, string field, object value)
@@ -211,6 +229,66 @@ namespace GARTEDOR.Tests
             Assert.Equal("By the stock count bills.", given.AnswerTitle);
             Assert.Equal(1, ((Question)Get<BindingSource>(list, "bindingSource").Current).AnswerNumber);
             list.Dispose();
+        }
+
+        // 库存导入编辑: an opening stock of two goods, saved, is added to the stock the stock query reads.
+        [Fact]
+        public void AnOpeningStockOfTwoGoodsIsImportedIntoTheStock()
+        {
+            SignIn("admin", "123");
+            Type type = typeof(QuestionForm).Assembly.GetType("GARTEDOR.MainUI.Stock.StockImportEditForm");
+            using (Form form = (Form)Activator.CreateInstance(type, true))
+            {
+                object query = Get<object>(form, "queryEntity");
+                query.GetType().GetProperty("WarehouseNo").SetValue(query, "000");
+                StockList list = Get<StockList>(form, "stockList");
+                list.Add(new Stock { GoodsId = "G0001", GoodsNo = "A001", Color = "-", SizeValue = "-", Qty = 5, Price = 30 });
+                list.Add(new Stock { GoodsId = "G0002", GoodsNo = "A002", Color = "-", SizeValue = "-", Qty = 7, Price = 60 });
+                Run(form, "Save");
+            }
+            Assert.Contains(messages, m => m.Contains("库存导入成功。"));
+            StockList stock = StockProxy.Select("warehouse_id = 'WH0000' and goods_id in ('G0001', 'G0002')", "goods_id");
+            Assert.Equal(new double[] { 25, 27 }, stock.Cast<Stock>().Select(s => s.Qty).ToArray());
+        }
+
+        // 系统初始化向导: 下一步 walks from the first step to the last, each step's screen in turn.
+        [Fact]
+        public void TheWizardWalksThroughItsSteps()
+        {
+            SignIn("admin", "123");
+            Global.ExecutingForm = new MainForm();
+            using (WizardForm wizard = new WizardForm(new FormNodeParam()))
+            {
+                wizard.Show();
+                Application.DoEvents();
+                Match first = Regex.Match(wizard.Text, @"第1步 \(共(\d+)步\)");
+                Assert.True(first.Success, wizard.Text);
+                int steps = int.Parse(first.Groups[1].Value);
+                Assert.True(steps > 2, wizard.Text);
+                for (int i = 2; i <= steps; i++)
+                {
+                    Run(wizard, "btnNext_Click", wizard, EventArgs.Empty);
+                    Assert.StartsWith("系统初始化向导 - 第" + i + "步", wizard.Text);
+                }
+                Assert.False(Get<Control>(wizard, "btnNext").Enabled);
+            }
+        }
+
+        // 编辑员工资料: a user saved without a login code (员工号) is kept, and the form says so in its own message.
+        [Fact]
+        public void AUserSavedWithoutALoginCodeShowsTheFormsOwnMessage()
+        {
+            SignIn("admin", "123");
+            Global.ExecutingForm = new MainForm();
+            using (EmployeeEditForm form = new EmployeeEditForm(new FormNodeParam { Action = "Add" }))
+            {
+                Run(form, "Add");
+                Employee user = Get<Employee>(form, "employee");
+                user.EmpName = "nocode";
+                Run(form, "Save");
+                Assert.Contains(messages, m => m.Contains("员工资料新增成功。"));
+                Assert.Equal("EMP0001", EmployeeProxy.GetWith(user.EmpId).EmpNo);
+            }
         }
     }
 }

@@ -1338,8 +1338,8 @@ namespace GARTEDOR.MainUI.Stock
             private readonly Dictionary<string, Warehouse> warehouseMap = new Dictionary<string, Warehouse>();
             private readonly Dictionary<string, Supplier> supplierMap = new Dictionary<string, Supplier>();
 
-            private string supplierNo;
-            private string warehouseNo;
+            private string supplierNo = "";
+            private string warehouseNo = "";
             /// <summary>
             /// Starts at 1 so the form opens on a non-consignment sale type. Only 2 asks for a
             /// supplier.
@@ -1398,9 +1398,7 @@ namespace GARTEDOR.MainUI.Stock
                 get
                 {
                     Supplier supplier;
-                    // TryGetValue on a null key throws ArgumentNullException, so this getter needs
-                    // supplierNo to be set first. Save only reads it after checking Supplier,
-                    // which treats a null or empty number as no supplier.
+                    // No number yet, or an unknown one, gives an empty id.
                     if (!supplierMap.TryGetValue(supplierNo, out supplier))
                     {
                         return string.Empty;
@@ -1488,9 +1486,7 @@ namespace GARTEDOR.MainUI.Stock
                 get
                 {
                     Warehouse warehouse;
-                    // Same rule as SupplierId: warehouseNo must not be null here, because
-                    // Dictionary.TryGetValue throws on a null key. An unknown number returns an
-                    // empty id instead.
+                    // No number yet, or an unknown one, gives an empty id.
                     if (!warehouseMap.TryGetValue(warehouseNo, out warehouse))
                     {
                         return string.Empty;

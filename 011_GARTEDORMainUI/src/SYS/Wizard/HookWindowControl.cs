@@ -111,9 +111,10 @@ namespace GARTEDOR.MainUI.SYS.Wizard
             if (toolbarForm == null)
                 return false;
 
-            // Re-parenting needs both window handles, so reading Handle here creates them if they
-            // do not exist yet; it must run before the border change and layout.
-            SetParent(toolbarForm.Handle, this.Handle);
+            // Re-parenting comes before the border change and layout. The form becomes a child
+            // control (Mono's WinForms has no native SetParent).
+            toolbarForm.TopLevel = false;
+            Controls.Add(toolbarForm);
             toolbarForm.FormBorderStyle = FormBorderStyle.None;
             LayoutControls();
             toolbarForm.HideCommonButton();
