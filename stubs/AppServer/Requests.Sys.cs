@@ -106,6 +106,26 @@ namespace GARTEDOR.AppServer
                 result = db.Execute("update pub_employee set password = @a0, version = @a1 where emp_id = @a2", emp.Password, DateTime.Now, emp.EmpId) > 0;
                 return true;
             }
+            if (emp != null && emp.Action == EmployeeRequest.ActionType.Get)
+            {
+                // 按员工号（或员工 id）取一个；都没给时为全部员工（部门员工树）
+                result = string.IsNullOrEmpty(emp.EmployeeNo) ? proxy.Select("EmployeeDO", "1 = 1")
+                    : proxy.First("EmployeeDO", "e.emp_no = @a0 or e.emp_id = @a0", emp.EmployeeNo);
+                return true;
+            }
+            WarehouseRequest warehouse = request as WarehouseRequest;
+            if (warehouse != null && warehouse.ActionMode == WarehouseRequest.ActionType.Query)
+            {
+                // 数据权限树：某类（W 仓库、S 店铺）的全部仓库
+                result = proxy.Select("WarehouseDO", string.IsNullOrEmpty(warehouse.WarehouseType) ? "1 = 1" : "w.warehouse_type = @a0", warehouse.WarehouseType);
+                return true;
+            }
+            DeptRequest dept = request as DeptRequest;
+            if (dept != null && dept.ActionMode == DeptRequest.ActionType.Get && string.IsNullOrEmpty(dept.PkId))
+            {
+                result = proxy.Select("DeptDO", "1 = 1");
+                return true;
+            }
             if (emp != null && emp.Action == EmployeeRequest.ActionType.IsEmpNoDuplicate)
             {
                 // 员工号即登录账号，不能与别的员工重复；没填员工号时不算重复
