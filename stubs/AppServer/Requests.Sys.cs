@@ -188,9 +188,9 @@ namespace GARTEDOR.AppServer
             RetailBillPrintRequest print = request as RetailBillPrintRequest;
             if (print != null)
             {
-                // 小票打印设置：没有保存过时为空白设置
+                // 小票打印设置（本公司的）：没有保存过时为空白设置
                 if (print.PrintAction == RetailBillPrintRequest.ActionMode.Get)
-                    result = store.Load(typeof(RetailBillPrint), print.BillId) ?? new RetailBillPrint { BillId = print.BillId };
+                    result = store.Load(typeof(RetailBillPrint), print.BillId) ?? new RetailBillPrint { BillId = print.BillId, CompanyId = session.ComId };
                 else
                     result = store.Save(print.RetailBillPrint, session.EmpId) != null;
                 return true;
