@@ -36,39 +36,14 @@ namespace GARTEDOR.AppServer
         private bool HandleSys(Request request, Session session, out object result)
         {
             result = null;
-            if (request is UserActionsRequest)
+            // 操作、敏感字段、数据权限（用户的或用户组的）：Query 取出，Save 整体替换
+            Type item = request is UserActionsRequest ? typeof(UserActions) : request is GroupActionsRequest ? typeof(GroupActions)
+                : request is UserViewsRequest ? typeof(UserViews) : request is UserDatasRequest ? typeof(UserDatas) : request is GroupDatasRequest ? typeof(GroupDatas) : null;
+            if (item != null)
             {
-                UserActionsRequest r = (UserActionsRequest)request;
-                result = r.Action == UserActionsRequest.ActionType.Query ? Owned(typeof(UserActions), "user_id", r.UserId)
-                    : SaveOwned(typeof(UserActions), r.UserActionsList, "user_id", r.UserId);
-                return true;
-            }
-            if (request is GroupActionsRequest)
-            {
-                GroupActionsRequest r = (GroupActionsRequest)request;
-                result = r.Action == GroupActionsRequest.ActionType.Query ? Owned(typeof(GroupActions), "user_id", r.GroupId)
-                    : SaveOwned(typeof(GroupActions), r.GroupActionsList, "user_id", r.GroupId);
-                return true;
-            }
-            if (request is UserViewsRequest)
-            {
-                UserViewsRequest r = (UserViewsRequest)request;
-                result = r.Action == UserViewsRequest.ActionType.Query ? Owned(typeof(UserViews), "user_id", r.UserId)
-                    : SaveOwned(typeof(UserViews), r.UserViewsList, "user_id", r.UserId);
-                return true;
-            }
-            if (request is UserDatasRequest)
-            {
-                UserDatasRequest r = (UserDatasRequest)request;
-                result = r.Action == UserDatasRequest.ActionType.Query ? Owned(typeof(UserDatas), "user_id", r.UserId)
-                    : SaveOwned(typeof(UserDatas), r.UserDatasList, "user_id", r.UserId);
-                return true;
-            }
-            if (request is GroupDatasRequest)
-            {
-                GroupDatasRequest r = (GroupDatasRequest)request;
-                result = r.Action == GroupDatasRequest.ActionType.Query ? Owned(typeof(GroupDatas), "user_id", r.GroupId)
-                    : SaveOwned(typeof(GroupDatas), r.GroupDatasList, "user_id", r.GroupId);
+                string owner = Field(request, "UserId") ?? Field(request, "GroupId");
+                result = ActionOf(request) == "Query" ? Owned(item, "user_id", owner)
+                    : SaveOwned(item, (IList)request.GetType().GetField(item.Name + "List").GetValue(request), "user_id", owner);
                 return true;
             }
             if (request is UserPOSActionRequest && ((UserPOSActionRequest)request).ActionMode == UserPOSActionRequest.ActionType.Query)
