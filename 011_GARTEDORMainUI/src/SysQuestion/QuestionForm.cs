@@ -20,7 +20,7 @@ namespace GARTEDOR.MainUI.SysQuestion
 
         public QuestionForm()
         {
-            Text = "问题列表";
+            Text = lblTitle.Caption = "问题列表";
             pnlBase.Visible = false;
             GridControl grid = GridUtil.NewGrid(DockStyle.Fill, false, "QuestionTitle", "问题", "SourceModule", "模块", "Questioner", "提问人",
                 "QuestionTime", "提问时间", "QuestionState", "状态", "AnswerNumber", "回答数");
