@@ -228,8 +228,8 @@ SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FR
   ('销售管理.变换风格', '问题'), ('销售管理.库存查询', 'ESC:重置'), ('销售管理.库存查询', 'F1:查询'), ('销售管理.库存查询', 'F2:查询所有店铺'), ('销售管理.库存查询', '保存布局'), ('销售管理.库存查询', '关闭'),
   ('销售管理.库存查询', '导出CSV'), ('销售管理.库存查询', '导出XLS'), ('销售管理.库存查询', '常用'), ('销售管理.库存查询', '恢复布局'), ('销售管理.库存查询', '收藏'), ('销售管理.库存查询', '运行'),
   ('销售管理.库存查询', '问题'), ('销售管理.编辑问题', '保存'), ('销售管理.编辑问题', '关闭'), ('销售管理.编辑问题', '常用'), ('销售管理.编辑问题', '插入图片'), ('销售管理.编辑问题', '收藏'),
-  ('销售管理.编辑问题', '粘贴图片'), ('销售管理.编辑问题', '运行'), ('销售管理.编辑问题', '问题'), ('销售管理.补扣库存', '保存'), ('销售管理.补扣库存', '关闭'), ('销售管理.补扣库存', '常用'),
-  ('销售管理.补扣库存', '收藏'), ('销售管理.补扣库存', '运行'), ('销售管理.补扣库存', '问题'), ('销售管理.零售收银', '运行'), ('零售管理.商品销售明细表', 'ESC:重置'), ('零售管理.商品销售明细表', '保存布局'),
+  ('销售管理.编辑问题', '粘贴图片'), ('销售管理.编辑问题', '运行'), ('销售管理.编辑问题', '问题'), ('零售管理.销售管理.补扣库存', '保存'), ('零售管理.销售管理.补扣库存', '关闭'), ('零售管理.销售管理.补扣库存', '常用'),
+  ('零售管理.销售管理.补扣库存', '收藏'), ('零售管理.销售管理.补扣库存', '运行'), ('零售管理.销售管理.补扣库存', '问题'), ('销售管理.零售收银', '运行'), ('零售管理.商品销售明细表', 'ESC:重置'), ('零售管理.商品销售明细表', '保存布局'),
   ('零售管理.商品销售明细表', '关闭'), ('零售管理.商品销售明细表', '导出CSV'), ('零售管理.商品销售明细表', '导出XLS'), ('零售管理.商品销售明细表', '常用'), ('零售管理.商品销售明细表', '恢复布局'), ('零售管理.商品销售明细表', '收藏'),
   ('零售管理.商品销售明细表', '查询'), ('零售管理.商品销售明细表', '运行'), ('零售管理.商品销售明细表', '问题'), ('零售管理.商品销售毛利表', 'ESC:重置'), ('零售管理.商品销售毛利表', '保存布局'), ('零售管理.商品销售毛利表', '关闭'),
   ('零售管理.商品销售毛利表', '商品销售毛利表'), ('零售管理.商品销售毛利表', '导出'), ('零售管理.商品销售毛利表', '导出CSV'), ('零售管理.商品销售毛利表', '导出XLS'), ('零售管理.商品销售毛利表', '常用'), ('零售管理.商品销售毛利表', '店铺销售毛利表'),
@@ -238,7 +238,7 @@ SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FR
   ('零售管理.商品销售汇总表', '常用'), ('零售管理.商品销售汇总表', '店铺销售汇总表'), ('零售管理.商品销售汇总表', '恢复布局'), ('零售管理.商品销售汇总表', '收藏'), ('零售管理.商品销售汇总表', '查询'), ('零售管理.商品销售汇总表', '运行'),
   ('零售管理.商品销售汇总表', '问题'), ('零售管理.店铺业务汇总表', 'ESC:重置'), ('零售管理.店铺业务汇总表', '保存布局'), ('零售管理.店铺业务汇总表', '关闭'), ('零售管理.店铺业务汇总表', '导出CSV'), ('零售管理.店铺业务汇总表', '导出XLS'),
   ('零售管理.店铺业务汇总表', '常用'), ('零售管理.店铺业务汇总表', '恢复布局'), ('零售管理.店铺业务汇总表', '收藏'), ('零售管理.店铺业务汇总表', '查询'), ('零售管理.店铺业务汇总表', '运行'), ('零售管理.店铺业务汇总表', '问题'),
-  ('零售管理.模块导航', '运行'), ('零售管理.申请调入单管理', '作废'), ('零售管理.申请调入单管理', '保存修改'), ('零售管理.申请调入单管理', '保存新增'), ('零售管理.申请调入单管理', '关闭'), ('零售管理.申请调入单管理', '删行'),
+  ('销售管理.零售管理.模块导航', '运行'), ('零售管理.申请调入单管理', '作废'), ('零售管理.申请调入单管理', '保存修改'), ('零售管理.申请调入单管理', '保存新增'), ('零售管理.申请调入单管理', '关闭'), ('零售管理.申请调入单管理', '删行'),
   ('零售管理.申请调入单管理', '商品资料'), ('零售管理.申请调入单管理', '商品销售情况'), ('零售管理.申请调入单管理', '商品零售价格信息'), ('零售管理.申请调入单管理', '审核'), ('零售管理.申请调入单管理', '导入商品明细'), ('零售管理.申请调入单管理', '导出CSV'),
   ('零售管理.申请调入单管理', '导出XLS'), ('零售管理.申请调入单管理', '常用'), ('零售管理.申请调入单管理', '弃审'), ('零售管理.申请调入单管理', '扫描'), ('零售管理.申请调入单管理', '收藏'), ('零售管理.申请调入单管理', '运行'),
   ('零售管理.申请调入单管理', '问题'), ('零售管理.编辑VIP特价促销单', '作废'), ('零售管理.编辑VIP特价促销单', '保存'), ('零售管理.编辑VIP特价促销单', '关闭'), ('零售管理.编辑VIP特价促销单', '审核'), ('零售管理.编辑VIP特价促销单', '导出XLS'),
@@ -279,11 +279,12 @@ VALUES ('WH0002', '002', '二号店', 'S', 0, 1, 1, 1, 'COM0001', 'administrator
 INSERT INTO pub_warehouse (warehouse_id, warehouse_no, warehouse_name, warehouse_type, is_stop, can_return, can_ration, can_retail, company_id, created_by, created_time, version)
 VALUES ('WH0000', '000', '中央仓库', 'W', 0, 1, 1, 0, 'COM0001', 'administrator', '2024-01-01 00:00:00', '2024-01-01 00:00:00');
 
--- A cashier of the second shop: the till only, with the till's screens, no audit on the receiving bill, and smaller till rights
--- (no special discount, return or present; at most 10% off a line or bill).
+-- A cashier of the second shop: the till's screens (no audit on the receiving bill), in the back office only the goods list to
+-- look at (查询, 浏览; 新增, 修改 greyed), and smaller till rights (no special discount, return or present; at most 10% off).
 INSERT INTO pub_employee (emp_id, com_id, emp_no, emp_name, password, dept_id, allow_login, is_in_service, is_dimission, is_admin, is_valid, warehouse_id, created_by, created_time, version)
 VALUES ('EMP0002', 'COM0001', 'cashier', '收银员', '202cb962ac59075b964b07152d234b70', 'DEPT0001', 1, 1, 0, 0, 1, 'WH0002', 'administrator', '2024-01-01 00:00:00', '2024-01-01 00:00:00');
 INSERT INTO employee_project (emp_id, project_id) VALUES ('EMP0002', 'GARTEDOR.PosUI');
+INSERT INTO employee_project (emp_id, project_id) VALUES ('EMP0002', 'GARTEDOR.MainUI');
 INSERT INTO sys_pos_config (pk_id, emp_id, warehouse_id, com_port, baud, machine_no, is_print_report, version)
 VALUES ('PC0002', 'EMP0002', 'WH0002', 1, 9600, 2, 0, '2024-01-01 00:00:00');
 INSERT INTO sys_pos_user_actions (pk_id, user_id, can_present, can_spe_discount, max_discount, can_spe_vip, can_return, can_cash, max_bill_discount, max_scrape_zero, version)
@@ -291,9 +292,9 @@ VALUES ('PUA0003', 'EMP0002', 0, 0, 0.9, 1, 0, 1, 0.9, 1, '2024-01-01 00:00:00')
 INSERT INTO sys_user_datas (pk_id, user_id, data_type, data_id) VALUES ('UD0001', 'EMP0002', 'WH', 'WH0002');
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'CSH.' || column1 || '.' || column2, 'EMP0002', column1, column2 FROM (VALUES
-  ('销售管理.零售收银', '运行'), ('零售管理.模块导航', '运行'), ('销售管理.库存查询', '运行'), ('销售管理.库存查询', 'F1:查询'),
+  ('销售管理.零售收银', '运行'), ('销售管理.零售管理.模块导航', '运行'), ('销售管理.库存查询', '运行'), ('销售管理.库存查询', 'F1:查询'),
   ('销售管理.修改密码', '运行'), ('销售管理.变换风格', '运行'), ('销售管理.发货单', '运行'), ('销售管理.发货单', '保存'),
-  ('销售管理.发货单', '增行'), ('销售管理.发货单', '删行'));
+  ('销售管理.发货单', '增行'), ('销售管理.发货单', '删行'), ('基础资料.商品资料', '运行'), ('基础资料.商品资料', '查询'), ('基础资料.商品资料', '浏览'), ('系统管理.导航界面', '运行'));
 
 -- Suppliers, customers (the second a franchisee), their types.
 INSERT INTO pub_supplier_type (supplier_type_id, supplier_type_name, inside_id, version) VALUES ('ST0001', '服装供应商', '01', '2024-01-01 00:00:00');
@@ -315,9 +316,9 @@ UPDATE pub_goods SET default_supplier_id = 'SUP0002' WHERE goods_id = 'G0003';
 -- Colours and sizes: T-shirt A001 comes in two colours and three sizes, each with its own barcode.
 INSERT INTO color_manage (color_id, color, barcode, version) VALUES ('COL01', '白色', '01', '2024-01-01 00:00:00');
 INSERT INTO color_manage (color_id, color, barcode, version) VALUES ('COL02', '黑色', '02', '2024-01-01 00:00:00');
-INSERT INTO size_value_manage (size_value_id, size_value, barcode, version) VALUES ('SZ01', 'M', '1', '2024-01-01 00:00:00');
-INSERT INTO size_value_manage (size_value_id, size_value, barcode, version) VALUES ('SZ02', 'L', '2', '2024-01-01 00:00:00');
-INSERT INTO size_value_manage (size_value_id, size_value, barcode, version) VALUES ('SZ03', 'XL', '3', '2024-01-01 00:00:00');
+INSERT INTO size_value_manage (size_value_id, size_value, barcode) VALUES ('SZ01', 'M', '1');
+INSERT INTO size_value_manage (size_value_id, size_value, barcode) VALUES ('SZ02', 'L', '2');
+INSERT INTO size_value_manage (size_value_id, size_value, barcode) VALUES ('SZ03', 'XL', '3');
 INSERT INTO size_value_group (group_id, group_no, company_id, version) VALUES ('SG01', '上衣', 'COM0001', '2024-01-01 00:00:00');
 INSERT INTO size_value_group_detail (detail_id, group_id, size_value_id, sort_id) VALUES ('SGD01', 'SG01', 'SZ01', 1);
 INSERT INTO size_value_group_detail (detail_id, group_id, size_value_id, sort_id) VALUES ('SGD02', 'SG01', 'SZ02', 2);
