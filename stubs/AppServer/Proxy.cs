@@ -108,6 +108,7 @@ namespace GARTEDOR.AppServer
             ReportTables(DoTables);
             SysTables(DoTables);
             PosTables(DoTables);
+            PosOfflineTables(DoTables);
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace GARTEDOR.AppServer
                 || HandleWholesale(request, session, out result) || HandleRetail(request, session, out result)
                 || HandleVip(request, session, out result) || HandleStock(request, session, out result)
                 || HandleReport(request, session, out result) || HandleSys(request, session, out result)
-                || HandlePos(request, session, out result))
+                || HandlePos(request, session, out result) || HandlePosOffline(request, session, out result))
                 return result;
             // 通用的代理查询（各部分可先答自己的报表函数，如 FranchiseeRetail.select）
             if (request is ProxyRequest) return proxy.Call(((ProxyRequest)request).Script, ((ProxyRequest)request).Params);
