@@ -166,6 +166,12 @@ namespace GARTEDOR.PosUI
             // decides which actions are raised.
             LoadPosOffLineHandler();//加载离线模式业务处理器
             LoadPosDataHandler();//装载数据态处理器
+            //联机时上传离线时保存的零售单
+            if (!Global.Offline && Global.NeedOfflineDB)
+            {
+                int uploaded = Pos.OffLineHandler.OffLineRetailDataUploader.Upload();
+                if (uploaded > 0) context.MsgVO.CountlimiteEnqueue = string.Format("已上传离线零售单 {0} 张；", uploaded);
+            }
 
             //初始化串口
             try

@@ -125,13 +125,13 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
         private void AdjustReturnStoIoDetail(StoIoVO newStoIoVO)
         {
             StoIoVO refStoVO = CacheForStoIoVO.GetStoIoVOByBillId(newStoIoVO.RefBillId);
-            // Collects cached bills whose RefBillId matches this bill's BillId, ignoring case.
+            // Collects the earlier returns of the same source bill (RefBillId, ignoring case).
             // Bills with a null RefBillId are skipped.
-            IList<StoIoVO> stoIoVO = CacheForStoIoVO.GetStoIoVOForAll(new Predicate<StoIoVO>(s => s.RefBillId == null ? false : s.RefBillId.ToLower() == newStoIoVO.BillId.ToLower()));
+            IList<StoIoVO> stoIoVO = CacheForStoIoVO.GetStoIoVOForAll(new Predicate<StoIoVO>(s => s.RefBillId == null ? false : s.RefBillId.ToLower() == newStoIoVO.RefBillId.ToLower()));
 
             // With no matching bills the copied quantities stay as they are.
             if (stoIoVO.Count == 0) return;
-            foreach (var eachRefDetail in refStoVO.DetailList)
+            foreach (var eachRefDetail in refStoVO.RetailDetail)
             {
                 // retailDetail is dereferenced below, so every source detail must have a matching
                 // line in the new bill.

@@ -154,7 +154,7 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
             vo.StoIo.CreatedTime = Global.Now;
             // IoMode -1 is labelled a retail sale; any other value is labelled a return.
             vo.StoIo.IoTypeNameOfIoType = vo.StoIo.IoMode == -1 ? "零售出库" : "零售退货";
-            vo.StoIo.StateNameOfState = "未上传";
+            vo.StoIo.StateNameOfState = OffLineRetailDataUploader.NOT_UPLOADED;
 
             #endregion
             #region 将单据持久化到本地
