@@ -1,7 +1,12 @@
 // Stand-in for the application server (stubs/AppServer): the till's requests of offline selling, returns, the daily
-// close and receiving goods (014 PosUI).
+// close and receiving goods (014 PosUI): the offline bills uploaded (OffLineRetailDataUploadRequest: sales as the till's
+// save, returns (io mode 1) as RR bills that put the goods back), the shop's daily close (StoDailyCloseRequest: list,
+// close, cancel, last closed day; a closed day takes no more bills), the bills and stock counts that keep a day open.
+using System;
 using System.Collections.Generic;
+using GARTEDOR.MOD;
 using GARTEDOR.RPC;
+using GARTEDOR.RPC.SYS;
 
 namespace GARTEDOR.AppServer
 {
@@ -12,18 +17,124 @@ namespace GARTEDOR.AppServer
         /// </summary>
         private static void PosOfflineTables(Dictionary<string, DoTable> tables)
         {
+            tables["DailyCloseDO"] = new DoTable("daily_close", "d", "w", "pub_warehouse", "w.warehouse_id = d.warehouse_id");
         }
     }
 
     public partial class Requests
     {
+        private const string CLOSED = "已日结";
+        private const string NOT_CLOSED = "未日结";
+
         /// <summary>
         /// 这一部分的请求；不是时返回 false，交给通用处理
         /// </summary>
         private bool HandlePosOffline(Request request, Session session, out object result)
         {
             result = null;
+            OffLineRetailDataUploadRequest upload = request as OffLineRetailDataUploadRequest;
+            if (upload != null)
+            {
+                foreach (StoIoVO vo in upload.StoIoVOList) SaveOffLineBill(vo, session);
+                result = true;
+                return true;
+            }
+            StoDailyCloseRequest close = request as StoDailyCloseRequest;
+            if (close != null)
+            {
+                result = DailyClose(close, session);
+                return true;
+            }
+            ProxyRequest p = request as ProxyRequest;
+            if (p != null && p.Script.StartsWith("DailyCloseDO.maxDateByWarehouseIdAndStateFlag("))
+            {
+                result = LastClosedDay((string)p.Params[p.Script.Substring(p.Script.IndexOf('(') + 1).Split(',')[0].Trim()]);
+                return true;
+            }
+            UnCompleteBillRequest unComplete = request as UnCompleteBillRequest;
+            if (unComplete != null)
+            {
+                // 店铺（出入）在期间内尚未审核的单据
+                result = store.List(typeof(StoIo), "(warehouse_id = @a0 or in_warehouse_id = @a0) and bill_state_flag = 'NA' and bill_date between @a1 and @a2",
+                    "bill_date", 0, 0, unComplete.WarehoueseId, DateTime.Parse(unComplete.BeginDate), DateTime.Parse(unComplete.EndDate));
+                return true;
+            }
+            StoCheckQueryRequest check = request as StoCheckQueryRequest;
+            if (check != null && !string.IsNullOrEmpty(check.BillState))
+            {
+                result = store.List(typeof(StoCheck), "warehouse_id = @a0 and bill_state_flag = @a1 and bill_date between @a2 and @a3", "bill_date", 0, 0,
+                    check.WarehouseId, check.BillState, DateTime.Parse(check.BeginDate), DateTime.Parse(check.EndDate));
+                return true;
+            }
             return false;
+        }
+
+        /// <summary>
+        /// 一张离线单据：销售同收银台保存（扣库存、支付明细、VIP）；退货（入库）存为零售退货 RR，库存加回
+        /// </summary>
+        private void SaveOffLineBill(StoIoVO vo, Session session)
+        {
+            if (IsClosedDay(vo.WarehouseId, vo.BillDate))
+                throw new ApplicationException(string.Format("{0:yyyy-MM-dd} 已日结，不能再上传该日的零售单 {1}。", vo.BillDate, vo.BillNo));
+            bool isReturn = vo.IoMode == 1;
+            ResultValue saved = SaveRetailBill(vo, vo.retailCashDetailList, !isReturn, session);
+            if (!isReturn) return;
+            StoIo bill = ((StoIoVO)saved.Obj).StoIo;
+            db.Execute("update sto_io set io_type_flag = 'RR' where bill_id = @a0", bill.BillId);
+            store.SetState(typeof(StoIo), bill.BillId, "OP", session.EmpId);
+            foreach (RetailDetail d in vo.RetailDetail)
+                store.AddStock(session.ComId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, d.Qty, d.SalePrice);
+        }
+
+        private bool IsClosedDay(string warehouseId, DateTime date)
+        {
+            return Convert.ToInt32(db.Scalar("select count(*) from daily_close where warehouse_id = @a0 and date = @a1 and state_flag_text = @a2",
+                warehouseId, int.Parse(date.ToString("yyyyMMdd")), CLOSED)) > 0;
+        }
+
+        private int LastClosedDay(string warehouseId)
+        {
+            object max = db.Scalar("select max(date) from daily_close where warehouse_id = @a0 and state_flag_text = @a1", warehouseId, CLOSED);
+            return max == null || max is DBNull ? 0 : Convert.ToInt32(max);
+        }
+
+        /// <summary>
+        /// 日结：查询（QueryDate 起）、日结（已日结的日子答 ERROR_MSG）、取消日结、最后的日结日
+        /// </summary>
+        private object DailyClose(StoDailyCloseRequest req, Session session)
+        {
+            switch (req.ActionMode)
+            {
+                case StoDailyCloseRequest.ActionType.Query:
+                    return proxy.Select("DailyCloseDO", "d.warehouse_id = @a0 and d.date >= @a1 order by d.date", req.WarehouseId, req.QueryDate);
+                case StoDailyCloseRequest.ActionType.GetLastClosedDate:
+                    return LastClosedDay(req.WarehouseId);
+            }
+            DataPack pack = new DataPack();
+            DateTime date = DateTime.ParseExact(req.Date.ToString(), "yyyyMMdd", null);
+            bool closing = req.ActionMode == StoDailyCloseRequest.ActionType.Close;
+            if (IsClosedDay(req.WarehouseId, date) == closing)
+            {
+                pack["ERROR_MSG"] = string.Format(closing ? "{0:yyyy-MM-dd} 已经日结，不能重复日结。" : "{0:yyyy-MM-dd} 尚未日结，不能取消日结。", date);
+                return pack;
+            }
+            DailyClose day = (DailyClose)proxy.First("DailyCloseDO", "d.warehouse_id = @a0 and d.date = @a1", req.WarehouseId, req.Date) ?? new DailyClose();
+            day.WarehouseId = req.WarehouseId;
+            day.Date = req.Date;
+            day.StateFlagText = closing ? CLOSED : NOT_CLOSED;
+            if (string.IsNullOrEmpty(day.CloseId))
+            {
+                day.CreatedBy = session.EmpId;
+                day.CreatedTimeText = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            }
+            else
+            {
+                day.UpdatedBy = session.EmpId;
+                day.UpdatedTimeText = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            }
+            string id = store.Save(day, session.EmpId);
+            pack["RETURN_VALUE"] = proxy.First("DailyCloseDO", "d.close_id = @a0", id);
+            return pack;
         }
     }
 }
