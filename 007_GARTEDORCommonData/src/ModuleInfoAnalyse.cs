@@ -373,6 +373,11 @@ namespace GARTEDOR.CommonData
                     {
                         item.IsCanRun = true;
                     }
+                    else if (Global.Offline)
+                    {
+                        //离线时没有服务器的模块权限，可离线运行的模块（IsOffLineMode）可以运行
+                        item.IsCanRun = item.IsOffLineMode;
+                    }
                     else
                     {
                         item.IsCanRun = Privilege.Instance.HasPrivilege(item.ModuleName, "运行");
