@@ -101,6 +101,7 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
                                 // Quantities are adjusted only after the copy, because they are
                                 // written onto the lines of ctx.VO.
                                 AdjustReturnStoIoDetail(ctx.VO);
+                                ctx.ResetFormState = true;
                             }
                             else
                             {
