@@ -213,7 +213,7 @@ namespace GARTEDOR.PosUI.Cash
         /// </summary>
         private RetailCashDetailList GetRetailCashDetailByRefBillId(string refBillId)
         {
-            // Offline, the local store is scanned for every bill that references refBillId.
+            // Offline, the local store is scanned for the pay lines of the bill refBillId.
             if (!Global.Offline)
             {
                 //这里只是获取支付方式的数据
@@ -225,10 +225,10 @@ namespace GARTEDOR.PosUI.Cash
                 List<StoIoVO> spList = Single<OffLineDBForBiz>.Instance.Select<StoIoVO>() as List<StoIoVO>;
                 foreach (StoIoVO vo in spList)
                 {
-                    if (string.Equals(vo.RefBillId, refBillId))
+                    //这里只是获取支付方式的数据：支付明细的 RefBillId 是所付的单据（同联机）
+                    foreach (RetailCashDetail cash in vo.retailCashDetailList)
                     {
-                        //这里只是获取支付方式的数据
-                        lstCashDetail.AddRange(vo.retailCashDetailList);
+                        if (string.Equals(cash.RefBillId, refBillId)) lstCashDetail.Add(cash);
                     }
                 }
                 return lstCashDetail;
