@@ -252,6 +252,7 @@ namespace GARTEDOR.Login.LOGIN
                         response.EmpInfo = emp;
                         response.CompInfo = CacheForCompany.GetCompanyById(emp.ComId);
                         response.BizParamConfig = CacheForBizParamConfig.GetBizConfigByCompanyId(emp.ComId);
+                        response.VipParamConfig = CacheForVipParamConfig.GetDefaultPostConfig(emp.ComId);
                         response.VPosUserActionsList = CacheForUserPosActionsList.SelectByUserId(emp.EmpId);
 
                         GARTEDOR.CommonData.Global.Login(response);

@@ -498,9 +498,9 @@ namespace GARTEDOR.PosUI.Cash
 
         private void Detail_Changed(RetailCashDetail src, RetailCashDetail.EventFlag flag)
         {
-            // A changed received amount recomputes this row against the sum of the other rows'
-            // actual amounts. CashedAmount excludes this row's own FactAmount at first.
-            if (flag == RetailCashDetail.EventFlag.ReceivedAmount)
+            // A changed received amount (the entity raises FldReceivedAmount) recomputes this row against the sum of
+            // the other rows' actual amounts. CashedAmount excludes this row's own FactAmount at first.
+            if (flag == RetailCashDetail.EventFlag.ReceivedAmount || flag == RetailCashDetail.EventFlag.FldReceivedAmount)
             {
                 if (src.PayTypeId.Equals("积分转现金"))
                 {
