@@ -7,7 +7,7 @@ using GARTEDOR.UtilityTools;
 namespace GARTEDOR.PosUI.DailyBiz
 {
     /// <summary>
-    /// 日结销售清单：店铺一天的零售单（销售、退货），各单的数量、金额、实收和收银状态
+    /// 日结销售清单：店铺一天的零售单（销售、退货），各单的数量、金额、实收，合计中退货冲减
     /// </summary>
     public class DailyCloseReport : GARTEDOR.Report.TableReport
     {
@@ -20,9 +20,11 @@ namespace GARTEDOR.PosUI.DailyBiz
             double qty = 0, amount = 0, paid = 0;
             foreach (StoIo io in bills)
             {
-                qty += io.Qty;
-                amount += io.Amount;
-                paid += io.PaymentAmount;
+                //退货冲减合计
+                int sign = io.IoTypeFlag == "RR" ? -1 : 1;
+                qty += sign * io.Qty;
+                amount += sign * io.Amount;
+                paid += sign * io.PaymentAmount;
             }
             Band footer = new Band();
             footer.Height = ROW_HEIGHT;
