@@ -113,6 +113,7 @@ namespace GARTEDOR.AppServer
             ReportTables(DoTables);
             SysTables(DoTables);
             PosTables(DoTables);
+            PosOfflineTables(DoTables);
         }
 
         /// <summary>
