@@ -113,8 +113,8 @@ namespace GARTEDOR.AppServer
             StoCheckQueryRequest cq = request as StoCheckQueryRequest;
             if (cq != null)
             {
-                result = store.List(typeof(StoCheck), "bill_no like '%' || @a0 || '%' and (@a1 = '' or warehouse_id = @a1)", "bill_date, bill_no",
-                    cq.PageSize, cq.PageNo, cq.BillNo ?? "", cq.WarehouseId ?? "");
+                result = store.List(typeof(StoCheck), "bill_no like '%' || @a0 || '%' and (@a1 = '' or warehouse_id = @a1) and (@a2 = '' or bill_state_flag = @a2)",
+                    "bill_date, bill_no", cq.PageSize, cq.PageNo, cq.BillNo ?? "", cq.WarehouseId ?? "", cq.BillState ?? "");
                 return true;
             }
             StoIoQueryRequest q = request as StoIoQueryRequest;
