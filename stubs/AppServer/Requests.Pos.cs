@@ -6,7 +6,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
 
@@ -48,12 +47,6 @@ namespace GARTEDOR.AppServer
             }
             RetailRequest retail = request as RetailRequest;
             if (retail != null) return HandleRetailPos(retail, session, out result);
-            GoodsPriceRequest price = request as GoodsPriceRequest;
-            if (price != null && price.ActionMode == GoodsPriceRequest.ActionType.GetRetailPricePack)
-            {
-                result = RetailPricePack(price.GoodsId);
-                return true;
-            }
             VipCardListRequest vipList = request as VipCardListRequest;
             if (vipList != null && vipList.ActionMode == VipCardListRequest.ActionType.显示所有vip不包括初始化卡)
             {
@@ -141,24 +134,6 @@ namespace GARTEDOR.AppServer
             pack.Obj.GoodsId = goods.GoodsId;
             pack.Obj.IsGsGoods = !string.IsNullOrEmpty(goods.GsTypeFlag);
             return pack;
-        }
-
-        /// <summary>
-        /// 零售价格包：商品（连同零售价等业务属性），原价为零售价
-        /// </summary>
-        private PricePack RetailPricePack(string goodsId)
-        {
-            Goods goods = (Goods)proxy.First("GoodsDO", "g.goods_id = @a0", goodsId);
-            if (goods == null) return null;
-            PricePack pack = new PricePack();
-            SetField(pack, "goods", goods);
-            SetField(pack, "orgPrice", goods.RetailPriceOfP);
-            return pack;
-        }
-
-        private static void SetField(object o, string name, object value)
-        {
-            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, value);
         }
 
         /// <summary>

@@ -148,13 +148,6 @@ namespace GARTEDOR.AppServer
                 result = proxy.First("BarcodeDO", "b.barcode_no = @a0 or g.goods_no = @a0 order by b.barcode_no = @a0 desc, b.barcode_no", gr.GoodsBarcode);
                 return true;
             }
-            GoodsQueryRequest gq = request as GoodsQueryRequest;
-            if (gq != null && gq.Action == GoodsQueryRequest.ActionType.Equal)
-            {
-                // 单据上输入的商品编号
-                result = proxy.First("GoodsDO", "g.goods_no = @a0", gq.GoodsNo);
-                return true;
-            }
             GoodsPriceRequest gp = request as GoodsPriceRequest;
             if (gp != null && gp.ActionMode == GoodsPriceRequest.ActionType.GetSupplierGoodsPrice)
             {

@@ -55,13 +55,6 @@ namespace GARTEDOR.AppServer
             result = null;
             StoIoRequest io = request as StoIoRequest;
             if (io != null && IsMove(IoTypeOf(io))) return Move(io, session, out result);
-            // 单据明细按编号取商品（StoIoUtil.SetGoods）：答一个 Goods
-            GoodsQueryRequest goods = request as GoodsQueryRequest;
-            if (goods != null && goods.Action == GoodsQueryRequest.ActionType.Equal)
-            {
-                result = store.LoadBy(typeof(Goods), "goods_no", goods.GoodsNo);
-                return true;
-            }
             // 一个仓库里一个商品、颜色、尺码的库存（没有颜色、尺码的库存记作 "-"）
             StockQueryRequest sq = request as StockQueryRequest;
             if (sq != null && sq.ActionMode == StockQueryRequest.ActionType.QueryStockSingleWithLock)

@@ -80,24 +80,12 @@ namespace GARTEDOR.AppServer
                 result = prices;
                 return true;
             }
-            // 批发单据按编号取客户、商品（基础资料部分没有回答时）
+            // 批发单据按编号取客户（基础资料部分没有回答时）
             CustomerRequest customer = request as CustomerRequest;
             if (customer != null && customer.ActionMode == CustomerRequest.ActionType.GetByNo)
             {
                 Customer master = (Customer)proxy.First("CustomerDO", "c.customer_no = @a0", customer.PkId);
                 result = master == null ? null : new CustomerVO { Master = master };
-                return true;
-            }
-            GoodsQueryRequest goods = request as GoodsQueryRequest;
-            if (goods != null && goods.Action == GoodsQueryRequest.ActionType.Equal)
-            {
-                result = proxy.First("GoodsDO", "g.goods_no = @a0", goods.GoodsNo);
-                return true;
-            }
-            PayMatchRequest pay = request as PayMatchRequest;
-            if (pay != null && pay.ActionMode == PayMatchRequest.Action.GetPaymentTypes)
-            {
-                result = store.List(typeof(PaymentType), null, null, 0, 0);
                 return true;
             }
             return false;

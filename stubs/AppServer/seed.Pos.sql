@@ -5,7 +5,7 @@ INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('CSH.POS
 INSERT INTO vip_type (vip_type_id, rank, vip_type_name, applystandard, discount, conversion_integral, use_times, company_id, version)
 VALUES ('VT0004', 3, '银卡会员', 0, 0.1, 1, 9999, 'COM0001', '2024-01-01 00:00:00');
 INSERT INTO vip (vip_id, vip_no, vip_inner_no, vip_name, vip_type_id, mobile, apply_date, is_used, is_permanent, vip_integral, cumulative_integral, cumulative_amount, company_id, oc_warehose_id, version)
-VALUES ('V0004', 'V004', 'V004', '赵六', 'VT0004', '13800000004', '2024-01-07 00:00:00', 1, 1, 100, 100, 0, 'COM0001', 'WH0002', '2024-01-07 00:00:00');
+VALUES ('V0004', 'V004', 'V004', '孙八', 'VT0004', '13800000004', '2024-01-07 00:00:00', 1, 1, 100, 100, 0, 'COM0001', 'WH0002', '2024-01-07 00:00:00');
 -- The second shop's stock of the T-shirt in white M, sold by its barcode at the till.
 INSERT INTO stock (stock_id, warehouse_id, goods_id, qty, en_route_qty, out_route_qty, price, size_value, color, company_id, cost_money, version)
 VALUES ('STKPOS01', 'WH0002', 'G0001', 5, 0, 0, 30, 'M', '白色', 'COM0001', 150, '2024-01-01 00:00:00');
