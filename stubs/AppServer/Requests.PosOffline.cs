@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
-using GARTEDOR.RPC.SYS;
 
 namespace GARTEDOR.AppServer
 {
@@ -18,6 +17,8 @@ namespace GARTEDOR.AppServer
         private static void PosOfflineTables(Dictionary<string, DoTable> tables)
         {
             tables["DailyCloseDO"] = new DoTable("daily_close", "d", "w", "pub_warehouse", "w.warehouse_id = d.warehouse_id");
+            // 最后日结的日子（yyyyMMdd 的整数，没有时 0）
+            Scripts["DailyCloseDO.maxDateByWarehouseIdAndStateFlag"] = (db, a) => Requests.LastClosedDay(db, (string)a[0]);
         }
     }
 
@@ -43,12 +44,6 @@ namespace GARTEDOR.AppServer
             if (close != null)
             {
                 result = DailyClose(close, session);
-                return true;
-            }
-            ProxyRequest p = request as ProxyRequest;
-            if (p != null && p.Script.StartsWith("DailyCloseDO.maxDateByWarehouseIdAndStateFlag("))
-            {
-                result = LastClosedDay((string)p.Params[p.Script.Substring(p.Script.IndexOf('(') + 1).Split(',')[0].Trim()]);
                 return true;
             }
             UnCompleteBillRequest unComplete = request as UnCompleteBillRequest;
@@ -93,6 +88,11 @@ namespace GARTEDOR.AppServer
         }
 
         private int LastClosedDay(string warehouseId)
+        {
+            return LastClosedDay(db, warehouseId);
+        }
+
+        internal static int LastClosedDay(Db db, string warehouseId)
         {
             object max = db.Scalar("select max(date) from daily_close where warehouse_id = @a0 and state_flag_text = @a1", warehouseId, CLOSED);
             return max == null || max is DBNull ? 0 : Convert.ToInt32(max);

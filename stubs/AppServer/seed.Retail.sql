@@ -13,11 +13,14 @@ INSERT INTO sto_io (bill_id, bill_no, bill_date, emp_id, warehouse_id, io_type_f
   ('RO.SEED2', 'RO' || strftime('%Y%m%d', 'now', 'localtime') || '9002', datetime('now', 'localtime', 'start of day', '+15 hours'), 'EMP0002',
    'WH0002', 'RO', -1, 1, 120, 129, 'OP', 'OP', 'COM0001', 'EMP0002', datetime('now', 'localtime', 'start of day', '+15 hours'), datetime('now', 'localtime'));
 INSERT INTO retail_detail (detail_id, bill_id, goods_id, color, size_value, qty, original_sale_price, sale_price, discount, amount) VALUES
-  ('RD.SEED1', 'RO.SEED1', 'G0001', '白色', 'M', 2, 59, 59, 1, 118),
+  ('RD.SEED1', 'RO.SEED1', 'G0001', '-', '-', 2, 59, 59, 1, 118),
   ('RD.SEED2', 'RO.SEED2', 'G0002', '-', '-', 1, 129, 120, 0.93, 120);
 INSERT INTO sto_io_detail (detail_id, bill_id, goods_id, color, size_value, qty, price, sale_price, amount, seq_id) VALUES
-  ('SD.SEED1', 'RO.SEED1', 'G0001', '白色', 'M', 2, 59, 59, 118, 1),
+  ('SD.SEED1', 'RO.SEED1', 'G0001', '-', '-', 2, 59, 59, 118, 1),
   ('SD.SEED2', 'RO.SEED2', 'G0002', '-', '-', 1, 129, 120, 120, 1);
+-- What the two bills sold has left the shops' stock.
+UPDATE stock SET qty = qty - 2, cost_money = cost_money - 2 * price WHERE warehouse_id = 'WH0001' AND goods_id = 'G0001' AND color = '-' AND size_value = '-';
+UPDATE stock SET qty = qty - 1, cost_money = cost_money - price WHERE warehouse_id = 'WH0002' AND goods_id = 'G0002' AND color = '-' AND size_value = '-';
 INSERT INTO retail_cash_detail (detail_id, ref_bill_id, pay_type_id, receivable_amount, received_amount, fact_amount, cash_by, cash_time, cash_type_flag, version) VALUES
   ('RC.SEED1', 'RO.SEED1', '现金', 118, 118, 118, '管理员', datetime('now', 'localtime', 'start of day', '+10 hours'), 1, datetime('now', 'localtime')),
   ('RC.SEED2', 'RO.SEED2', '现金', 120, 100, 100, '收银员', datetime('now', 'localtime', 'start of day', '+15 hours'), 1, datetime('now', 'localtime')),

@@ -135,7 +135,7 @@ namespace GARTEDOR.Tests
             Assert.Equal(-2, gainLoss.Qty);
             Assert.False(StockCheckManager.IsStockChecking("WH0001", out msg));
 
-            // 仓库业务量汇总: the shop's loss of two between its opening and closing figures
+            // 仓库业务量汇总: the shop's loss of two (and the day's retail sales) between its opening and closing figures
             StockQueryRequest summary = new StockQueryRequest();
             summary.ActionMode = StockQueryRequest.ActionType.QueryByDay;
             summary.StartDate = DateTime.Today.ToShortDateString();
@@ -144,7 +144,7 @@ namespace GARTEDOR.Tests
             summary.WarehouseDetail = 1;
             StockQuery shop = Rpc.Call<StockQueryList>(summary).Value[0];
             Assert.Equal(2, shop.ClQty);
-            Assert.Equal(shop.QcQty - 2, shop.QmQty);
+            Assert.Equal(shop.QcQty - 2 - shop.RoQty, shop.QmQty);
         }
             // 库存安全设定: the same goods has its own limits in each warehouse
         [Fact]
