@@ -40,6 +40,8 @@ namespace GARTEDOR.Tests
             Global.Login(login);
             typeof(LoginExecuteHandler).GetMethod("LoadUserInfo", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new LoginExecuteHandler(), new object[] { login });
             if (ModuleInfoAnalyse.Instance.ModuleInfoList.Count == 0) ModuleInfoAnalyse.Instance.Analyse();
+            // as the main window does at its start: the modules this user may run (not those of an earlier sign-in)
+            ModuleInfoAnalyse.Instance.AssignModulePrivilege();
             return login;
         }
 
