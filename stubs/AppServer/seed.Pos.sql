@@ -1,5 +1,3 @@
--- The till (issue 21): the cashier's right to the till's navigation, whose module name carries the till's root (销售管理).
-INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('CSH.POSNAV', 'EMP0002', '销售管理.零售管理.模块导航', '运行');
 -- A VIP type whose discount is the rate off, as the till prices it (price x (1 - discount)), and a permanent card of it
 -- (VipInputCtl refuses a card that is neither permanent nor within its dates).
 INSERT INTO vip_type (vip_type_id, rank, vip_type_name, applystandard, discount, conversion_integral, use_times, company_id, version)
