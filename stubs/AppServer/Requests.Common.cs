@@ -59,6 +59,16 @@ namespace GARTEDOR.AppServer
             return vo && v != null ? v : t ?? v;
         }
 
+        /// <summary>
+        /// 值不空时加一个条件，其中的 @a 换成下一个参数
+        /// </summary>
+        private static void Where(List<string> conds, List<object> args, string cond, object value)
+        {
+            if (value == null || "".Equals(value)) return;
+            conds.Add(cond.Replace("@a", "@a" + args.Count));
+            args.Add(value);
+        }
+
         private static string Field(Request request, string name)
         {
             FieldInfo f = request.GetType().GetField(name);

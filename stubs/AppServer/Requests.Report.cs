@@ -78,23 +78,8 @@ namespace GARTEDOR.AppServer
         private static void Dates(string column, string begin, string end, List<string> conds, List<object> args)
         {
             DateTime d;
-            if (DateTime.TryParse(begin, out d))
-            {
-                conds.Add(column + " >= @a" + args.Count);
-                args.Add(d.ToString("yyyy-MM-dd 00:00:00"));
-            }
-            if (DateTime.TryParse(end, out d))
-            {
-                conds.Add(column + " <= @a" + args.Count);
-                args.Add(d.ToString("yyyy-MM-dd 23:59:59"));
-            }
-        }
-
-        private static void Equal(string column, string value, List<string> conds, List<object> args)
-        {
-            if (string.IsNullOrEmpty(value)) return;
-            conds.Add(column + " = @a" + args.Count);
-            args.Add(value);
+            if (DateTime.TryParse(begin, out d)) Where(conds, args, column + " >= @a", d.ToString("yyyy-MM-dd 00:00:00"));
+            if (DateTime.TryParse(end, out d)) Where(conds, args, column + " <= @a", d.ToString("yyyy-MM-dd 23:59:59"));
         }
 
         private static string And(List<string> conds)
@@ -116,7 +101,7 @@ namespace GARTEDOR.AppServer
             List<string> conds = new List<string>();
             List<object> args = new List<object>();
             Dates("sto_io.bill_date", r.BeginDate, r.EndDate, conds, args);
-            Equal("sto_io.warehouse_id", r.WarehouseId, conds, args);
+            Where(conds, args, "sto_io.warehouse_id = @a", r.WarehouseId);
             string period = "cast(strftime('%Y', sto_io.bill_date) as integer) as yyyy, cast(strftime('%m', sto_io.bill_date) as integer) as mm,"
                 + " pub_warehouse.warehouse_name as warehouse_name, ";
             string wholesale = " from sto_io join sto_io_detail retail_detail on retail_detail.bill_id = sto_io.bill_id"
@@ -143,16 +128,12 @@ namespace GARTEDOR.AppServer
             List<string> conds = new List<string>();
             List<object> args = new List<object>();
             Dates("sto_io.bill_date", r.BillDate0, r.BillDate1, conds, args);
-            Equal("sto_io.emp_id", r.EmpId, conds, args);
-            Equal("sto_io.warehouse_id", r.WarehouseId, conds, args);
-            Equal("retail_detail.goods_id", r.GoodsId, conds, args);
-            Equal("retail_detail.vip_no", r.VipNo, conds, args);
-            Equal("sto_io.vip_id", r.VipId, conds, args);
-            if (!string.IsNullOrEmpty(r.GoodsTypeCode))
-            {
-                conds.Add("pub_goods_type.code like @a" + args.Count + " || '%'");
-                args.Add(r.GoodsTypeCode);
-            }
+            Where(conds, args, "sto_io.emp_id = @a", r.EmpId);
+            Where(conds, args, "sto_io.warehouse_id = @a", r.WarehouseId);
+            Where(conds, args, "retail_detail.goods_id = @a", r.GoodsId);
+            Where(conds, args, "retail_detail.vip_no = @a", r.VipNo);
+            Where(conds, args, "sto_io.vip_id = @a", r.VipId);
+            Where(conds, args, "pub_goods_type.code like @a || '%'", r.GoodsTypeCode);
             string sql = "select retail_detail.detail_id as detail_id, sto_io.bill_no as bill_no_of_i, sto_io.bill_date as bill_date_of_i,"
                 + " pub_goods.goods_id as goods_id, pub_goods.goods_no as goods_no_of_g, pub_goods.goods_name as goods_name_of_g,"
                 + " pub_goods_type.goods_type_name as goods_type_name_of_t, pub_brand.brand_name as brand_name_of_br,"
@@ -178,10 +159,10 @@ namespace GARTEDOR.AppServer
             List<string> conds = new List<string>();
             List<object> args = new List<object>();
             Dates("sto_io.bill_date", r.BeginDate, r.EndDate, conds, args);
-            Equal("sto_io.warehouse_id", r.WarehouseId, conds, args);
-            Equal("pub_goods.goods_no", r.GoodsNo, conds, args);
-            Equal("pub_warehouse.warehouse_name", r.WarehouseName, conds, args);
-            Equal("pub_employee.emp_name", r.EmpName, conds, args);
+            Where(conds, args, "sto_io.warehouse_id = @a", r.WarehouseId);
+            Where(conds, args, "pub_goods.goods_no = @a", r.GoodsNo);
+            Where(conds, args, "pub_warehouse.warehouse_name = @a", r.WarehouseName);
+            Where(conds, args, "pub_employee.emp_name = @a", r.EmpName);
             string day = "date(sto_io.bill_date)";
             string sql = "select " + GoodsColumns + ", " + day + " as billdate, strftime('%Y', sto_io.bill_date) as year,"
                 + " strftime('%m', sto_io.bill_date) as month, strftime('%d', sto_io.bill_date) as day,"
@@ -216,9 +197,9 @@ namespace GARTEDOR.AppServer
             List<string> conds = new List<string> { "sto_io.io_type_flag in ('RO', 'RR')" };
             List<object> args = new List<object>();
             Dates("sto_io.bill_date", r.BillDate1, r.BillDate2, conds, args);
-            Equal("sto_io.warehouse_id", r.WarehouseId, conds, args);
-            Equal("sto_io.emp_id", r.EmpId, conds, args);
-            Equal("sto_io.bill_no", r.BillNo, conds, args);
+            Where(conds, args, "sto_io.warehouse_id = @a", r.WarehouseId);
+            Where(conds, args, "sto_io.emp_id = @a", r.EmpId);
+            Where(conds, args, "sto_io.bill_no = @a", r.BillNo);
             if (r.IsNotSelectCC) conds.Add("sto_io.bill_state_flag <> 'CC'");
             string sign = "(case when sto_io.io_type_flag = 'RR' then -1 else 1 end)";
             IList bills = db.Fill(new StoIoList(), typeof(StoIo), "select sto_io.*, strftime('%Y-%m-%d %H:%M', sto_io.bill_date) as bill_date_text,"

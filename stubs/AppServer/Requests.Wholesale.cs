@@ -382,16 +382,6 @@ namespace GARTEDOR.AppServer
 
         #region 应收账单跟踪表
 
-        /// <summary>
-        /// 值不空时加一个条件，其中的 @a 换成下一个参数
-        /// </summary>
-        private static void Where(List<string> conds, List<object> args, string cond, object value)
-        {
-            if (value == null || "".Equals(value)) return;
-            conds.Add(cond.Replace("@a", "@a" + args.Count));
-            args.Add(value);
-        }
-
         private bool Tracking(ReceivableAlterQueryRequest r, out object result)
         {
             if (r.ActionMode == ReceivableAlterQueryRequest.ActionType.查询业务类型)
