@@ -87,11 +87,6 @@ namespace GARTEDOR.AppServer
                 warehouseId, int.Parse(date.ToString("yyyyMMdd")), CLOSED)) > 0;
         }
 
-        private int LastClosedDay(string warehouseId)
-        {
-            return LastClosedDay(db, warehouseId);
-        }
-
         internal static int LastClosedDay(Db db, string warehouseId)
         {
             object max = db.Scalar("select max(date) from daily_close where warehouse_id = @a0 and state_flag_text = @a1", warehouseId, CLOSED);
@@ -108,7 +103,7 @@ namespace GARTEDOR.AppServer
                 case StoDailyCloseRequest.ActionType.Query:
                     return proxy.Select("DailyCloseDO", "d.warehouse_id = @a0 and d.date >= @a1 order by d.date", req.WarehouseId, req.QueryDate);
                 case StoDailyCloseRequest.ActionType.GetLastClosedDate:
-                    return LastClosedDay(req.WarehouseId);
+                    return LastClosedDay(db, req.WarehouseId);
             }
             DataPack pack = new DataPack();
             DateTime date = DateTime.ParseExact(req.Date.ToString(), "yyyyMMdd", null);

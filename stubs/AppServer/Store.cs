@@ -81,7 +81,7 @@ namespace GARTEDOR.AppServer
         public string Key(Type type)
         {
             FieldInfo master = Master(type);
-            if (master != null && !IsEntity(type.BaseType)) type = master.FieldType;
+            if (master != null) type = master.FieldType;
             string table = Table(type);
             return db.PrimaryKey(table) ?? KeyOf(EntityOf(type), db.Columns(table));
         }
@@ -226,7 +226,7 @@ namespace GARTEDOR.AppServer
         /// </summary>
         public object LoadBy(Type type, string column, object value)
         {
-            if (EntityOf(type) == type && !IsEntity(type.BaseType) && Master(type) != null) return LoadHolder(type, column, value);
+            if (Master(type) != null) return LoadHolder(type, column, value);
             IList list = List(type, column + " = @a0", null, 1, 1, value);
             if (list.Count == 0) return null;
             object o = list[0];
@@ -256,7 +256,7 @@ namespace GARTEDOR.AppServer
         /// </summary>
         private static FieldInfo Master(Type vo)
         {
-            if (!vo.Name.EndsWith("VO")) return null;
+            if (!vo.Name.EndsWith("VO") || IsEntity(vo.BaseType)) return null;
             string name = Regex.Replace(vo.Name, "(Info)?VO$", "");
             foreach (FieldInfo f in vo.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 if (f.FieldType.Name == name && IsEntity(f.FieldType)) return f;
@@ -295,7 +295,7 @@ namespace GARTEDOR.AppServer
         public string Save(object o, string empId)
         {
             Type type = o.GetType();
-            FieldInfo master = EntityOf(type) == type && !IsEntity(type.BaseType) ? Master(type) : null;
+            FieldInfo master = Master(type);
             if (master != null)
             {
                 object m = master.GetValue(o);
