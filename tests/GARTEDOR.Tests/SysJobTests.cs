@@ -39,8 +39,9 @@ namespace GARTEDOR.Tests
             if (login.Code != LoginResponse.CodeEnum.Ok) return login;
             Global.Login(login);
             typeof(LoginExecuteHandler).GetMethod("LoadUserInfo", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new LoginExecuteHandler(), new object[] { login });
-            if (ModuleInfoAnalyse.Instance.ModuleInfoList.Count == 0) ModuleInfoAnalyse.Instance.Analyse();
-            // as the main window does at its start: the modules this user may run (not those of an earlier sign-in)
+            // as the program does at its start: every module of the start-up folder (other tests analyse one assembly only),
+            // and those this user may run (not those of an earlier sign-in)
+            ModuleInfoAnalyse.Instance.Analyse();
             ModuleInfoAnalyse.Instance.AssignModulePrivilege();
             return login;
         }
