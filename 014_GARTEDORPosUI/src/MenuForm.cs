@@ -9,6 +9,7 @@ using GARTEDOR.Login;
 using GARTEDOR.MOD;
 using GARTEDOR.OEM;
 using GARTEDOR.PosUI.Navigation;
+using GARTEDOR.PosUI.StoIoUI;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.OffLine;
 using GARTEDOR.RPC.PROXY;
@@ -123,11 +124,11 @@ namespace GARTEDOR.PosUI
             moduleProxy.InvokeForm(form, param);
         }
 
-        private void OpenModule(string nodeName)
+        private void OpenModule(string nodeName, string action = null, object param = null)
         {
             if (string.IsNullOrEmpty(nodeName)) return;
             Global.LastLoadModuleName = nodeName;
-            ShowForm(new FormNodeParam(nodeName, this, null, null, FormInvokeMode.OnlyInvoke, false, FormShowMode.None));
+            ShowForm(new FormNodeParam(nodeName, this, action, param, FormInvokeMode.OnlyInvoke, action != null, FormShowMode.None));
         }
 
         #region 菜单和导航的点击
@@ -139,7 +140,15 @@ namespace GARTEDOR.PosUI
 
         public void NavigationBottonClick(ModuleButtonCtl bt)
         {
-            OpenModule(bt.NodeName);
+            // 调入单、调出单：先选本店一张未审核的单据，再打开它审核（收货入库、发货出库）
+            string ioTypeFlag = bt.PosModule == PosModuleEnu.调入单 ? "MI" : bt.PosModule == PosModuleEnu.调出单 ? "MO" : null;
+            if (ioTypeFlag == null || string.IsNullOrEmpty(bt.NodeName))
+            {
+                OpenModule(bt.NodeName);
+                return;
+            }
+            StoIo bill = SelectShopBillForm.Select(this, bt.Caption, ioTypeFlag);
+            if (bill != null) OpenModule(bt.NodeName, "Audit", bill);
         }
 
         private void SwitchToMain_ItemClick(object sender, ItemClickEventArgs e)

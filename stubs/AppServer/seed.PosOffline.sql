@@ -2,3 +2,9 @@
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'ADM.零售管理.日结管理.' || column1, 'administrator', '零售管理.日结管理', column1 FROM (VALUES
   ('运行'), ('日结'), ('取消日结'), ('打印日结单'), ('关闭'), ('常用'), ('收藏'), ('问题'));
+-- The till's receive-in (库存管理.调入单, ReceiveInEditForm): admin's rights, and the cashier's to receive goods into the shop.
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
+SELECT 'RI.' || column1 || '.' || column2, column1, '库存管理.调入单', column2 FROM (VALUES
+  ('administrator', '运行'), ('administrator', '增行'), ('administrator', '删行'), ('administrator', '保存'), ('administrator', '审核'),
+  ('administrator', '弃审'), ('administrator', '作废'),
+  ('EMP0002', '运行'), ('EMP0002', '增行'), ('EMP0002', '删行'), ('EMP0002', '保存'), ('EMP0002', '审核'));

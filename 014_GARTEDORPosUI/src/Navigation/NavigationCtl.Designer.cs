@@ -332,7 +332,7 @@ namespace GARTEDOR.PosUI.Navigation
             this.moduleButtonCtl8.HasPrivilege = true;
             this.moduleButtonCtl8.LableForeColor = System.Drawing.Color.Black;
             this.moduleButtonCtl8.Location = new System.Drawing.Point(124, 107);
-            this.moduleButtonCtl8.ModuleName = "调出单";
+            this.moduleButtonCtl8.ModuleName = "销售管理.发货单";
             this.moduleButtonCtl8.Name = "moduleButtonCtl8";
             this.moduleButtonCtl8.PosModule = PosModuleEnu.调出单;
             this.moduleButtonCtl8.Size = new System.Drawing.Size(112, 80);

@@ -12,6 +12,7 @@ namespace GARTEDOR.PosUI.StoIoUI
     /// <summary>
     /// 收货单编辑窗体。
     /// </summary>
+    [ModuleInfo(ModuleName = "库存管理.调入单", IsShowInMenu = false, IsPop = true, RootModuleName = "库存管理", Image = "调入单")]
     public partial class ReceiveInEditForm : BillBaseForm
     {
         /// <summary>
