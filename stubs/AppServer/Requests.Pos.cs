@@ -105,7 +105,8 @@ namespace GARTEDOR.AppServer
                     // 已日结的日子不能再销售（Requests.PosOffline.cs 日结）
                     if (IsClosedDay(request.StoIoVO.WarehouseId, request.StoIoVO.BillDate))
                         throw new ApplicationException(string.Format("{0:yyyy-MM-dd} 已日结，不能再销售。", request.StoIoVO.BillDate));
-                    result = SaveRetailBill(request.StoIoVO, request.retailCashDetailList, request.IsStock, session);
+                    result = request.StoIoVO.IoMode == 1 ? SaveReturnBill(request.StoIoVO, request.retailCashDetailList, session)
+                        : SaveRetailBill(request.StoIoVO, request.retailCashDetailList, request.IsStock, session);
                     return true;
                 case RetailRequest.ActionType.GetByBillId:
                     result = RetailBillOf(request.BillId);

@@ -1,7 +1,8 @@
 // Stand-in for the application server (stubs/AppServer): the till's requests of offline selling, returns, the daily
 // close and receiving goods (014 PosUI): the offline bills uploaded (OffLineRetailDataUploadRequest: sales as the till's
-// save, returns (io mode 1) as RR bills that put the goods back), the shop's daily close (StoDailyCloseRequest: list,
-// close, cancel, last closed day; a closed day takes no more bills), the bills and stock counts that keep a day open.
+// save, returns (io mode 1) as RR bills that put the goods back, as the till's online returns do (SaveReturnBill)), the
+// shop's daily close (StoDailyCloseRequest: list, close, cancel, last closed day; a closed day takes no more bills), the
+// bills and stock counts that keep a day open.
 using System;
 using System.Collections.Generic;
 using GARTEDOR.MOD;
@@ -65,20 +66,29 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 一张离线单据：销售同收银台保存（扣库存、支付明细、VIP）；退货（入库）存为零售退货 RR，库存加回
+        /// 一张离线单据：销售同收银台保存（扣库存、支付明细、VIP）；退货（入库）同在线退货
         /// </summary>
         private void SaveOffLineBill(StoIoVO vo, Session session)
         {
             if (IsClosedDay(vo.WarehouseId, vo.BillDate))
                 throw new ApplicationException(string.Format("{0:yyyy-MM-dd} 已日结，不能再上传该日的零售单 {1}。", vo.BillDate, vo.BillNo));
-            bool isReturn = vo.IoMode == 1;
-            ResultValue saved = SaveRetailBill(vo, vo.retailCashDetailList, !isReturn, session);
-            if (!isReturn) return;
+            if (vo.IoMode == 1) SaveReturnBill(vo, vo.retailCashDetailList, session);
+            else SaveRetailBill(vo, vo.retailCashDetailList, true, session);
+        }
+
+        /// <summary>
+        /// 零售退货（在线保存或离线上传，io mode 1）：存为零售退货 RR、已审核，支付明细为退款，退回的商品加回店铺库存
+        /// </summary>
+        private ResultValue SaveReturnBill(StoIoVO vo, RetailCashDetailList cashList, Session session)
+        {
+            ResultValue saved = SaveRetailBill(vo, cashList, false, session);
             StoIo bill = ((StoIoVO)saved.Obj).StoIo;
             db.Execute("update sto_io set io_type_flag = 'RR' where bill_id = @a0", bill.BillId);
             store.SetState(typeof(StoIo), bill.BillId, "OP", session.EmpId);
+            bill.Copy((StoIo)store.Load(typeof(StoIo), bill.BillId));
             foreach (RetailDetail d in vo.RetailDetail)
                 store.AddStock(session.ComId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, d.Qty, d.SalePrice);
+            return saved;
         }
 
         private bool IsClosedDay(string warehouseId, DateTime date)

@@ -57,6 +57,9 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
             // Removing before adding keeps one subscription if Register is called more than once.
             ctx.OffLineActionChanged -= new PosContext.ActionChangedHander(ctx_ActionChanged);
             ctx.OffLineActionChanged += new PosContext.ActionChangedHander(ctx_ActionChanged);
+            // 在线时同样按原单退货（SelectRetailDetailForm 在线时从服务器取原单）
+            ctx.ActionChanged -= new PosContext.ActionChangedHander(ctx_ActionChanged);
+            ctx.ActionChanged += new PosContext.ActionChangedHander(ctx_ActionChanged);
         }
 
         #endregion

@@ -2,7 +2,9 @@ using System.Collections;
 using System.Collections.Generic;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
+using GARTEDOR.RPC;
 using GARTEDOR.RPC.OffLine;
+using GARTEDOR.RPC.PROXY;
 using GARTEDOR.SelectData;
 
 namespace GARTEDOR.PosUI.Pos.OffLineHandler
@@ -19,6 +21,12 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
 
         protected override IList Query(string key)
         {
+            // 在线时为本店已审核的零售单
+            if (!Global.Offline)
+                return Filter(StoIoProxy.SelectByBillStateFlag("OP", "bill_no"), delegate(StoIo s)
+                {
+                    return s.IoTypeFlag == "RO" && s.WarehouseId == Global.Shop.WarehouseId && Like(key, s.BillNo);
+                });
             List<StoIo> list = new List<StoIo>();
             foreach (StoIoVO vo in CacheForStoIoVO.GetStoIoVOForAll(s => s.IoMode == -1 && Like(key, s.BillNo)))
                 list.Add(vo.StoIo);
@@ -34,7 +42,7 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
             using (SelectRetailDetailForm form = new SelectRetailDetailForm())
             {
                 if (form.ShowDialog() != System.Windows.Forms.DialogResult.OK) return false;
-                StoIoVO src = CacheForStoIoVO.GetStoIoVOByBillId(((StoIo)form.Selected).BillId);
+                StoIoVO src = Global.Offline ? CacheForStoIoVO.GetStoIoVOByBillId(((StoIo)form.Selected).BillId) : OnLineBill(((StoIo)form.Selected).BillId);
                 vo = new StoIoVO();
                 vo.StoIo.Copy(src.StoIo);
                 StoIo master = StoIoManager.NewStoIoMaster("RR", 1);   //零售退货
@@ -60,6 +68,19 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
                 }
                 return true;
             }
+        }
+
+        /// <summary>
+        /// 服务器上的零售单：主单、零售明细、VIP
+        /// </summary>
+        private static StoIoVO OnLineBill(string billId)
+        {
+            RetailPosResponse bill = RetailPosVO.GetRetailPosBill(billId);
+            StoIoVO vo = new StoIoVO();
+            vo.StoIo.Copy(bill.Master);
+            vo.retaildetaillist = bill.retailDetailList;
+            vo.vip = bill.vip;
+            return vo;
         }
     }
 }
