@@ -8,3 +8,15 @@ SELECT 'RI.' || column1 || '.' || column2, column1, '库存管理.调入单', co
   ('administrator', '运行'), ('administrator', '增行'), ('administrator', '删行'), ('administrator', '保存'), ('administrator', '审核'),
   ('administrator', '弃审'), ('administrator', '作废'),
   ('EMP0002', '运行'), ('EMP0002', '增行'), ('EMP0002', '删行'), ('EMP0002', '保存'), ('EMP0002', '审核'));
+-- The till's questions and answers (销售管理.编辑问题 / 问题列表 / 编辑回答): admin's rights, and the cashier's to ask and answer.
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
+SELECT 'QA.' || column1 || '.' || column2 || '.' || column3, column1, column2, column3 FROM (VALUES
+  ('administrator', '销售管理.问题列表', '运行'), ('administrator', '销售管理.问题列表', '查询'), ('administrator', '销售管理.问题列表', '提问'),
+  ('administrator', '销售管理.问题列表', '回答'), ('administrator', '销售管理.问题列表', '关闭'), ('administrator', '销售管理.问题列表', '常用'),
+  ('administrator', '销售管理.问题列表', '收藏'), ('administrator', '销售管理.问题列表', '问题'), ('administrator', '销售管理.编辑回答', '运行'),
+  ('administrator', '销售管理.编辑回答', '保存'), ('administrator', '销售管理.编辑回答', '插入图片'), ('administrator', '销售管理.编辑回答', '粘贴图片'),
+  ('administrator', '销售管理.编辑回答', '关闭'), ('administrator', '销售管理.编辑回答', '常用'), ('administrator', '销售管理.编辑回答', '收藏'),
+  ('administrator', '销售管理.编辑回答', '问题'),
+  ('EMP0002', '销售管理.编辑问题', '运行'), ('EMP0002', '销售管理.编辑问题', '保存'), ('EMP0002', '销售管理.问题列表', '运行'),
+  ('EMP0002', '销售管理.问题列表', '查询'), ('EMP0002', '销售管理.问题列表', '提问'), ('EMP0002', '销售管理.问题列表', '回答'),
+  ('EMP0002', '销售管理.编辑回答', '运行'), ('EMP0002', '销售管理.编辑回答', '保存'));

@@ -18,6 +18,11 @@ namespace GARTEDOR.MainUI.SysQuestion
     {
         private readonly BindingSource bsAnswer = new BindingSource();
 
+        /// <summary>
+        /// 编辑问题、编辑回答所在的模块：前台（销售管理.*，前台的问题列表由此派生）或后台（系统管理.*）
+        /// </summary>
+        private readonly string root = Global.SystemType == Global.SubSystemType.POS ? "销售管理" : "系统管理";
+
         public QuestionForm()
         {
             Text = lblTitle.Caption = "问题列表";
@@ -41,7 +46,7 @@ namespace GARTEDOR.MainUI.SysQuestion
         }
 
         [MethodProperty(MethodName = "查询", Sequence = 1)]
-        private void Query()
+        protected void Query()
         {
             Response<QuestionList> response = Rpc.Call<QuestionList>(new QuestionRequest { Action = QuestionRequest.ActionType.QueryBySourceModule });
             if (response.IsDone) bindingSource.DataSource = response.Value;
@@ -62,23 +67,23 @@ namespace GARTEDOR.MainUI.SysQuestion
         }
 
         [MethodProperty(MethodName = "提问", Sequence = 2, Separate = SeparatePos.Top)]
-        private void Ask()
+        protected void Ask()
         {
-            LoadForm("系统管理.编辑问题", FormActionType.Add, "系统管理.问题列表");
+            LoadForm(root + ".编辑问题", FormActionType.Add, root + ".问题列表");
         }
 
         [MethodProperty(MethodName = "回答", Sequence = 3)]
-        private void Answer()
+        protected void Answer()
         {
             Question question = bindingSource.Current as Question;
             if (question == null) return;
-            LoadForm("系统管理.编辑回答", FormActionType.Add, question, this);
+            LoadForm(root + ".编辑回答", FormActionType.Add, question, this);
         }
 
         /// <summary>
         /// 编辑问题保存后：重新查询并定位到该问题
         /// </summary>
-        private void RefreshQuestionData(Question question)
+        protected void RefreshQuestionData(Question question)
         {
             Query();
             QuestionList list = bindingSource.DataSource as QuestionList;
@@ -89,7 +94,7 @@ namespace GARTEDOR.MainUI.SysQuestion
         /// <summary>
         /// 编辑回答保存后：刷新当前问题（回答数、状态）及其回答
         /// </summary>
-        private void RefreshAnswerData(Answer answer)
+        protected void RefreshAnswerData(Answer answer)
         {
             RefreshQuestionData(new Question { QuestionId = answer.QuestionId });
             QueryAnswer();
