@@ -94,6 +94,7 @@ namespace GARTEDOR.PosUI
             BarSubItem system = new BarSubItem();
             system.Caption = "系统";
             barManager.Items.Add(system);
+            AddMenuItem(system, "变换风格", delegate { OpenModule("销售管理.变换风格"); });
             AddMenuItem(system, "切换到后台", new ItemClickEventHandler(SwitchToMain_ItemClick));
             AddMenuItem(system, "注销", new ItemClickEventHandler(Logout_ItemClick));
             AddMenuItem(system, "退出", new ItemClickEventHandler(Exit_ItemClick));

@@ -2,7 +2,7 @@
 // close and receiving goods (014 PosUI): the offline bills uploaded (OffLineRetailDataUploadRequest: sales as the till's
 // save, returns (io mode 1) as RR bills that put the goods back, as the till's online returns do (SaveReturnBill)), the
 // shop's daily close (StoDailyCloseRequest: list, close, cancel, last closed day; a closed day takes no more bills), the
-// bills and stock counts that keep a day open.
+// bills and stock counts that keep a day open; the employee's skin (变换风格, EmployeeRequest.UpdateSkin).
 using System;
 using System.Collections.Generic;
 using GARTEDOR.MOD;
@@ -53,6 +53,14 @@ namespace GARTEDOR.AppServer
                 // 店铺（出入）在期间内尚未审核的单据
                 result = store.List(typeof(StoIo), "(warehouse_id = @a0 or in_warehouse_id = @a0) and bill_state_flag = 'NA' and bill_date between @a1 and @a2",
                     "bill_date", 0, 0, unComplete.WarehoueseId, DateTime.Parse(unComplete.BeginDate), DateTime.Parse(unComplete.EndDate));
+                return true;
+            }
+            EmployeeRequest skin = request as EmployeeRequest;
+            if (skin != null && skin.Action == EmployeeRequest.ActionType.UpdateSkin)
+            {
+                // 变换风格：员工的界面皮肤，下次登录时带回
+                db.Execute("update pub_employee set skin_name = @a1 where emp_id = @a0", skin.EmpId, skin.SkinName);
+                result = true;
                 return true;
             }
             StoCheckQueryRequest check = request as StoCheckQueryRequest;
