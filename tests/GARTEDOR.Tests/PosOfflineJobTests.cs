@@ -1,11 +1,15 @@
 using System;
+using System.Collections;
 using System.IO;
+using System.Reflection;
 using GARTEDOR.AppServer;
+using GARTEDOR.BLL;
 using GARTEDOR.CommonData;
 using GARTEDOR.LocalDataAcceess;
 using GARTEDOR.LocalDataAccess;
 using GARTEDOR.MOD;
 using GARTEDOR.PosUI.Pos.OffLineHandler;
+using GARTEDOR.PosUI.StoIoUI;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.OffLine;
 using Xunit;
@@ -66,6 +70,40 @@ namespace GARTEDOR.Tests
             Assert.Equal(before - 2, Stock());
             Assert.Equal("RR", db.Scalar("select io_type_flag from sto_io where bill_no = 'LX0003'"));
             File.Delete(Path.Combine(Path.GetDirectoryName(typeof(OffLineDBForBiz).Assembly.Location), "Data", Customer + "-" + OffLineDBForBiz.KEY));
+        }
+
+        // 退货 online: a return of an earlier sale saved at the till becomes an audited RR bill with its refund, and the
+        // goods go back into the shop's stock.
+        [Fact]
+        public void OnlineReturnPutsGoodsBackAndPaysBack()
+        {
+            double before = Stock();
+            StoIoVO vo = OffLineBill(null, 1, "RO.SEED2");
+            ResultValue saved = RetailPosVO.SaveRetailPos(vo, vo.retailCashDetailList, false);
+            Assert.Equal("RR", ((StoIoVO)saved.Obj).IoTypeFlag);
+            Assert.Equal("OP", ((StoIoVO)saved.Obj).BillStateFlag);
+            Assert.Equal(-198, Assert.Single(saved.cashDetailList).FactAmount);
+            Assert.Equal(before + 2, Stock());
+        }
+
+        // 调入单 at the till: the shop is offered its pending move in (made when the central warehouse's move out is
+        // audited), not the other warehouse's; receiving it raises the shop's stock.
+        [Fact]
+        public void TheShopReceivesItsPendingMoveIn()
+        {
+            Global.Shop = new Warehouse { WarehouseId = "WH0002" };
+            double before = Stock();
+            StoIoVO mo = new StoIoVO { IoTypeFlag = "MO", IoMode = -1, BillDate = DateTime.Today, WarehouseId = "WH0000", InWarehouseId = "WH0002" };
+            mo.DetailList.Add(new StoIoDetail { GoodsId = "G0002", Qty = 3 });
+            StoIo bill;
+            Assert.True(StoIoHandler.Insert(mo, out bill) && StoIoHandler.Audit(bill));
+
+            object picker = typeof(SelectShopBillForm).GetConstructors(BindingFlags.Instance | BindingFlags.NonPublic)[0].Invoke(new object[] { "调入单", "MI" });
+            IList pending = (IList)typeof(SelectShopBillForm).GetMethod("Query", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picker, new object[] { "" });
+            StoIo mi = (StoIo)Assert.Single(pending);
+            Assert.Equal(bill.BillId, mi.RefBillId);
+            Assert.True(StoIoHandler.Audit(mi));
+            Assert.Equal(before + 3, Stock());
         }
 
         // A day is closed once: closing it again answers the message the form shows, the list has it as closed, and a
