@@ -125,11 +125,11 @@ namespace GARTEDOR.PosUI
             moduleProxy.InvokeForm(form, param);
         }
 
-        private void OpenModule(string nodeName, string action = null, object param = null)
+        private void OpenModule(string nodeName)
         {
             if (string.IsNullOrEmpty(nodeName)) return;
             Global.LastLoadModuleName = nodeName;
-            ShowForm(new FormNodeParam(nodeName, this, action, param, FormInvokeMode.OnlyInvoke, action != null, FormShowMode.None));
+            ShowForm(new FormNodeParam(nodeName, this, null, null, FormInvokeMode.OnlyInvoke, false, FormShowMode.None));
         }
 
         #region 菜单和导航的点击
@@ -149,7 +149,7 @@ namespace GARTEDOR.PosUI
                 return;
             }
             StoIo bill = SelectShopBillForm.Select(this, bt.Caption, ioTypeFlag);
-            if (bill != null) OpenModule(bt.NodeName, "Audit", bill);
+            if (bill != null) ShowForm(new FormNodeParam(bt.NodeName, this, "Audit", bill, FormInvokeMode.OnlyInvoke, true, FormShowMode.None));
         }
 
         private void SwitchToMain_ItemClick(object sender, ItemClickEventArgs e)
