@@ -6,6 +6,7 @@ using GARTEDOR.CommonData;
 using GARTEDOR.Login;
 using GARTEDOR.MOD;
 using GARTEDOR.PosUI.Navigation;
+using GARTEDOR.PosUI.StoIoUI;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.OffLine;
 using GARTEDOR.RPC.PROXY;
@@ -38,7 +39,7 @@ namespace GARTEDOR.PosUI
             base.OnLoad(e);
             ModuleInfoAnalyse.Instance.AssignModulePrivilege();
             menu.BuildMenuTree(ModuleInfoAnalyse.Instance.RootModuleList, ModuleInfoAnalyse.Instance.ModuleInfoList, false);
-            AddSystemMenu("切换到后台", Global.SubSystemType.BackendSystem);
+            AddMenuItem(AddSystemMenu("切换到后台", Global.SubSystemType.BackendSystem), "变换风格", delegate { OpenModule("销售管理.变换风格"); });
             ShowForm(new FormTypeParam(typeof(NavigationForm), this, null, null, FormInvokeMode.OnlyInvoke, false, FormShowMode.None));
             LoadShop();
         }
@@ -84,7 +85,15 @@ namespace GARTEDOR.PosUI
 
         public void NavigationBottonClick(ModuleButtonCtl bt)
         {
-            OpenModule(bt.NodeName);
+            // 调入单、调出单：先选本店一张未审核的单据，再打开它审核（收货入库、发货出库）
+            string ioTypeFlag = bt.PosModule == PosModuleEnu.调入单 ? "MI" : bt.PosModule == PosModuleEnu.调出单 ? "MO" : null;
+            if (ioTypeFlag == null || string.IsNullOrEmpty(bt.NodeName))
+            {
+                OpenModule(bt.NodeName);
+                return;
+            }
+            StoIo bill = SelectShopBillForm.Select(this, bt.Caption, ioTypeFlag);
+            if (bill != null) ShowForm(new FormNodeParam(bt.NodeName, this, "Audit", bill, FormInvokeMode.OnlyInvoke, true, FormShowMode.None));
         }
 
         /// <summary>
