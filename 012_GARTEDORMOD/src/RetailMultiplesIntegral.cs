@@ -15,7 +15,6 @@ namespace GARTEDOR.MOD
         private string description;
         private RetailMulIntegralDetList detailList;
         private DateTime endDate;
-        private bool ifAllShop;
         private int isAllShop;
         private int isStop;
         private string pkId;
@@ -193,18 +192,13 @@ namespace GARTEDOR.MOD
             }
         }
 
+        /// <summary>
+        /// 所有店铺参与：IsAllShop 为 1
+        /// </summary>
         public bool IfAllShop
         {
-            get { return ifAllShop; }
-            set
-            {
-                bool v = value;
-                if (!object.Equals(ifAllShop, v))
-                {
-                    ifAllShop = v;
-                    OnChange(EventFlag.FldIfAllShop);
-                }
-            }
+            get { return isAllShop == 1; }
+            set { IsAllShop = value ? 1 : 0; }
         }
 
         public int IsAllShop
@@ -346,6 +340,19 @@ namespace GARTEDOR.MOD
         {
             err = null;
             property = null;
+            // 活动的起止日期必填
+            if (beginDate == default(DateTime))
+            {
+                property = "BeginDate";
+                err = "请输入 开始日期";
+                return false;
+            }
+            if (endDate == default(DateTime))
+            {
+                property = "EndDate";
+                err = "请输入 结束日期";
+                return false;
+            }
             return true;
         }
         public RetailMultiplesIntegral Copy()
@@ -366,7 +373,6 @@ namespace GARTEDOR.MOD
             description = src.description;
             detailList = src.detailList;
             endDate = src.endDate;
-            ifAllShop = src.ifAllShop;
             isAllShop = src.isAllShop;
             isStop = src.isStop;
             pkId = src.pkId;
@@ -440,7 +446,6 @@ namespace GARTEDOR.MOD
                 && object.Equals(description, b.description)
                 && object.Equals(detailList, b.detailList)
                 && object.Equals(endDate, b.endDate)
-                && object.Equals(ifAllShop, b.ifAllShop)
                 && object.Equals(isAllShop, b.isAllShop)
                 && object.Equals(isStop, b.isStop)
                 && object.Equals(pkId, b.pkId)

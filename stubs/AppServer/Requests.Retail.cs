@@ -29,7 +29,8 @@ namespace GARTEDOR.AppServer
                 "w", "pub_warehouse", "w.warehouse_id = i.warehouse_id",
                 "e", "pub_employee", "e.emp_id = i.emp_id");
             tables["RetailSpePromotionDO"] = new DoTable("retail_spe_promotion", "o",
-                "p", "retail_promotion_type", "p.promotion_type_id = o.promotion_type_id");
+                "p", "retail_promotion_type", "p.promotion_type_id = o.promotion_type_id",
+                "rpr", "retail_promotion_range", "rpr.range_id = o.range_id");
             tables["RetailDepositDO"] = new DoTable("retail_deposit", "r",
                 "w", "pub_warehouse", "w.warehouse_id = r.warehouse_id",
                 "e", "pub_employee", "e.emp_id = r.emp_id");
@@ -286,7 +287,10 @@ namespace GARTEDOR.AppServer
                     + Cond("o.created_by = @a{0}", proQuery.CreatedBy, args) + Cond("o.promotion_type_id = @a{0}", proQuery.PromotionTypeId, args)
                     + Cond("o.range_id = @a{0}", proQuery.ProRange, args) + Cond("o.status_flag = @a{0}", proQuery.BillStatusFlag, args)
                     + (proQuery.IsNotSelectCC ? " and coalesce(o.status_flag, '') <> 'CC'" : "");
-                result = proxy.Select("RetailSpePromotionDO", where + " order by o.bill_date desc", args.ToArray());
+                RetailSpePromotionList list = (RetailSpePromotionList)proxy.Select("RetailSpePromotionDO", where + " order by o.bill_date desc", args.ToArray());
+                foreach (RetailSpePromotion p in list)
+                    p.StateNameOfO = p.StatusFlag == "OP" ? "已审核" : p.StatusFlag == "CC" ? "已作废" : "未审核";
+                result = list;
                 return true;
             }
             RetailMultiplesIntegralRequest mul = request as RetailMultiplesIntegralRequest;

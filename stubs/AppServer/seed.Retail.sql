@@ -37,3 +37,7 @@ INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('ADM.零
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'ADM.零售管理.零售收银统计.' || column1, 'administrator', '零售管理.零售收银统计', column1 FROM (VALUES
   ('运行'), ('查询'), ('ESC:重置'), ('导出XLS'), ('导出CSV'), ('保存布局'), ('恢复布局'), ('关闭'), ('常用'), ('收藏'), ('问题'));
+
+-- 积分翻倍促销 among the schemes of 零售促销方案管理 (its panel lists and opens 编辑积分翻倍促销).
+INSERT INTO retail_promotion_type (promotion_type_id, promotion_type_name, priority, version) VALUES
+  ('RETAIL_PRO_JFFB', '积分翻倍', 4, '2024-01-01 00:00:00');
