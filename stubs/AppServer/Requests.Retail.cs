@@ -293,6 +293,17 @@ namespace GARTEDOR.AppServer
                 result = list;
                 return true;
             }
+            RetailMultiplesIntegralQueryRequest mulQuery = request as RetailMultiplesIntegralQueryRequest;
+            if (mulQuery != null)
+            {
+                // 积分翻倍：日期范围相交的，停用的只在要求时列出
+                List<object> args = new List<object>();
+                string where = "1 = 1" + Cond("bill_no like '%' || @a{0} || '%'", mulQuery.BillNo, args)
+                    + Cond("date(end_date) >= @a{0}", mulQuery.BeginDate, args) + Cond("date(begin_date) <= @a{0}", mulQuery.EndDate, args)
+                    + Cond("status_flag = @a{0}", mulQuery.StatusFlag, args) + (mulQuery.IsStop ? "" : " and coalesce(is_stop, 0) = 0");
+                result = store.List(typeof(RetailMultiplesIntegral), where, "begin_date desc", 0, 0, args.ToArray());
+                return true;
+            }
             RetailMultiplesIntegralRequest mul = request as RetailMultiplesIntegralRequest;
             if (mul != null)
             {
@@ -300,6 +311,8 @@ namespace GARTEDOR.AppServer
                 string id = mul.PKId;
                 if (mul.ActionMode == RetailMultiplesIntegralRequest.ActionType.Save)
                 {
+                    // 新单的单号 "-" 由编号规则给出
+                    if (mul.Master.BillNo == "-") mul.Master.BillNo = null;
                     id = store.Save(mul.Master, session.EmpId);
                     foreach (IList lines in new IList[] { mul.DetailList, mul.ShopDetailList })
                     {

@@ -41,3 +41,11 @@ SELECT 'ADM.零售管理.零售收银统计.' || column1, 'administrator', '零�
 -- 积分翻倍促销 among the schemes of 零售促销方案管理 (its panel lists and opens 编辑积分翻倍促销).
 INSERT INTO retail_promotion_type (promotion_type_id, promotion_type_name, priority, version) VALUES
   ('RETAIL_PRO_JFFB', '积分翻倍', 4, '2024-01-01 00:00:00');
+-- Numbering of the promotion bills (prefix, date, four-digit sequence).
+INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_value, x, y) VALUES
+  ('RetailSpePromotion.1', 'RetailSpePromotion', 'COM0001', 1, 'StaticText', 'CX', 10, 10),
+  ('RetailSpePromotion.2', 'RetailSpePromotion', 'COM0001', 2, 'DateTime', 'yyyyMMdd', 10, 10),
+  ('RetailSpePromotion.3', 'RetailSpePromotion', 'COM0001', 3, 'Sequence', '4,0', 10, 10),
+  ('RetailMultiplesIntegral.1', 'RetailMultiplesIntegral', 'COM0001', 1, 'StaticText', 'JF', 10, 10),
+  ('RetailMultiplesIntegral.2', 'RetailMultiplesIntegral', 'COM0001', 2, 'DateTime', 'yyyyMMdd', 10, 10),
+  ('RetailMultiplesIntegral.3', 'RetailMultiplesIntegral', 'COM0001', 3, 'Sequence', '4,0', 10, 10);
