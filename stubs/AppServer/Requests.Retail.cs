@@ -229,6 +229,20 @@ namespace GARTEDOR.AppServer
                 get.PkId = billId;
                 return HandleRetail(get, session, out result);
             }
+            PubCodeSelectRequest codes = request as PubCodeSelectRequest;
+            if (codes != null)
+            {
+                // 系统代码：Type 为带引号的类别列表，如 'ZJ','CT'
+                List<object> args = new List<object>();
+                List<string> ins = new List<string>();
+                foreach (string t in (codes.Type ?? "").Split(','))
+                {
+                    ins.Add("@a" + args.Count);
+                    args.Add(t.Trim().Trim('\''));
+                }
+                result = store.List(typeof(PubCode), "type in (" + string.Join(", ", ins.ToArray()) + ")", "type, code", 0, 0, args.ToArray());
+                return true;
+            }
             RetailDepositRequest deposit = request as RetailDepositRequest;
             if (deposit != null)
             {

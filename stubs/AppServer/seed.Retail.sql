@@ -49,3 +49,14 @@ INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_va
   ('RetailMultiplesIntegral.1', 'RetailMultiplesIntegral', 'COM0001', 1, 'StaticText', 'JF', 10, 10),
   ('RetailMultiplesIntegral.2', 'RetailMultiplesIntegral', 'COM0001', 2, 'DateTime', 'yyyyMMdd', 10, 10),
   ('RetailMultiplesIntegral.3', 'RetailMultiplesIntegral', 'COM0001', 3, 'Sequence', '4,0', 10, 10);
+-- System codes the deposit screen offers: pay types (CT) and certificate types (ZJ).
+INSERT INTO pub_code (code_id, type, code, version) VALUES
+  ('CT.1', 'CT', '现金', '2024-01-01 00:00:00'), ('CT.2', 'CT', '刷卡', '2024-01-01 00:00:00'),
+  ('ZJ.1', 'ZJ', '身份证', '2024-01-01 00:00:00');
+
+-- 零售收银明细查询's 修改 (the cash of the current line's retail bill, 零售收银编辑) for the administrator.
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('ADM.零售管理.零售收银明细查询.修改', 'administrator', '零售管理.零售收银明细查询', '修改');
+
+-- 店铺业务汇总表 has no menu entry (IsShowInMenu = false) and nothing else opens it: among the administrator's favourites.
+INSERT INTO mod_collection (pk_id, user_id, module_name, caption, index_of, image) VALUES
+  ('MCR5', 'administrator', '零售管理.店铺业务汇总表', '店铺业务汇总表', 5, '报表');
