@@ -195,7 +195,9 @@ namespace GARTEDOR.Tests
             Assert.Equal(saved.BillNo, clash.Single().BillNoOfP);
 
             RetailSpePromotionList listed = Call<RetailSpePromotionList>(new RetailSpePromotionQueryRequest { PromotionTypeId = RetailPromotionTypes.RETAIL_PRO_LSTJ });
-            Assert.Contains(listed.Cast<RetailSpePromotion>(), p => p.BillId == saved.BillId);
+            RetailSpePromotion row = listed.Cast<RetailSpePromotion>().Single(p => p.BillId == saved.BillId);
+            Assert.Equal("已审核", row.StateNameOfO);
+            Assert.Equal("商品", row.RangeNameOfRpr);
         }
 
         // 积分翻倍促销：主表连同翻倍日期、店铺明细存下，取回时明细都在
@@ -215,6 +217,33 @@ namespace GARTEDOR.Tests
             RetailMultiplesIntegral read = Call<RetailMultiplesIntegral>(new RetailMultiplesIntegralRequest { ActionMode = RetailMultiplesIntegralRequest.ActionType.Get, PKId = master.PkId });
             Assert.Equal(2, read.DetailList.Cast<RetailMulIntegralDet>().Single().Multiples);
             Assert.Equal("WH0001", read.ShopDetailList.Cast<RetailMulIntegralShopDet>().Single().WarehouseId);
+            // 零售促销方案管理的积分翻倍面板：日期范围相交的列出
+            string today = DateTime.Now.ToString("yyyy-MM-dd");
+            Assert.Contains(Call<System.Collections.ArrayList>(new RetailMultiplesIntegralQueryRequest { BeginDate = today, EndDate = today + " 23:59" })
+                .Cast<RetailMultiplesIntegral>(), m => m.PkId == master.PkId);
+            Assert.Empty(Call<System.Collections.ArrayList>(new RetailMultiplesIntegralQueryRequest { BeginDate = "2000-01-01", EndDate = "2000-01-31 23:59" }));
+        }
+
+        // 积分翻倍促销单没有日期时，编辑界面提示的是单头的校验；所有店铺只有一个值
+        [Fact]
+        public void IntegralMultiplesWithoutDatesAreRefused()
+        {
+            RetailMultiplesIntegral master = new RetailMultiplesIntegral { IsAllShop = 1 };
+            string field, message;
+            Assert.False(master.Verify(out field, out message));
+            Assert.Equal("BeginDate", field);
+            Assert.Equal("请输入 开始日期", message);
+            Assert.True(master.IfAllShop);
+            master.IfAllShop = false;
+            Assert.Equal(0, master.IsAllShop);
+        }
+
+        // 零售定金单的收银类型、证件类型：系统代码按类别列表取出
+        [Fact]
+        public void DepositCodesComeByTypeList()
+        {
+            PubCodeList codes = Call<PubCodeList>(new PubCodeSelectRequest { Type = "'ZJ','CT'" });
+            Assert.Equal(new[] { "CT:刷卡", "CT:现金", "ZJ:身份证" }, codes.Cast<PubCode>().Select(c => c.Type + ":" + c.Code).OrderBy(x => x));
         }
 
         private double TillPrice(string shopId)
