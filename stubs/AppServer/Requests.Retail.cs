@@ -296,8 +296,7 @@ namespace GARTEDOR.AppServer
             if (proQuery != null)
             {
                 List<object> args = new List<object>();
-                string where = "1 = 1" + Cond("o.bill_no like '%' || @a{0} || '%'", proQuery.BillNo, args)
-                    + Cond("date(o.end_date) >= @a{0}", proQuery.BeginDate, args) + Cond("date(o.begin_date) <= @a{0}", proQuery.EndDate, args)
+                string where = PromotionWhere("o.", proQuery.BillNo, proQuery.BeginDate, proQuery.EndDate, args)
                     + Cond("o.created_by = @a{0}", proQuery.CreatedBy, args) + Cond("o.promotion_type_id = @a{0}", proQuery.PromotionTypeId, args)
                     + Cond("o.range_id = @a{0}", proQuery.ProRange, args) + Cond("o.status_flag = @a{0}", proQuery.BillStatusFlag, args)
                     + (proQuery.IsNotSelectCC ? " and coalesce(o.status_flag, '') <> 'CC'" : "");
@@ -312,8 +311,7 @@ namespace GARTEDOR.AppServer
             {
                 // 积分翻倍：日期范围相交的，停用的只在要求时列出
                 List<object> args = new List<object>();
-                string where = "1 = 1" + Cond("bill_no like '%' || @a{0} || '%'", mulQuery.BillNo, args)
-                    + Cond("date(end_date) >= @a{0}", mulQuery.BeginDate, args) + Cond("date(begin_date) <= @a{0}", mulQuery.EndDate, args)
+                string where = PromotionWhere("", mulQuery.BillNo, mulQuery.BeginDate, mulQuery.EndDate, args)
                     + Cond("status_flag = @a{0}", mulQuery.StatusFlag, args) + (mulQuery.IsStop ? "" : " and coalesce(is_stop, 0) = 0");
                 result = store.List(typeof(RetailMultiplesIntegral), where, "begin_date desc", 0, 0, args.ToArray());
                 return true;
@@ -415,6 +413,15 @@ namespace GARTEDOR.AppServer
                 d.CashTimeText = d.CashTime.ToString("yyyy-MM-dd HH:mm:ss");
             }
             return list;
+        }
+
+        /// <summary>
+        /// 促销单的查询条件：单号包含，有效日期与 begin～end 相交（alias 为表别名加点或空）
+        /// </summary>
+        private static string PromotionWhere(string alias, string billNo, string begin, string end, List<object> args)
+        {
+            return "1 = 1" + Cond(alias + "bill_no like '%' || @a{0} || '%'", billNo, args)
+                + Cond("date(" + alias + "end_date) >= @a{0}", begin, args) + Cond("date(" + alias + "begin_date) <= @a{0}", end, args);
         }
 
         /// <summary>
