@@ -1,4 +1,3 @@
-using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.SalesUI;
 
