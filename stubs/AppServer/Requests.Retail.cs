@@ -29,7 +29,8 @@ namespace GARTEDOR.AppServer
                 "w", "pub_warehouse", "w.warehouse_id = i.warehouse_id",
                 "e", "pub_employee", "e.emp_id = i.emp_id");
             tables["RetailSpePromotionDO"] = new DoTable("retail_spe_promotion", "o",
-                "p", "retail_promotion_type", "p.promotion_type_id = o.promotion_type_id");
+                "p", "retail_promotion_type", "p.promotion_type_id = o.promotion_type_id",
+                "rpr", "retail_promotion_range", "rpr.range_id = o.range_id");
             tables["RetailDepositDO"] = new DoTable("retail_deposit", "r",
                 "w", "pub_warehouse", "w.warehouse_id = r.warehouse_id",
                 "e", "pub_employee", "e.emp_id = r.emp_id");
@@ -228,6 +229,20 @@ namespace GARTEDOR.AppServer
                 get.PkId = billId;
                 return HandleRetail(get, session, out result);
             }
+            PubCodeSelectRequest codes = request as PubCodeSelectRequest;
+            if (codes != null)
+            {
+                // 系统代码：Type 为带引号的类别列表，如 'ZJ','CT'
+                List<object> args = new List<object>();
+                List<string> ins = new List<string>();
+                foreach (string t in (codes.Type ?? "").Split(','))
+                {
+                    ins.Add("@a" + args.Count);
+                    args.Add(t.Trim().Trim('\''));
+                }
+                result = store.List(typeof(PubCode), "type in (" + string.Join(", ", ins.ToArray()) + ")", "type, code", 0, 0, args.ToArray());
+                return true;
+            }
             RetailDepositRequest deposit = request as RetailDepositRequest;
             if (deposit != null)
             {
@@ -281,12 +296,24 @@ namespace GARTEDOR.AppServer
             if (proQuery != null)
             {
                 List<object> args = new List<object>();
-                string where = "1 = 1" + Cond("o.bill_no like '%' || @a{0} || '%'", proQuery.BillNo, args)
-                    + Cond("date(o.end_date) >= @a{0}", proQuery.BeginDate, args) + Cond("date(o.begin_date) <= @a{0}", proQuery.EndDate, args)
+                string where = PromotionWhere("o.", proQuery.BillNo, proQuery.BeginDate, proQuery.EndDate, args)
                     + Cond("o.created_by = @a{0}", proQuery.CreatedBy, args) + Cond("o.promotion_type_id = @a{0}", proQuery.PromotionTypeId, args)
                     + Cond("o.range_id = @a{0}", proQuery.ProRange, args) + Cond("o.status_flag = @a{0}", proQuery.BillStatusFlag, args)
                     + (proQuery.IsNotSelectCC ? " and coalesce(o.status_flag, '') <> 'CC'" : "");
-                result = proxy.Select("RetailSpePromotionDO", where + " order by o.bill_date desc", args.ToArray());
+                RetailSpePromotionList list = (RetailSpePromotionList)proxy.Select("RetailSpePromotionDO", where + " order by o.bill_date desc", args.ToArray());
+                foreach (RetailSpePromotion p in list)
+                    p.StateNameOfO = p.StatusFlag == "OP" ? "已审核" : p.StatusFlag == "CC" ? "已作废" : "未审核";
+                result = list;
+                return true;
+            }
+            RetailMultiplesIntegralQueryRequest mulQuery = request as RetailMultiplesIntegralQueryRequest;
+            if (mulQuery != null)
+            {
+                // 积分翻倍：日期范围相交的，停用的只在要求时列出
+                List<object> args = new List<object>();
+                string where = PromotionWhere("", mulQuery.BillNo, mulQuery.BeginDate, mulQuery.EndDate, args)
+                    + Cond("status_flag = @a{0}", mulQuery.StatusFlag, args) + (mulQuery.IsStop ? "" : " and coalesce(is_stop, 0) = 0");
+                result = store.List(typeof(RetailMultiplesIntegral), where, "begin_date desc", 0, 0, args.ToArray());
                 return true;
             }
             RetailMultiplesIntegralRequest mul = request as RetailMultiplesIntegralRequest;
@@ -296,6 +323,8 @@ namespace GARTEDOR.AppServer
                 string id = mul.PKId;
                 if (mul.ActionMode == RetailMultiplesIntegralRequest.ActionType.Save)
                 {
+                    // 新单的单号 "-" 由编号规则给出
+                    if (mul.Master.BillNo == "-") mul.Master.BillNo = null;
                     id = store.Save(mul.Master, session.EmpId);
                     foreach (IList lines in new IList[] { mul.DetailList, mul.ShopDetailList })
                     {
@@ -384,6 +413,15 @@ namespace GARTEDOR.AppServer
                 d.CashTimeText = d.CashTime.ToString("yyyy-MM-dd HH:mm:ss");
             }
             return list;
+        }
+
+        /// <summary>
+        /// 促销单的查询条件：单号包含，有效日期与 begin～end 相交（alias 为表别名加点或空）
+        /// </summary>
+        private static string PromotionWhere(string alias, string billNo, string begin, string end, List<object> args)
+        {
+            return "1 = 1" + Cond(alias + "bill_no like '%' || @a{0} || '%'", billNo, args)
+                + Cond("date(" + alias + "end_date) >= @a{0}", begin, args) + Cond("date(" + alias + "begin_date) <= @a{0}", end, args);
         }
 
         /// <summary>

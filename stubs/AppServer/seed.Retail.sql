@@ -37,3 +37,26 @@ INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('ADM.零
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'ADM.零售管理.零售收银统计.' || column1, 'administrator', '零售管理.零售收银统计', column1 FROM (VALUES
   ('运行'), ('查询'), ('ESC:重置'), ('导出XLS'), ('导出CSV'), ('保存布局'), ('恢复布局'), ('关闭'), ('常用'), ('收藏'), ('问题'));
+
+-- 积分翻倍促销 among the schemes of 零售促销方案管理 (its panel lists and opens 编辑积分翻倍促销).
+INSERT INTO retail_promotion_type (promotion_type_id, promotion_type_name, priority, version) VALUES
+  ('RETAIL_PRO_JFFB', '积分翻倍', 4, '2024-01-01 00:00:00');
+-- Numbering of the promotion bills (prefix, date, four-digit sequence).
+INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_value, x, y) VALUES
+  ('RetailSpePromotion.1', 'RetailSpePromotion', 'COM0001', 1, 'StaticText', 'CX', 10, 10),
+  ('RetailSpePromotion.2', 'RetailSpePromotion', 'COM0001', 2, 'DateTime', 'yyyyMMdd', 10, 10),
+  ('RetailSpePromotion.3', 'RetailSpePromotion', 'COM0001', 3, 'Sequence', '4,0', 10, 10),
+  ('RetailMultiplesIntegral.1', 'RetailMultiplesIntegral', 'COM0001', 1, 'StaticText', 'JF', 10, 10),
+  ('RetailMultiplesIntegral.2', 'RetailMultiplesIntegral', 'COM0001', 2, 'DateTime', 'yyyyMMdd', 10, 10),
+  ('RetailMultiplesIntegral.3', 'RetailMultiplesIntegral', 'COM0001', 3, 'Sequence', '4,0', 10, 10);
+-- System codes the deposit screen offers: pay types (CT) and certificate types (ZJ).
+INSERT INTO pub_code (code_id, type, code, version) VALUES
+  ('CT.1', 'CT', '现金', '2024-01-01 00:00:00'), ('CT.2', 'CT', '刷卡', '2024-01-01 00:00:00'),
+  ('ZJ.1', 'ZJ', '身份证', '2024-01-01 00:00:00');
+
+-- 零售收银明细查询's 修改 (the cash of the current line's retail bill, 零售收银编辑) for the administrator.
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('ADM.零售管理.零售收银明细查询.修改', 'administrator', '零售管理.零售收银明细查询', '修改');
+
+-- 店铺业务汇总表 has no menu entry (IsShowInMenu = false) and nothing else opens it: among the administrator's favourites.
+INSERT INTO mod_collection (pk_id, user_id, module_name, caption, index_of, image) VALUES
+  ('MCR5', 'administrator', '零售管理.店铺业务汇总表', '店铺业务汇总表', 5, '报表');
