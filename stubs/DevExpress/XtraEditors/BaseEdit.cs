@@ -36,6 +36,9 @@ namespace DevExpress.XtraEditors
                 binding.Parse += delegate(object s, ConvertEventArgs c)
                 {
                     if (c.Value is DBNull && !c.DesiredType.IsValueType) c.Value = null;
+                    // A number bound by the text a numeric mask shows ("¥100.00") is the number the editor holds.
+                    else if (binding.PropertyName == "Text" && c.Value is string && editValue is decimal && c.DesiredType != typeof(string))
+                        c.Value = Convert.ChangeType(editValue, Nullable.GetUnderlyingType(c.DesiredType) ?? c.DesiredType);
                 };
             };
         }
