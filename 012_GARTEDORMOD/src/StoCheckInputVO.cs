@@ -6,6 +6,7 @@ namespace GARTEDOR.MOD
     public class StoCheckInputVO : IEditableObject, INotifyPropertyChanged
     {
         private StoCheckInput masterBill;
+        private StoCheckDetailList detailList = new StoCheckDetailList();
         [NonSerialized]
         private StoCheckInputVO bak;
         [NonSerialized]
@@ -26,7 +27,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldMasterBill
+            BeginEdit,CancelEdit,EndEdit,FldMasterBill,FldDetailList
         }
 
         public event ChangedHandler Changed;
@@ -48,6 +49,22 @@ namespace GARTEDOR.MOD
             }
         }
 
+        /// <summary>
+        /// 录入的实盘数（各行的 CheckQty）
+        /// </summary>
+        public StoCheckDetailList DetailList
+        {
+            get { return detailList; }
+            set
+            {
+                if (!object.Equals(detailList, value))
+                {
+                    detailList = value;
+                    OnChange(EventFlag.FldDetailList);
+                }
+            }
+        }
+
         #endregion Properties
 
         #region Methods
@@ -61,6 +78,7 @@ namespace GARTEDOR.MOD
         public void Copy(StoCheckInputVO src)
         {
             masterBill = src.masterBill;
+            detailList = src.detailList;
         }
 
         void IEditableObject.BeginEdit()

@@ -28,6 +28,11 @@ namespace GARTEDOR.AppServer
             tables["SafetyStockDO"] = new DoTable("safety_stock", "s",
                 "g", "pub_goods", "g.goods_id = s.goods_id",
                 "w", "pub_warehouse", "w.warehouse_id = s.warehouse_id");
+            tables["StoCheckInputDO"] = new DoTable("sto_check_input", "i",
+                "stocheck", "sto_check", "stocheck.bill_id = i.sto_check_bill_id",
+                "w", "pub_warehouse", "w.warehouse_id = stocheck.warehouse_id",
+                "inputer", "pub_employee", "inputer.emp_id = i.created_by",
+                "state", "sto_bill_state", "state.bill_state_flag = i.bill_state_flag");
             tables["StoCheckDO"] = new DoTable("sto_check", "m",
                 "w", "pub_warehouse", "w.warehouse_id = m.warehouse_id",
                 "checker", "pub_employee", "checker.emp_id = m.emp_id");
@@ -103,6 +108,31 @@ namespace GARTEDOR.AppServer
             }
             StoCheckRequest check = request as StoCheckRequest;
             if (check != null) return Check(check, session, out result);
+            StoCheckInputRequest input = request as StoCheckInputRequest;
+            if (input != null)
+            {
+                result = CheckInput(input, session);
+                return true;
+            }
+            StoCheckInputQueryRequest iq = request as StoCheckInputQueryRequest;
+            if (iq != null)
+            {
+                if (iq.Action == StoCheckInputQueryRequest.ActionType.GetByBillId)
+                {
+                    result = store.Load(typeof(StoCheckInputVO), iq.BillId);
+                    return true;
+                }
+                List<string> conds = new List<string>();
+                List<object> args = new List<object>();
+                Where(conds, args, "bill_no like '%' || @a || '%'", iq.BillNo);
+                Where(conds, args, "bill_no_of_stocheck like '%' || @a || '%'", iq.StoCheckBillNo);
+                Where(conds, args, "bill_state_flag = @a", iq.BillState);
+                Where(conds, args, "emp_name_of_inputer like '%' || @a || '%'", iq.Inputer);
+                Where(conds, args, "date(input_date) >= date(@a)", iq.BeginDate == DateTime.MinValue ? null : iq.BeginDate.ToString("yyyy-MM-dd"));
+                Where(conds, args, "date(input_date) <= date(@a)", iq.EndDate == DateTime.MinValue ? null : iq.EndDate.ToString("yyyy-MM-dd"));
+                result = store.List(typeof(StoCheckInput), string.Join(" and ", conds), "input_date, bill_no", iq.PageSize, iq.PageNo, args.ToArray());
+                return true;
+            }
             StoCheckQueryRequest cq = request as StoCheckQueryRequest;
             if (cq != null)
             {
@@ -164,6 +194,51 @@ namespace GARTEDOR.AppServer
                     return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 实盘数据录入单：保存时数量为各行实盘数之和；审核时各行实盘数计入未审核的盘点单（盘点单没有的商品加一行），弃审时扣回；
+        /// 答读回的录入单，删除答 true
+        /// </summary>
+        private object CheckInput(StoCheckInputRequest r, Session session)
+        {
+            string id = string.IsNullOrEmpty(r.BillId) ? r.VO.MasterBill.BillId : r.BillId;
+            if (r.Action == Actions.Delete)
+            {
+                db.Execute("delete from sto_check_detail where bill_id = @a0", id);
+                return store.Delete(typeof(StoCheckInput), id);
+            }
+            if (r.Action == Actions.Insert || r.Action == Actions.Update)
+            {
+                r.VO.MasterBill.Qty = 0;
+                foreach (StoCheckDetail d in r.VO.DetailList) r.VO.MasterBill.Qty += d.CheckQty;
+                id = store.Save(r.VO, session.EmpId);
+            }
+            else
+            {
+                bool audit = r.Action == Actions.Audit;
+                StoCheckInputVO vo = (StoCheckInputVO)store.Load(typeof(StoCheckInputVO), id);
+                if (vo.MasterBill.BillStateFlag != (audit ? "NA" : "OP"))
+                    throw new ApplicationException("录入单 " + vo.MasterBill.BillNo + " 的状态已改变，请刷新后再操作。");
+                StoCheck check = (StoCheck)store.Load(typeof(StoCheck), vo.MasterBill.StoCheckBillId);
+                if (check == null || check.BillStateFlag != "NA")
+                    throw new ApplicationException("盘点单 " + vo.MasterBill.BillNoOfStocheck + " 不是未审核状态，录入单不能" + (audit ? "审核。" : "弃审。"));
+                foreach (StoCheckDetail d in vo.DetailList)
+                {
+                    int n = db.Execute("update sto_check_detail set check_qty = coalesce(check_qty, 0) + @a4 where bill_id = @a0 and goods_no_of_g = @a1"
+                        + " and coalesce(color, '') = @a2 and coalesce(size_value, '') = @a3", check.BillId, d.GoodsNoOfG, d.Color ?? "", d.SizeValue ?? "",
+                        audit ? d.CheckQty : -d.CheckQty);
+                    if (n > 0 || !audit) continue;
+                    d.BillId = check.BillId;
+                    d.DetailId = null;
+                    d.StockQty = Convert.ToDouble(db.Scalar("select coalesce(sum(s.qty), 0) from stock s join pub_goods g on g.goods_id = s.goods_id"
+                        + " where s.warehouse_id = @a0 and g.goods_no = @a1 and s.color = @a2 and s.size_value = @a3", check.WarehouseId, d.GoodsNoOfG,
+                        string.IsNullOrEmpty(d.Color) ? "-" : d.Color, string.IsNullOrEmpty(d.SizeValue) ? "-" : d.SizeValue));
+                    store.Save(d, session.EmpId);
+                }
+                store.SetState(typeof(StoCheckInput), id, audit ? "OP" : "NA", session.EmpId);
+            }
+            return store.Load(typeof(StoCheckInputVO), id);
         }
 
         private ResultValue AuditCheck(string id, Session session)

@@ -166,5 +166,48 @@ namespace GARTEDOR.Tests
             Assert.Equal(new[] { "一号店", "二号店" }, new[] { list[0].WarehouseNameOfW, list[1].WarehouseNameOfW });
             Assert.Equal(4, list[1].MinQty);
         }
+
+        private static StoCheckDetail Counted(string goodsNo, double qty)
+        {
+            StoCheckDetail d = new StoCheckDetail();
+            d.GoodsNoOfG = goodsNo;
+            d.CheckQty = qty;
+            return d;
+        }
+
+        // 录入实盘数据: a slip's counted quantities go onto its count when the slip is audited, and the count's audit
+        // brings the stock to them; once the count is audited the slip can no longer be taken back.
+        [Fact]
+        public void CountInputSlipBringsStockToCount()
+        {
+            double a002 = Qty("WH0002", "G0002"), b001 = Qty("WH0002", "G0003");
+            StoCheckRequest create = new StoCheckRequest();
+            create.ActionMode = StoCheckRequest.ActionType.Create;
+            create.VO.MasterBill = new StoCheck();
+            create.VO.MasterBill.BillDate = DateTime.Today;
+            create.VO.MasterBill.WarehouseId = "WH0002";
+            create.VO.MasterBill.IsPart = "Y";
+            create.VO.DetailList = new StoCheckDetailList();
+            create.VO.DetailList.Add(Counted("A002", 0));
+            Exception ex;
+            Assert.True(create.Save(out ex));
+            StoCheck check = StoCheckProxy.SelectWith("m.warehouse_id = 'WH0002' and m.bill_state_flag = 'NA'")[0];
+
+            StoCheckInputRequest input = new StoCheckInputRequest();
+            input.VO = new StoCheckInputVO();
+            input.VO.MasterBill = new StoCheckInput();
+            input.VO.MasterBill.StoCheckBillId = check.BillId;
+            input.VO.DetailList.Add(Counted("A002", a002 - 2));
+            input.VO.DetailList.Add(Counted("B001", b001));
+            Assert.True(input.Insert(out ex), ex == null ? null : ex.Message);
+            Assert.Equal(a002 - 2 + b001, input.VO.MasterBill.Qty);
+            Assert.True(input.Audit(out ex), ex == null ? null : ex.Message);
+
+            string msg;
+            Assert.True(new StoCheckRequest().Audit(check.BillId, check.Version, null, out msg), msg);
+            Assert.Equal(a002 - 2, Qty("WH0002", "G0002"));
+            Assert.Equal(b001, Qty("WH0002", "G0003"));
+            Assert.False(input.AntiAudit(out ex));
+        }
     }
 }

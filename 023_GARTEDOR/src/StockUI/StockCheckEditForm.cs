@@ -263,13 +263,13 @@ namespace GARTEDOR.StockUI
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            txtBillNo = Field("单据编号", "BillNo", 12, 12, true);
+            txtBillNo = UIUtil.Field(pnlHeader, MasterSource, "单据编号", "BillNo", 12, 12, true);
             txtWarehouseNo = new WarehouseButtonEdit();
             txtWarehouseNo.Name = "txtWarehouseNo";
             txtWarehouseNo.WarehouseChanged += txtWarehouseNo_WarehouseChanged;
-            Place("盘点仓库", txtWarehouseNo, 12, 40);
-            txtWarehouseName = Field(null, "WarehouseNameOfW", 240, 40, true);
-            txtRemark = Field("备注", "Remark", 12, 68, false);
+            UIUtil.Place(pnlHeader, "盘点仓库", txtWarehouseNo, 12, 40);
+            txtWarehouseName = UIUtil.Field(pnlHeader, MasterSource, null, "WarehouseNameOfW", 240, 40, true);
+            txtRemark = UIUtil.Field(pnlHeader, MasterSource, "备注", "Remark", 12, 68, false);
             txtRemark.Width = 500;
             pnlHeader.Height = 100;
 
@@ -289,35 +289,6 @@ namespace GARTEDOR.StockUI
             this.Name = "StockCheckEditForm";
             this.Text = "盘点单";
             this.ResumeLayout(false);
-        }
-
-        /// <summary>
-        /// 表头的一个文本框，绑定盘点单的 member
-        /// </summary>
-        private TextEditEx Field(string caption, string member, int x, int y, bool readOnly)
-        {
-            TextEditEx edit = new TextEditEx();
-            edit.Name = "txt" + member;
-            edit.DataBindings.Add(new Binding("Text", MasterSource, member, true));
-            edit.Properties.ReadOnly = readOnly;
-            Place(caption, edit, x, y);
-            return edit;
-        }
-
-        private void Place(string caption, Control edit, int x, int y)
-        {
-            if (caption != null)
-            {
-                LabelEx label = new LabelEx();
-                label.Text = caption;
-                label.Location = new Point(x, y + 2);
-                label.Size = new Size(60, 20);
-                pnlHeader.Controls.Add(label);
-                x += 66;
-            }
-            edit.Location = new Point(x, y);
-            edit.Size = new Size(150, 21);
-            pnlHeader.Controls.Add(edit);
         }
     }
 }
