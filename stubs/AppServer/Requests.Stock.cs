@@ -361,7 +361,7 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 调出单、调入单：新增答 StoIoVO，修改答 StoIo；审核、弃审改库存
+        /// 调出单、调入单：新增答 StoIoVO，修改答 StoIo；审核、弃审改库存；打开单据答单据连同库存（DataPack）
         /// </summary>
         private bool Move(StoIoRequest r, Session session, out object result)
         {
@@ -397,6 +397,14 @@ namespace GARTEDOR.AppServer
                     if (vo.IoTypeFlag == "MI")
                         db.Execute("update sto_io set in_state_flag = @a1 where bill_id = @a0", vo.RefBillId, audit ? "OP" : "NA");
                     result = true;
+                    return true;
+                case StoIoRequest.ActionType.GET_VO_BY_BILLID:
+                    // 编辑窗体打开单据：单据及其仓库中这些商品的库存
+                    DataPack pack = new DataPack();
+                    StoIoVO bill = (StoIoVO)store.Load(typeof(StoIoVO), r.PkId);
+                    pack["StoIoVO"] = bill;
+                    pack["StockList"] = proxy.Select("StockDO", "s.warehouse_id = @a0 and s.goods_id in (select goods_id from sto_io_detail where bill_id = @a1)", bill.WarehouseId, r.PkId);
+                    result = pack;
                     return true;
             }
             return false;

@@ -24,12 +24,12 @@ LEFT JOIN pub_brand b ON b.brand_id = g.brand_id LEFT JOIN pub_goods_type t ON t
 -- rules cover every bill type.
 INSERT INTO bill_type (type_id, type_name, module) VALUES ('CP', '盘盈盘亏单', '库存管理'), ('StoCheckInput', '实盘数据录入单', '库存管理');
 
--- The administrator's rights on the stock-count screens and the business statistics' pages.
+-- The administrator's rights on the stock-count screens, the count input slips, the move-in list and the business statistics' pages.
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'ADM.' || m.column1 || '.' || a.column1, 'administrator', m.column1, a.column1
 FROM (VALUES ('库存管理.仓库盘点'), ('库存管理.仓库盘点单'), ('库存管理.仓库局部盘点单'), ('库存管理.仓库业务统计'),
   ('库存管理.仓库采购业务明细表'), ('库存管理.仓库销售业务明细表'), ('库存管理.序列号业务明细表'), ('库存管理.安全库存'), ('库存管理.库存安全设定'),
-  ('库存管理.录入实盘数据'), ('库存管理.实盘数据录入单')) m,
+  ('库存管理.录入实盘数据'), ('库存管理.实盘数据录入单'), ('库存管理.调入单管理')) m,
   (VALUES ('运行'), ('查询'), ('ESC:重置'), ('新增'), ('修改'), ('审核'), ('弃审'), ('浏览'), ('增行'), ('删行'), ('导入'), ('保存'), ('打印'),
     ('打印盘点表格'), ('删除'), ('局部盘点'), ('关闭'), ('常用'), ('收藏'), ('问题'), ('导出XLS'), ('导出CSV'), ('保存布局'), ('恢复布局')) a;
 
