@@ -90,6 +90,8 @@ namespace GARTEDOR.StockUI
         private void Load(string billId)
         {
             vo = new StoCheckInputQueryRequest().GetByBillId(billId);
+            vo.MasterBill.IsModified = false;
+            vo.DetailList.IsModified = false;
             Bind();
         }
 
@@ -150,6 +152,7 @@ namespace GARTEDOR.StockUI
             vo.MasterBill.StoCheckBillId = list[0].BillId;
             vo.MasterBill.BillNoOfStocheck = list[0].BillNo;
             vo.MasterBill.WarehouseNameOfW = list[0].WarehouseNameOfW;
+            MasterSource.ResetCurrentItem();
             return list[0];
         }
 
