@@ -66,25 +66,29 @@ namespace GARTEDOR.StockUI
 
         private void Audit(string billId, DateTime version)
         {
-            Load(billId);
-            SetViewState();
-            Toolbar.EnableButton("Audit");
-            Toolbar.DisableButton("AntiAudit");
+            Show(billId, "Audit");
         }
 
         private void AntiAudit(string billId, DateTime version)
         {
-            Load(billId);
-            SetViewState();
-            Toolbar.EnableButton("AntiAudit");
-            Toolbar.DisableButton("Audit");
+            Show(billId, "AntiAudit");
         }
 
         private void View(string billId, DateTime version)
         {
+            Show(billId);
+        }
+
+        /// <summary>
+        /// 查看录入单：只有要做的动作（审核或弃审）和关闭可用
+        /// </summary>
+        private void Show(string billId, params string[] actions)
+        {
             Load(billId);
             SetViewState();
-            Toolbar.DisableButton("Audit", "AntiAudit");
+            Toolbar.DisableButton("AddRow", "DelRow", "ImportCheckGoods", "Save", "Audit", "AntiAudit");
+            Toolbar.EnableButton(actions);
+            Toolbar.EnableButton("CloseForm");
         }
 
         private void Load(string billId)
