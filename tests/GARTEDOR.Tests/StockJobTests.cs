@@ -71,6 +71,8 @@ namespace GARTEDOR.Tests
             double out2 = Qty("WH0000", "G0002"), out3 = Qty("WH0000", "G0003"), in2 = Qty("WH0002", "G0002");
             StoIoVO mo = MoveOut("WH0000", "WH0002", "G0002", 2d, "G0003", 3d);
             Assert.Equal(5, mo.Qty);
+            // the edit form opens the saved bill with its warehouse's stock
+            Assert.Equal(2, GARTEDOR.SelectData.StoIoUtil.GetVOByBillIdForOut(mo.BillId, mo.Version, true).DetailList.Count);
 
             Assert.True(StoIoHandler.Audit(mo));
             Assert.Equal(out2 - 2, Qty("WH0000", "G0002"));
