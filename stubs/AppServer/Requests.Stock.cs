@@ -17,11 +17,11 @@ namespace GARTEDOR.AppServer
         /// </summary>
         private static void StockTables(Dictionary<string, DoTable> tables)
         {
-            // 出入库单为各部分共用：别人已登记时用别人的
-            if (!tables.ContainsKey("StoIoDO"))
-                tables["StoIoDO"] = new DoTable("sto_io", "i",
-                    "warehouse", "pub_warehouse", "warehouse.warehouse_id = i.warehouse_id",
-                    "inW", "pub_warehouse", "inW.warehouse_id = i.in_warehouse_id");
+            // 出入库单为各部分共用：别人已登记时用别人的，再连上调入仓库（调出单的 WarehouseNameOfInW、WarehouseNoOfInW）
+            List<string> io = new List<string> { "warehouse", "pub_warehouse", "warehouse.warehouse_id = i.warehouse_id" };
+            if (tables.ContainsKey("StoIoDO")) io = new List<string>(tables["StoIoDO"].Joins);
+            if (!io.Contains("inW")) io.AddRange(new[] { "inW", "pub_warehouse", "inW.warehouse_id = i.in_warehouse_id" });
+            tables["StoIoDO"] = new DoTable("sto_io", "i", io.ToArray());
             if (!tables.ContainsKey("StoIoDetailDO"))
                 tables["StoIoDetailDO"] = new DoTable("sto_io_detail", "d",
                     "goods", "pub_goods", "goods.goods_id = d.goods_id");
