@@ -88,6 +88,20 @@ namespace GARTEDOR.StockUI
             SetViewState();
             Toolbar.DisableButton("AddRow", "DelRow", "ImportCheckGoods", "Save", "Audit", "AntiAudit");
             Toolbar.EnableButton(actions);
+        }
+
+        /// <summary>
+        /// 工具栏按状态设置按钮时停用了关闭（它不属于哪个状态）：两个状态下都让它可用，未保存的录入单关闭前会先问
+        /// </summary>
+        protected override void SetViewState()
+        {
+            base.SetViewState();
+            Toolbar.EnableButton("CloseForm");
+        }
+
+        protected override void SetEditState()
+        {
+            base.SetEditState();
             Toolbar.EnableButton("CloseForm");
         }
 
