@@ -273,16 +273,12 @@ namespace GARTEDOR.StockUI
             txtRemark.Width = 500;
             pnlHeader.Height = 100;
 
-            gridDetail = GridUtil.NewGrid(DockStyle.Fill, false,
+            gridViewDetail = UIUtil.EditGrid(pnlBody, DetailSource,
                 "GoodsNoOfG", "商品编号", "Color", "颜色", "SizeValue", "尺码",
                 "StockQty", "库存数", "CheckQty", "实盘数", "Remark", "备注");
-            gridViewDetail = (GridView)gridDetail.MainView;
-            gridViewDetail.OptionsBehavior.Editable = true;
-            foreach (GridColumn c in gridViewDetail.Columns)
-                c.OptionsColumn.AllowEdit = c.FieldName != "StockQty";
+            gridDetail = gridViewDetail.GridControl;
+            gridViewDetail.Columns["StockQty"].OptionsColumn.AllowEdit = false;
             colCheckQty = gridViewDetail.Columns["CheckQty"];
-            gridDetail.DataSource = DetailSource;
-            pnlBody.Controls.Add(gridDetail);
             pnlFooter.Height = 4;
 
             this.ClientSize = new Size(800, 560);

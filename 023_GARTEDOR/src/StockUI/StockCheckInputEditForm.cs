@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
@@ -27,7 +25,6 @@ namespace GARTEDOR.StockUI
         /// </summary>
         private bool isNew;
         private TextEditEx txtCheckBillNo;
-        private GridControl gridDetail;
         private GridView gridViewDetail;
 
         public StockCheckInputEditForm()
@@ -248,13 +245,8 @@ namespace GARTEDOR.StockUI
             UIUtil.Field(pnlHeader, MasterSource, "备注", "Remark", 12, 68, false).Width = 500;
             pnlHeader.Height = 100;
 
-            gridDetail = GridUtil.NewGrid(DockStyle.Fill, false,
+            gridViewDetail = UIUtil.EditGrid(pnlBody, DetailSource,
                 "GoodsNoOfG", "商品编号", "Color", "颜色", "SizeValue", "尺码", "CheckQty", "实盘数", "Remark", "备注");
-            gridViewDetail = (GridView)gridDetail.MainView;
-            gridViewDetail.OptionsBehavior.Editable = true;
-            foreach (GridColumn c in gridViewDetail.Columns) c.OptionsColumn.AllowEdit = true;
-            gridDetail.DataSource = DetailSource;
-            pnlBody.Controls.Add(gridDetail);
             pnlFooter.Height = 4;
 
             this.ClientSize = new Size(800, 560);

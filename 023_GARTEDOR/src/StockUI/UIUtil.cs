@@ -1,5 +1,8 @@
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BaseUI;
 using GARTEDOR.UtilityControls;
 
@@ -26,6 +29,20 @@ namespace GARTEDOR.StockUI
             edit.Properties.ReadOnly = readOnly;
             Place(header, caption, edit, x, y);
             return edit;
+        }
+
+        /// <summary>
+        /// 单据明细的可编辑表格（各列都可输入），绑定 source，放满 body
+        /// </summary>
+        public static GridView EditGrid(Control body, BindingSource source, params string[] columns)
+        {
+            GridControl grid = GridUtil.NewGrid(DockStyle.Fill, false, columns);
+            GridView view = (GridView)grid.MainView;
+            view.OptionsBehavior.Editable = true;
+            foreach (GridColumn c in view.Columns) c.OptionsColumn.AllowEdit = true;
+            grid.DataSource = source;
+            body.Controls.Add(grid);
+            return view;
         }
 
         /// <summary>
