@@ -204,14 +204,15 @@ namespace GARTEDOR.BaseUI
         /// <summary>
         /// 就本模块提问题
         /// </summary>
-        [MethodProperty(MethodName = "问题", ParentItemName = "常用", IsPrivilege = false, Sequence = 999.5, Image = "Question")]
+        [MethodProperty(MethodName = "问题", ParentItemName = "常用", IsPrivilege = false, Sequence = 999.5, Image = "Question", FormState = FormStateType.Edit)]
         protected void Question()
         {
             string editModule = Global.SystemType == Global.SubSystemType.POS ? "销售管理.编辑问题" : "系统管理.编辑问题";
             LoadForm(editModule, "Add", ModuleInfoAnalyse.Instance.GetModuleName(GetType()));
         }
 
-        [MethodProperty(MethodName = "关闭", IsPrivilege = false, Sequence = 10000, Image = "Close")]
+        // 工具栏在查看和编辑状态都启用 FormState 为 Edit 的按钮
+        [MethodProperty(MethodName = "关闭", IsPrivilege = false, Sequence = 10000, Image = "Close", FormState = FormStateType.Edit)]
         protected void CloseForm()
         {
             Close();
