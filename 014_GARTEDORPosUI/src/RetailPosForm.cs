@@ -166,6 +166,8 @@ namespace GARTEDOR.PosUI
             // decides which actions are raised.
             LoadPosOffLineHandler();//加载离线模式业务处理器
             LoadPosDataHandler();//装载数据态处理器
+            //收银员自定义的快捷键
+            if (!Global.Offline) ShortcutsUtil.Instance.CustomShortcutsList = ShortcutsSettingForm.Load();
             //联机时上传离线时保存的零售单
             if (!Global.Offline && Global.NeedOfflineDB)
             {

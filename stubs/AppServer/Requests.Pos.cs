@@ -2,7 +2,9 @@
 // signed-in employee (PosConfigRequest.Get), whether the employee may work in a shop (SpecialAuditRequest.HasPrivilege);
 // selling (RetailRequest): goods by number or barcode, the retail price pack, the shop's stock, saving a retail bill
 // (the bill with its lines and pay lines, the shop's stock lowered, the VIP's integral) and reading it back; the till's
-// stock query (StockQueryRequest.Query); the VIP cards to choose from (VipCardListRequest).
+// stock query (StockQueryRequest.Query); the VIP cards to choose from (VipCardListRequest); the cashier's own shortcut
+// keys (CustomShortcutsRequest); the shift's balance bill (ShiftRecordRequest); the rest of a bill on account paid later
+// (RetailCashRequest.Save).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -54,6 +56,37 @@ namespace GARTEDOR.AppServer
                 result = proxy.Select("VipDO", "v.is_used = 1 and (@a0 is null or @a0 = '' or v.vip_no like '%' || @a0 || '%')"
                     + " and (@a1 is null or @a1 = '' or v.vip_name like '%' || @a1 || '%') and (@a2 is null or @a2 = '' or v.mobile like '%' || @a2 || '%')"
                     + " order by v.vip_no limit @a3", vipList.VipNo, vipList.VipName, vipList.Mobile, vipList.MaxRowcount > 0 ? vipList.MaxRowcount : 100);
+                return true;
+            }
+            CustomShortcutsRequest shortcuts = request as CustomShortcutsRequest;
+            if (shortcuts != null)
+            {
+                // 收银员的自定义快捷键：保存时整体替换，恢复默认即删除
+                if (shortcuts.ActionMode != CustomShortcutsRequest.ActionType.Query)
+                    db.Execute("delete from " + store.Table(typeof(CustomShortcuts)) + " where emp_id = @a0", shortcuts.EmpId);
+                if (shortcuts.ActionMode == CustomShortcutsRequest.ActionType.Save)
+                    foreach (CustomShortcuts cs in shortcuts.CustomShortcutsList)
+                    {
+                        cs.PkId = null;
+                        cs.EmpId = shortcuts.EmpId;
+                        store.Save(cs, session.EmpId);
+                    }
+                result = store.List(typeof(CustomShortcuts), "emp_id = @a0", "action", 0, 0, shortcuts.EmpId);
+                return true;
+            }
+            ShiftRecordRequest shift = request as ShiftRecordRequest;
+            if (shift != null)
+            {
+                result = shift.Action == ShiftRecordRequest.ActionEnu.Get ? OpenShift(shift.ShopId, shift.MachineNo.ToString(), session.EmpId)
+                    : store.Load(typeof(RtlShiftRecord), store.Save(shift.Record, session.EmpId));
+                return true;
+            }
+            RetailCashRequest cash = request as RetailCashRequest;
+            if (cash != null && cash.ActionMode == RetailCashRequest.ActionType.Save)
+            {
+                // 挂账结算：收的余款记入原单的收银明细
+                SaveCashLines(cash.StoIoVO.BillId, null, cash.RetailCashDetailList, session.EmpId);
+                result = store.Load(typeof(StoIoVO), cash.StoIoVO.BillId);
                 return true;
             }
             StockQueryRequest stockQuery = request as StockQueryRequest;
@@ -192,17 +225,7 @@ namespace GARTEDOR.AppServer
                 vo.AuditedTime = DateTime.Now;
             }
             string id = store.Save(vo, session.EmpId);
-            foreach (RetailCashDetail c in cashList ?? new RetailCashDetailList())
-            {
-                c.RefBillId = id;
-                c.DetailId = null;
-                c.VipId = vo.VipId;
-                store.Save(c, session.EmpId);
-                // 用定金付的部分记为定金单已使用
-                if (c.PayTypeId == "定金" && vo.retailDeposit != null && !string.IsNullOrEmpty(vo.retailDeposit.BillId))
-                    db.Execute("update retail_deposit set matched_amount = coalesce(matched_amount, 0) + @a1, version = @a2 where bill_id = @a0",
-                        vo.retailDeposit.BillId, c.FactAmount, DateTime.Now);
-            }
+            SaveCashLines(id, vo, cashList, session.EmpId);
             if (isStock)
                 foreach (RetailDetail d in vo.RetailDetail)
                     store.AddStock(session.ComId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, -d.Qty, d.SalePrice);
@@ -226,6 +249,58 @@ namespace GARTEDOR.AppServer
             result.cashDetailList = (RetailCashDetailList)store.List(typeof(RetailCashDetail), "ref_bill_id = @a0", null, 0, 0, id);
             if (!string.IsNullOrEmpty(vo.ShiftrecordId)) result.RtlShiftRecord = (RtlShiftRecord)store.Load(typeof(RtlShiftRecord), vo.ShiftrecordId);
             return result;
+        }
+
+        /// <summary>
+        /// 零售单的收银明细；用定金付的部分记为定金单已使用；单据的已收金额为各收银明细的实收之和，
+        /// 收银状态：收齐（含抹零）A，收了一部分 P，未收 N（挂账的单据留待挂账结算）
+        /// </summary>
+        private void SaveCashLines(string billId, StoIoVO vo, RetailCashDetailList cashList, string empId)
+        {
+            foreach (RetailCashDetail c in cashList ?? new RetailCashDetailList())
+            {
+                c.RefBillId = billId;
+                c.DetailId = null;
+                if (vo != null) c.VipId = vo.VipId;
+                store.Save(c, empId);
+                if (c.PayTypeId == "定金" && vo != null && vo.retailDeposit != null && !string.IsNullOrEmpty(vo.retailDeposit.BillId))
+                    db.Execute("update retail_deposit set matched_amount = coalesce(matched_amount, 0) + @a1, version = @a2 where bill_id = @a0",
+                        vo.retailDeposit.BillId, c.FactAmount, DateTime.Now);
+            }
+            db.Execute("update sto_io set payment_amount = (select coalesce(sum(fact_amount), 0) from retail_cash_detail where ref_bill_id = @a0) where bill_id = @a0", billId);
+            db.Execute("update sto_io set retail_cash_state_flag = case when payment_amount + coalesce(scrape_amount, 0) >= amount - 0.005 then 'A'"
+                + " when payment_amount > 0 then 'P' else 'N' end where bill_id = @a0", billId);
+        }
+
+        /// <summary>
+        /// 结单：本机收银员上次结单以后在本店开的零售单，起止单号、张数、销售金额和按支付方式的收款（现金、刷卡、其他）
+        /// </summary>
+        private RtlShiftRecord OpenShift(string shopId, string machineNo, string empId)
+        {
+            RtlShiftRecord r = new RtlShiftRecord();
+            r.ShopId = shopId;
+            r.MachineNo = machineNo;
+            r.EmpId = empId;
+            r.BillDate = DateTime.Today;
+            r.EndTime = DateTime.Now;
+            r.IsOffDuty = 1;
+            object since = db.Scalar("select max(end_time) from " + store.Table(typeof(RtlShiftRecord)) + " where shop_id = @a0 and machine_no = @a1 and emp_id = @a2",
+                shopId, machineNo, empId);
+            const string bills = " from sto_io where io_type_flag = 'RO' and warehouse_id = @a0 and created_by = @a1 and (@a2 is null or created_time > @a2)";
+            Dictionary<string, object> row = db.Row("select min(bill_no) as begin_no, max(bill_no) as end_no, count(*) as n, coalesce(sum(amount), 0) as amount,"
+                + " min(created_time) as begin_time" + bills, shopId, empId, since);
+            r.BeginNo = row["begin_no"] as string;
+            r.EndNo = row["end_no"] as string;
+            r.BillCount = Convert.ToInt32(row["n"]);
+            r.SaleAmt = Convert.ToDouble(row["amount"]);
+            r.BeginTime = since != null ? Convert.ToDateTime(since) : row["begin_time"] != null ? Convert.ToDateTime(row["begin_time"]) : r.EndTime;
+            foreach (RetailCashDetail c in store.List(typeof(RetailCashDetail), "ref_bill_id in (select bill_id" + bills + ")", null, 0, 0, shopId, empId, since))
+            {
+                if (c.PayTypeId == "现金") r.CashAmt += c.FactAmount;
+                else if (c.PayTypeId == "刷卡") r.CardAmt += c.FactAmount;
+                else r.OtherAmt += c.FactAmount;
+            }
+            return r;
         }
 
         /// <summary>

@@ -13,6 +13,7 @@ namespace GARTEDOR.PosUI.Cash
     public class PickRowForm : XtraForm
     {
         protected readonly GridView view;
+        protected readonly PanelControl bottom = new PanelControl();
 
         /// <summary>
         /// columns：字段名与标题交替
@@ -24,7 +25,6 @@ namespace GARTEDOR.PosUI.Cash
             grid.DataSource = dataSource;
             view = (GridView)grid.MainView;
             view.DoubleClick += delegate { Choose(); };
-            PanelControl bottom = new PanelControl();
             bottom.Dock = DockStyle.Bottom;
             bottom.Height = 40;
             SimpleButton btnOK = new SimpleButton();
