@@ -12,3 +12,6 @@ INSERT INTO retail_deposit (bill_id, bill_no, bill_date, warehouse_id, amount, m
 VALUES ('RD0001', 'RE202401100001', '2024-01-10 00:00:00', 'WH0002', 50, 0, 89, 'OP', '钱七', '13900000007', 'EMP0002', '现金', 'EMP0002', '2024-01-10 00:00:00', '2024-01-10 00:00:00');
 INSERT INTO retail_dep_detail (detail_id, bill_id, goods_id, goods_no_of_g, goods_name_of_g, color, size_value, qty, original_sale_price, sale_price, discount, amount, is_present, is_redemption_points, is_return)
 VALUES ('RDD0001', 'RD0001', 'G0003', 'B001', '帆布鞋', '-', '-', 1, 89, 89, 0, 89, 0, 0, 0);
+-- An initialised card not yet issued, for a new VIP opened at the till (VIP开卡 takes only such a card).
+INSERT INTO vip (vip_id, vip_no, vip_inner_no, vip_type_id, apply_date, is_used, is_permanent, vip_integral, cumulative_integral, cumulative_amount, company_id, version)
+VALUES ('V0005', 'V005', 'V005', 'VT0004', '2024-01-07 00:00:00', 0, 1, 0, 0, 0, 'COM0001', '2024-01-07 00:00:00');

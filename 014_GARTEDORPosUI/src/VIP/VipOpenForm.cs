@@ -506,7 +506,8 @@ namespace GARTEDOR.PosUI.VIP
         /// <returns></returns>
         private GARTEDOR.MOD.Vip GetVIP(string vipId)
         {
-            return VipProxy.GetWith(vipId);
+            // 收银开卡时还没有卡：空的会员资料，录入卡号后再取
+            return string.IsNullOrEmpty(vipId) ? new GARTEDOR.MOD.Vip() : VipProxy.GetWith(vipId);
            
         }
         #endregion

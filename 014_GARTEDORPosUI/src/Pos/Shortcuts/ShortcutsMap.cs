@@ -134,7 +134,7 @@ namespace GARTEDOR.PosUI.Pos.Shortcuts
             _DefaultShortcoutsActionPairs.Add(new ShortcoutsActionPair("Down", PosActionEnu.下一行明细));
             _DefaultShortcoutsActionPairs.Add(new ShortcoutsActionPair("Home", PosActionEnu.返回录入状态));
             _DefaultShortcoutsActionPairs.Add(new ShortcoutsActionPair("Delete", PosActionEnu.删除当前行));
-            _DefaultShortcoutsActionPairs.Add(new ShortcoutsActionPair("Escape", PosActionEnu.退出));
+            _DefaultShortcoutsActionPairs.Add(new ShortcoutsActionPair("Esc", PosActionEnu.退出));
 
             _DefaultShortcoutsActionPairs.Add(new ShortcoutsActionPair("Ctrl+P", PosActionEnu.保存定金));
             _DefaultShortcoutsActionPairs.Add(new ShortcoutsActionPair("Ctrl+U", PosActionEnu.使用定金));
@@ -149,6 +149,11 @@ namespace GARTEDOR.PosUI.Pos.Shortcuts
             _DefaultShortcoutsActionPairs.Add(new ShortcoutsActionPair("Ctrl+S", PosActionEnu.修改明细数量));
             _DefaultShortcoutsActionPairs.Add(new ShortcoutsActionPair("Ctrl+J", PosActionEnu.修改明细金额));
             _DefaultShortcoutsActionPairs.Add(new ShortcoutsActionPair("F11", PosActionEnu.自定义快捷键));
+            // 没有默认快捷键的功能：只有按钮，可自定义快捷键
+            _DefaultShortcoutsActionPairs.Add(new ShortcoutsActionPair("", PosActionEnu.结单));
+            _DefaultShortcoutsActionPairs.Add(new ShortcoutsActionPair("", PosActionEnu.优惠));
+            _DefaultShortcoutsActionPairs.Add(new ShortcoutsActionPair("", PosActionEnu.开钱箱));
+            _DefaultShortcoutsActionPairs.Add(new ShortcoutsActionPair("", PosActionEnu.打印发票));
             
 
             #endregion

@@ -101,7 +101,7 @@ namespace GARTEDOR.PosUI.Pos.VIEW
 
         public override bool Focused
         {
-            get { return gridControl.Focused || base.Focused; }
+            get { return ContainsFocus; }
         }
 
         public Point P
