@@ -3,7 +3,9 @@ using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.PosUI.Pos;
 using GARTEDOR.PosUI.Pos.INPUT.INPUTCTL;
+using GARTEDOR.PosUI.Pos.Shortcuts;
 using GARTEDOR.RPC;
+using GARTEDOR.RPC.PROXY;
 using GARTEDOR.UtilityTools;
 using Xunit;
 
@@ -84,6 +86,82 @@ namespace GARTEDOR.Tests
             ctx.VO.retailCashDetailList.Add(cash);
             Assert.True(RetailPosVO.SaveRetailPos(ctx.VO, ctx.VO.retailCashDetailList, true).IsSuccess);
             Assert.Equal(50.0, System.Convert.ToDouble(db.Scalar("select matched_amount from retail_deposit where bill_id = 'RD0001'")));
+        }
+
+        private static T Call<T>(Request request)
+        {
+            Response<T> response = Rpc.Call<T>(request);
+            Assert.True(response.IsDone, response.Exception == null ? null : response.Exception.Message);
+            return response.Value;
+        }
+
+        private StoIoVO Sell(string code, double paid)
+        {
+            PosExecuteHandler.GoodsNoInput_new(new Inputer(), code, "barcode", ctx);
+            RetailCashDetail cash = new RetailCashDetail();
+            cash.PayTypeId = "现金";
+            cash.ReceivedAmount = cash.FactAmount = paid;
+            ctx.VO.retailCashDetailList.Add(cash);
+            return (StoIoVO)RetailPosVO.SaveRetailPos(ctx.VO, ctx.VO.retailCashDetailList, true).Obj;
+        }
+
+        // Esc closes by default. The cashier's own keys are kept by the server and read back when the till opens; a key of
+        // them raises its action and no default key does any more; back to the defaults the server keeps none.
+        [Fact]
+        public void CustomShortcutsAreKeptPerCashierAndReplaceTheDefaults()
+        {
+            Assert.Equal(PosActionEnu.退出, ShortcutsUtil.Instance.GetActionByKeyEventArgs(new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Escape)));
+            CustomShortcuts present = new CustomShortcuts();
+            present.Action = PosActionEnu.赠品.ToString();
+            present.Shortcuts = "F12";
+            CustomShortcutsList keys = new CustomShortcutsList();
+            keys.Add(present);
+            Call<CustomShortcutsList>(new CustomShortcutsRequest { ActionMode = CustomShortcutsRequest.ActionType.Save, EmpId = Global.User.EmpId, CustomShortcutsList = keys });
+            try
+            {
+                ShortcutsUtil.Instance.CustomShortcutsList = ShortcutsSettingForm.Load();
+                Assert.Equal(PosActionEnu.赠品, ShortcutsUtil.Instance.GetActionByKeys("F12"));
+                Assert.Equal(PosActionEnu.无, ShortcutsUtil.Instance.GetActionByKeys("F8"));
+            }
+            finally
+            {
+                ShortcutsUtil.Instance.CustomShortcutsList = new CustomShortcutsList();
+            }
+            Call<CustomShortcutsList>(new CustomShortcutsRequest { ActionMode = CustomShortcutsRequest.ActionType.ComeBackDefault, EmpId = Global.User.EmpId });
+            Assert.Empty(ShortcutsSettingForm.Load());
+        }
+
+        // A bill put on account is listed for settling until the rest is paid (RetailMatchForm's query and save).
+        [Fact]
+        public void BillOnAccountIsSettledByPayingTheRest()
+        {
+            StoIoVO bill = Sell("B001", 50);
+            string onAccount = "i.io_type_flag = 'RO' and i.warehouse_id = 'WH0002' and i.retail_cash_state_flag in ('N', 'P')";
+            Assert.Contains(StoIoProxy.Select(onAccount), b => b.BillId == bill.BillId);
+            RetailCashDetail rest = new RetailCashDetail();
+            rest.PayTypeId = "现金";
+            rest.ReceivedAmount = 50;
+            rest.FactAmount = 39;
+            RetailCashDetailList cash = new RetailCashDetailList();
+            cash.Add(rest);
+            StoIoVO settled = Call<StoIoVO>(new RetailCashRequest { ActionMode = RetailCashRequest.ActionType.Save, StoIoVO = bill, RetailCashDetailList = cash });
+            Assert.Equal(89, settled.PaymentAmount);
+            Assert.DoesNotContain(StoIoProxy.Select(onAccount), b => b.BillId == bill.BillId);
+        }
+
+        // The balance bill counts the cashier's bills since the last one by pay type; once recorded the next starts empty.
+        [Fact]
+        public void BalanceBillCountsTheShiftsSalesAndStartsAnewWhenRecorded()
+        {
+            ShiftRecordRequest get = new ShiftRecordRequest { ShopId = "WH0002", MachineNo = 2 };
+            RtlShiftRecord before = Call<RtlShiftRecord>(get);
+            StoIoVO bill = Sell("B001", 89);
+            RtlShiftRecord shift = Call<RtlShiftRecord>(get);
+            Assert.Equal(before.BillCount + 1, shift.BillCount);
+            Assert.Equal(before.CashAmt + 89, shift.CashAmt);
+            Assert.Equal(bill.BillNo, shift.EndNo);
+            Call<RtlShiftRecord>(new ShiftRecordRequest { Action = ShiftRecordRequest.ActionEnu.Insert, ShopId = "WH0002", MachineNo = 2, Record = shift });
+            Assert.Equal(0, Call<RtlShiftRecord>(get).BillCount);
         }
 
         // An unknown code adds no line and leaves the till's message.
