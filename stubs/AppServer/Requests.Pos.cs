@@ -165,7 +165,8 @@ namespace GARTEDOR.AppServer
             Goods goods = (Goods)store.Load(typeof(Goods), goodsId.ToString());
             pack.Obj = new GoodsForPosVO();
             pack.Obj.GoodsId = goods.GoodsId;
-            pack.Obj.IsGsGoods = !string.IsNullOrEmpty(goods.GsTypeFlag);
+            // 捆绑商品（pub_goods_gs_type 1）不参加零售促销；0 为简单类型
+            pack.Obj.IsGsGoods = goods.GsTypeFlag == "1";
             return pack;
         }
 
@@ -217,7 +218,8 @@ namespace GARTEDOR.AppServer
                 if (d.IsIntegral == 1) integralAmount += d.Amount;
             }
             vo.Qty = qty;
-            vo.Amount = amount;
+            // 收银时抹掉的零头不收
+            vo.Amount = amount - vo.ScrapeAmount;
             vo.BillStateFlag = isStock ? "OP" : "NA";
             if (isStock)
             {
@@ -253,7 +255,7 @@ namespace GARTEDOR.AppServer
 
         /// <summary>
         /// 零售单的收银明细；用定金付的部分记为定金单已使用；单据的已收金额为各收银明细的实收之和，
-        /// 收银状态：收齐（含抹零）A，收了一部分 P，未收 N（挂账的单据留待挂账结算）
+        /// 收银状态：收齐 A，收了一部分 P，未收 N（挂账的单据留待挂账结算）
         /// </summary>
         private void SaveCashLines(string billId, StoIoVO vo, RetailCashDetailList cashList, string empId)
         {
@@ -268,7 +270,7 @@ namespace GARTEDOR.AppServer
                         vo.retailDeposit.BillId, c.FactAmount, DateTime.Now);
             }
             db.Execute("update sto_io set payment_amount = (select coalesce(sum(fact_amount), 0) from retail_cash_detail where ref_bill_id = @a0) where bill_id = @a0", billId);
-            db.Execute("update sto_io set retail_cash_state_flag = case when payment_amount + coalesce(scrape_amount, 0) >= amount - 0.005 then 'A'"
+            db.Execute("update sto_io set retail_cash_state_flag = case when payment_amount >= amount - 0.005 then 'A'"
                 + " when payment_amount > 0 then 'P' else 'N' end where bill_id = @a0", billId);
         }
 

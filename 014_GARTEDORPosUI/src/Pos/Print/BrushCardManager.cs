@@ -13,18 +13,21 @@ namespace GARTEDOR.PosUI.Pos.Print
         public static BrushPrintConfig PrintConfig = new BrushPrintConfig();
 
         /// <summary>
-        /// 打印零售小票：单头取零售单，明细取零售明细，实收取收银明细合计，找零=实收-应收
+        /// 打印零售小票：单头取零售单、本机机号和收银员，明细取零售明细，实收取收银明细合计，找零=实收-应收，VIP的本次、已用和现在积分
         /// </summary>
         public static void PrintPosSmallBill(StoIo stoIo, RetailDetailList retailList, RetailCashDetailList cashList,
             StoIoDetailList stoIoList, RetailVipintegralDetailList integralList, Vip vip)
         {
             ReceiptEntity entity = new ReceiptEntity();
+            entity.MachineNo = GARTEDOR.CommonData.Global.PosConfig.MachineNo.ToString();
+            entity.UserNo = GARTEDOR.CommonData.Global.User.EmpNo;
             entity.BillNo = stoIo.BillNo;
             entity.BillTime = stoIo.BillDate.ToString("yyyy-MM-dd HH:mm");
             entity.PayableAmt = stoIo.Amount;
-            double qty = 0;
+            double qty = 0, integralAmount = 0;
             foreach (RetailDetail d in retailList)
             {
+                if (d.IsIntegral == 1) integralAmount += d.Amount;
                 ReceiptDetailEntity de = new ReceiptDetailEntity();
                 de.GoodsNo = d.GoodsNoOfG;
                 de.GoodsName = d.GoodsNameOfG;
@@ -49,6 +52,11 @@ namespace GARTEDOR.PosUI.Pos.Print
             if (vip != null)
             {
                 entity.VipNo = vip.VipNo;
+                // 本次积分：积分商品金额按VIP类型的积分换算；现在积分为保存后的VIP积分
+                entity.Integral = System.Math.Floor(integralAmount * vip.ConversionIntegralOfT);
+                entity.VipTotalIntegral = (float)vip.VipIntegral;
+                if (integralList != null)
+                    foreach (RetailVipintegralDetail v in integralList) entity.UseIntegral += v.Integral;
             }
             new Receipt().Print(new UniversalPrinter(), entity, new PrinterSettingForSmallBill(PrintConfig).Build());
         }
