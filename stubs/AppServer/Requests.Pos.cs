@@ -235,6 +235,8 @@ namespace GARTEDOR.AppServer
             {
                 double used = 0;
                 foreach (RetailVipintegralDetail v in vo.vipintegralDetailList ?? new RetailVipintegralDetailList()) used += v.Integral;
+                // 积分转现金用掉的积分
+                foreach (RetailCashDetail c in cashList ?? new RetailCashDetailList()) used += c.UseIntegral;
                 object rate = db.Scalar("select t.conversion_integral from vip v join vip_type t on t.vip_type_id = v.vip_type_id where v.vip_id = @a0", vo.VipId);
                 double integral = Math.Floor(integralAmount * (rate == null ? 0 : Convert.ToDouble(rate)));
                 db.Execute("update vip set cumulative_amount = coalesce(cumulative_amount, 0) + @a1, cumulative_integral = coalesce(cumulative_integral, 0) + @a2,"

@@ -164,6 +164,21 @@ namespace GARTEDOR.Tests
             Assert.Equal(0, Call<RtlShiftRecord>(get).BillCount);
         }
 
+        // Integral turned into cash at the till leaves the VIP's integral; the bill's goods add theirs.
+        [Fact]
+        public void IntegralPaidAsCashLeavesTheVip()
+        {
+            ctx.VO.VipId = "V0004";
+            double before = System.Convert.ToDouble(db.Scalar("select vip_integral from vip where vip_id = 'V0004'"));
+            RetailCashDetail integral = new RetailCashDetail();
+            integral.PayTypeId = "积分转现金";
+            integral.ReceivedAmount = integral.FactAmount = 1;
+            integral.UseIntegral = 100;
+            ctx.VO.retailCashDetailList.Add(integral);
+            Sell("B001", 88);
+            Assert.Equal(before + 89 - 100, System.Convert.ToDouble(db.Scalar("select vip_integral from vip where vip_id = 'V0004'")));
+        }
+
         // An unknown code adds no line and leaves the till's message.
         [Fact]
         public void UnknownBarcodeAddsNoLineAndSaysSo()

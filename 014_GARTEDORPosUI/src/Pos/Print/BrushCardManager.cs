@@ -13,7 +13,7 @@ namespace GARTEDOR.PosUI.Pos.Print
         public static BrushPrintConfig PrintConfig = new BrushPrintConfig();
 
         /// <summary>
-        /// 打印零售小票：单头取零售单、本机机号和收银员，明细取零售明细，实收取收银明细合计，找零=实收-应收，VIP的本次、已用和现在积分
+        /// 打印零售小票：单头取零售单、本机机号和收银员，明细取零售明细，实收取收银明细合计，找零=实收-应收，VIP的本次、已用（积分转现金）和现在积分
         /// </summary>
         public static void PrintPosSmallBill(StoIo stoIo, RetailDetailList retailList, RetailCashDetailList cashList,
             StoIoDetailList stoIoList, RetailVipintegralDetailList integralList, Vip vip)
@@ -45,6 +45,7 @@ namespace GARTEDOR.PosUI.Pos.Print
                 foreach (RetailCashDetail c in cashList)
                 {
                     receipt += c.ReceivedAmount;
+                    entity.UseIntegral += c.UseIntegral;
                 }
             }
             entity.ReceiptAmt = (float)receipt;
@@ -55,8 +56,6 @@ namespace GARTEDOR.PosUI.Pos.Print
                 // 本次积分：积分商品金额按VIP类型的积分换算；现在积分为保存后的VIP积分
                 entity.Integral = System.Math.Floor(integralAmount * vip.ConversionIntegralOfT);
                 entity.VipTotalIntegral = (float)vip.VipIntegral;
-                if (integralList != null)
-                    foreach (RetailVipintegralDetail v in integralList) entity.UseIntegral += v.Integral;
             }
             new Receipt().Print(new UniversalPrinter(), entity, new PrinterSettingForSmallBill(PrintConfig).Build());
         }
