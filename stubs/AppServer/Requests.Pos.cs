@@ -197,7 +197,7 @@ namespace GARTEDOR.AppServer
 
         /// <summary>
         /// 保存零售单：明细（客户端的 retaildetaillist）作零售明细存，支付明细按单据 id（ref_bill_id）存，定金付款计入定金单已使用；
-        /// 扣库存时店铺库存减去各明细数量；VIP 累计消费和积分（按 VIP 类型的积分换算，减去本单用掉的积分）
+        /// 扣库存时店铺库存减去各明细数量；VIP 累计消费和积分（按 VIP 类型的积分换算和在用的多倍积分，减去本单用掉的积分）
         /// </summary>
         private ResultValue SaveRetailBill(StoIoVO vo, RetailCashDetailList cashList, bool isStock, Session session)
         {
@@ -238,7 +238,7 @@ namespace GARTEDOR.AppServer
                 // 积分转现金用掉的积分
                 foreach (RetailCashDetail c in cashList ?? new RetailCashDetailList()) used += c.UseIntegral;
                 object rate = db.Scalar("select t.conversion_integral from vip v join vip_type t on t.vip_type_id = v.vip_type_id where v.vip_id = @a0", vo.VipId);
-                double integral = Math.Floor(integralAmount * (rate == null ? 0 : Convert.ToDouble(rate)));
+                double integral = Math.Floor(integralAmount * (rate == null ? 0 : Convert.ToDouble(rate)) * IntegralMultiple(vo.WarehouseId, vo.BillDate, vo.VipId));
                 db.Execute("update vip set cumulative_amount = coalesce(cumulative_amount, 0) + @a1, cumulative_integral = coalesce(cumulative_integral, 0) + @a2,"
                     + " vip_integral = coalesce(vip_integral, 0) + @a2 - @a3, version = @a4 where vip_id = @a0", vo.VipId, amount, integral, used, DateTime.Now);
             }
@@ -253,6 +253,29 @@ namespace GARTEDOR.AppServer
             result.cashDetailList = (RetailCashDetailList)store.List(typeof(RetailCashDetail), "ref_bill_id = @a0", null, 0, 0, id);
             if (!string.IsNullOrEmpty(vo.ShiftrecordId)) result.RtlShiftRecord = (RtlShiftRecord)store.Load(typeof(RtlShiftRecord), vo.ShiftrecordId);
             return result;
+        }
+
+        /// <summary>
+        /// 多倍积分：VIP参数启用多倍积分策略时，店铺（或全部店铺）在单据日期在用（已审核、未停用）的倍数积分规则中，
+        /// 当天适用的明细（具体日期、每周几 1-7、每月几号、VIP生日）的最大倍数；没有时为 1
+        /// </summary>
+        private int IntegralMultiple(string shopId, DateTime date, string vipId)
+        {
+            if (Convert.ToInt32(db.Scalar("select coalesce(max(use_double_integral), 0) from pub_vip_param_config")) != 1) return 1;
+            string weekDay = (date.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)date.DayOfWeek).ToString(), monthDay = date.Day.ToString();
+            object birthday = db.Scalar("select birthday from vip where vip_id = @a0", vipId);
+            int multiple = 1;
+            foreach (RetailMulIntegralDet d in store.List(typeof(RetailMulIntegralDet), "coalesce(is_stop, 0) = 0 and pk_id in (select pk_id from retail_multiples_integral"
+                + " where status_flag = 'OP' and coalesce(is_stop, 0) = 0 and date(begin_date) <= date(@a0) and date(end_date) >= date(@a0)"
+                + " and (is_all_shop = 1 or pk_id in (select pk_id from retail_mul_integral_shop_det where warehouse_id = @a1)))", null, 0, 0, date.ToString("yyyy-MM-dd"), shopId))
+            {
+                bool today = d.TypeId == "DATE" ? d.SpecificDate.Date == date.Date
+                    : d.TypeId == "WEEK" ? Array.IndexOf((d.Datesofweek ?? "").Split(','), weekDay) >= 0
+                    : d.TypeId == "MONTH" ? Array.IndexOf((d.Datesofmonth ?? "").Split(','), monthDay) >= 0
+                    : d.TypeId == "BIRTHDAY" && birthday != null && Convert.ToDateTime(birthday).ToString("MMdd") == date.ToString("MMdd");
+                if (today && d.Multiples > multiple) multiple = d.Multiples;
+            }
+            return multiple;
         }
 
         /// <summary>

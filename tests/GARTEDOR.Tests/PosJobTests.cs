@@ -164,19 +164,45 @@ namespace GARTEDOR.Tests
             Assert.Equal(0, Call<RtlShiftRecord>(get).BillCount);
         }
 
-        // Integral turned into cash at the till leaves the VIP's integral; the bill's goods add theirs.
+        private double VipIntegral()
+        {
+            return System.Convert.ToDouble(db.Scalar("select vip_integral from vip where vip_id = 'V0004'"));
+        }
+
+        // Integral turned into cash at the till leaves the VIP's integral, the bill's goods add theirs; with the multiple
+        // integral strategy on, a rule of today for all shops multiplies what they add.
         [Fact]
-        public void IntegralPaidAsCashLeavesTheVip()
+        public void VipIntegralOfABillLessWhatPaidAndTimesTheRuleOfTheDay()
         {
             ctx.VO.VipId = "V0004";
-            double before = System.Convert.ToDouble(db.Scalar("select vip_integral from vip where vip_id = 'V0004'"));
+            double before = VipIntegral();
             RetailCashDetail integral = new RetailCashDetail();
             integral.PayTypeId = "积分转现金";
             integral.ReceivedAmount = integral.FactAmount = 1;
             integral.UseIntegral = 100;
             ctx.VO.retailCashDetailList.Add(integral);
             Sell("B001", 88);
-            Assert.Equal(before + 89 - 100, System.Convert.ToDouble(db.Scalar("select vip_integral from vip where vip_id = 'V0004'")));
+            Assert.Equal(before + 89 - 100, VipIntegral());
+
+            RetailMultiplesIntegral rule = new RetailMultiplesIntegral { PkId = "MUL.POS", BillNo = "MUL.POS", StatusFlag = "OP", IsAllShop = 1,
+                BeginDate = System.DateTime.Today.AddDays(-1), EndDate = System.DateTime.Today.AddDays(1) };
+            RetailMulIntegralDetList days = new RetailMulIntegralDetList();
+            days.Add(new RetailMulIntegralDet { DetailId = "MUL.POS.1", PkId = rule.PkId, TypeId = "DATE", SpecificDate = System.DateTime.Today, Multiples = 3 });
+            Call<RetailMultiplesIntegral>(new RetailMultiplesIntegralRequest { ActionMode = RetailMultiplesIntegralRequest.ActionType.Save, Master = rule, DetailList = days });
+            db.Execute("update pub_vip_param_config set use_double_integral = 1");
+            try
+            {
+                PosExecuteHandler.CreateNewBill(ctx);
+                ctx.VO.WarehouseId = "WH0002";
+                ctx.VO.VipId = "V0004";
+                before = VipIntegral();
+                Sell("B001", 89);
+                Assert.Equal(before + 3 * 89, VipIntegral());
+            }
+            finally
+            {
+                db.Execute("update pub_vip_param_config set use_double_integral = 0");
+            }
         }
 
         // An unknown code adds no line and leaves the till's message.
