@@ -234,13 +234,23 @@ namespace GARTEDOR.AppServer
             if (!string.IsNullOrEmpty(vo.VipId))
             {
                 double used = 0;
-                foreach (RetailVipintegralDetail v in vo.vipintegralDetailList ?? new RetailVipintegralDetailList()) used += v.Integral;
-                // 积分转现金用掉的积分
+                // 积分转现金用掉的积分（离线单据的积分明细里的扣减行即是这些，增加行是本单积分，都不再另计）
                 foreach (RetailCashDetail c in cashList ?? new RetailCashDetailList()) used += c.UseIntegral;
                 object rate = db.Scalar("select t.conversion_integral from vip v join vip_type t on t.vip_type_id = v.vip_type_id where v.vip_id = @a0", vo.VipId);
                 double integral = Math.Floor(integralAmount * (rate == null ? 0 : Convert.ToDouble(rate)) * IntegralMultiple(vo.WarehouseId, vo.BillDate, vo.VipId));
                 db.Execute("update vip set cumulative_amount = coalesce(cumulative_amount, 0) + @a1, cumulative_integral = coalesce(cumulative_integral, 0) + @a2,"
                     + " vip_integral = coalesce(vip_integral, 0) + @a2 - @a3, version = @a4 where vip_id = @a0", vo.VipId, amount, integral, used, DateTime.Now);
+                // 本单积分记入单据的积分明细（增加行；离线单据自带积分明细）
+                if (vo.vipintegralDetailList == null || vo.vipintegralDetailList.Count == 0)
+                {
+                    RetailVipintegralDetail earned = new RetailVipintegralDetail();
+                    earned.BillId = id;
+                    earned.VipId = vo.VipId;
+                    earned.IoFlag = 1;
+                    earned.Amount = integralAmount;
+                    earned.Integral = integral;
+                    store.Save(earned, session.EmpId);
+                }
             }
 
             ResultValue result = new ResultValue();

@@ -170,7 +170,7 @@ namespace GARTEDOR.Tests
         }
 
         // Integral turned into cash at the till leaves the VIP's integral, the bill's goods add theirs; with the multiple
-        // integral strategy on, a rule of today for all shops multiplies what they add.
+        // integral strategy on, a rule of today for all shops multiplies what they add (kept with the bill for its receipt).
         [Fact]
         public void VipIntegralOfABillLessWhatPaidAndTimesTheRuleOfTheDay()
         {
@@ -196,8 +196,9 @@ namespace GARTEDOR.Tests
                 ctx.VO.WarehouseId = "WH0002";
                 ctx.VO.VipId = "V0004";
                 before = VipIntegral();
-                Sell("B001", 89);
+                StoIoVO bill = Sell("B001", 89);
                 Assert.Equal(before + 3 * 89, VipIntegral());
+                Assert.Equal(3 * 89, bill.vipintegralDetailList[0].Integral);
             }
             finally
             {

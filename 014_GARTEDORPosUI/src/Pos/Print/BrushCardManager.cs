@@ -24,10 +24,9 @@ namespace GARTEDOR.PosUI.Pos.Print
             entity.BillNo = stoIo.BillNo;
             entity.BillTime = stoIo.BillDate.ToString("yyyy-MM-dd HH:mm");
             entity.PayableAmt = stoIo.Amount;
-            double qty = 0, integralAmount = 0;
+            double qty = 0;
             foreach (RetailDetail d in retailList)
             {
-                if (d.IsIntegral == 1) integralAmount += d.Amount;
                 ReceiptDetailEntity de = new ReceiptDetailEntity();
                 de.GoodsNo = d.GoodsNoOfG;
                 de.GoodsName = d.GoodsNameOfG;
@@ -53,8 +52,10 @@ namespace GARTEDOR.PosUI.Pos.Print
             if (vip != null)
             {
                 entity.VipNo = vip.VipNo;
-                // 本次积分：积分商品金额按VIP类型的积分换算；现在积分为保存后的VIP积分
-                entity.Integral = System.Math.Floor(integralAmount * vip.ConversionIntegralOfT);
+                // 本次积分：单据积分明细的增加行；现在积分为保存后的VIP积分
+                if (integralList != null)
+                    foreach (RetailVipintegralDetail v in integralList)
+                        if (v.IoFlag == 1) entity.Integral += v.Integral;
                 entity.VipTotalIntegral = (float)vip.VipIntegral;
             }
             new Receipt().Print(new UniversalPrinter(), entity, new PrinterSettingForSmallBill(PrintConfig).Build());
