@@ -91,6 +91,15 @@ namespace GARTEDOR.PosUI.Device
         }
 
         /// <summary>
+        /// 关闭端口：打印完后端口留给下一次打印和钱箱
+        /// </summary>
+        protected void Close()
+        {
+            if (lpt != null) lpt.Dispose();
+            lpt = null;
+        }
+
+        /// <summary>
         /// 换行
         /// </summary>
         public void Break()

@@ -25,11 +25,12 @@ namespace GARTEDOR.PosUI.Device
         }
 
         /// <summary>
-        /// 结束：进纸
+        /// 结束：进纸，关闭端口
         /// </summary>
         public override void End()
         {
             Feed();
+            Close();
         }
     }
 }
