@@ -194,9 +194,9 @@ namespace GARTEDOR.PosUI
         private void BindUI()
         {
             this.bsMsg.DataSource = context.MsgVO;
-            // 提示区只显示消息：消息变化时读入，不写回
+            // 提示区和销售状态只显示消息：消息变化时读入，不写回
             meMessage.DataBindings[0].DataSourceUpdateMode = DataSourceUpdateMode.Never;
-            context.MsgVO.PropertyChanged += delegate { meMessage.DataBindings[0].ReadValue(); };
+            context.MsgVO.PropertyChanged += delegate { meMessage.DataBindings[0].ReadValue(); lblBillType.DataBindings[0].ReadValue(); };
         }
         /// <summary>
         /// 加载业务员处理器

@@ -15,3 +15,5 @@ VALUES ('RDD0001', 'RD0001', 'G0003', 'B001', '帆布鞋', '-', '-', 1, 89, 89, 
 -- An initialised card not yet issued, for a new VIP opened at the till (VIP开卡 takes only such a card).
 INSERT INTO vip (vip_id, vip_no, vip_inner_no, vip_type_id, apply_date, is_used, is_permanent, vip_integral, cumulative_integral, cumulative_amount, company_id, version)
 VALUES ('V0005', 'V005', 'V005', 'VT0004', '2024-01-07 00:00:00', 0, 1, 0, 0, 0, 'COM0001', '2024-01-07 00:00:00');
+-- The administrator may change a bill's date at the till (PosInputBillDate asks for this right).
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('ADM.零售管理.POS系统.零售收银.修改开单日期', 'administrator', '零售管理.POS系统', '零售收银.修改开单日期');
