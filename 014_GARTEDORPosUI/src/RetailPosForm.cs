@@ -167,7 +167,7 @@ namespace GARTEDOR.PosUI
             LoadPosOffLineHandler();//加载离线模式业务处理器
             LoadPosDataHandler();//装载数据态处理器
             //收银员自定义的快捷键
-            if (!Global.Offline) ShortcutsUtil.Instance.CustomShortcutsList = ShortcutsSettingForm.Load();
+            if (!Global.Offline) ShortcutsUtil.Instance.CustomShortcutsList = ShortcutsSettingForm.Query();
             //联机时上传离线时保存的零售单
             if (!Global.Offline && Global.NeedOfflineDB)
             {

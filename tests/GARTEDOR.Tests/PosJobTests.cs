@@ -119,7 +119,7 @@ namespace GARTEDOR.Tests
             Call<CustomShortcutsList>(new CustomShortcutsRequest { ActionMode = CustomShortcutsRequest.ActionType.Save, EmpId = Global.User.EmpId, CustomShortcutsList = keys });
             try
             {
-                ShortcutsUtil.Instance.CustomShortcutsList = ShortcutsSettingForm.Load();
+                ShortcutsUtil.Instance.CustomShortcutsList = ShortcutsSettingForm.Query();
                 Assert.Equal(PosActionEnu.赠品, ShortcutsUtil.Instance.GetActionByKeys("F12"));
                 Assert.Equal(PosActionEnu.无, ShortcutsUtil.Instance.GetActionByKeys("F8"));
             }
@@ -128,7 +128,7 @@ namespace GARTEDOR.Tests
                 ShortcutsUtil.Instance.CustomShortcutsList = new CustomShortcutsList();
             }
             Call<CustomShortcutsList>(new CustomShortcutsRequest { ActionMode = CustomShortcutsRequest.ActionType.ComeBackDefault, EmpId = Global.User.EmpId });
-            Assert.Empty(ShortcutsSettingForm.Load());
+            Assert.Empty(ShortcutsSettingForm.Query());
         }
 
         // A bill put on account is listed for settling until the rest is paid (RetailMatchForm's query and save).

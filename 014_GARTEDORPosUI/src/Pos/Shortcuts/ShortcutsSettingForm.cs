@@ -58,7 +58,7 @@ namespace GARTEDOR.PosUI.Pos.Shortcuts
         /// <summary>
         /// 收银员保存的快捷键（没有时为空列表，即用默认快捷键）
         /// </summary>
-        public static CustomShortcutsList Load()
+        public static CustomShortcutsList Query()
         {
             return Call(CustomShortcutsRequest.ActionType.Query, null) ?? new CustomShortcutsList();
         }
@@ -85,8 +85,9 @@ namespace GARTEDOR.PosUI.Pos.Shortcuts
             base.OnKeyDown(e);
             CustomShortcuts cs = view.GetFocusedRow() as CustomShortcuts;
             string key = ShortcutsUtil.Instance.GetKeysString(e);
-            // 上下键移动行，回车、Esc 留给按钮
-            if (cs == null || key == "" || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape) return;
+            // 上下键移动行，Tab 移动焦点，回车、Esc 留给按钮
+            if (cs == null || key == "" || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Tab
+                || e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape) return;
             cs.Shortcuts = key;
             view.RefreshData();
             e.Handled = e.SuppressKeyPress = true;
