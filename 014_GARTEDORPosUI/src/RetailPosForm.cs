@@ -166,6 +166,8 @@ namespace GARTEDOR.PosUI
             // decides which actions are raised.
             LoadPosOffLineHandler();//加载离线模式业务处理器
             LoadPosDataHandler();//装载数据态处理器
+            //收银员自定义的快捷键
+            if (!Global.Offline) ShortcutsUtil.Instance.CustomShortcutsList = ShortcutsSettingForm.Query();
             //联机时上传离线时保存的零售单
             if (!Global.Offline && Global.NeedOfflineDB)
             {
@@ -192,9 +194,9 @@ namespace GARTEDOR.PosUI
         private void BindUI()
         {
             this.bsMsg.DataSource = context.MsgVO;
-            // 提示区只显示消息：消息变化时读入，不写回
+            // 提示区和销售状态只显示消息：消息变化时读入，不写回
             meMessage.DataBindings[0].DataSourceUpdateMode = DataSourceUpdateMode.Never;
-            context.MsgVO.PropertyChanged += delegate { meMessage.DataBindings[0].ReadValue(); };
+            context.MsgVO.PropertyChanged += delegate { meMessage.DataBindings[0].ReadValue(); lblBillType.DataBindings[0].ReadValue(); };
         }
         /// <summary>
         /// 加载业务员处理器

@@ -2,7 +2,9 @@
 // signed-in employee (PosConfigRequest.Get), whether the employee may work in a shop (SpecialAuditRequest.HasPrivilege);
 // selling (RetailRequest): goods by number or barcode, the retail price pack, the shop's stock, saving a retail bill
 // (the bill with its lines and pay lines, the shop's stock lowered, the VIP's integral) and reading it back; the till's
-// stock query (StockQueryRequest.Query); the VIP cards to choose from (VipCardListRequest).
+// stock query (StockQueryRequest.Query); the VIP cards to choose from (VipCardListRequest); the cashier's own shortcut
+// keys (CustomShortcutsRequest); the shift's balance bill (ShiftRecordRequest); the rest of a bill on account paid later
+// (RetailCashRequest.Save).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -54,6 +56,37 @@ namespace GARTEDOR.AppServer
                 result = proxy.Select("VipDO", "v.is_used = 1 and (@a0 is null or @a0 = '' or v.vip_no like '%' || @a0 || '%')"
                     + " and (@a1 is null or @a1 = '' or v.vip_name like '%' || @a1 || '%') and (@a2 is null or @a2 = '' or v.mobile like '%' || @a2 || '%')"
                     + " order by v.vip_no limit @a3", vipList.VipNo, vipList.VipName, vipList.Mobile, vipList.MaxRowcount > 0 ? vipList.MaxRowcount : 100);
+                return true;
+            }
+            CustomShortcutsRequest shortcuts = request as CustomShortcutsRequest;
+            if (shortcuts != null)
+            {
+                // 收银员的自定义快捷键：保存时整体替换，恢复默认即删除
+                if (shortcuts.ActionMode != CustomShortcutsRequest.ActionType.Query)
+                    db.Execute("delete from " + store.Table(typeof(CustomShortcuts)) + " where emp_id = @a0", shortcuts.EmpId);
+                if (shortcuts.ActionMode == CustomShortcutsRequest.ActionType.Save)
+                    foreach (CustomShortcuts cs in shortcuts.CustomShortcutsList)
+                    {
+                        cs.PkId = null;
+                        cs.EmpId = shortcuts.EmpId;
+                        store.Save(cs, session.EmpId);
+                    }
+                result = store.List(typeof(CustomShortcuts), "emp_id = @a0", "action", 0, 0, shortcuts.EmpId);
+                return true;
+            }
+            ShiftRecordRequest shift = request as ShiftRecordRequest;
+            if (shift != null)
+            {
+                result = shift.Action == ShiftRecordRequest.ActionEnu.Get ? OpenShift(shift.ShopId, shift.MachineNo.ToString(), session.EmpId)
+                    : store.Load(typeof(RtlShiftRecord), store.Save(shift.Record, session.EmpId));
+                return true;
+            }
+            RetailCashRequest cash = request as RetailCashRequest;
+            if (cash != null && cash.ActionMode == RetailCashRequest.ActionType.Save)
+            {
+                // 挂账结算：收的余款记入原单的收银明细
+                SaveCashLines(cash.StoIoVO.BillId, null, cash.RetailCashDetailList, session.EmpId);
+                result = store.Load(typeof(StoIoVO), cash.StoIoVO.BillId);
                 return true;
             }
             StockQueryRequest stockQuery = request as StockQueryRequest;
@@ -133,7 +166,8 @@ namespace GARTEDOR.AppServer
             Goods goods = (Goods)store.Load(typeof(Goods), goodsId.ToString());
             pack.Obj = new GoodsForPosVO();
             pack.Obj.GoodsId = goods.GoodsId;
-            pack.Obj.IsGsGoods = !string.IsNullOrEmpty(goods.GsTypeFlag);
+            // 捆绑商品（pub_goods_gs_type 1）不参加零售促销；0 为简单类型
+            pack.Obj.IsGsGoods = goods.GsTypeFlag == "1";
             return pack;
         }
 
@@ -164,7 +198,7 @@ namespace GARTEDOR.AppServer
 
         /// <summary>
         /// 保存零售单：明细（客户端的 retaildetaillist）作零售明细存，支付明细按单据 id（ref_bill_id）存，定金付款计入定金单已使用；
-        /// 扣库存时店铺库存减去各明细数量；VIP 累计消费和积分（按 VIP 类型的积分换算，减去本单用掉的积分）
+        /// 扣库存时店铺库存减去各明细数量；VIP 累计消费和积分（按 VIP 类型的积分换算和在用的多倍积分，减去本单用掉的积分）
         /// </summary>
         private ResultValue SaveRetailBill(StoIoVO vo, RetailCashDetailList cashList, bool isStock, Session session)
         {
@@ -185,7 +219,8 @@ namespace GARTEDOR.AppServer
                 if (d.IsIntegral == 1) integralAmount += d.Amount;
             }
             vo.Qty = qty;
-            vo.Amount = amount;
+            // 收银时抹掉的零头不收
+            vo.Amount = amount - vo.ScrapeAmount;
             vo.BillStateFlag = isStock ? "OP" : "NA";
             if (isStock)
             {
@@ -193,28 +228,30 @@ namespace GARTEDOR.AppServer
                 vo.AuditedTime = DateTime.Now;
             }
             string id = store.Save(vo, session.EmpId);
-            foreach (RetailCashDetail c in cashList ?? new RetailCashDetailList())
-            {
-                c.RefBillId = id;
-                c.DetailId = null;
-                c.VipId = vo.VipId;
-                store.Save(c, session.EmpId);
-                // 用定金付的部分记为定金单已使用
-                if (c.PayTypeId == "定金" && vo.retailDeposit != null && !string.IsNullOrEmpty(vo.retailDeposit.BillId))
-                    db.Execute("update retail_deposit set matched_amount = coalesce(matched_amount, 0) + @a1, version = @a2 where bill_id = @a0",
-                        vo.retailDeposit.BillId, c.FactAmount, DateTime.Now);
-            }
+            SaveCashLines(id, vo, cashList, session.EmpId);
             if (isStock)
                 foreach (RetailDetail d in vo.RetailDetail)
                     store.AddStock(session.ComId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, -d.Qty, d.SalePrice);
             if (!string.IsNullOrEmpty(vo.VipId))
             {
                 double used = 0;
-                foreach (RetailVipintegralDetail v in vo.vipintegralDetailList ?? new RetailVipintegralDetailList()) used += v.Integral;
+                // 积分转现金用掉的积分（离线单据的积分明细里的扣减行即是这些，增加行是本单积分，都不再另计）
+                foreach (RetailCashDetail c in cashList ?? new RetailCashDetailList()) used += c.UseIntegral;
                 object rate = db.Scalar("select t.conversion_integral from vip v join vip_type t on t.vip_type_id = v.vip_type_id where v.vip_id = @a0", vo.VipId);
-                double integral = Math.Floor(integralAmount * (rate == null ? 0 : Convert.ToDouble(rate)));
+                double integral = Math.Floor(integralAmount * (rate == null ? 0 : Convert.ToDouble(rate)) * IntegralMultiple(vo.WarehouseId, vo.BillDate, vo.VipId));
                 db.Execute("update vip set cumulative_amount = coalesce(cumulative_amount, 0) + @a1, cumulative_integral = coalesce(cumulative_integral, 0) + @a2,"
                     + " vip_integral = coalesce(vip_integral, 0) + @a2 - @a3, version = @a4 where vip_id = @a0", vo.VipId, amount, integral, used, DateTime.Now);
+                // 本单积分记入单据的积分明细（增加行；离线单据自带积分明细）
+                if (vo.vipintegralDetailList == null || vo.vipintegralDetailList.Count == 0)
+                {
+                    RetailVipintegralDetail earned = new RetailVipintegralDetail();
+                    earned.BillId = id;
+                    earned.VipId = vo.VipId;
+                    earned.IoFlag = 1;
+                    earned.Amount = integralAmount;
+                    earned.Integral = integral;
+                    store.Save(earned, session.EmpId);
+                }
             }
 
             ResultValue result = new ResultValue();
@@ -227,6 +264,81 @@ namespace GARTEDOR.AppServer
             result.cashDetailList = (RetailCashDetailList)store.List(typeof(RetailCashDetail), "ref_bill_id = @a0", null, 0, 0, id);
             if (!string.IsNullOrEmpty(vo.ShiftrecordId)) result.RtlShiftRecord = (RtlShiftRecord)store.Load(typeof(RtlShiftRecord), vo.ShiftrecordId);
             return result;
+        }
+
+        /// <summary>
+        /// 多倍积分：VIP参数启用多倍积分策略时，店铺（或全部店铺）在单据日期在用（已审核、未停用）的倍数积分规则中，
+        /// 当天适用的明细（具体日期、每周几 1-7、每月几号、VIP生日）的最大倍数；没有时为 1
+        /// </summary>
+        private int IntegralMultiple(string shopId, DateTime date, string vipId)
+        {
+            if (Convert.ToInt32(db.Scalar("select coalesce(max(use_double_integral), 0) from pub_vip_param_config")) != 1) return 1;
+            string weekDay = (date.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)date.DayOfWeek).ToString(), monthDay = date.Day.ToString();
+            object birthday = db.Scalar("select birthday from vip where vip_id = @a0", vipId);
+            int multiple = 1;
+            foreach (RetailMulIntegralDet d in store.List(typeof(RetailMulIntegralDet), "coalesce(is_stop, 0) = 0 and pk_id in (select pk_id from retail_multiples_integral"
+                + " where status_flag = 'OP' and coalesce(is_stop, 0) = 0 and date(begin_date) <= date(@a0) and date(end_date) >= date(@a0)"
+                + " and (is_all_shop = 1 or pk_id in (select pk_id from retail_mul_integral_shop_det where warehouse_id = @a1)))", null, 0, 0, date.ToString("yyyy-MM-dd"), shopId))
+            {
+                bool today = d.TypeId == "DATE" ? d.SpecificDate.Date == date.Date
+                    : d.TypeId == "WEEK" ? Array.IndexOf((d.Datesofweek ?? "").Split(','), weekDay) >= 0
+                    : d.TypeId == "MONTH" ? Array.IndexOf((d.Datesofmonth ?? "").Split(','), monthDay) >= 0
+                    : d.TypeId == "BIRTHDAY" && birthday != null && Convert.ToDateTime(birthday).ToString("MMdd") == date.ToString("MMdd");
+                if (today && d.Multiples > multiple) multiple = d.Multiples;
+            }
+            return multiple;
+        }
+
+        /// <summary>
+        /// 零售单的收银明细；用定金付的部分记为定金单已使用；单据的已收金额为各收银明细的实收之和，
+        /// 收银状态：收齐 A，收了一部分 P，未收 N（挂账的单据留待挂账结算）
+        /// </summary>
+        private void SaveCashLines(string billId, StoIoVO vo, RetailCashDetailList cashList, string empId)
+        {
+            foreach (RetailCashDetail c in cashList ?? new RetailCashDetailList())
+            {
+                c.RefBillId = billId;
+                c.DetailId = null;
+                if (vo != null) c.VipId = vo.VipId;
+                store.Save(c, empId);
+                if (c.PayTypeId == "定金" && vo != null && vo.retailDeposit != null && !string.IsNullOrEmpty(vo.retailDeposit.BillId))
+                    db.Execute("update retail_deposit set matched_amount = coalesce(matched_amount, 0) + @a1, version = @a2 where bill_id = @a0",
+                        vo.retailDeposit.BillId, c.FactAmount, DateTime.Now);
+            }
+            db.Execute("update sto_io set payment_amount = (select coalesce(sum(fact_amount), 0) from retail_cash_detail where ref_bill_id = @a0) where bill_id = @a0", billId);
+            db.Execute("update sto_io set retail_cash_state_flag = case when payment_amount >= amount - 0.005 then 'A'"
+                + " when payment_amount > 0 then 'P' else 'N' end where bill_id = @a0", billId);
+        }
+
+        /// <summary>
+        /// 结单：本机收银员上次结单以后在本店开的零售单，起止单号、张数、销售金额和按支付方式的收款（现金、刷卡、其他）
+        /// </summary>
+        private RtlShiftRecord OpenShift(string shopId, string machineNo, string empId)
+        {
+            RtlShiftRecord r = new RtlShiftRecord();
+            r.ShopId = shopId;
+            r.MachineNo = machineNo;
+            r.EmpId = empId;
+            r.BillDate = DateTime.Today;
+            r.EndTime = DateTime.Now;
+            r.IsOffDuty = 1;
+            object since = db.Scalar("select max(end_time) from " + store.Table(typeof(RtlShiftRecord)) + " where shop_id = @a0 and machine_no = @a1 and emp_id = @a2",
+                shopId, machineNo, empId);
+            const string bills = " from sto_io where io_type_flag = 'RO' and warehouse_id = @a0 and created_by = @a1 and (@a2 is null or created_time > @a2)";
+            Dictionary<string, object> row = db.Row("select min(bill_no) as begin_no, max(bill_no) as end_no, count(*) as n, coalesce(sum(amount), 0) as amount,"
+                + " min(created_time) as begin_time" + bills, shopId, empId, since);
+            r.BeginNo = row["begin_no"] as string;
+            r.EndNo = row["end_no"] as string;
+            r.BillCount = Convert.ToInt32(row["n"]);
+            r.SaleAmt = Convert.ToDouble(row["amount"]);
+            r.BeginTime = since != null ? Convert.ToDateTime(since) : row["begin_time"] != null ? Convert.ToDateTime(row["begin_time"]) : r.EndTime;
+            foreach (RetailCashDetail c in store.List(typeof(RetailCashDetail), "ref_bill_id in (select bill_id" + bills + ")", null, 0, 0, shopId, empId, since))
+            {
+                if (c.PayTypeId == "现金") r.CashAmt += c.FactAmount;
+                else if (c.PayTypeId == "刷卡") r.CardAmt += c.FactAmount;
+                else r.OtherAmt += c.FactAmount;
+            }
+            return r;
         }
 
         /// <summary>

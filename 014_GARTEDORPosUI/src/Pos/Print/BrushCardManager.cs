@@ -13,12 +13,14 @@ namespace GARTEDOR.PosUI.Pos.Print
         public static BrushPrintConfig PrintConfig = new BrushPrintConfig();
 
         /// <summary>
-        /// 打印零售小票：单头取零售单，明细取零售明细，实收取收银明细合计，找零=实收-应收
+        /// 打印零售小票：单头取零售单、本机机号和收银员，明细取零售明细，实收取收银明细合计，找零=实收-应收，VIP的本次、已用（积分转现金）和现在积分
         /// </summary>
         public static void PrintPosSmallBill(StoIo stoIo, RetailDetailList retailList, RetailCashDetailList cashList,
             StoIoDetailList stoIoList, RetailVipintegralDetailList integralList, Vip vip)
         {
             ReceiptEntity entity = new ReceiptEntity();
+            entity.MachineNo = GARTEDOR.CommonData.Global.PosConfig.MachineNo.ToString();
+            entity.UserNo = GARTEDOR.CommonData.Global.User.EmpNo;
             entity.BillNo = stoIo.BillNo;
             entity.BillTime = stoIo.BillDate.ToString("yyyy-MM-dd HH:mm");
             entity.PayableAmt = stoIo.Amount;
@@ -42,6 +44,7 @@ namespace GARTEDOR.PosUI.Pos.Print
                 foreach (RetailCashDetail c in cashList)
                 {
                     receipt += c.ReceivedAmount;
+                    entity.UseIntegral += c.UseIntegral;
                 }
             }
             entity.ReceiptAmt = (float)receipt;
@@ -49,6 +52,11 @@ namespace GARTEDOR.PosUI.Pos.Print
             if (vip != null)
             {
                 entity.VipNo = vip.VipNo;
+                // 本次积分：单据积分明细的增加行；现在积分为保存后的VIP积分
+                if (integralList != null)
+                    foreach (RetailVipintegralDetail v in integralList)
+                        if (v.IoFlag == 1) entity.Integral += v.Integral;
+                entity.VipTotalIntegral = (float)vip.VipIntegral;
             }
             new Receipt().Print(new UniversalPrinter(), entity, new PrinterSettingForSmallBill(PrintConfig).Build());
         }
