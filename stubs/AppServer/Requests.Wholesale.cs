@@ -50,6 +50,12 @@ namespace GARTEDOR.AppServer
         {
             result = null;
             if (request is SaleQuoteRequest) return SaleQuote((SaleQuoteRequest)request, session, out result);
+            SaleQuoteQueryRequest quotes = request as SaleQuoteQueryRequest;
+            if (quotes != null && quotes.QueryAction == SaleQuoteQueryRequest.AcionMode.Query)
+            {
+                result = SaleQuoteList(quotes);
+                return true;
+            }
             if (request is StoIoRequest) return SaleOut((StoIoRequest)request, session, out result);
             StoIoQueryRequest query = request as StoIoQueryRequest;
             if (query != null && (query.OrderType == "All_1" || Array.IndexOf(SaleIoTypes, query.IoTypeFlag) >= 0))
@@ -103,6 +109,30 @@ namespace GARTEDOR.AppServer
             store.SetState(typeof(SaleQuote), r.SaleQuote.BillId, flag, session.EmpId);
             result = store.Load(typeof(SaleQuoteVO), r.SaleQuote.BillId);
             return true;
+        }
+
+        /// <summary>
+        /// 报价单列表：带客户、业务员、状态名和日期文字
+        /// </summary>
+        private SaleQuoteList SaleQuoteList(SaleQuoteQueryRequest q)
+        {
+            List<string> conds = new List<string> { "1 = 1" };
+            List<object> args = new List<object>();
+            Where(conds, args, "s.bill_no like '%' || @a || '%'", q.BillNo);
+            Where(conds, args, "s.customer_id = @a", q.CustomerId);
+            Where(conds, args, "s.quoter = @a", q.Quoter);
+            Where(conds, args, "s.audited_by = @a", q.AuditedBy);
+            Where(conds, args, "s.bill_state_flag = @a", q.StateFlag);
+            Where(conds, args, "date(s.bill_date) >= date(@a)", q.BillDate0);
+            Where(conds, args, "date(s.bill_date) <= date(@a)", q.BillDate1);
+            Where(conds, args, "coalesce(s.bill_state_flag, '') <> @a", q.strCC);
+            string sql = "select s.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, e.emp_name as emp_name_of_e,"
+                + " case s.bill_state_flag when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else s.bill_state_flag end as state_name_of_o,"
+                + " strftime('%Y-%m-%d', s.bill_date) as bill_date_text, strftime('%Y-%m-%d', s.begin_date) as begin_date_text,"
+                + " strftime('%Y-%m-%d', s.expires_date) as expires_date_text, strftime('%Y-%m-%d %H:%M', s.audited_time) as audited_time_text"
+                + " from sale_quote s left join customer c on c.customer_id = s.customer_id left join pub_employee e on e.emp_id = s.quoter"
+                + " where " + string.Join(" and ", conds.ToArray()) + " order by s.bill_date, s.bill_no";
+            return (SaleQuoteList)db.Fill(new SaleQuoteList(), typeof(SaleQuote), sql, args.ToArray());
         }
 
         /// <summary>

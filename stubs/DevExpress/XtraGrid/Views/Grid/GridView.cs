@@ -1096,6 +1096,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                 else ShowEditor();
                 return true;
             }
+            if (e.KeyCode == Keys.Down && e.Modifiers == Keys.None && FocusedRowHandle == GridControl.NewItemRowHandle && pendingNew != null)
+            {
+                // Down on the row being added ends it, as in the original (it may have no row below to move to).
+                CommitNewRow();
+                return true;
+            }
             if (e.KeyCode == Keys.F2)
             {
                 ShowEditor();
