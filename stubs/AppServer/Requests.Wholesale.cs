@@ -25,7 +25,8 @@ namespace GARTEDOR.AppServer
                 "g", "pub_goods", "g.goods_id = d.goods_id");
             tables["ReceivableDO"] = new DoTable("receivable", "r",
                 "c", "customer", "c.customer_id = r.customer_id",
-                "i", "sto_io", "i.bill_id = r.sto_bill_id");
+                "i", "sto_io", "i.bill_id = r.sto_bill_id",
+                "b", "receivable_bill_type", "b.biz_bill_type_flag = r.biz_bill_type_flag");
             tables["ReceivedDO"] = new DoTable("received", "r",
                 "c", "customer", "c.customer_id = r.customer_id");
             // 退货前查仓库是否在盘点（库存部分登记时以它为准）
@@ -64,6 +65,11 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             if (request is ReceivableRequest) return Receivable((ReceivableRequest)request, session, out result);
+            if (request is ReceivableQueryRequest)
+            {
+                result = ReceivableList((ReceivableQueryRequest)request);
+                return true;
+            }
             if (request is ReceivedRequest) return Received((ReceivedRequest)request, session, out result);
             if (request is ReceivedQueryRequest)
             {
@@ -303,19 +309,44 @@ namespace GARTEDOR.AppServer
         private bool Receivable(ReceivableRequest r, Session session, out object result)
         {
             result = null;
+            if (r.ActionMode == ReceivableRequest.ActionType.QueryReceivableBillType)
+            {
+                // 其他立账的立账类型
+                result = store.LoadBy(typeof(ReceivableBillType), "biz_bill_type_flag", "OR");
+                return true;
+            }
             if (r.Receivable == null) return false;
             if (r.ActionMode == ReceivableRequest.ActionType.Save || r.ActionMode == ReceivableRequest.ActionType.Audit)
             {
-                // 手工立账：没有编号时取应收账单编号，未结算金额为立账金额减已结算
+                // 手工立账、审核、弃审、作废（状态由界面设好）：没有编号时取应收账单编号，未结算金额为立账金额减已结算
                 Receivable a = r.Receivable;
                 if (string.IsNullOrEmpty(a.ReceivableNo)) a.ReceivableNo = store.NextNo("Receivable", session.ComId, a.EstaDate == default(DateTime) ? DateTime.Today : a.EstaDate);
                 if (string.IsNullOrEmpty(a.CompanyId)) a.CompanyId = session.ComId;
                 a.LeftAmount = a.EstaAmt - a.MatchedAmt;
-                if (r.ActionMode == ReceivableRequest.ActionType.Audit) a.StateFlag = "OP";
-                result = store.Load(typeof(Receivable), store.Save(a, session.EmpId));
+                result = proxy.First("ReceivableDO", "r.receivable_id = @a0", store.Save(a, session.EmpId));
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 应收账单管理的列表：带客户、业务类型名、业务单号
+        /// </summary>
+        private ReceivableList ReceivableList(ReceivableQueryRequest q)
+        {
+            List<string> conds = new List<string> { "1 = 1" };
+            List<object> args = new List<object>();
+            Where(conds, args, "r.receivable_no like '%' || @a || '%'", q.ReceivableNo);
+            Where(conds, args, "i.bill_no like '%' || @a || '%'", q.StoBillNo);
+            Where(conds, args, "i.warehouse_id = @a", q.WarehouseId);
+            Where(conds, args, "r.customer_id = @a", q.CustomerId);
+            Where(conds, args, "r.state_flag = @a", q.StateFlag);
+            Where(conds, args, "r.biz_bill_type_flag = @a", q.BizBillTypeFlag);
+            Where(conds, args, "r.matched_state_flag = @a", q.MatchedState);
+            Where(conds, args, "coalesce(r.state_flag, '') <> @a", q.StrCC);
+            Where(conds, args, "date(r.esta_date) >= date(@a)", q.BillDate1);
+            Where(conds, args, "date(r.esta_date) <= date(@a)", q.BillDate2);
+            return (ReceivableList)proxy.Select("ReceivableDO", string.Join(" and ", conds.ToArray()) + " order by r.esta_date, r.receivable_no", args.ToArray());
         }
 
         private bool Received(ReceivedRequest r, Session session, out object result)
@@ -416,9 +447,7 @@ namespace GARTEDOR.AppServer
         {
             if (r.ActionMode == ReceivableAlterQueryRequest.ActionType.查询业务类型)
             {
-                ReceivableBillTypeList types = new ReceivableBillTypeList();
-                db.Fill(types, typeof(ReceivableBillType), "select type_id as biz_bill_type_flag, type_name as biz_bill_type_name from bill_type where type_id in ('SO', 'SR', 'JO', 'Receivable')");
-                result = types;
+                result = store.List(typeof(ReceivableBillType), null, "biz_bill_type_flag", 0, 0);
                 return true;
             }
             List<string> conds = new List<string> { "r.state_flag = 'OP'" };
@@ -435,12 +464,12 @@ namespace GARTEDOR.AppServer
             if (r.MatchMode == ReceivableAlterQueryRequest.MatchState.全部结算) conds.Add("abs(" + left + ") <= 0.000001");
             if (r.LeftDates > 0) Where(conds, args, "julianday(r.last_pay_date) - julianday('now', 'localtime') <= @a", r.LeftDates);
             string sql = "select r.receivable_no, i.bill_no as stoio_bill_no, i.ref_bill_no as order_no, c.customer_no, c.customer_name,"
-                + " coalesce(t.type_name, r.biz_bill_type_flag) as biz_bill_type_name, r.esta_amt, coalesce(r.matched_amt, 0) as matched_amt,"
+                + " coalesce(t.biz_bill_type_name, r.biz_bill_type_flag) as biz_bill_type_name, r.esta_amt, coalesce(r.matched_amt, 0) as matched_amt,"
                 + " " + left + " as un_matched_money, strftime('%Y-%m-%d', r.esta_date) as esta_date_text, strftime('%Y-%m-%d', r.last_pay_date) as last_pay_date_text,"
                 + " cast(julianday(r.last_pay_date) - julianday('now', 'localtime') as integer) as left_date, r.remark,"
                 + " case when coalesce(r.matched_amt, 0) = 0 then '未结算' when abs(" + left + ") <= 0.000001 then '全部结算' else '部分结算' end as match_state_name"
                 + " from receivable r left join sto_io i on i.bill_id = r.sto_bill_id left join customer c on c.customer_id = r.customer_id"
-                + " left join bill_type t on t.type_id = r.biz_bill_type_flag where " + string.Join(" and ", conds.ToArray()) + " order by r.esta_date, r.receivable_no";
+                + " left join receivable_bill_type t on t.biz_bill_type_flag = r.biz_bill_type_flag where " + string.Join(" and ", conds.ToArray()) + " order by r.esta_date, r.receivable_no";
             result = db.Fill(new ReceivableAlterQueryList(), typeof(ReceivableAlterQuery), sql, args.ToArray());
             return true;
         }

@@ -18,3 +18,14 @@ UPDATE customer SET price_type_id = 'PT03' WHERE customer_id = 'CUS0001';
 UPDATE customer SET price_type_id = 'PT01' WHERE customer_id = 'CUS0002';
 -- The states a stock bill's list offers (销售发货 and the other bill lists).
 INSERT OR IGNORE INTO sto_bill_state (row_id, bill_state_flag, state_name) VALUES ('SBS-NA', 'NA', '未审核'), ('SBS-OP', 'OP', '已审核'), ('SBS-CC', 'CC', '已作废');
+-- The business types of receivables (应收账单管理, the tracking report); 其他立账 (OR) is the type of a receivable made by hand.
+INSERT OR IGNORE INTO receivable_bill_type (row_id, biz_bill_type_flag, biz_bill_type_name) VALUES ('RBT.SO', 'SO', '销售发货单'),
+  ('RBT.JO', 'JO', '加盟发货单'), ('RBT.SR', 'SR', '销售退货单'), ('RBT.OR', 'OR', '其他立账'), ('RBT.QC', 'QC', '期初应收账款');
+-- The administrator's rights on the receivables list (its toolbar actions and the common ones).
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
+SELECT 'ADM.批发管理.应收账单管理.' || column1, 'administrator', '批发管理.应收账单管理', column1
+FROM (VALUES ('查询'), ('ESC:重置'), ('其他立账'), ('修改'), ('审核'), ('弃审'), ('作废'), ('浏览'), ('导出XLS'), ('导出CSV'),
+  ('关闭'), ('常用'), ('收藏'), ('运行'), ('问题'));
+-- Receivables, receipts and settlements each have their own prefix (the first two letters of their bill types are all RE).
+UPDATE seq_rule SET rule_value = CASE bill_type WHEN 'Receivable' THEN 'YS' WHEN 'Received' THEN 'SK' ELSE 'JS' END
+WHERE rule_type = 'StaticText' AND bill_type IN ('Receivable', 'Received', 'ReceiveMatch');

@@ -106,7 +106,7 @@ namespace GARTEDOR.Tests
             Assert.Equal(before - 2, Stock("G0002"));
             Receivable receivable = OpenOf(bill);
             Assert.Equal(2 * 99 + 60, receivable.EstaAmt);
-            Assert.StartsWith("RE", receivable.ReceivableNo);
+            Assert.StartsWith("YS", receivable.ReceivableNo);
             Assert.Equal(1, StoIoHandler.GetOnlyMaster(bill.BillId).IsAccount);
         }
 
@@ -162,7 +162,7 @@ namespace GARTEDOR.Tests
             hand.CustomerId = "CUS0001";
             hand.EstaAmt = 500;
             hand.EstaDate = DateTime.Today;
-            hand.BizBillTypeFlag = "Receivable";
+            hand.BizBillTypeFlag = "OR";
             hand.StateFlag = "OP";
             Response<Receivable> saved = Rpc.Call<Receivable>(new ReceivableRequest { Receivable = hand, ActionMode = ReceivableRequest.ActionType.Save });
             Assert.True(saved.IsDone, saved.Exception == null ? "" : saved.Exception.ToString());
