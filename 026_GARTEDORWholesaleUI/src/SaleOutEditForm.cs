@@ -199,7 +199,7 @@ namespace GARTEDOR.WholesaleUI
         {
             switch (flag)
             {
-                case StoIoDetail.EventFlag.FldGoodsNoOfGoods:
+                case StoIoDetail.EventFlag.GoodsNoOfGoods:
                     if (string.IsNullOrEmpty(src.GoodsNoOfGoods)) return;
                     Goods goods = GoodsVO.GetGoodsByNo(src.GoodsNoOfGoods);
                     if (goods == null)
@@ -214,7 +214,7 @@ namespace GARTEDOR.WholesaleUI
                     if (src.Qty == 0) src.Qty = 1;
                     SetPrice(src);
                     break;
-                case StoIoDetail.EventFlag.FldQty:
+                case StoIoDetail.EventFlag.Qty:
                 case StoIoDetail.EventFlag.FldSalePrice:
                     src.Amount = BizMathUtil.Round(src.Qty * src.SalePrice);
                     Summary();
