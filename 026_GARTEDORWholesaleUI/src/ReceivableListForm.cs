@@ -111,6 +111,7 @@ namespace GARTEDOR.WholesaleUI
         private void InitializeComponent()
         {
             this.SuspendLayout();
+            this.lblTitle.Caption = "收款单";
             AddBillConditions("txtReceivedNo", "BillDate1", "BillDate2");
             AddBillGrid(
                 "ReceivedNo", "单据编号",

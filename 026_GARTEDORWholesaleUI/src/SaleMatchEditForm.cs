@@ -191,6 +191,7 @@ namespace GARTEDOR.WholesaleUI
             this.pnlBase.Panel1.Controls.Add(this.labelEx4);
             this.pnlBase.Panel1.Controls.Add(this.labelEx7);
             this.pnlBase.Size = new System.Drawing.Size(924, 190);
+            this.pnlBase.SplitterPosition = 180;
             this.pnlBase.TabIndex = 1;
             // 
             // pnlGrid

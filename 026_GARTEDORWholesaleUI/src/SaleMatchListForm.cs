@@ -99,6 +99,7 @@ namespace GARTEDOR.WholesaleUI
         private void InitializeComponent()
         {
             this.SuspendLayout();
+            this.lblTitle.Caption = "销售结算单";
             AddBillConditions("txtBillNo", "BeginDate", "EndDate");
             AddBillGrid(
                 "BillNo", "单据编号",

@@ -392,6 +392,26 @@ namespace GARTEDOR.AppServer
             return (ReceivedList)db.Fill(new ReceivedList(), typeof(Received), sql, args.ToArray());
         }
 
+        /// <summary>
+        /// 销售结算单列表：带客户、经办人、状态名
+        /// </summary>
+        private ReceiveMatchList MatchList(ReceiveMatchRequest q)
+        {
+            List<string> conds = new List<string> { "1 = 1" };
+            List<object> args = new List<object>();
+            Where(conds, args, "r.bill_no like '%' || @a || '%'", q.BillNo);
+            Where(conds, args, "r.customer_id = @a", q.CustomerId);
+            Where(conds, args, "r.status_flag = @a", q.StatusFlag);
+            Where(conds, args, "coalesce(r.status_flag, '') <> @a", q.strCC);
+            Where(conds, args, "date(r.bill_date) >= date(@a)", q.BeginDate);
+            Where(conds, args, "date(r.bill_date) <= date(@a)", q.EndDate);
+            string sql = "select r.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, e.emp_name as emp_name_of_e,"
+                + " case r.status_flag when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else r.status_flag end as description_of_m"
+                + " from receive_match r left join customer c on c.customer_id = r.customer_id left join pub_employee e on e.emp_id = r.applicant"
+                + " where " + string.Join(" and ", conds.ToArray()) + " order by r.bill_date, r.bill_no";
+            return (ReceiveMatchList)db.Fill(new ReceiveMatchList(), typeof(ReceiveMatch), sql, args.ToArray());
+        }
+
         private bool Match(ReceiveMatchRequest r, Session session, out object result)
         {
             result = null;
@@ -401,6 +421,9 @@ namespace GARTEDOR.AppServer
                     // 客户已审核、尚未结清的应收账单
                     result = store.List(typeof(Receivable), "customer_id = @a0 and state_flag = 'OP' and abs(coalesce(esta_amt, 0) - coalesce(matched_amt, 0)) > 0.000001",
                         "esta_date, receivable_no", 0, 0, r.CustomerId);
+                    return true;
+                case ReceiveMatchRequest.Action.Query:
+                    result = MatchList(r);
                     return true;
                 case ReceiveMatchRequest.Action.GetReceivedMatchVO:
                     result = store.Load(typeof(ReceiveMatchVO), r.ReceiveMatchId);
