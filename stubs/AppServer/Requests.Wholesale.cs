@@ -395,21 +395,13 @@ namespace GARTEDOR.AppServer
         /// <summary>
         /// 销售结算单列表：带客户、经办人、状态名
         /// </summary>
-        private ReceiveMatchList MatchList(ReceiveMatchRequest q)
+        private ReceiveMatchList MatchList(string where, params object[] args)
         {
-            List<string> conds = new List<string> { "1 = 1" };
-            List<object> args = new List<object>();
-            Where(conds, args, "r.bill_no like '%' || @a || '%'", q.BillNo);
-            Where(conds, args, "r.customer_id = @a", q.CustomerId);
-            Where(conds, args, "r.status_flag = @a", q.StatusFlag);
-            Where(conds, args, "coalesce(r.status_flag, '') <> @a", q.strCC);
-            Where(conds, args, "date(r.bill_date) >= date(@a)", q.BeginDate);
-            Where(conds, args, "date(r.bill_date) <= date(@a)", q.EndDate);
             string sql = "select r.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, e.emp_name as emp_name_of_e,"
                 + " case r.status_flag when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else r.status_flag end as description_of_m"
                 + " from receive_match r left join customer c on c.customer_id = r.customer_id left join pub_employee e on e.emp_id = r.applicant"
-                + " where " + string.Join(" and ", conds.ToArray()) + " order by r.bill_date, r.bill_no";
-            return (ReceiveMatchList)db.Fill(new ReceiveMatchList(), typeof(ReceiveMatch), sql, args.ToArray());
+                + " where " + where + " order by r.bill_date, r.bill_no";
+            return (ReceiveMatchList)db.Fill(new ReceiveMatchList(), typeof(ReceiveMatch), sql, args);
         }
 
         private bool Match(ReceiveMatchRequest r, Session session, out object result)
@@ -423,7 +415,15 @@ namespace GARTEDOR.AppServer
                         "esta_date, receivable_no", 0, 0, r.CustomerId);
                     return true;
                 case ReceiveMatchRequest.Action.Query:
-                    result = MatchList(r);
+                    List<string> conds = new List<string> { "1 = 1" };
+                    List<object> args = new List<object>();
+                    Where(conds, args, "r.bill_no like '%' || @a || '%'", r.BillNo);
+                    Where(conds, args, "r.customer_id = @a", r.CustomerId);
+                    Where(conds, args, "r.status_flag = @a", r.StatusFlag);
+                    Where(conds, args, "coalesce(r.status_flag, '') <> @a", r.strCC);
+                    Where(conds, args, "date(r.bill_date) >= date(@a)", r.BeginDate);
+                    Where(conds, args, "date(r.bill_date) <= date(@a)", r.EndDate);
+                    result = MatchList(string.Join(" and ", conds.ToArray()), args.ToArray());
                     return true;
                 case ReceiveMatchRequest.Action.GetReceivedMatchVO:
                     result = store.Load(typeof(ReceiveMatchVO), r.ReceiveMatchId);
@@ -432,7 +432,7 @@ namespace GARTEDOR.AppServer
                 case ReceiveMatchRequest.Action.Update:
                     if (string.IsNullOrEmpty(r.VO.ReceiveMatch.BillNo))
                         r.VO.ReceiveMatch.BillNo = store.NextNo("ReceiveMatch", session.ComId, r.VO.ReceiveMatch.BillDate);
-                    result = store.Load(typeof(ReceiveMatch), store.Save(r.VO, session.EmpId));
+                    result = MatchList("r.bill_id = @a0", store.Save(r.VO, session.EmpId))[0];
                     return true;
                 case ReceiveMatchRequest.Action.Audit:
                 case ReceiveMatchRequest.Action.UnAudit:
@@ -452,11 +452,11 @@ namespace GARTEDOR.AppServer
                             db.Execute("update received set matched_amt = coalesce(matched_amt, 0) + @a0, left_amount = received_amt - coalesce(matched_amt, 0) - @a0 where received_id = @a1",
                                 sign * d.UsedAmount, d.PaymentId);
                     store.SetState(typeof(ReceiveMatch), id, sign > 0 ? "OP" : "NA", session.EmpId);
-                    result = store.Load(typeof(ReceiveMatch), id);
+                    result = MatchList("r.bill_id = @a0", id)[0];
                     return true;
                 case ReceiveMatchRequest.Action.Cancel:
                     store.SetState(typeof(ReceiveMatch), r.VO.ReceiveMatch.BillId, "CC", session.EmpId);
-                    result = store.Load(typeof(ReceiveMatch), r.VO.ReceiveMatch.BillId);
+                    result = MatchList("r.bill_id = @a0", r.VO.ReceiveMatch.BillId)[0];
                     return true;
             }
             return false;
