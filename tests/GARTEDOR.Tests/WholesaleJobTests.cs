@@ -1,9 +1,12 @@
 using System;
+using System.Reflection;
+using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BLL;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
+using GARTEDOR.WholesaleUI;
 using Xunit;
 
 namespace GARTEDOR.Tests
@@ -17,7 +20,7 @@ namespace GARTEDOR.Tests
     {
         public WholesaleJobTests(AppServerFixture fixture)
         {
-            fixture.Login("admin", "123");
+            Global.User = fixture.Login("admin", "123").EmpInfo;
         }
 
         private static double Stock(string goodsId)
@@ -96,6 +99,28 @@ namespace GARTEDOR.Tests
             Response<SaleQuoteVO> audited = Rpc.Call<SaleQuoteVO>(new SaleQuoteRequest { SaleQuote = saved.Value.SaleQuote, ActionMode = SaleQuoteRequest.ActionType.Audit });
             Assert.Equal("OP", audited.Value.SaleQuote.BillStateFlag);
             Assert.Equal(2, audited.Value.SaleQuoteDetailList.Count);
+            // 报价单列表的查询（不查作废单据）
+            Response<SaleQuoteList> list = Rpc.Call<SaleQuoteList>(new SaleQuoteQueryRequest
+            { QueryAction = SaleQuoteQueryRequest.AcionMode.Query, BillNo = saved.Value.SaleQuote.BillNo, strCC = "CC" });
+            Assert.True(list.IsDone, list.Exception == null ? "" : list.Exception.ToString());
+            Assert.Equal("已审核", Assert.Single(list.Value).StateNameOfO);
+        }
+
+        [Fact]
+        public void SaleOutFormLooksUpTypedGoodsAtTheCustomersPrice()
+        {
+            using (SaleOutEditForm form = new SaleOutEditForm())
+            {
+                form.Show();
+                Assert.True(form.InvokeAction("Add", null));
+                ((StoIoVO)typeof(SaleOutEditForm).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).CustomerId = "CUS0001";
+                GridView view = (GridView)typeof(SaleOutEditForm).GetField("gridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                view.AddNewRow();
+                StoIoDetail line = (StoIoDetail)view.GetRow(view.FocusedRowHandle);
+                line.GoodsNoOfGoods = "A002";
+                Assert.Equal("G0002", line.GoodsId);
+                Assert.Equal(99, line.SalePrice);
+            }
         }
 
         [Fact]
@@ -121,6 +146,7 @@ namespace GARTEDOR.Tests
             receipt.BillDate = DateTime.Today;
             receipt.BillStateFlag = "OP";
             receipt = Rpc.Call<Received>(new ReceivedRequest { ActionMode = ReceivedRequest.ActionType.Save, Received = receipt }).Value;
+            Assert.StartsWith("SK", receipt.ReceivedNo);
 
             ReceiveMatchVO vo = new ReceiveMatchVO();
             vo.ReceiveMatch = new ReceiveMatch();
@@ -139,7 +165,12 @@ namespace GARTEDOR.Tests
             used.UsedAmount = receivable.EstaAmt;
             vo.DetailList2.Add(used);
             Assert.Equal("NA", Rpc.Call<ReceiveMatch>(new ReceiveMatchRequest { ActionMode = ReceiveMatchRequest.Action.Insert, VO = vo }).Value.StatusFlag);
-            Assert.Equal("OP", Rpc.Call<ReceiveMatch>(new ReceiveMatchRequest { ActionMode = ReceiveMatchRequest.Action.Audit, VO = vo }).Value.StatusFlag);
+            ReceiveMatch match = Rpc.Call<ReceiveMatch>(new ReceiveMatchRequest { ActionMode = ReceiveMatchRequest.Action.Audit, VO = vo }).Value;
+            Assert.Equal("OP", match.StatusFlag);
+            Assert.StartsWith("JS", match.BillNo);
+            Response<ReceiveMatchList> matches = Rpc.Call<ReceiveMatchList>(new ReceiveMatchRequest { ActionMode = ReceiveMatchRequest.Action.Query, BillNo = match.BillNo });
+            Assert.True(matches.IsDone, matches.Exception == null ? "" : matches.Exception.ToString());
+            Assert.Equal("已审核", Assert.Single(matches.Value).DescriptionOfM);
 
             Assert.Null(OpenOf(bill));
             Assert.Equal(receivable.EstaAmt, ReceivedMatched(receipt.ReceivedId));
@@ -156,20 +187,32 @@ namespace GARTEDOR.Tests
         }
 
         [Fact]
-        public void HandAccountIsNumberedAndOpenForSettlement()
+        public void HandAccountIsNumberedListedAndOpenForSettlement()
         {
+            // 其他立账的立账类型，应收账单管理列表中带业务类型名
+            ReceivableBillType type = Rpc.Call<ReceivableBillType>(new ReceivableRequest { ActionMode = ReceivableRequest.ActionType.QueryReceivableBillType }).Value;
+            Assert.Equal("OR", type.BizBillTypeFlag);
             Receivable hand = new Receivable();
+            hand.ReceivableId = Guid.NewGuid().ToString("N");
             hand.CustomerId = "CUS0001";
             hand.EstaAmt = 500;
             hand.EstaDate = DateTime.Today;
-            hand.BizBillTypeFlag = "OR";
+            hand.BizBillTypeFlag = type.BizBillTypeFlag;
             hand.StateFlag = "OP";
             Response<Receivable> saved = Rpc.Call<Receivable>(new ReceivableRequest { Receivable = hand, ActionMode = ReceivableRequest.ActionType.Save });
             Assert.True(saved.IsDone, saved.Exception == null ? "" : saved.Exception.ToString());
             Assert.Equal(500, saved.Value.LeftAmount);
+            Assert.StartsWith("YS", saved.Value.ReceivableNo);
+            Response<ReceivableList> listed = Rpc.Call<ReceivableList>(new ReceivableQueryRequest
+            { ActionMode = ReceivableQueryRequest.ActionType.query, ReceivableNo = saved.Value.ReceivableNo });
+            Assert.True(listed.IsDone, listed.Exception == null ? "" : listed.Exception.ToString());
+            Assert.Equal(type.BizBillTypeName, Assert.Single(listed.Value).BizBillTypeNameOfB);
             bool open = false;
             foreach (Receivable a in Open()) open |= a.ReceivableNo == saved.Value.ReceivableNo;
             Assert.True(open);
+            // 作废以审核动作送出，状态为界面所设的 CC
+            saved.Value.StateFlag = "CC";
+            Assert.Equal("CC", Rpc.Call<Receivable>(new ReceivableRequest { Receivable = saved.Value, ActionMode = ReceivableRequest.ActionType.Audit }).Value.StateFlag);
         }
 
         [Fact]
