@@ -1,8 +1,9 @@
 // Stand-in for the application server (stubs/AppServer): the requests of wholesale and receivables (026 WholesaleUI, 017's receivables report).
 // Quotes change state and answer the quote read back; a sale out (SO) or sales return (SR) lowers or raises the stock on
-// audit and makes the customer's receivable (a return's is negative); receipts (Received) are saved as they come; a
-// settlement (ReceiveMatch) on audit adds its amounts to the receivables' and receipts' matched amounts; the tracking
-// report lists the receivables with what is settled and what is left.
+// audit and makes the customer's receivable (a return's is negative); receivables made by hand (其他立账, type OR) are saved
+// with the state the screen set; receipts (Received) are saved as they come; a settlement (ReceiveMatch) on audit adds its
+// amounts to the receivables' and receipts' matched amounts; the lists (quotes, receivables, receipts, settlements) and the
+// tracking report read the bills with their customers' and states' names.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -103,6 +104,14 @@ namespace GARTEDOR.AppServer
             return false;
         }
 
+        /// <summary>
+        /// 单据状态名：未审核、已审核、已作废
+        /// </summary>
+        private static string StateName(string column)
+        {
+            return "case " + column + " when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else " + column + " end";
+        }
+
         #region 批发报价单
 
         private bool SaleQuote(SaleQuoteRequest r, Session session, out object result)
@@ -133,7 +142,7 @@ namespace GARTEDOR.AppServer
             Where(conds, args, "date(s.bill_date) <= date(@a)", q.BillDate1);
             Where(conds, args, "coalesce(s.bill_state_flag, '') <> @a", q.strCC);
             string sql = "select s.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, e.emp_name as emp_name_of_e,"
-                + " case s.bill_state_flag when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else s.bill_state_flag end as state_name_of_o,"
+                + " " + StateName("s.bill_state_flag") + " as state_name_of_o,"
                 + " strftime('%Y-%m-%d', s.bill_date) as bill_date_text, strftime('%Y-%m-%d', s.begin_date) as begin_date_text,"
                 + " strftime('%Y-%m-%d', s.expires_date) as expires_date_text, strftime('%Y-%m-%d %H:%M', s.audited_time) as audited_time_text"
                 + " from sale_quote s left join customer c on c.customer_id = s.customer_id left join pub_employee e on e.emp_id = s.quoter"
@@ -262,9 +271,9 @@ namespace GARTEDOR.AppServer
             db.Execute("update sto_io set is_account = 1, left_amount = @a1, matched_amount = 0 where bill_id = @a0", vo.BillId, receivable.EstaAmt);
         }
 
-        private const string SaleOutSelect = "select i.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c,"
+        private static readonly string SaleOutSelect = "select i.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c,"
             + " w.warehouse_no as warehouse_no_of_warehouse, w.warehouse_name as warehouse_name_of_warehouse, e.emp_name as emp_name_of_emp,"
-            + " case i.bill_state_flag when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else i.bill_state_flag end as state_name_of_state"
+            + " " + StateName("i.bill_state_flag") + " as state_name_of_state"
             + " from sto_io i left join customer c on c.customer_id = i.customer_id left join pub_warehouse w on w.warehouse_id = i.warehouse_id"
             + " left join pub_employee e on e.emp_id = i.emp_id";
 
@@ -386,7 +395,7 @@ namespace GARTEDOR.AppServer
             if (!string.IsNullOrEmpty(q.StrCC)) conds.Add("coalesce(r.bill_state_flag, '') <> 'CC'");
             string sql = "select r.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, t.bill_type_name as bill_type_name_of_t,"
                 + " p.payment_type_name as payment_type_name_of_p,"
-                + " case r.bill_state_flag when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else r.bill_state_flag end as bill_state_name_of_s"
+                + " " + StateName("r.bill_state_flag") + " as bill_state_name_of_s"
                 + " from received r left join customer c on c.customer_id = r.customer_id left join received_type t on t.bill_type_flag = r.bill_type_flag"
                 + " left join payment_type p on p.payment_type_flag = r.received_payment_type where " + string.Join(" and ", conds.ToArray()) + " order by r.bill_date, r.received_no";
             return (ReceivedList)db.Fill(new ReceivedList(), typeof(Received), sql, args.ToArray());
@@ -398,7 +407,7 @@ namespace GARTEDOR.AppServer
         private ReceiveMatchList MatchList(string where, params object[] args)
         {
             string sql = "select r.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, e.emp_name as emp_name_of_e,"
-                + " case r.status_flag when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else r.status_flag end as description_of_m"
+                + " " + StateName("r.status_flag") + " as description_of_m"
                 + " from receive_match r left join customer c on c.customer_id = r.customer_id left join pub_employee e on e.emp_id = r.applicant"
                 + " where " + where + " order by r.bill_date, r.bill_no";
             return (ReceiveMatchList)db.Fill(new ReceiveMatchList(), typeof(ReceiveMatch), sql, args);
