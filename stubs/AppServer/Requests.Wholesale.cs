@@ -374,7 +374,7 @@ namespace GARTEDOR.AppServer
                 Received a = r.Received;
                 if (string.IsNullOrEmpty(a.ReceivedNo)) a.ReceivedNo = store.NextNo("Received", session.ComId, a.BillDate == default(DateTime) ? DateTime.Today : a.BillDate);
                 a.LeftAmount = a.ReceivedAmt - a.MatchedAmt;
-                result = store.Load(typeof(Received), store.Save(a, session.EmpId));
+                result = ReceivedRows("r.received_id = @a0", store.Save(a, session.EmpId))[0];
                 return true;
             }
             return false;
@@ -393,12 +393,19 @@ namespace GARTEDOR.AppServer
             Where(conds, args, "date(r.bill_date) >= date(@a)", q.BillDate1);
             Where(conds, args, "date(r.bill_date) <= date(@a)", q.BillDate2);
             if (!string.IsNullOrEmpty(q.StrCC)) conds.Add("coalesce(r.bill_state_flag, '') <> 'CC'");
+            // 结算单选用的收款单：已审核的
+            if (q.QueryAction == ReceivedQueryRequest.ActionMode.ReceivedQuery) conds.Add("r.bill_state_flag = 'OP'");
+            return ReceivedRows(string.Join(" and ", conds.ToArray()), args.ToArray());
+        }
+
+        private ReceivedList ReceivedRows(string where, params object[] args)
+        {
             string sql = "select r.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, t.bill_type_name as bill_type_name_of_t,"
                 + " p.payment_type_name as payment_type_name_of_p,"
                 + " " + StateName("r.bill_state_flag") + " as bill_state_name_of_s"
                 + " from received r left join customer c on c.customer_id = r.customer_id left join received_type t on t.bill_type_flag = r.bill_type_flag"
-                + " left join payment_type p on p.payment_type_flag = r.received_payment_type where " + string.Join(" and ", conds.ToArray()) + " order by r.bill_date, r.received_no";
-            return (ReceivedList)db.Fill(new ReceivedList(), typeof(Received), sql, args.ToArray());
+                + " left join payment_type p on p.payment_type_flag = r.received_payment_type where " + where + " order by r.bill_date, r.received_no";
+            return (ReceivedList)db.Fill(new ReceivedList(), typeof(Received), sql, args);
         }
 
         /// <summary>
