@@ -1,8 +1,9 @@
 // Stand-in for the application server (stubs/AppServer): the requests of wholesale and receivables (026 WholesaleUI, 017's receivables report).
 // Quotes change state and answer the quote read back; a sale out (SO) or sales return (SR) lowers or raises the stock on
-// audit and makes the customer's receivable (a return's is negative); receipts (Received) are saved as they come; a
-// settlement (ReceiveMatch) on audit adds its amounts to the receivables' and receipts' matched amounts; the tracking
-// report lists the receivables with what is settled and what is left.
+// audit and makes the customer's receivable (a return's is negative); receivables made by hand (其他立账, type OR) are saved
+// with the state the screen set; receipts (Received) are saved as they come; a settlement (ReceiveMatch) on audit adds its
+// amounts to the receivables' and receipts' matched amounts; the lists (quotes, receivables, receipts, settlements) and the
+// tracking report read the bills with their customers' and states' names.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -25,7 +26,8 @@ namespace GARTEDOR.AppServer
                 "g", "pub_goods", "g.goods_id = d.goods_id");
             tables["ReceivableDO"] = new DoTable("receivable", "r",
                 "c", "customer", "c.customer_id = r.customer_id",
-                "i", "sto_io", "i.bill_id = r.sto_bill_id");
+                "i", "sto_io", "i.bill_id = r.sto_bill_id",
+                "b", "receivable_bill_type", "b.biz_bill_type_flag = r.biz_bill_type_flag");
             tables["ReceivedDO"] = new DoTable("received", "r",
                 "c", "customer", "c.customer_id = r.customer_id");
             // 退货前查仓库是否在盘点（库存部分登记时以它为准）
@@ -50,6 +52,12 @@ namespace GARTEDOR.AppServer
         {
             result = null;
             if (request is SaleQuoteRequest) return SaleQuote((SaleQuoteRequest)request, session, out result);
+            SaleQuoteQueryRequest quotes = request as SaleQuoteQueryRequest;
+            if (quotes != null && quotes.QueryAction == SaleQuoteQueryRequest.AcionMode.Query)
+            {
+                result = SaleQuoteList(quotes);
+                return true;
+            }
             if (request is StoIoRequest) return SaleOut((StoIoRequest)request, session, out result);
             StoIoQueryRequest query = request as StoIoQueryRequest;
             if (query != null && (query.OrderType == "All_1" || Array.IndexOf(SaleIoTypes, query.IoTypeFlag) >= 0))
@@ -58,6 +66,11 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             if (request is ReceivableRequest) return Receivable((ReceivableRequest)request, session, out result);
+            if (request is ReceivableQueryRequest)
+            {
+                result = ReceivableList((ReceivableQueryRequest)request);
+                return true;
+            }
             if (request is ReceivedRequest) return Received((ReceivedRequest)request, session, out result);
             if (request is ReceivedQueryRequest)
             {
@@ -91,6 +104,14 @@ namespace GARTEDOR.AppServer
             return false;
         }
 
+        /// <summary>
+        /// 单据状态名：未审核、已审核、已作废
+        /// </summary>
+        private static string StateName(string column)
+        {
+            return "case " + column + " when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else " + column + " end";
+        }
+
         #region 批发报价单
 
         private bool SaleQuote(SaleQuoteRequest r, Session session, out object result)
@@ -103,6 +124,30 @@ namespace GARTEDOR.AppServer
             store.SetState(typeof(SaleQuote), r.SaleQuote.BillId, flag, session.EmpId);
             result = store.Load(typeof(SaleQuoteVO), r.SaleQuote.BillId);
             return true;
+        }
+
+        /// <summary>
+        /// 报价单列表：带客户、业务员、状态名和日期文字
+        /// </summary>
+        private SaleQuoteList SaleQuoteList(SaleQuoteQueryRequest q)
+        {
+            List<string> conds = new List<string> { "1 = 1" };
+            List<object> args = new List<object>();
+            Where(conds, args, "s.bill_no like '%' || @a || '%'", q.BillNo);
+            Where(conds, args, "s.customer_id = @a", q.CustomerId);
+            Where(conds, args, "s.quoter = @a", q.Quoter);
+            Where(conds, args, "s.audited_by = @a", q.AuditedBy);
+            Where(conds, args, "s.bill_state_flag = @a", q.StateFlag);
+            Where(conds, args, "date(s.bill_date) >= date(@a)", q.BillDate0);
+            Where(conds, args, "date(s.bill_date) <= date(@a)", q.BillDate1);
+            Where(conds, args, "coalesce(s.bill_state_flag, '') <> @a", q.strCC);
+            string sql = "select s.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, e.emp_name as emp_name_of_e,"
+                + " " + StateName("s.bill_state_flag") + " as state_name_of_o,"
+                + " strftime('%Y-%m-%d', s.bill_date) as bill_date_text, strftime('%Y-%m-%d', s.begin_date) as begin_date_text,"
+                + " strftime('%Y-%m-%d', s.expires_date) as expires_date_text, strftime('%Y-%m-%d %H:%M', s.audited_time) as audited_time_text"
+                + " from sale_quote s left join customer c on c.customer_id = s.customer_id left join pub_employee e on e.emp_id = s.quoter"
+                + " where " + string.Join(" and ", conds.ToArray()) + " order by s.bill_date, s.bill_no";
+            return (SaleQuoteList)db.Fill(new SaleQuoteList(), typeof(SaleQuote), sql, args.ToArray());
         }
 
         /// <summary>
@@ -226,9 +271,9 @@ namespace GARTEDOR.AppServer
             db.Execute("update sto_io set is_account = 1, left_amount = @a1, matched_amount = 0 where bill_id = @a0", vo.BillId, receivable.EstaAmt);
         }
 
-        private const string SaleOutSelect = "select i.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c,"
+        private static readonly string SaleOutSelect = "select i.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c,"
             + " w.warehouse_no as warehouse_no_of_warehouse, w.warehouse_name as warehouse_name_of_warehouse, e.emp_name as emp_name_of_emp,"
-            + " case i.bill_state_flag when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else i.bill_state_flag end as state_name_of_state"
+            + " " + StateName("i.bill_state_flag") + " as state_name_of_state"
             + " from sto_io i left join customer c on c.customer_id = i.customer_id left join pub_warehouse w on w.warehouse_id = i.warehouse_id"
             + " left join pub_employee e on e.emp_id = i.emp_id";
 
@@ -273,19 +318,44 @@ namespace GARTEDOR.AppServer
         private bool Receivable(ReceivableRequest r, Session session, out object result)
         {
             result = null;
+            if (r.ActionMode == ReceivableRequest.ActionType.QueryReceivableBillType)
+            {
+                // 其他立账的立账类型
+                result = store.LoadBy(typeof(ReceivableBillType), "biz_bill_type_flag", "OR");
+                return true;
+            }
             if (r.Receivable == null) return false;
             if (r.ActionMode == ReceivableRequest.ActionType.Save || r.ActionMode == ReceivableRequest.ActionType.Audit)
             {
-                // 手工立账：没有编号时取应收账单编号，未结算金额为立账金额减已结算
+                // 手工立账、审核、弃审、作废（状态由界面设好）：没有编号时取应收账单编号，未结算金额为立账金额减已结算
                 Receivable a = r.Receivable;
                 if (string.IsNullOrEmpty(a.ReceivableNo)) a.ReceivableNo = store.NextNo("Receivable", session.ComId, a.EstaDate == default(DateTime) ? DateTime.Today : a.EstaDate);
                 if (string.IsNullOrEmpty(a.CompanyId)) a.CompanyId = session.ComId;
                 a.LeftAmount = a.EstaAmt - a.MatchedAmt;
-                if (r.ActionMode == ReceivableRequest.ActionType.Audit) a.StateFlag = "OP";
-                result = store.Load(typeof(Receivable), store.Save(a, session.EmpId));
+                result = proxy.First("ReceivableDO", "r.receivable_id = @a0", store.Save(a, session.EmpId));
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 应收账单管理的列表：带客户、业务类型名、业务单号
+        /// </summary>
+        private ReceivableList ReceivableList(ReceivableQueryRequest q)
+        {
+            List<string> conds = new List<string> { "1 = 1" };
+            List<object> args = new List<object>();
+            Where(conds, args, "r.receivable_no like '%' || @a || '%'", q.ReceivableNo);
+            Where(conds, args, "i.bill_no like '%' || @a || '%'", q.StoBillNo);
+            Where(conds, args, "i.warehouse_id = @a", q.WarehouseId);
+            Where(conds, args, "r.customer_id = @a", q.CustomerId);
+            Where(conds, args, "r.state_flag = @a", q.StateFlag);
+            Where(conds, args, "r.biz_bill_type_flag = @a", q.BizBillTypeFlag);
+            Where(conds, args, "r.matched_state_flag = @a", q.MatchedState);
+            Where(conds, args, "coalesce(r.state_flag, '') <> @a", q.StrCC);
+            Where(conds, args, "date(r.esta_date) >= date(@a)", q.BillDate1);
+            Where(conds, args, "date(r.esta_date) <= date(@a)", q.BillDate2);
+            return (ReceivableList)proxy.Select("ReceivableDO", string.Join(" and ", conds.ToArray()) + " order by r.esta_date, r.receivable_no", args.ToArray());
         }
 
         private bool Received(ReceivedRequest r, Session session, out object result)
@@ -304,7 +374,7 @@ namespace GARTEDOR.AppServer
                 Received a = r.Received;
                 if (string.IsNullOrEmpty(a.ReceivedNo)) a.ReceivedNo = store.NextNo("Received", session.ComId, a.BillDate == default(DateTime) ? DateTime.Today : a.BillDate);
                 a.LeftAmount = a.ReceivedAmt - a.MatchedAmt;
-                result = store.Load(typeof(Received), store.Save(a, session.EmpId));
+                result = ReceivedRows("r.received_id = @a0", store.Save(a, session.EmpId))[0];
                 return true;
             }
             return false;
@@ -323,12 +393,31 @@ namespace GARTEDOR.AppServer
             Where(conds, args, "date(r.bill_date) >= date(@a)", q.BillDate1);
             Where(conds, args, "date(r.bill_date) <= date(@a)", q.BillDate2);
             if (!string.IsNullOrEmpty(q.StrCC)) conds.Add("coalesce(r.bill_state_flag, '') <> 'CC'");
+            // 结算单选用的收款单：已审核的
+            if (q.QueryAction == ReceivedQueryRequest.ActionMode.ReceivedQuery) conds.Add("r.bill_state_flag = 'OP'");
+            return ReceivedRows(string.Join(" and ", conds.ToArray()), args.ToArray());
+        }
+
+        private ReceivedList ReceivedRows(string where, params object[] args)
+        {
             string sql = "select r.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, t.bill_type_name as bill_type_name_of_t,"
                 + " p.payment_type_name as payment_type_name_of_p,"
-                + " case r.bill_state_flag when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else r.bill_state_flag end as bill_state_name_of_s"
+                + " " + StateName("r.bill_state_flag") + " as bill_state_name_of_s"
                 + " from received r left join customer c on c.customer_id = r.customer_id left join received_type t on t.bill_type_flag = r.bill_type_flag"
-                + " left join payment_type p on p.payment_type_flag = r.received_payment_type where " + string.Join(" and ", conds.ToArray()) + " order by r.bill_date, r.received_no";
-            return (ReceivedList)db.Fill(new ReceivedList(), typeof(Received), sql, args.ToArray());
+                + " left join payment_type p on p.payment_type_flag = r.received_payment_type where " + where + " order by r.bill_date, r.received_no";
+            return (ReceivedList)db.Fill(new ReceivedList(), typeof(Received), sql, args);
+        }
+
+        /// <summary>
+        /// 销售结算单列表：带客户、经办人、状态名
+        /// </summary>
+        private ReceiveMatchList MatchList(string where, params object[] args)
+        {
+            string sql = "select r.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, e.emp_name as emp_name_of_e,"
+                + " " + StateName("r.status_flag") + " as description_of_m"
+                + " from receive_match r left join customer c on c.customer_id = r.customer_id left join pub_employee e on e.emp_id = r.applicant"
+                + " where " + where + " order by r.bill_date, r.bill_no";
+            return (ReceiveMatchList)db.Fill(new ReceiveMatchList(), typeof(ReceiveMatch), sql, args);
         }
 
         private bool Match(ReceiveMatchRequest r, Session session, out object result)
@@ -341,6 +430,17 @@ namespace GARTEDOR.AppServer
                     result = store.List(typeof(Receivable), "customer_id = @a0 and state_flag = 'OP' and abs(coalesce(esta_amt, 0) - coalesce(matched_amt, 0)) > 0.000001",
                         "esta_date, receivable_no", 0, 0, r.CustomerId);
                     return true;
+                case ReceiveMatchRequest.Action.Query:
+                    List<string> conds = new List<string> { "1 = 1" };
+                    List<object> args = new List<object>();
+                    Where(conds, args, "r.bill_no like '%' || @a || '%'", r.BillNo);
+                    Where(conds, args, "r.customer_id = @a", r.CustomerId);
+                    Where(conds, args, "r.status_flag = @a", r.StatusFlag);
+                    Where(conds, args, "coalesce(r.status_flag, '') <> @a", r.strCC);
+                    Where(conds, args, "date(r.bill_date) >= date(@a)", r.BeginDate);
+                    Where(conds, args, "date(r.bill_date) <= date(@a)", r.EndDate);
+                    result = MatchList(string.Join(" and ", conds.ToArray()), args.ToArray());
+                    return true;
                 case ReceiveMatchRequest.Action.GetReceivedMatchVO:
                     result = store.Load(typeof(ReceiveMatchVO), r.ReceiveMatchId);
                     return true;
@@ -348,7 +448,7 @@ namespace GARTEDOR.AppServer
                 case ReceiveMatchRequest.Action.Update:
                     if (string.IsNullOrEmpty(r.VO.ReceiveMatch.BillNo))
                         r.VO.ReceiveMatch.BillNo = store.NextNo("ReceiveMatch", session.ComId, r.VO.ReceiveMatch.BillDate);
-                    result = store.Load(typeof(ReceiveMatch), store.Save(r.VO, session.EmpId));
+                    result = MatchList("r.bill_id = @a0", store.Save(r.VO, session.EmpId))[0];
                     return true;
                 case ReceiveMatchRequest.Action.Audit:
                 case ReceiveMatchRequest.Action.UnAudit:
@@ -368,11 +468,11 @@ namespace GARTEDOR.AppServer
                             db.Execute("update received set matched_amt = coalesce(matched_amt, 0) + @a0, left_amount = received_amt - coalesce(matched_amt, 0) - @a0 where received_id = @a1",
                                 sign * d.UsedAmount, d.PaymentId);
                     store.SetState(typeof(ReceiveMatch), id, sign > 0 ? "OP" : "NA", session.EmpId);
-                    result = store.Load(typeof(ReceiveMatch), id);
+                    result = MatchList("r.bill_id = @a0", id)[0];
                     return true;
                 case ReceiveMatchRequest.Action.Cancel:
                     store.SetState(typeof(ReceiveMatch), r.VO.ReceiveMatch.BillId, "CC", session.EmpId);
-                    result = store.Load(typeof(ReceiveMatch), r.VO.ReceiveMatch.BillId);
+                    result = MatchList("r.bill_id = @a0", r.VO.ReceiveMatch.BillId)[0];
                     return true;
             }
             return false;
@@ -386,9 +486,7 @@ namespace GARTEDOR.AppServer
         {
             if (r.ActionMode == ReceivableAlterQueryRequest.ActionType.查询业务类型)
             {
-                ReceivableBillTypeList types = new ReceivableBillTypeList();
-                db.Fill(types, typeof(ReceivableBillType), "select type_id as biz_bill_type_flag, type_name as biz_bill_type_name from bill_type where type_id in ('SO', 'SR', 'JO', 'Receivable')");
-                result = types;
+                result = store.List(typeof(ReceivableBillType), null, "biz_bill_type_flag", 0, 0);
                 return true;
             }
             List<string> conds = new List<string> { "r.state_flag = 'OP'" };
@@ -405,12 +503,12 @@ namespace GARTEDOR.AppServer
             if (r.MatchMode == ReceivableAlterQueryRequest.MatchState.全部结算) conds.Add("abs(" + left + ") <= 0.000001");
             if (r.LeftDates > 0) Where(conds, args, "julianday(r.last_pay_date) - julianday('now', 'localtime') <= @a", r.LeftDates);
             string sql = "select r.receivable_no, i.bill_no as stoio_bill_no, i.ref_bill_no as order_no, c.customer_no, c.customer_name,"
-                + " coalesce(t.type_name, r.biz_bill_type_flag) as biz_bill_type_name, r.esta_amt, coalesce(r.matched_amt, 0) as matched_amt,"
+                + " coalesce(t.biz_bill_type_name, r.biz_bill_type_flag) as biz_bill_type_name, r.esta_amt, coalesce(r.matched_amt, 0) as matched_amt,"
                 + " " + left + " as un_matched_money, strftime('%Y-%m-%d', r.esta_date) as esta_date_text, strftime('%Y-%m-%d', r.last_pay_date) as last_pay_date_text,"
                 + " cast(julianday(r.last_pay_date) - julianday('now', 'localtime') as integer) as left_date, r.remark,"
                 + " case when coalesce(r.matched_amt, 0) = 0 then '未结算' when abs(" + left + ") <= 0.000001 then '全部结算' else '部分结算' end as match_state_name"
                 + " from receivable r left join sto_io i on i.bill_id = r.sto_bill_id left join customer c on c.customer_id = r.customer_id"
-                + " left join bill_type t on t.type_id = r.biz_bill_type_flag where " + string.Join(" and ", conds.ToArray()) + " order by r.esta_date, r.receivable_no";
+                + " left join receivable_bill_type t on t.biz_bill_type_flag = r.biz_bill_type_flag where " + string.Join(" and ", conds.ToArray()) + " order by r.esta_date, r.receivable_no";
             result = db.Fill(new ReceivableAlterQueryList(), typeof(ReceivableAlterQuery), sql, args.ToArray());
             return true;
         }
