@@ -34,6 +34,12 @@ namespace GARTEDOR.AppServer
             tables["RetailDepositDO"] = new DoTable("retail_deposit", "r",
                 "w", "pub_warehouse", "w.warehouse_id = r.warehouse_id",
                 "e", "pub_employee", "e.emp_id = r.emp_id");
+            // 店铺申请调货单：申请的店铺、单据状态名；明细的商品
+            tables["ApplyDeliverGoodsDO"] = new DoTable("apply_deliver_goods", "a",
+                "w", "pub_warehouse", "w.warehouse_id = a.warehouse_id",
+                "d", "sto_bill_state", "d.bill_state_flag = a.bill_state_flag");
+            tables["ApplyDeliverGoodsDetailDO"] = new DoTable("apply_deliver_goods_detail", "x",
+                "g", "pub_goods", "g.goods_id = x.goods_id");
 
             // 零售分析：(是否合计, 企业, 条件)，每日趋势为 (企业, 是否合计, 条件)
             Scripts["RpRetailShopDay.select"] = (db, a) => RetailStat(db, typeof(RpRetailShopDay), a[1], a[2], "date(m.bill_date) as bill_date", "date(m.bill_date)");
@@ -161,6 +167,28 @@ namespace GARTEDOR.AppServer
                     pack["gsdetail"] = store.List(typeof(RetailGsDetail), "bill_id = @a0", null, 0, 0, bill.BillId);
                     result = pack;
                 }
+                return true;
+            }
+            ApplyDeliverGoodsQueryRequest applyQuery = request as ApplyDeliverGoodsQueryRequest;
+            if (applyQuery != null)
+            {
+                // 店铺申请调货单：按单号、单据日期、店铺、状态
+                List<object> args = new List<object>();
+                string where = "1 = 1" + Cond("a.bill_no like '%' || @a{0} || '%'", applyQuery.BillNo, args)
+                    + Cond("date(a.bill_date) >= @a{0}", applyQuery.BillDate1, args) + Cond("date(a.bill_date) <= @a{0}", applyQuery.BillDate2, args)
+                    + Cond("a.warehouse_id = @a{0}", applyQuery.WarehouseId, args) + Cond("a.bill_state_flag = @a{0}", applyQuery.StateFlag, args);
+                result = proxy.Select("ApplyDeliverGoodsDO", where + " order by a.bill_date desc, a.bill_no desc", args.ToArray());
+                return true;
+            }
+            ApplyDeliverGoodsRequest apply = request as ApplyDeliverGoodsRequest;
+            if (apply != null && apply.ActionMode == ApplyDeliverGoodsRequest.ActionType.Get)
+            {
+                // 申请调货单连同明细；已调出数量为引用该明细的未作废调出单明细的数量
+                ApplyDeliverGoodsVO vo = store.Load(typeof(ApplyDeliverGoodsVO), apply.PkId) as ApplyDeliverGoodsVO;
+                foreach (ApplyDeliverGoodsDetail d in vo == null ? new ApplyDeliverGoodsDetailList() : vo.ApplyDeliverGoodsDetailList)
+                    d.DeliverQty = Convert.ToDouble(db.Scalar("select coalesce(sum(d.qty), 0) from sto_io_detail d join sto_io m on m.bill_id = d.bill_id"
+                        + " where d.ref_detail_id = @a0 and m.io_type_flag = 'MO' and coalesce(m.bill_state_flag, '') <> 'CC'", d.DetailId));
+                result = vo;
                 return true;
             }
             RetailRequest retail = request as RetailRequest;

@@ -241,7 +241,7 @@ namespace GARTEDOR.PosUI.Navigation
             this.moduleButtonCtl16.HasPrivilege = true;
             this.moduleButtonCtl16.LableForeColor = System.Drawing.SystemColors.WindowFrame;
             this.moduleButtonCtl16.Location = new System.Drawing.Point(245, 107);
-            this.moduleButtonCtl16.ModuleName = "申请调货单";
+            this.moduleButtonCtl16.ModuleName = "零售管理.店铺申请调货单";
             this.moduleButtonCtl16.Name = "moduleButtonCtl16";
             this.moduleButtonCtl16.PosModule = PosModuleEnu.申请调货;
             this.moduleButtonCtl16.Size = new System.Drawing.Size(115, 80);

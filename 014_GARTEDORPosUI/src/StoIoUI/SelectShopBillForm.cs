@@ -8,7 +8,7 @@ using GARTEDOR.SelectData;
 namespace GARTEDOR.PosUI.StoIoUI
 {
     /// <summary>
-    /// 选择本店一张尚未审核的调入单（MI，收货）或调出单（MO，发货），交给收货单、发货单审核
+    /// 选择本店一张尚未审核的调入单（MI，收货）或调出单（MO，发货），交给收货单、发货单审核；或未扣库存的零售单（RO），交给补扣库存
     /// </summary>
     public class SelectShopBillForm : SelectStoIoForm
     {

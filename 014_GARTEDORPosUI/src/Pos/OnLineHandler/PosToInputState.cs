@@ -83,6 +83,30 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
 
 
     /// <summary>
+    /// 扣库存：选本店一张未扣库存（未审核）的零售单，在补扣库存窗体中出库
+    /// </summary>
+    public class PosDispatch : IPosHandler
+    {
+        public PosActionEnu Action
+        {
+            get { return PosActionEnu.扣库存; }
+        }
+
+        public void Register(PosContext ctx)
+        {
+            ctx.ActionChanged -= new PosContext.ActionChangedHander(ctx_ActionChanged);
+            ctx.ActionChanged += new PosContext.ActionChangedHander(ctx_ActionChanged);
+        }
+
+        private void ctx_ActionChanged(PosContext ctx, PosActionEnu action)
+        {
+            if (action != PosActionEnu.扣库存) return;
+            MOD.StoIo bill = StoIoUI.SelectShopBillForm.Select(ctx.RetailPosForm, "扣库存", "RO");
+            if (bill != null) SalesUI.DispatchEditForm.show(ctx.RetailPosForm, bill);
+        }
+    }
+
+    /// <summary>
     /// Shows the floating remark input control for the current context.
     /// </summary>
     public class PosInputRemark : IPosHandler
