@@ -77,3 +77,10 @@ INSERT INTO sto_io (bill_id, bill_no, bill_date, emp_id, warehouse_id, io_type_f
 INSERT INTO retail_gs_detail (detail_id, bill_id, goods_id, goods_no_of_g, goods_name_of_g, color, size_value, qty, original_sale_price, sale_price, discount, amount) VALUES
   ('GS.SHORT1', 'RO.SHORT1', 'G0001', 'A001', '圆领T恤', '-', '-', 1, 59, 59, 1, 59),
   ('GS.SHORT2', 'RO.SHORT1', 'G0003', 'B001', '帆布鞋', '-', '-', 2, 89, 89, 1, 178);
+
+-- Numbering of the shops' transfer requests (申请调货单; the move out made from one keeps its number as deliver_no).
+INSERT INTO bill_type (type_id, type_name, module) VALUES ('ApplyDeliverGoods', '申请调货单', '零售管理');
+INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_value, x, y) VALUES
+  ('ApplyDeliverGoods.1', 'ApplyDeliverGoods', 'COM0001', 1, 'StaticText', 'SQ', 10, 10),
+  ('ApplyDeliverGoods.2', 'ApplyDeliverGoods', 'COM0001', 2, 'DateTime', 'yyyyMMdd', 60, 10),
+  ('ApplyDeliverGoods.3', 'ApplyDeliverGoods', 'COM0001', 3, 'Sequence', '4,0', 160, 10);
