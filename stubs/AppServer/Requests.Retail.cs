@@ -202,6 +202,14 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             RetailRequest retail = request as RetailRequest;
+            if (retail != null && retail.Action == RetailRequest.ActionType.GetQtyByGoodsIdList)
+            {
+                // 补扣库存保存前店铺的可出库存：库存减去在途调出
+                StockList stocks = ShopStock(retail.ShopId, retail.GoodsIdList);
+                foreach (Stock s in stocks) s.SupplyQty = s.Qty - s.OutRouteQty;
+                result = stocks;
+                return true;
+            }
             if (retail != null && retail.Action == RetailRequest.ActionType.Dispatch)
             {
                 // 补扣库存：零售单的出库明细存下，店铺库存按单据方向扣减（零售 io_mode -1）
