@@ -1,12 +1,16 @@
 using System;
+using System.Collections;
 using System.Linq;
+using System.Reflection;
 using GARTEDOR.AppServer;
 using GARTEDOR.BLL;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
+using GARTEDOR.PosUI.StoIoUI;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.RPC.RETAIL;
+using GARTEDOR.SalesUI;
 using GARTEDOR.UtilityTools;
 using Xunit;
 
@@ -118,6 +122,53 @@ namespace GARTEDOR.Tests
             ApplyDeliverGoodsVO read = Call<ApplyDeliverGoodsVO>(new ApplyDeliverGoodsRequest { PkId = vo.ApplyDeliverGoods.BillId, ActionMode = ApplyDeliverGoodsRequest.ActionType.Get });
             Assert.Equal("OP", read.ApplyDeliverGoods.BillStateFlag);
             Assert.Equal(3, read.ApplyDeliverGoodsDetailList.Cast<ApplyDeliverGoodsDetail>().Single().Qty);
+        }
+
+        // 店铺申请调货单：列表按日期、店铺列出申请（店铺名、状态名、SQ 单号）；仓库按申请发出的调出单数量即申请的已调货数量
+        [Fact]
+        public void TransferRequestIsListedAndAnsweredByTheMoveOut()
+        {
+            ApplyDeliverGoodsVO vo = new ApplyDeliverGoodsVO();
+            vo.ApplyDeliverGoods = new ApplyDeliverGoods { BillId = Guid.NewGuid().ToString("N"), WarehouseId = "WH0002", BillDate = DateTime.Now };
+            vo.ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList();
+            vo.ApplyDeliverGoodsDetailList.Add(new ApplyDeliverGoodsDetail { GoodsId = "G0001", Color = "白色", SizeValue = "M", Qty = 3 });
+            string id = Call<ApplyDeliverGoodsVO>(new ApplyDeliverGoodsRequest { ApplyDeliverGoodsVO = vo, ActionMode = ApplyDeliverGoodsRequest.ActionType.Insert }).ApplyDeliverGoods.BillId;
+            string today = DateTime.Now.ToString("yyyy-MM-dd");
+            ApplyDeliverGoods listed = Call<ApplyDeliverGoodsList>(new ApplyDeliverGoodsQueryRequest { WarehouseId = "WH0002", BillDate1 = today, BillDate2 = today })
+                .Cast<ApplyDeliverGoods>().Single(a => a.BillId == id);
+            Assert.Equal("二号店:未审核", listed.WarehouseNameOfW + ":" + listed.StateNameOfD);
+            Assert.StartsWith("SQ", listed.BillNo);
+
+            Func<ApplyDeliverGoodsDetail> line = () => Call<ApplyDeliverGoodsVO>(new ApplyDeliverGoodsRequest { PkId = id, ActionMode = ApplyDeliverGoodsRequest.ActionType.Get })
+                .ApplyDeliverGoodsDetailList.Cast<ApplyDeliverGoodsDetail>().Single();
+            StoIoVO mo = new StoIoVO { IoTypeFlag = "MO", IoMode = -1, BillDate = DateTime.Today, WarehouseId = "WH0000", InWarehouseId = "WH0002", RefBillId = id };
+            mo.DetailList.Add(new StoIoDetail { GoodsId = "G0001", Color = "白色", SizeValue = "M", Qty = 2, RefDetailId = line().DetailId });
+            StoIo bill;
+            Assert.True(StoIoHandler.Insert(mo, out bill));
+            Assert.Equal("圆领T恤:2", line().GoodsNameOfG + ":" + line().DeliverQty);
+        }
+
+        // 扣库存（收银台 F9）：本店未扣库存的零售单可选；补扣库存保存前按店铺的可出库存核对，多于库存的不能出库
+        [Fact]
+        public void TheTillPicksItsBillSoldShortAndItsStockIsChecked()
+        {
+            Global.Shop = new Warehouse { WarehouseId = "WH0001" };
+            object picker = typeof(SelectShopBillForm).GetConstructors(BindingFlags.Instance | BindingFlags.NonPublic)[0].Invoke(new object[] { "扣库存", "RO" });
+            IList pending = (IList)typeof(SelectShopBillForm).GetMethod("Query", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picker, new object[] { "" });
+            Assert.Contains(pending.Cast<StoIo>(), b => b.BillId == "RO.SHORT1");
+
+            using (DispatchEditForm form = new DispatchEditForm())
+            {
+                MethodInfo enough = typeof(DispatchEditForm).GetMethod("IsEnoughStock", BindingFlags.Instance | BindingFlags.NonPublic);
+                foreach (double qty in new[] { 2.0, 20.0 })
+                {
+                    StoIoDetailList lines = new StoIoDetailList();
+                    lines.Add(new StoIoDetail { GoodsId = "G0003", GoodsNoOfGoods = "B001", Color = "-", SizeValue = "-", Qty = qty });
+                    object[] args = { lines, "WH0001", new BizParamConfig(), null };
+                    Assert.Equal(qty < 10, (bool)enough.Invoke(form, args));
+                    Assert.Equal(qty >= 10, ((string)args[3]).Contains("库存不足"));
+                }
+            }
         }
 
         // 补扣库存：收银时没扣库存的零售单按单号取出，出库后店铺库存减少，同一单号不再取出
