@@ -20,7 +20,7 @@ namespace GARTEDOR.PriceTypeUI
 
         public CustomerPriceTypeListForm()
         {
-            Text = "批发价格体系";
+            Text = lblTitle.Caption = "批发价格体系";
             pnlBase.Visible = false;
             GridControl grid = GridUtil.NewGrid(DockStyle.Fill, true, "PriceTypeName", "价格体系", "DiscountRate", "折扣率", "BeginDate", "开始日期",
                 "EndDate", "结束日期", "CreatedBy", "创建人", "Remark", "备注");

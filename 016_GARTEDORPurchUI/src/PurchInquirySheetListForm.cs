@@ -130,7 +130,7 @@ namespace GARTEDOR.PurchUI
                 "Remark", "备注");
             this.ClientSize = new Size(900, 600);
             this.Name = "PurchInquirySheetListForm";
-            this.Text = "采购询价单";
+            this.Text = lblTitle.Caption = "采购询价单";
             this.ResumeLayout(false);
         }
     }

@@ -125,7 +125,7 @@ namespace GARTEDOR.PurchUI
                 "Remark", "备注");
             this.ClientSize = new Size(900, 600);
             this.Name = "PurchReturnOutListForm";
-            this.Text = "采购退货";
+            this.Text = lblTitle.Caption = "采购退货";
             this.ResumeLayout(false);
         }
     }

@@ -148,7 +148,7 @@ namespace GARTEDOR.SalesUI
                 "Remark", "备注");
             this.ClientSize = new Size(900, 600);
             this.Name = "ApplyDeliverGoodsListForm";
-            this.Text = "店铺申请调货单";
+            this.Text = lblTitle.Caption = "店铺申请调货单";
             this.ResumeLayout(false);
         }
     }

@@ -77,7 +77,7 @@ namespace GARTEDOR.PosUI.StoIoUI
                 "Remark", "备注");
             this.ClientSize = new Size(900, 600);
             this.Name = "MoveInListForm";
-            this.Text = "调入单管理";
+            this.Text = lblTitle.Caption = "调入单管理";
             this.ResumeLayout(false);
         }
     }

@@ -46,7 +46,7 @@ namespace GARTEDOR.PosUI
                 "Remark", "序列号");
             this.ClientSize = new Size(900, 600);
             this.Name = "SqnBizDetailForm";
-            this.Text = "序列号业务明细表";
+            this.Text = lblTitle.Caption = "序列号业务明细表";
             this.ResumeLayout(false);
         }
     }

@@ -54,7 +54,7 @@ namespace GARTEDOR.PosUI
                 "Remark", "备注");
             this.ClientSize = new Size(900, 600);
             this.Name = "StockBizDetailFormB";
-            this.Text = "仓库采购业务明细表";
+            this.Text = lblTitle.Caption = "仓库采购业务明细表";
             this.ResumeLayout(false);
         }
     }

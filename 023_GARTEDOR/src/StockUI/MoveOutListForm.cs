@@ -106,7 +106,7 @@ namespace GARTEDOR.StockUI
                 "Remark", "备注");
             this.ClientSize = new Size(900, 600);
             this.Name = "MoveOutListForm";
-            this.Text = "调出单管理";
+            this.Text = lblTitle.Caption = "调出单管理";
             this.ResumeLayout(false);
         }
     }

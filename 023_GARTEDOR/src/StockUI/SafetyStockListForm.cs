@@ -81,7 +81,7 @@ namespace GARTEDOR.StockUI
                 "Remark", "备注");
             this.ClientSize = new Size(900, 600);
             this.Name = "SafetyStockListForm";
-            this.Text = "安全库存";
+            this.Text = lblTitle.Caption = "安全库存";
             this.ResumeLayout(false);
         }
     }

@@ -283,7 +283,7 @@ namespace GARTEDOR.StockUI
 
             this.ClientSize = new Size(800, 560);
             this.Name = "StockCheckEditForm";
-            this.Text = "盘点单";
+            this.Text = lblTitle.Caption = "盘点单";
             this.ResumeLayout(false);
         }
     }

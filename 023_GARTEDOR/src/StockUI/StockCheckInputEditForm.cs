@@ -251,7 +251,7 @@ namespace GARTEDOR.StockUI
 
             this.ClientSize = new Size(800, 560);
             this.Name = "StockCheckInputEditForm";
-            this.Text = "实盘数据录入单";
+            this.Text = lblTitle.Caption = "实盘数据录入单";
             this.ResumeLayout(false);
         }
     }

@@ -96,7 +96,7 @@ namespace GARTEDOR.StockUI
                 "Remark", "备注");
             this.ClientSize = new Size(900, 600);
             this.Name = "StockCheckListForm";
-            this.Text = "仓库盘点";
+            this.Text = lblTitle.Caption = "仓库盘点";
             this.ResumeLayout(false);
         }
     }
