@@ -13,6 +13,12 @@ namespace GARTEDOR.AppServer
         /// </summary>
         private static void BaseTables(Dictionary<string, DoTable> tables)
         {
+            // 供应商资料、客户资料的列表带类别名
+            tables["SupplierDO"] = new DoTable("pub_supplier", "s",
+                "w", "pub_warehouse", "w.warehouse_id = s.default_warehouse_id",
+                "t", "pub_supplier_type", "t.supplier_type_id = s.supplier_type_id");
+            tables["CustomerDO"] = new DoTable("customer", "c",
+                "t", "customer_type", "t.customer_type_id = c.customer_type_id");
         }
     }
 

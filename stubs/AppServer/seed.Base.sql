@@ -13,3 +13,10 @@ UPDATE pub_biz_param_config SET goods_code_flag = 1;
 UPDATE pub_goods_biz_property SET default_supplier_id = (SELECT g.default_supplier_id FROM pub_goods g WHERE g.goods_id = pub_goods_biz_property.goods_id);
 -- The customer categories hang under the category tree's root (inside code 1000) with their own inside codes.
 UPDATE customer_type SET parent_id = '1000', inside_id = '1000' || substr('0000' || substr(customer_type_id, 3), -4);
+-- The lists the navigation's 供应商资料 and 客户资料 open (their edit forms have their rights in seed.sql).
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
+SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FROM (VALUES
+  ('基础资料.供应商资料', '运行'), ('基础资料.供应商资料', '查询'), ('基础资料.供应商资料', '新增'), ('基础资料.供应商资料', '修改'), ('基础资料.供应商资料', '浏览'),
+  ('基础资料.供应商资料', '关闭'), ('基础资料.供应商资料', '常用'), ('基础资料.供应商资料', '收藏'), ('基础资料.供应商资料', '问题'), ('基础资料.供应商资料', 'ESC:重置'),
+  ('基础资料.客户资料', '运行'), ('基础资料.客户资料', '查询'), ('基础资料.客户资料', '新增'), ('基础资料.客户资料', '修改'), ('基础资料.客户资料', '浏览'),
+  ('基础资料.客户资料', '关闭'), ('基础资料.客户资料', '常用'), ('基础资料.客户资料', '收藏'), ('基础资料.客户资料', '问题'), ('基础资料.客户资料', 'ESC:重置'));

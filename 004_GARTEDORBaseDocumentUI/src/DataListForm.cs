@@ -1,0 +1,78 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using GARTEDOR.BaseUI;
+using GARTEDOR.CommonData;
+
+namespace GARTEDOR.BaseDocumentUI
+{
+    /// <summary>
+    /// 基础资料的列表（供应商资料、客户资料）：列出全部资料，新增、修改、浏览都在编辑窗体中完成，编辑窗体保存之后重新查询。
+    /// </summary>
+    public abstract class DataListForm : ListBaseForm
+    {
+        private readonly Type editFormType;
+
+        protected DataListForm(Type editFormType, string title, params string[] columns)
+        {
+            this.editFormType = editFormType;
+            SuspendLayout();
+            pnlBase.Height = 0;
+            AddBillGrid(columns);
+            ClientSize = new Size(900, 600);
+            Name = GetType().Name;
+            Text = title;
+            ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 本公司的全部资料
+        /// </summary>
+        protected abstract IList Select();
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            Query();
+        }
+
+        [MethodProperty(MethodName = "查询", Sequence = 1d)]
+        protected void Query()
+        {
+            bindingSource.DataSource = Select();
+        }
+
+        [MethodProperty(MethodName = "新增", Separate = SeparatePos.Before, Sequence = 3d)]
+        protected void Add()
+        {
+            Open("Add", null);
+        }
+
+        [MethodProperty(MethodName = "修改", Sequence = 4d)]
+        protected void Modify()
+        {
+            if (bindingSource.Current != null) Open("Modify", bindingSource.Current);
+        }
+
+        [MethodProperty(MethodName = "浏览", Sequence = 5d)]
+        protected void View()
+        {
+            if (bindingSource.Current != null) Open("View", bindingSource.Current);
+        }
+
+        private void Open(string action, object data)
+        {
+            FormParam param = GetFormParm(editFormType, action, data);
+            BaseForm destForm = ModuleProxy.GetDestForm(param) as BaseForm;
+            if (destForm == null) return;
+            destForm.DataChanged -= destForm_DataChanged;
+            destForm.DataChanged += destForm_DataChanged;
+            LoadForm(destForm, param);
+        }
+
+        private void destForm_DataChanged(object data, ActionEnum action)
+        {
+            Query();
+        }
+    }
+}
