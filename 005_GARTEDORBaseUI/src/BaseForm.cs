@@ -453,8 +453,26 @@ namespace GARTEDOR.BaseUI
                 }
                 tabIndexCtl1.SetTabIndex();
                 ListTypeSources();
+                Rebind(this);
             }
             base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// Mono 中控件放进容器之前加上的数据绑定从不生效（没有 BindingManagerBase）：重新加上，使之绑定
+        /// </summary>
+        private static void Rebind(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in new ArrayList(control.DataBindings))
+                {
+                    if (binding.BindingManagerBase != null) continue;
+                    control.DataBindings.Remove(binding);
+                    control.DataBindings.Add(binding);
+                }
+                Rebind(control);
+            }
         }
 
         /// <summary>

@@ -19,6 +19,7 @@ namespace GARTEDOR.AppServer
                 "t", "pub_supplier_type", "t.supplier_type_id = s.supplier_type_id");
             tables["CustomerDO"] = new DoTable("customer", "c",
                 "t", "customer_type", "t.customer_type_id = c.customer_type_id");
+            tables["SupplierTypeDO"] = new DoTable("pub_supplier_type", "s");
         }
     }
 
@@ -193,6 +194,21 @@ namespace GARTEDOR.AppServer
                 result = same;
                 return true;
             }
+            // 供应商资料、客户资料（SupplierVO、CustomerVO 不在 MOD 中，通用处理不认）
+            SupplierRequest supplier = request as SupplierRequest;
+            if (supplier != null && supplier.ActionMode <= SupplierRequest.ActionType.Update)
+            {
+                result = MasterData(supplier.ActionMode.ToString(), supplier.SupplierVO, supplier.SupplierVO == null ? null : supplier.SupplierVO.Master,
+                    supplier.PkId, typeof(SupplierVO), "supplier_no", "S", session);
+                return true;
+            }
+            CustomerRequest customer = request as CustomerRequest;
+            if (customer != null && customer.ActionMode <= CustomerRequest.ActionType.Update)
+            {
+                result = MasterData(customer.ActionMode.ToString(), customer.CustomerVO, customer.CustomerVO == null ? null : customer.CustomerVO.Master,
+                    customer.PkId, typeof(CustomerVO), "customer_no", "C", session);
+                return true;
+            }
             SeqRuleDesignRequest seq = request as SeqRuleDesignRequest;
             if (seq != null && seq.Action == SeqRuleDesignRequest.ActionEnum.Get)
             {
@@ -211,6 +227,18 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 资料的取（Get）与保存（Insert、Update）：没有编号的新资料按已有的个数编号（前缀加三位流水号），保存后读回
+        /// </summary>
+        private object MasterData(string action, object vo, object master, string id, Type voType, string noColumn, string prefix, Session session)
+        {
+            if (action == "Get") return store.Load(voType, id);
+            if (string.IsNullOrEmpty(Convert.ToString(Store.Get(master, noColumn))))
+                Store.Set(master, noColumn, prefix + (Convert.ToInt32(db.Scalar("select count(*) from " + store.Table(master.GetType()))) + 1).ToString("000"));
+            if (string.IsNullOrEmpty(Convert.ToString(Store.Get(master, "company_id")))) Store.Set(master, "company_id", session.ComId);
+            return store.Load(voType, store.Save(vo, session.EmpId));
         }
 
         /// <summary>

@@ -20,3 +20,5 @@ SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FR
   ('基础资料.供应商资料', '关闭'), ('基础资料.供应商资料', '常用'), ('基础资料.供应商资料', '收藏'), ('基础资料.供应商资料', '问题'), ('基础资料.供应商资料', 'ESC:重置'),
   ('基础资料.客户资料', '运行'), ('基础资料.客户资料', '查询'), ('基础资料.客户资料', '新增'), ('基础资料.客户资料', '修改'), ('基础资料.客户资料', '浏览'),
   ('基础资料.客户资料', '关闭'), ('基础资料.客户资料', '常用'), ('基础资料.客户资料', '收藏'), ('基础资料.客户资料', '问题'), ('基础资料.客户资料', 'ESC:重置'));
+-- Adding a supplier category from the supplier category picker needs the right to the categories (基础资料.供应商类别).
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('ADM.基础资料.供应商类别.运行', 'administrator', '基础资料.供应商类别', '运行');

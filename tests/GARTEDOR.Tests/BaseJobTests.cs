@@ -126,5 +126,22 @@ namespace GARTEDOR.Tests
             first.Dispose();
             Assert.NotSame(first, ModuleLoader.Instance.LoadForm(dll, "GARTEDOR.BaseUI.BaseForm"));
         }
-    }
+    
+        // 基础资料.供应商资料 / 客户资料: a new supplier (no number typed) is saved with its contact, numbered after the seeded ones
+        // and read back as the edit form reads it; the supplier list shows it with its category.
+        [Fact]
+        public void SupplierIsSavedNumberedAndListed()
+        {
+            SupplierVO vo = new SupplierVO { Master = new Supplier { SupplierId = Sequence.NewKey() }, LinkmanList = new SupplierLinkmanList() };
+            vo.Master.SupplierName = "北方针织";
+            vo.Master.SupplierTypeId = "ST0001";
+            vo.LinkmanList.Add(new SupplierLinkman { SupplierLinkmanId = Sequence.NewKey(), SupplierId = vo.Master.SupplierId, LinkmanName = "李四", Tel = "010-1" });
+            SupplierVO saved = Call<SupplierVO>(new SupplierRequest { ActionMode = SupplierRequest.ActionType.Insert, SupplierVO = vo });
+            Assert.Equal("S003", saved.Master.SupplierNo);
+            SupplierVO read = SupplierVO.GetSupplier(vo.Master.SupplierId);
+            Assert.Equal("北方针织", read.Master.SupplierName);
+            Assert.Single(read.LinkmanList);
+            Assert.Contains(SupplierProxy.SelectWith("s.supplier_no = 'S003'"), s => s.SupplierTypeNameOfT == "服装供应商");
+        }
+}
 }
