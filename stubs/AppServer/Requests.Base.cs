@@ -20,6 +20,8 @@ namespace GARTEDOR.AppServer
             tables["CustomerDO"] = new DoTable("customer", "c",
                 "t", "customer_type", "t.customer_type_id = c.customer_type_id");
             tables["SupplierTypeDO"] = new DoTable("pub_supplier_type", "s");
+            // 公告附件的简表即附件表（不带内容）
+            tables["BulletinAttachSimpleDO"] = new DoTable("bulletin_attach", "b");
         }
     }
 
@@ -207,6 +209,26 @@ namespace GARTEDOR.AppServer
             {
                 result = MasterData(customer.ActionMode.ToString(), customer.CustomerVO, customer.CustomerVO == null ? null : customer.CustomerVO.Master,
                     customer.PkId, typeof(CustomerVO), "customer_no", "C", session);
+                return true;
+            }
+            // 公告连同附件：新增、修改（新加的附件存入，删去的附件删除）、删除；发布 IS、取消发布 OP、作废 CC
+            BulletinRequest bulletin = request as BulletinRequest;
+            if (bulletin != null && bulletin.ActionMode <= BulletinRequest.ActionType.Unissue)
+            {
+                string id = bulletin.Bulletin != null ? bulletin.Bulletin.BulletinId : bulletin.BulletinId;
+                if (bulletin.Bulletin != null) store.Save(bulletin.Bulletin, session.EmpId);
+                foreach (BulletinAttach attach in bulletin.AttachList ?? new BulletinAttachList()) store.Save(attach, session.EmpId);
+                foreach (BulletinAttachSimple attach in bulletin.DeletedAttachList ?? new BulletinAttachSimpleList())
+                    store.Delete(typeof(BulletinAttach), attach.BulletinAttachId);
+                if (bulletin.ActionMode == BulletinRequest.ActionType.Delete)
+                {
+                    db.Execute("delete from bulletin_attach where bulletin_id = @a0", id);
+                    store.Delete(typeof(Bulletin), id);
+                }
+                string state = bulletin.ActionMode == BulletinRequest.ActionType.Issue ? "IS" : bulletin.ActionMode == BulletinRequest.ActionType.Unissue ? "OP"
+                    : bulletin.ActionMode == BulletinRequest.ActionType.Cancel ? "CC" : null;
+                if (state != null) db.Execute("update bulletin set state = @a1 where bulletin_id = @a0", id, state);
+                result = true;
                 return true;
             }
             SeqRuleDesignRequest seq = request as SeqRuleDesignRequest;

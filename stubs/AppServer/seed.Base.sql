@@ -22,3 +22,6 @@ SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FR
   ('基础资料.客户资料', '关闭'), ('基础资料.客户资料', '常用'), ('基础资料.客户资料', '收藏'), ('基础资料.客户资料', '问题'), ('基础资料.客户资料', 'ESC:重置'));
 -- Adding a supplier category from the supplier category picker needs the right to the categories (基础资料.供应商类别).
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('ADM.基础资料.供应商类别.运行', 'administrator', '基础资料.供应商类别', '运行');
+-- Bulletins (系统通知 on the main window's navigation, 基础资料.公告编辑): one category and the three states the requests set.
+INSERT INTO bulletin_type (bulletin_type_id, bulletin_type_name, bulletin_type_no, version) VALUES ('BT0001', '公司公告', '01', '2024-01-01 00:00:00');
+INSERT INTO bulletin_state (row_id, flag, name) VALUES ('OP', 'OP', '未发布'), ('IS', 'IS', '已发布'), ('CC', 'CC', '作废');
