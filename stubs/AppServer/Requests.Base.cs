@@ -21,7 +21,7 @@ namespace GARTEDOR.AppServer
                 "t", "customer_type", "t.customer_type_id = c.customer_type_id");
             tables["SupplierTypeDO"] = new DoTable("pub_supplier_type", "s");
             // 公告附件的简表即附件表（不带内容）
-            tables["BulletinAttachSimpleDO"] = new DoTable("bulletin_attach", "b");
+            tables["BulletinAttachSimple"] = new DoTable("bulletin_attach", "b");
         }
     }
 
