@@ -111,6 +111,30 @@ namespace GARTEDOR.AppServer
                 result = list;
                 return true;
             }
+            if (goods != null && (goods.Action == GoodsRequest.ActionType.GetImportDataPack || goods.Action == GoodsRequest.ActionType.GetSamePropetis
+                || goods.Action == GoodsRequest.ActionType.QueryDataByNoNameCode))
+            {
+                // 导入商品资料的重复检查：库中编号、名称、助记码、条码与导入的相同的商品
+                DataPack same = new DataPack();
+                same["相同编号"] = SameGoods("g.goods_no", goods.GoodsNoList);
+                same["相同名称"] = SameGoods("g.goods_name", goods.GoodsNameList);
+                same["相同助记码"] = SameGoods("g.goods_code", goods.GoodsCodeList);
+                same["相同条码"] = SameGoods("g.barcode", goods.BarcodeNoList);
+                result = same;
+                return true;
+            }
+            if (goods != null && (goods.Action == GoodsRequest.ActionType.InsertAllGood || (goods.Action == GoodsRequest.ActionType.Insert && goods.GoodsList != null)))
+            {
+                // 导入的商品逐个存入（已有的商品按主键修改）
+                foreach (Goods g in goods.GoodsList)
+                {
+                    if (string.IsNullOrEmpty(g.GoodsId)) g.GoodsId = Guid.NewGuid().ToString("N");
+                    if (string.IsNullOrEmpty(g.CompanyId)) g.CompanyId = session.ComId;
+                    store.Save(g, session.EmpId);
+                }
+                result = true;
+                return true;
+            }
             GoodsCodeRuleRequest codeRule = request as GoodsCodeRuleRequest;
             if (codeRule != null)
             {
@@ -261,6 +285,17 @@ namespace GARTEDOR.AppServer
                 Store.Set(master, noColumn, prefix + (Convert.ToInt32(db.Scalar("select count(*) from " + store.Table(master.GetType()))) + 1).ToString("000"));
             if (string.IsNullOrEmpty(Convert.ToString(Store.Get(master, "company_id")))) Store.Set(master, "company_id", session.ComId);
             return store.Load(voType, store.Save(vo, session.EmpId));
+        }
+
+        /// <summary>
+        /// 列 column 的值在 values 中的商品
+        /// </summary>
+        private GoodsList SameGoods(string column, List<string> values)
+        {
+            GoodsList list = new GoodsList();
+            foreach (string value in values ?? new List<string>())
+                if (!string.IsNullOrEmpty(value)) list.AddRange((GoodsList)proxy.Select("GoodsDO", column + " = @a0", value));
+            return list;
         }
 
         /// <summary>
