@@ -125,12 +125,18 @@ namespace GARTEDOR.AppServer
             }
             if (goods != null && (goods.Action == GoodsRequest.ActionType.InsertAllGood || (goods.Action == GoodsRequest.ActionType.Insert && goods.GoodsList != null)))
             {
-                // 导入的商品逐个存入（已有的商品按主键修改）
+                // 导入的商品逐个存入（已有的商品按主键修改），其零售、采购、批发价存入本公司的商品业务属性
                 foreach (Goods g in goods.GoodsList)
                 {
                     if (string.IsNullOrEmpty(g.GoodsId)) g.GoodsId = Guid.NewGuid().ToString("N");
                     if (string.IsNullOrEmpty(g.CompanyId)) g.CompanyId = session.ComId;
                     store.Save(g, session.EmpId);
+                    GoodsBizProperty biz = (GoodsBizProperty)proxy.First("GoodsBizPropertyDO", "g.goods_id = @a0 and g.company_id = @a1", g.GoodsId, session.ComId)
+                        ?? new GoodsBizProperty { PropertyId = Guid.NewGuid().ToString("N"), GoodsId = g.GoodsId, CompanyId = session.ComId };
+                    biz.RetailPrice = g.RetailPriceOfP;
+                    biz.PurchPrice = g.PurchPriceOfP;
+                    biz.WholesalePrice = g.WholesalePriceOfP;
+                    store.Save(biz, session.EmpId);
                 }
                 result = true;
                 return true;

@@ -143,5 +143,38 @@ namespace GARTEDOR.Tests
             Assert.Single(read.LinkmanList);
             Assert.Contains(SupplierProxy.SelectWith("s.supplier_no = 'S003'"), s => s.SupplierTypeNameOfT == "服装供应商");
         }
+
+        // 基础资料.公告编辑 from 系统通知: a bulletin saved with an attachment, issued, is among the issued ones the notices show;
+        // unissued it is not.
+        [Fact]
+        public void IssuedBulletinShowsOnTheNotices()
+        {
+            Bulletin b = new Bulletin { BulletinId = Sequence.NewKey(), Title = "放假通知", BulletinTypeId = "BT0001", State = "OP", Content = new byte[] { 1, 2 } };
+            BulletinAttachList attachments = new BulletinAttachList();
+            attachments.Add(new BulletinAttach { BulletinAttachId = Sequence.NewKey(), BulletinId = b.BulletinId, Path = "/tmp/通知.txt", Attachment = new byte[] { 65 } });
+            Assert.True(BulletinHandler.Insert(b, attachments));
+            Assert.Single(BulletinHandler.GetBulletinAttachSimpleList(b.BulletinId));
+            Assert.True(BulletinHandler.Issue(b.BulletinId));
+            Assert.Contains(BulletinProxy.Select("state = 'IS'"), x => x.Title == "放假通知");
+            Assert.True(BulletinHandler.Unissue(b.BulletinId));
+            Assert.DoesNotContain(BulletinProxy.Select("state = 'IS'"), x => x.Title == "放假通知");
+        }
+
+        // 基础资料.导入商品资料: the import's check finds a goods number already there, and the imported goods are saved with their
+        // prices, so the goods list (goods joined with the company's business property) shows them.
+        [Fact]
+        public void ImportedGoodsAreCheckedAndSaved()
+        {
+            GoodsRequest check = new GoodsRequest { Action = GoodsRequest.ActionType.GetImportDataPack };
+            check.GoodsNoList.Add("A001");
+            check.GoodsNoList.Add("Z001");
+            Assert.Single((GoodsList)Call<DataPack>(check)["相同编号"]);
+
+            GoodsList list = new GoodsList();
+            list.Add(new Goods { GoodsNo = "Z001", GoodsName = "裸钻", GoodsTypeId = "GT0001", RetailPriceOfP = 1999 });
+            Assert.True(Call<bool>(new GoodsRequest { Action = GoodsRequest.ActionType.InsertAllGood, GoodsList = list }));
+            Goods saved = GoodsProxy.SelectWith("g.goods_no = 'Z001' and p.company_id = 'COM0001'")[0];
+            Assert.Equal(1999d, saved.RetailPriceOfP);
+        }
 }
 }
