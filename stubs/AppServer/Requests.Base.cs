@@ -261,6 +261,10 @@ namespace GARTEDOR.AppServer
                 result = true;
                 return true;
             }
+            // 客户类别的上级即其内码去掉末四位（树按内码挂接；拖动只改内码）；保存交给通用处理
+            CustomerTypeRequest customerType = request as CustomerTypeRequest;
+            if (customerType != null && customerType.CustomerType != null && customerType.CustomerType.InsideId != null && customerType.CustomerType.InsideId.Length > 4)
+                customerType.CustomerType.ParentId = customerType.CustomerType.InsideId.Substring(0, customerType.CustomerType.InsideId.Length - 4);
             SeqRuleDesignRequest seq = request as SeqRuleDesignRequest;
             if (seq != null && seq.Action == SeqRuleDesignRequest.ActionEnum.Get)
             {
