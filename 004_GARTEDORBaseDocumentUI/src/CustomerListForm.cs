@@ -18,7 +18,7 @@ namespace GARTEDOR.BaseDocumentUI
 
         protected override IList Select()
         {
-            return CustomerProxy.SelectByCompanyId(Global.User.ComId);
+            return CustomerProxy.SelectWith();
         }
     }
 }

@@ -22,11 +22,12 @@ namespace GARTEDOR.BaseDocumentUI
             ClientSize = new Size(900, 600);
             Name = GetType().Name;
             Text = title;
+            lblTitle.Caption = title;
             ResumeLayout(false);
         }
 
         /// <summary>
-        /// 本公司的全部资料
+        /// 全部资料（带类别名等），列表只显示其中本公司的
         /// </summary>
         protected abstract IList Select();
 
@@ -39,7 +40,11 @@ namespace GARTEDOR.BaseDocumentUI
         [MethodProperty(MethodName = "查询", Sequence = 1d)]
         protected void Query()
         {
-            bindingSource.DataSource = Select();
+            IList all = Select();
+            IList list = (IList)Activator.CreateInstance(all.GetType());
+            foreach (object item in all)
+                if (Equals(item.GetType().GetProperty("CompanyId").GetValue(item, null), Global.User.ComId)) list.Add(item);
+            bindingSource.DataSource = list;
         }
 
         [MethodProperty(MethodName = "新增", Separate = SeparatePos.Before, Sequence = 3d)]

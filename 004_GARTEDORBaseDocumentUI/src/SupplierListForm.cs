@@ -18,7 +18,7 @@ namespace GARTEDOR.BaseDocumentUI
 
         protected override IList Select()
         {
-            return SupplierProxy.SelectWith("s.company_id = '" + Global.User.ComId.Replace("'", "''") + "'", "s.supplier_no");
+            return SupplierProxy.SelectWith();
         }
     }
 }
