@@ -229,8 +229,9 @@ namespace GARTEDOR.BaseDocumentUI.GoodsCodeSequenceRule
         private List<Control> SortControl()
         {
             List<Control> lst = new List<Control>();
+            // 只排规则部件：Mono 的 ErrorProvider 把错误图标也放进出错部件所在的画布
             foreach (Control item in this.pnlCanvas.Controls)
-                lst.Add(item);
+                if (item is RuleCtl) lst.Add(item);
 
             lst.Sort(
                 delegate(Control a, Control b)

@@ -204,7 +204,8 @@ namespace GARTEDOR.BaseDocumentUI.SequenceRule
         List<Control> SortControl()
         {
             List<Control> lst = new List<Control>();
-            foreach (Control item in pnlCanvas.Controls) lst.Add(item);
+            // 只排规则部件：Mono 的 ErrorProvider 把错误图标也放进出错部件所在的画布
+            foreach (Control item in pnlCanvas.Controls) if (item is RuleCtl) lst.Add(item);
             // Subtraction is used as the comparison; with on-screen pixel coordinates the
             // difference cannot overflow.
             lst.Sort(delegate(Control a, Control b) { return a.Left - b.Left; });
