@@ -25,3 +25,8 @@ INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('ADM.基
 -- Bulletins (系统通知 on the main window's navigation, 基础资料.公告编辑): one category and the three states the requests set.
 INSERT INTO bulletin_type (bulletin_type_id, bulletin_type_name, bulletin_type_no, version) VALUES ('BT0001', '公司公告', '01', '2024-01-01 00:00:00');
 INSERT INTO bulletin_state (row_id, flag, name) VALUES ('OP', 'OP', '未发布'), ('IS', 'IS', '已发布'), ('CC', 'CC', '作废');
+-- The employee list the navigation's 员工资料 opens (its editor 基础资料.编辑员工资料 has its rights in seed.sql).
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
+SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FROM (VALUES
+  ('基础资料.员工资料', '运行'), ('基础资料.员工资料', '查询'), ('基础资料.员工资料', '新增'), ('基础资料.员工资料', '修改'), ('基础资料.员工资料', '浏览'),
+  ('基础资料.员工资料', '关闭'), ('基础资料.员工资料', '常用'), ('基础资料.员工资料', '收藏'), ('基础资料.员工资料', '问题'), ('基础资料.员工资料', 'ESC:重置'));
