@@ -265,6 +265,19 @@ namespace GARTEDOR.AppServer
             CustomerTypeRequest customerType = request as CustomerTypeRequest;
             if (customerType != null && customerType.CustomerType != null && customerType.CustomerType.InsideId != null && customerType.CustomerType.InsideId.Length > 4)
                 customerType.CustomerType.ParentId = customerType.CustomerType.InsideId.Substring(0, customerType.CustomerType.InsideId.Length - 4);
+            // 员工的头像、照片及可登录的系统（编辑员工资料打开一个员工时读取）
+            EmpImageRequest image = request as EmpImageRequest;
+            if (image != null)
+            {
+                EmpImageData data = new EmpImageData();
+                if (image.Action != EmpImageRequest.ActionEnum.GetImage)
+                    data.IconBytes = db.Scalar("select icon from emp_icon where emp_id = @a0", image.EmpId) as byte[];
+                if (image.Action != EmpImageRequest.ActionEnum.GetIcon)
+                    data.ImageBytes = db.Scalar("select image from emp_img where emp_id = @a0", image.EmpId) as byte[];
+                data.EmpProjectList = (EmployeeProjectList)store.List(typeof(EmployeeProject), "emp_id = @a0", null, 0, 0, image.EmpId);
+                result = data;
+                return true;
+            }
             SeqRuleDesignRequest seq = request as SeqRuleDesignRequest;
             if (seq != null && seq.Action == SeqRuleDesignRequest.ActionEnum.Get)
             {
