@@ -13,6 +13,15 @@ namespace GARTEDOR.AppServer
         /// </summary>
         private static void BaseTables(Dictionary<string, DoTable> tables)
         {
+            // 供应商资料、客户资料的列表带类别名
+            tables["SupplierDO"] = new DoTable("pub_supplier", "s",
+                "w", "pub_warehouse", "w.warehouse_id = s.default_warehouse_id",
+                "t", "pub_supplier_type", "t.supplier_type_id = s.supplier_type_id");
+            tables["CustomerDO"] = new DoTable("customer", "c",
+                "t", "customer_type", "t.customer_type_id = c.customer_type_id");
+            tables["SupplierTypeDO"] = new DoTable("pub_supplier_type", "s");
+            // 公告附件的简表即附件表（不带内容）
+            tables["BulletinAttachSimple"] = new DoTable("bulletin_attach", "b");
         }
     }
 
@@ -102,6 +111,36 @@ namespace GARTEDOR.AppServer
                 result = list;
                 return true;
             }
+            if (goods != null && (goods.Action == GoodsRequest.ActionType.GetImportDataPack || goods.Action == GoodsRequest.ActionType.GetSamePropetis
+                || goods.Action == GoodsRequest.ActionType.QueryDataByNoNameCode))
+            {
+                // 导入商品资料的重复检查：库中编号、名称、助记码、条码与导入的相同的商品
+                DataPack same = new DataPack();
+                same["相同编号"] = SameGoods("g.goods_no", goods.GoodsNoList);
+                same["相同名称"] = SameGoods("g.goods_name", goods.GoodsNameList);
+                same["相同助记码"] = SameGoods("g.goods_code", goods.GoodsCodeList);
+                same["相同条码"] = SameGoods("g.barcode", goods.BarcodeNoList);
+                result = same;
+                return true;
+            }
+            if (goods != null && (goods.Action == GoodsRequest.ActionType.InsertAllGood || (goods.Action == GoodsRequest.ActionType.Insert && goods.GoodsList != null)))
+            {
+                // 导入的商品逐个存入（已有的商品按主键修改），其零售、采购、批发价存入本公司的商品业务属性
+                foreach (Goods g in goods.GoodsList)
+                {
+                    if (string.IsNullOrEmpty(g.GoodsId)) g.GoodsId = Guid.NewGuid().ToString("N");
+                    if (string.IsNullOrEmpty(g.CompanyId)) g.CompanyId = session.ComId;
+                    store.Save(g, session.EmpId);
+                    GoodsBizProperty biz = (GoodsBizProperty)proxy.First("GoodsBizPropertyDO", "g.goods_id = @a0 and g.company_id = @a1", g.GoodsId, session.ComId)
+                        ?? new GoodsBizProperty { PropertyId = Guid.NewGuid().ToString("N"), GoodsId = g.GoodsId, CompanyId = session.ComId };
+                    biz.RetailPrice = g.RetailPriceOfP;
+                    biz.PurchPrice = g.PurchPriceOfP;
+                    biz.WholesalePrice = g.WholesalePriceOfP;
+                    store.Save(biz, session.EmpId);
+                }
+                result = true;
+                return true;
+            }
             GoodsCodeRuleRequest codeRule = request as GoodsCodeRuleRequest;
             if (codeRule != null)
             {
@@ -187,6 +226,58 @@ namespace GARTEDOR.AppServer
                 result = same;
                 return true;
             }
+            // 供应商资料、客户资料（SupplierVO、CustomerVO 不在 MOD 中，通用处理不认）
+            SupplierRequest supplier = request as SupplierRequest;
+            if (supplier != null && supplier.ActionMode <= SupplierRequest.ActionType.Update)
+            {
+                result = MasterData(supplier.ActionMode.ToString(), supplier.SupplierVO, supplier.SupplierVO == null ? null : supplier.SupplierVO.Master,
+                    supplier.PkId, typeof(SupplierVO), "supplier_no", "S", session);
+                return true;
+            }
+            CustomerRequest customer = request as CustomerRequest;
+            if (customer != null && customer.ActionMode <= CustomerRequest.ActionType.Update)
+            {
+                result = MasterData(customer.ActionMode.ToString(), customer.CustomerVO, customer.CustomerVO == null ? null : customer.CustomerVO.Master,
+                    customer.PkId, typeof(CustomerVO), "customer_no", "C", session);
+                return true;
+            }
+            // 公告连同附件：新增、修改（新加的附件存入，删去的附件删除）、删除；发布 IS、取消发布 OP、作废 CC
+            BulletinRequest bulletin = request as BulletinRequest;
+            if (bulletin != null && bulletin.ActionMode <= BulletinRequest.ActionType.Unissue)
+            {
+                string id = bulletin.Bulletin != null ? bulletin.Bulletin.BulletinId : bulletin.BulletinId;
+                if (bulletin.Bulletin != null) store.Save(bulletin.Bulletin, session.EmpId);
+                foreach (BulletinAttach attach in bulletin.AttachList ?? new BulletinAttachList()) store.Save(attach, session.EmpId);
+                foreach (BulletinAttachSimple attach in bulletin.DeletedAttachList ?? new BulletinAttachSimpleList())
+                    store.Delete(typeof(BulletinAttach), attach.BulletinAttachId);
+                if (bulletin.ActionMode == BulletinRequest.ActionType.Delete)
+                {
+                    db.Execute("delete from bulletin_attach where bulletin_id = @a0", id);
+                    store.Delete(typeof(Bulletin), id);
+                }
+                string state = bulletin.ActionMode == BulletinRequest.ActionType.Issue ? "IS" : bulletin.ActionMode == BulletinRequest.ActionType.Unissue ? "OP"
+                    : bulletin.ActionMode == BulletinRequest.ActionType.Cancel ? "CC" : null;
+                if (state != null) db.Execute("update bulletin set state = @a1 where bulletin_id = @a0", id, state);
+                result = true;
+                return true;
+            }
+            // 客户类别的上级即其内码去掉末四位（树按内码挂接；拖动只改内码）；保存交给通用处理
+            CustomerTypeRequest customerType = request as CustomerTypeRequest;
+            if (customerType != null && customerType.CustomerType != null && customerType.CustomerType.InsideId != null && customerType.CustomerType.InsideId.Length > 4)
+                customerType.CustomerType.ParentId = customerType.CustomerType.InsideId.Substring(0, customerType.CustomerType.InsideId.Length - 4);
+            // 员工的头像、照片及可登录的系统（编辑员工资料打开一个员工时读取）
+            EmpImageRequest image = request as EmpImageRequest;
+            if (image != null)
+            {
+                EmpImageData data = new EmpImageData();
+                if (image.Action != EmpImageRequest.ActionEnum.GetImage)
+                    data.IconBytes = db.Scalar("select icon from emp_icon where emp_id = @a0", image.EmpId) as byte[];
+                if (image.Action != EmpImageRequest.ActionEnum.GetIcon)
+                    data.ImageBytes = db.Scalar("select image from emp_img where emp_id = @a0", image.EmpId) as byte[];
+                data.EmpProjectList = (EmployeeProjectList)store.List(typeof(EmployeeProject), "emp_id = @a0", null, 0, 0, image.EmpId);
+                result = data;
+                return true;
+            }
             SeqRuleDesignRequest seq = request as SeqRuleDesignRequest;
             if (seq != null && seq.Action == SeqRuleDesignRequest.ActionEnum.Get)
             {
@@ -205,6 +296,29 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 资料的取（Get）与保存（Insert、Update）：没有编号的新资料按已有的个数编号（前缀加三位流水号），保存后读回
+        /// </summary>
+        private object MasterData(string action, object vo, object master, string id, Type voType, string noColumn, string prefix, Session session)
+        {
+            if (action == "Get") return store.Load(voType, id);
+            if (string.IsNullOrEmpty(Convert.ToString(Store.Get(master, noColumn))))
+                Store.Set(master, noColumn, prefix + (Convert.ToInt32(db.Scalar("select count(*) from " + store.Table(master.GetType()))) + 1).ToString("000"));
+            if (string.IsNullOrEmpty(Convert.ToString(Store.Get(master, "company_id")))) Store.Set(master, "company_id", session.ComId);
+            return store.Load(voType, store.Save(vo, session.EmpId));
+        }
+
+        /// <summary>
+        /// 列 column 的值在 values 中的商品
+        /// </summary>
+        private GoodsList SameGoods(string column, List<string> values)
+        {
+            GoodsList list = new GoodsList();
+            foreach (string value in values ?? new List<string>())
+                if (!string.IsNullOrEmpty(value)) list.AddRange((GoodsList)proxy.Select("GoodsDO", column + " = @a0", value));
+            return list;
         }
 
         /// <summary>

@@ -126,5 +126,55 @@ namespace GARTEDOR.Tests
             first.Dispose();
             Assert.NotSame(first, ModuleLoader.Instance.LoadForm(dll, "GARTEDOR.BaseUI.BaseForm"));
         }
-    }
+    
+        // 基础资料.供应商资料 / 客户资料: a new supplier (no number typed) is saved with its contact, numbered after the seeded ones
+        // and read back as the edit form reads it; the supplier list shows it with its category.
+        [Fact]
+        public void SupplierIsSavedNumberedAndListed()
+        {
+            SupplierVO vo = new SupplierVO { Master = new Supplier { SupplierId = Sequence.NewKey() }, LinkmanList = new SupplierLinkmanList() };
+            vo.Master.SupplierName = "北方针织";
+            vo.Master.SupplierTypeId = "ST0001";
+            vo.LinkmanList.Add(new SupplierLinkman { SupplierLinkmanId = Sequence.NewKey(), SupplierId = vo.Master.SupplierId, LinkmanName = "李四", Tel = "010-1" });
+            SupplierVO saved = Call<SupplierVO>(new SupplierRequest { ActionMode = SupplierRequest.ActionType.Insert, SupplierVO = vo });
+            Assert.Equal("S003", saved.Master.SupplierNo);
+            SupplierVO read = SupplierVO.GetSupplier(vo.Master.SupplierId);
+            Assert.Equal("北方针织", read.Master.SupplierName);
+            Assert.Single(read.LinkmanList);
+            Assert.Contains(SupplierProxy.SelectWith("s.supplier_no = 'S003'"), s => s.SupplierTypeNameOfT == "服装供应商");
+        }
+
+        // 基础资料.公告编辑 from 系统通知: a bulletin saved with an attachment, issued, is among the issued ones the notices show;
+        // unissued it is not.
+        [Fact]
+        public void IssuedBulletinShowsOnTheNotices()
+        {
+            Bulletin b = new Bulletin { BulletinId = Sequence.NewKey(), Title = "放假通知", BulletinTypeId = "BT0001", State = "OP", Content = new byte[] { 1, 2 } };
+            BulletinAttachList attachments = new BulletinAttachList();
+            attachments.Add(new BulletinAttach { BulletinAttachId = Sequence.NewKey(), BulletinId = b.BulletinId, Path = "/tmp/通知.txt", Attachment = new byte[] { 65 } });
+            Assert.True(BulletinHandler.Insert(b, attachments));
+            Assert.Single(BulletinHandler.GetBulletinAttachSimpleList(b.BulletinId));
+            Assert.True(BulletinHandler.Issue(b.BulletinId));
+            Assert.Contains(BulletinProxy.Select("state = 'IS'"), x => x.Title == "放假通知");
+            Assert.True(BulletinHandler.Unissue(b.BulletinId));
+            Assert.DoesNotContain(BulletinProxy.Select("state = 'IS'"), x => x.Title == "放假通知");
+        }
+
+        // 基础资料.导入商品资料: the import's check finds a goods number already there, and the imported goods are saved with their
+        // prices, so the goods list (goods joined with the company's business property) shows them.
+        [Fact]
+        public void ImportedGoodsAreCheckedAndSaved()
+        {
+            GoodsRequest check = new GoodsRequest { Action = GoodsRequest.ActionType.GetImportDataPack };
+            check.GoodsNoList.Add("A001");
+            check.GoodsNoList.Add("Z001");
+            Assert.Single((GoodsList)Call<DataPack>(check)["相同编号"]);
+
+            GoodsList list = new GoodsList();
+            list.Add(new Goods { GoodsNo = "Z001", GoodsName = "裸钻", GoodsTypeId = "GT0001", RetailPriceOfP = 1999 });
+            Assert.True(Call<bool>(new GoodsRequest { Action = GoodsRequest.ActionType.InsertAllGood, GoodsList = list }));
+            Goods saved = GoodsProxy.SelectWith("g.goods_no = 'Z001' and p.company_id = 'COM0001'")[0];
+            Assert.Equal(1999d, saved.RetailPriceOfP);
+        }
+}
 }
