@@ -1662,13 +1662,13 @@ namespace GARTEDOR.MOD
 
         public bool UseColor
         {
-            get { return useColor; }
+            get { return isUseColor == 1; }
             set
             {
                 bool v = value;
-                if (!object.Equals(useColor, v))
+                if (UseColor != v)
                 {
-                    useColor = v;
+                    IsUseColor = v ? 1 : 0;
                     OnChange(EventFlag.FldUseColor);
                 }
             }
@@ -1718,13 +1718,13 @@ namespace GARTEDOR.MOD
 
         public bool UseSizeValue
         {
-            get { return useSizeValue; }
+            get { return isUseSizevalue == 1; }
             set
             {
                 bool v = value;
-                if (!object.Equals(useSizeValue, v))
+                if (UseSizeValue != v)
                 {
-                    useSizeValue = v;
+                    IsUseSizevalue = v ? 1 : 0;
                     OnChange(EventFlag.FldUseSizeValue);
                 }
             }

@@ -296,8 +296,20 @@ namespace GARTEDOR.AppServer
             if (!string.IsNullOrEmpty(q.BillDate2)) add("i.bill_date < date(@a, '+1 day')", q.BillDate2);
             if (q.IsNotSelectCC) conds.Add("i.bill_state_flag <> 'CC'");
             string where = string.Join(" and ", conds.ToArray()) + " order by i.bill_no";
-            return proxy.Select(type == typeof(PurchIn) ? "PurchInDO" : "StoIoDO", where, args.ToArray());
+            if (type == typeof(PurchIn)) return db.Fill(new PurchInList(), type, PurchInSelect + " where " + where, args.ToArray());
+            return proxy.Select("StoIoDO", where, args.ToArray());
         }
+
+        /// <summary>
+        /// 入库验收单列表：表头带上日期文字、状态名及供应商、仓库、经办人
+        /// </summary>
+        private const string PurchInSelect = "select i.*, strftime('%Y-%m-%d', i.bill_date) as bill_date_text,"
+            + " strftime('%Y-%m-%d %H:%M', i.created_time) as created_time_text, strftime('%Y-%m-%d %H:%M', i.audited_time) as audited_time_text,"
+            + " strftime('%Y-%m-%d %H:%M', i.updated_time) as updated_time_text,"
+            + " case i.bill_state_flag when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else i.bill_state_flag end as state_name_of_state,"
+            + " supplier.supplier_name as supplier_name_of_supplier, warehouse.warehouse_name as warehouse_name_of_warehouse, emp.emp_name as emp_name_of_emp"
+            + " from sto_io i left join pub_supplier supplier on supplier.supplier_id = i.supplier_id"
+            + " left join pub_warehouse warehouse on warehouse.warehouse_id = i.warehouse_id left join pub_employee emp on emp.emp_id = i.emp_id";
 
         #endregion
 
@@ -408,7 +420,7 @@ namespace GARTEDOR.AppServer
                     if (!string.IsNullOrEmpty(r.strCC)) where += " and p.status_flag <> @a3";
                     if (!string.IsNullOrEmpty(r.BeginDate)) where += " and p.create_time >= @a4";
                     if (!string.IsNullOrEmpty(r.EndDate)) where += " and p.create_time < date(@a5, '+1 day')";
-                    result = proxy.Select("PurPayMatchDO", where + " order by p.bill_no", r.BillNo, r.SupplierId, r.StatusFlag, r.strCC, r.BeginDate, r.EndDate);
+                    result = PayMatches(where + " order by p.bill_no", r.BillNo, r.SupplierId, r.StatusFlag, r.strCC, r.BeginDate, r.EndDate);
                     return true;
                 case PayMatchRequest.Action.GetStoBySupplier:
                     // 供应商尚未结清的应付账款（已审核），本结算单已用的不算
@@ -418,7 +430,7 @@ namespace GARTEDOR.AppServer
                     return true;
                 case PayMatchRequest.Action.GetPurPayMatchVO:
                     PayMatchVO vo = new PayMatchVO();
-                    vo.PurPayMatch = (PurPayMatch)proxy.First("PurPayMatchDO", "p.bill_id = @a0", id);
+                    vo.PurPayMatch = (PurPayMatch)PayMatches("p.bill_id = @a0", id)[0];
                     vo.DetailList = (PurPayMatchDetailList)store.List(typeof(PurPayMatchDetail), "bill_id = @a0", "rowid", 0, 0, id);
                     vo.DetailList2 = (PaymatchDetail2List)store.List(typeof(PaymatchDetail2), "bill_id = @a0", "rowid", 0, 0, id);
                     result = vo;
@@ -448,8 +460,19 @@ namespace GARTEDOR.AppServer
                 default:
                     return false;
             }
-            result = proxy.First("PurPayMatchDO", "p.bill_id = @a0", id);
+            result = PayMatches("p.bill_id = @a0", id)[0];
             return true;
+        }
+
+        /// <summary>
+        /// 结算单带上供应商、状态名（结算单状态表的名称）、建立时间文字
+        /// </summary>
+        private IList PayMatches(string where, params object[] args)
+        {
+            return db.Fill(new PurPayMatchList(), typeof(PurPayMatch), "select p.*, ps.supplier_no as supplier_no_of_ps, ps.supplier_name as supplier_name_of_ps,"
+                + " ms.state_name as description_of_ms, strftime('%Y-%m-%d %H:%M', p.create_time) as create_time_text"
+                + " from pur_pay_match p left join pub_supplier ps on ps.supplier_id = p.supplier_id left join matched_state ms on ms.state_flag = p.status_flag"
+                + " where " + where, args);
         }
 
         private void SaveMatchDetails(PayMatchVO vo, string id, Session session)
