@@ -33,6 +33,12 @@ namespace GARTEDOR.AppServer
                 "t", "payment_type", "t.payment_type_flag = p.payment_type_flag");
             // 审核前查仓库是否在盘点（别名 m）
             if (!tables.ContainsKey("StoCheckDO")) tables["StoCheckDO"] = new DoTable("sto_check", "m");
+            // 列表刷新一行（入库日期、状态名等）与列表查询读法相同
+            Scripts["PurchInDO.getWith"] = (db, a) =>
+            {
+                IList list = db.Fill(new PurchInList(), typeof(PurchIn), Requests.PurchInSelect + " where i.bill_id = @a0", a[0]);
+                return list.Count > 0 ? list[0] : null;
+            };
             tables["PurPayMatchDO"] = new DoTable("pur_pay_match", "p",
                 "ps", "pub_supplier", "ps.supplier_id = p.supplier_id");
         }
@@ -303,7 +309,7 @@ namespace GARTEDOR.AppServer
         /// <summary>
         /// 入库验收单列表：表头带上日期文字、状态名及供应商、仓库、经办人
         /// </summary>
-        private const string PurchInSelect = "select i.*, strftime('%Y-%m-%d', i.bill_date) as bill_date_text,"
+        internal const string PurchInSelect = "select i.*, strftime('%Y-%m-%d', i.bill_date) as bill_date_text,"
             + " strftime('%Y-%m-%d %H:%M', i.created_time) as created_time_text, strftime('%Y-%m-%d %H:%M', i.audited_time) as audited_time_text,"
             + " strftime('%Y-%m-%d %H:%M', i.updated_time) as updated_time_text,"
             + " case i.bill_state_flag when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else i.bill_state_flag end as state_name_of_state,"
