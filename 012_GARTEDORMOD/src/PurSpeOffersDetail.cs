@@ -369,8 +369,10 @@ namespace GARTEDOR.MOD
                         PropertyChanged(this, new PropertyChangedEventArgs(flag.ToString().Substring(3)));
                     break;
             }
+            // 窗体按标志名（GoodsNoOfG...）监听，有对应字段的同名标志时以它通知
+            EventFlag named;
             if (Changed != null)
-                Changed(this, flag);
+                Changed(this, flag.ToString().StartsWith("Fld") && Enum.TryParse(flag.ToString().Substring(3), out named) ? named : flag);
         }
         #endregion Methods
 
