@@ -75,6 +75,10 @@ namespace GARTEDOR.Tests
             Assert.Equal(sized + 5, Stock("G0001", "白色", "M"));
             Payable payable = PayableOf(bill.BillId);
             Assert.Equal(450d, payable.EstaMoney);
+            // 入库验收单管理的列表：入库日期与状态名
+            PurchIn row = Rpc.Call<PurchInList>(new StoIoQueryRequest { Action = StoIoQueryRequest.ActionType.QueryPurchIn, BillNo = bill.BillNo }).Value.Cast<PurchIn>().Single();
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), row.BillDateText);
+            Assert.Equal("已审核", row.StateNameOfState);
             Assert.Equal("SUP0001", payable.SupplierId);
 
             Assert.True(StoIoHandler.UnAudit(bill));
@@ -116,7 +120,7 @@ namespace GARTEDOR.Tests
             vo.DetailList2 = new PaymatchDetail2List();
             vo.DetailList2.Add(new PaymatchDetail2 { DetailId = Guid.NewGuid().ToString("N"), PaymentId = payment.PaymentId, UsedAmount = 90 });
             Assert.Equal("NA", Rpc.Call<PurPayMatch>(new PayMatchRequest { ActionMode = PayMatchRequest.Action.Insert, VO = vo }).Value.StatusFlag);
-            Assert.Equal("OP", Rpc.Call<PurPayMatch>(new PayMatchRequest { ActionMode = PayMatchRequest.Action.Audit, VO = vo }).Value.StatusFlag);
+            Assert.Equal("已审核", Rpc.Call<PurPayMatch>(new PayMatchRequest { ActionMode = PayMatchRequest.Action.Audit, VO = vo }).Value.DescriptionOfMs);
 
             Assert.Equal(90d, PayableOf(bill.BillId).MatchedMoney);
             Assert.Equal(10d, PaymentProxy.Select("p.payment_id = '" + payment.PaymentId + "'").Cast<Payment>().Single().UnUseAmount);
