@@ -225,7 +225,8 @@ namespace GARTEDOR.MOD
         }
         protected override void OnChange(StoIoDetail.EventFlag flag)
         {
-            base.OnChange(flag);
+            // 尺码横排的行输入货号时，窗体按 GoodsNoOfGoodsOfF2 监听
+            base.OnChange(flag == EventFlag.FldGoodsNoOfGoods ? EventFlag.GoodsNoOfGoodsOfF2 : flag);
             // 汇总行的 BillId 为空 Guid, 不重算
             if (!(BillId == Guid.Empty.ToString()))
             {

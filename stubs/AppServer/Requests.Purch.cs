@@ -161,6 +161,15 @@ namespace GARTEDOR.AppServer
                 result = Convert.ToDouble(db.Scalar("select coalesce(max(purch_price), 0) from pub_goods_biz_property where goods_id = @a0", gp.GoodsId));
                 return true;
             }
+            SizeValueGroupRequest sg = request as SizeValueGroupRequest;
+            if (sg != null && sg.ActionMode == SizeValueGroupRequest.ActionType.getByGoodsNo)
+            {
+                // 尺码横排：商品所属尺码组的尺码，按组内顺序
+                result = db.Fill(new SizeValueGroupDetailList(), typeof(SizeValueGroupDetail), "select d.*, v.size_value as size_value_of_v, v.barcode as barcode_of_v"
+                    + " from pub_goods g join size_value_group_detail d on d.group_id = g.size_value_group_id join size_value_manage v on v.size_value_id = d.size_value_id"
+                    + " where g.goods_no = @a0 order by d.sort_id", sg.GoodsNo);
+                return true;
+            }
             SupplierRequest sr = request as SupplierRequest;
             if (sr != null && sr.ActionMode == SupplierRequest.ActionType.GetByNo)
             {
