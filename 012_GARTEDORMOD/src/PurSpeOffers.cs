@@ -21,6 +21,10 @@ namespace GARTEDOR.MOD
         private string supplierNameOfSu;
         private string supplierNoOfSu;
         private DateTime version;
+        private string billNo;
+        private string remark;
+        private string updatedBy;
+        private DateTime updatedTime;
         [NonSerialized]
         private PurSpeOffers bak;
         [NonSerialized]
@@ -41,7 +45,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldAuditedBy,FldAuditedTime,FldBeginDate,FldBillDate,FldBillId,FldCreatedBy,FldCreatedTime,FldEndDate,FldSaleTypeOfSu,FldStateNameOfO,FldStatusFlag,FldSuppSaleTypeName,FldSupplierId,FldSupplierNameOfSu,FldSupplierNoOfSu,FldVersion,BeginDate,EndDate,SaleTypeOfSu
+            BeginEdit,CancelEdit,EndEdit,FldUpdatedTime,FldUpdatedBy,FldRemark,FldBillNo,FldAuditedBy,FldAuditedTime,FldBeginDate,FldBillDate,FldBillId,FldCreatedBy,FldCreatedTime,FldEndDate,FldSaleTypeOfSu,FldStateNameOfO,FldStatusFlag,FldSuppSaleTypeName,FldSupplierId,FldSupplierNameOfSu,FldSupplierNoOfSu,FldVersion,BeginDate,EndDate,SaleTypeOfSu
         }
 
         public event ChangedHandler Changed;
@@ -273,6 +277,62 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string BillNo
+        {
+            get { return billNo; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(billNo, v))
+                {
+                    billNo = v;
+                    OnChange(EventFlag.FldBillNo);
+                }
+            }
+        }
+
+        public string Remark
+        {
+            get { return remark; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(remark, v))
+                {
+                    remark = v;
+                    OnChange(EventFlag.FldRemark);
+                }
+            }
+        }
+
+        public string UpdatedBy
+        {
+            get { return updatedBy; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(updatedBy, v))
+                {
+                    updatedBy = v;
+                    OnChange(EventFlag.FldUpdatedBy);
+                }
+            }
+        }
+
+        public DateTime UpdatedTime
+        {
+            get { return updatedTime; }
+            set
+            {
+                DateTime v = value;
+                if (!object.Equals(updatedTime, v))
+                {
+                    updatedTime = v;
+                    OnChange(EventFlag.FldUpdatedTime);
+                }
+            }
+        }
+
         #endregion Properties
 
         #region Methods
@@ -296,6 +356,10 @@ namespace GARTEDOR.MOD
         }
         public void Copy(PurSpeOffers src)
         {
+            updatedTime = src.updatedTime;
+            updatedBy = src.updatedBy;
+            remark = src.remark;
+            billNo = src.billNo;
             auditedBy = src.auditedBy;
             auditedTime = src.auditedTime;
             beginDate = src.beginDate;
@@ -368,7 +432,11 @@ namespace GARTEDOR.MOD
             if (!(o is PurSpeOffers))
                 return false;
             PurSpeOffers b = o as PurSpeOffers;
-            return object.Equals(auditedBy, b.auditedBy)
+            return object.Equals(updatedTime, b.updatedTime)
+                && object.Equals(updatedBy, b.updatedBy)
+                && object.Equals(remark, b.remark)
+                && object.Equals(billNo, b.billNo)
+                && object.Equals(auditedBy, b.auditedBy)
                 && object.Equals(auditedTime, b.auditedTime)
                 && object.Equals(beginDate, b.beginDate)
                 && object.Equals(billDate, b.billDate)

@@ -22,6 +22,7 @@ namespace GARTEDOR.MOD
         private string supplierIdOfO;
         private string unitOfG;
         private DateTime version;
+        private string remark;
         [NonSerialized]
         private PurSpeOffersDetail bak;
         [NonSerialized]
@@ -42,7 +43,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldBeginDate,FldBillId,FldBrandNameOfB,FldDetailId,FldEndDate,FldGoodsDescOfG,FldGoodsId,FldGoodsNameOfG,FldGoodsNoOfG,FldGoodsTypeNameOfT,FldHangPriceOfG,FldPrice,FldSeriesOfG,FldSpecOfG,FldSupplierIdOfO,FldUnitOfG,FldVersion,GoodsNoOfG
+            BeginEdit,CancelEdit,EndEdit,FldRemark,FldBeginDate,FldBillId,FldBrandNameOfB,FldDetailId,FldEndDate,FldGoodsDescOfG,FldGoodsId,FldGoodsNameOfG,FldGoodsNoOfG,FldGoodsTypeNameOfT,FldHangPriceOfG,FldPrice,FldSeriesOfG,FldSpecOfG,FldSupplierIdOfO,FldUnitOfG,FldVersion,GoodsNoOfG
         }
 
         public event ChangedHandler Changed;
@@ -288,6 +289,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string Remark
+        {
+            get { return remark; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(remark, v))
+                {
+                    remark = v;
+                    OnChange(EventFlag.FldRemark);
+                }
+            }
+        }
+
         #endregion Properties
 
         #region Methods
@@ -311,6 +326,7 @@ namespace GARTEDOR.MOD
         }
         public void Copy(PurSpeOffersDetail src)
         {
+            remark = src.remark;
             beginDate = src.beginDate;
             billId = src.billId;
             brandNameOfB = src.brandNameOfB;
@@ -384,7 +400,8 @@ namespace GARTEDOR.MOD
             if (!(o is PurSpeOffersDetail))
                 return false;
             PurSpeOffersDetail b = o as PurSpeOffersDetail;
-            return object.Equals(beginDate, b.beginDate)
+            return object.Equals(remark, b.remark)
+                && object.Equals(beginDate, b.beginDate)
                 && object.Equals(billId, b.billId)
                 && object.Equals(brandNameOfB, b.brandNameOfB)
                 && object.Equals(detailId, b.detailId)

@@ -5,8 +5,8 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.PurSpeOffersVO")]
     public class PurSpeOffersVO : IEditableObject, INotifyPropertyChanged
     {
-        private PurSpeOffers purSpeOffers;
-        private PurSpeOffersDetailList purSpeOffersDetailList;
+        private PurSpeOffers purSpeOffers = new PurSpeOffers();
+        private PurSpeOffersDetailList purSpeOffersDetailList = new PurSpeOffersDetailList();
         [NonSerialized]
         private PurSpeOffersVO bak;
         [NonSerialized]

@@ -1449,7 +1449,13 @@ namespace GARTEDOR.PurchUI
         /// <param name="obj">单据对象。</param>
         public static bool ShowAdd(IWin32Window owner, PurSpeOffers obj)
         {
-            // 设置单据的默认值
+            NewBill(obj);
+            return Show(owner, obj, true, true, "Save", "ScanBarcode", "GoodsInfo", "GoodsPurchHisPrice");
+        }
+
+        // 设置新单据的默认值。
+        private static void NewBill(PurSpeOffers obj)
+        {
             obj.BillId = Sequence.NewKey();
             obj.CreatedBy = CommonData.Global.User.EmpName;
             obj.CreatedTime = CommonData.Global.Now;
@@ -1460,7 +1466,18 @@ namespace GARTEDOR.PurchUI
             obj.EndDate = CommonData.Global.Now;
             obj.StatusFlag = "NA";
             obj.StateNameOfO = "未审核";
-            return Show(owner, obj, true, true, "Save", "ScanBarcode", "GoodsInfo", "GoodsPurchHisPrice");
+        }
+
+        // 作为模块打开（我的收藏）时没有单据：登记一张新的采购特价单。
+        protected override void OnLoad(EventArgs e)
+        {
+            if (vo == null)
+            {
+                vo = new PurSpeOffersVO();
+                NewBill(vo.PurSpeOffers);
+                BindUI();
+            }
+            base.OnLoad(e);
         }
 
         /// <summary>

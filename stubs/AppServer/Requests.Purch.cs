@@ -39,6 +39,8 @@ namespace GARTEDOR.AppServer
                 IList list = db.Fill(new PurchInList(), typeof(PurchIn), Requests.PurchInSelect + " where i.bill_id = @a0", a[0]);
                 return list.Count > 0 ? list[0] : null;
             };
+            // 采购特价单保存前查同一供应商同一商品特价日期是否交叉（s 明细，o 特价单）
+            tables["PurSpeOffersDetailDO"] = new DoTable("pur_spe_offers_detail", "s", "o", "pur_spe_offers", "o.bill_id = s.bill_id");
             tables["PurPayMatchDO"] = new DoTable("pur_pay_match", "p",
                 "ps", "pub_supplier", "ps.supplier_id = p.supplier_id");
         }
