@@ -145,5 +145,29 @@ namespace GARTEDOR.Tests
             Assert.Equal("OP", audited.PurInquiry.BillStateFlag);
             Assert.Equal(55d, audited.PurInquiryDetailList.Cast<PurInquiryDetail>().Single().Price);
         }
+
+        // 采购特价单: a new offer saved audited reads back numbered; the editor's overlap check finds its line by supplier.
+        [Fact]
+        public void SpecialOfferSavedAuditedIsFoundByItsSupplier()
+        {
+            PurSpeOffersVO vo = new PurSpeOffersVO();
+            vo.PurSpeOffers.BillId = Guid.NewGuid().ToString("N");
+            vo.PurSpeOffers.SupplierId = "SUP0002";
+            vo.PurSpeOffers.BillDate = vo.PurSpeOffers.BeginDate = vo.PurSpeOffers.EndDate = DateTime.Today;
+            vo.PurSpeOffers.StatusFlag = "OP";
+            vo.PurSpeOffersDetailList.Add(new PurSpeOffersDetail { DetailId = Guid.NewGuid().ToString("N"), GoodsId = "G0003", Price = 40 });
+            PurSpeOffersVO saved = Rpc.Call<PurSpeOffersVO>(new PurSpeOffersRequest { ActinMode = PurSpeOffersRequest.ActionType.Save, PurSpeOffersVO = vo }).Value;
+            Assert.False(string.IsNullOrEmpty(saved.PurSpeOffers.BillNo));
+            PurSpeOffersDetail line = PurSpeOffersDetailProxy.SelectWith("o.supplier_id = 'SUP0002' and s.goods_id = 'G0003'").Cast<PurSpeOffersDetail>().Single();
+            Assert.Equal("SUP0002", line.SupplierIdOfO);
+        }
+
+        // 尺码横排: a goods' sizes come from its size group in order; a goods without one has none.
+        [Fact]
+        public void SizeAcrossTakesTheGoodsSizesInOrder()
+        {
+            Assert.Equal(new[] { "M", "L", "XL" }, GARTEDOR.SelectData.SizeCross.DB._Instance.GetSize("A001"));
+            Assert.Empty(GARTEDOR.SelectData.SizeCross.DB._Instance.GetSize("A002"));
+        }
     }
 }
