@@ -5,16 +5,12 @@ namespace GARTEDOR.MOD
     /// </summary>
     public enum DisplayStyle
     {
-        明细方式,
-        尺码横排,
+        Detail,
+        SizeH,
+        SizeT,
         详细,
         乱码编码格式,
         Default,
-        Detail,
-        Size,
-        SizeH,
-        SizeT,
-        SizValue,
         SizeDispatch,
         Color,
         Multi,
@@ -24,6 +20,11 @@ namespace GARTEDOR.MOD
         ClubDispatch,
         SinglePropertyWithDynamicCross,
         DIY,
-        Convertable
+        Convertable,
+        // 同一显示方式的其他名称：明细方式即 Detail（窗体的初始方式），尺码横排（窗体用 Size、SizValue）即横排方式 SizeH
+        明细方式 = Detail,
+        尺码横排 = SizeH,
+        Size = SizeH,
+        SizValue = SizeH
     }
 }
