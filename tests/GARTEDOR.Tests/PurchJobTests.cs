@@ -75,6 +75,10 @@ namespace GARTEDOR.Tests
             Assert.Equal(sized + 5, Stock("G0001", "白色", "M"));
             Payable payable = PayableOf(bill.BillId);
             Assert.Equal(450d, payable.EstaMoney);
+            // 入库验收单管理的列表：入库日期与状态名
+            PurchIn row = Rpc.Call<PurchInList>(new StoIoQueryRequest { Action = StoIoQueryRequest.ActionType.QueryPurchIn, BillNo = bill.BillNo }).Value.Cast<PurchIn>().Single();
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), row.BillDateText);
+            Assert.Equal("已审核", row.StateNameOfState);
             Assert.Equal("SUP0001", payable.SupplierId);
 
             Assert.True(StoIoHandler.UnAudit(bill));
@@ -116,7 +120,7 @@ namespace GARTEDOR.Tests
             vo.DetailList2 = new PaymatchDetail2List();
             vo.DetailList2.Add(new PaymatchDetail2 { DetailId = Guid.NewGuid().ToString("N"), PaymentId = payment.PaymentId, UsedAmount = 90 });
             Assert.Equal("NA", Rpc.Call<PurPayMatch>(new PayMatchRequest { ActionMode = PayMatchRequest.Action.Insert, VO = vo }).Value.StatusFlag);
-            Assert.Equal("OP", Rpc.Call<PurPayMatch>(new PayMatchRequest { ActionMode = PayMatchRequest.Action.Audit, VO = vo }).Value.StatusFlag);
+            Assert.Equal("已审核", Rpc.Call<PurPayMatch>(new PayMatchRequest { ActionMode = PayMatchRequest.Action.Audit, VO = vo }).Value.DescriptionOfMs);
 
             Assert.Equal(90d, PayableOf(bill.BillId).MatchedMoney);
             Assert.Equal(10d, PaymentProxy.Select("p.payment_id = '" + payment.PaymentId + "'").Cast<Payment>().Single().UnUseAmount);
@@ -140,6 +144,30 @@ namespace GARTEDOR.Tests
             PurchInquiryVO audited = Rpc.Call<PurchInquiryVO>(new PurchInquiryRequest { ActionMode = PurchInquiryRequest.ActionType.Audit, PurInquiry = saved.PurInquiry }).Value;
             Assert.Equal("OP", audited.PurInquiry.BillStateFlag);
             Assert.Equal(55d, audited.PurInquiryDetailList.Cast<PurInquiryDetail>().Single().Price);
+        }
+
+        // 采购特价单: a new offer saved audited reads back numbered; the editor's overlap check finds its line by supplier.
+        [Fact]
+        public void SpecialOfferSavedAuditedIsFoundByItsSupplier()
+        {
+            PurSpeOffersVO vo = new PurSpeOffersVO();
+            vo.PurSpeOffers.BillId = Guid.NewGuid().ToString("N");
+            vo.PurSpeOffers.SupplierId = "SUP0002";
+            vo.PurSpeOffers.BillDate = vo.PurSpeOffers.BeginDate = vo.PurSpeOffers.EndDate = DateTime.Today;
+            vo.PurSpeOffers.StatusFlag = "OP";
+            vo.PurSpeOffersDetailList.Add(new PurSpeOffersDetail { DetailId = Guid.NewGuid().ToString("N"), GoodsId = "G0003", Price = 40 });
+            PurSpeOffersVO saved = Rpc.Call<PurSpeOffersVO>(new PurSpeOffersRequest { ActinMode = PurSpeOffersRequest.ActionType.Save, PurSpeOffersVO = vo }).Value;
+            Assert.False(string.IsNullOrEmpty(saved.PurSpeOffers.BillNo));
+            PurSpeOffersDetail line = PurSpeOffersDetailProxy.SelectWith("o.supplier_id = 'SUP0002' and s.goods_id = 'G0003'").Cast<PurSpeOffersDetail>().Single();
+            Assert.Equal("SUP0002", line.SupplierIdOfO);
+        }
+
+        // 尺码横排: a goods' sizes come from its size group in order; a goods without one has none.
+        [Fact]
+        public void SizeAcrossTakesTheGoodsSizesInOrder()
+        {
+            Assert.Equal(new[] { "M", "L", "XL" }, GARTEDOR.SelectData.SizeCross.DB._Instance.GetSize("A001"));
+            Assert.Empty(GARTEDOR.SelectData.SizeCross.DB._Instance.GetSize("A002"));
         }
     }
 }
