@@ -88,6 +88,12 @@ namespace GARTEDOR.AppServer
                     : proxy.First("EmployeeDO", "e.emp_no = @a0 or e.emp_id = @a0", emp.EmployeeNo);
                 return true;
             }
+            if (request is EmpImageRequest)
+            {
+                // 员工编辑窗体打开时取回员工可登录的程序（图片不保存）
+                result = new EmpImageData { EmpProjectList = (EmployeeProjectList)proxy.Select("EmployeeProjectDO", "e.emp_id = @a0", ((EmpImageRequest)request).EmpId) };
+                return true;
+            }
             WarehouseRequest warehouse = request as WarehouseRequest;
             if (warehouse != null && warehouse.ActionMode == WarehouseRequest.ActionType.Query)
             {
@@ -107,15 +113,21 @@ namespace GARTEDOR.AppServer
                 result = !string.IsNullOrEmpty(emp.EmployeeNo) && db.Scalar("select 1 from pub_employee where emp_no = @a0 and emp_id <> @a1", emp.EmployeeNo, emp.EmpId ?? "") != null;
                 return true;
             }
-            if (emp != null && emp.Action == EmployeeRequest.ActionType.Insert)
+            if (emp != null && (emp.Action == EmployeeRequest.ActionType.Insert || emp.Action == EmployeeRequest.ActionType.Update))
             {
-                // 新员工连同可登录的程序；没填员工号（登录账号）时按员工的编号规则编号
-                if (string.IsNullOrEmpty(emp.Employee.EmpNo))
+                // 员工连同可登录的程序；新员工没填员工号（登录账号）时按员工的编号规则编号
+                bool insert = emp.Action == EmployeeRequest.ActionType.Insert;
+                if (insert && string.IsNullOrEmpty(emp.Employee.EmpNo))
                     emp.Employee.EmpNo = store.NextNo("Employee", session.ComId, DateTime.Today);
+                // 编辑窗体带来可登录的程序时，勾选了程序即允许登录，程序整体替换
+                if (emp.ProjectList != null)
+                    emp.Employee.AllowLogin = emp.ProjectList.Count > 0 ? 1 : 0;
                 store.Save(emp.Employee, session.EmpId);
+                if (emp.ProjectList != null)
+                    db.Execute("delete from employee_project where emp_id = @a0", emp.Employee.EmpId);
                 foreach (EmployeeProject project in emp.ProjectList ?? new EmployeeProjectList())
                     db.Execute("insert into employee_project (emp_id, project_id) values (@a0, @a1)", emp.Employee.EmpId, project.ProjectId);
-                result = true;
+                result = insert ? (object)true : store.Load(typeof(Employee), emp.Employee.EmpId);
                 return true;
             }
             BizParamRequest biz = request as BizParamRequest;

@@ -31,3 +31,8 @@ SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FR
 INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_value, x, y) VALUES
   ('SR.Employee.1', 'Employee', 'COM0001', 1, 'StaticText', 'EMP', 0, 0),
   ('SR.Employee.2', 'Employee', 'COM0001', 2, 'Sequence', '4,0', 0, 0);
+
+-- The administrator's rights on the employee list (基础资料.员工资料), where users are made.
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
+SELECT 'ADM.基础资料.员工资料.' || column1, 'administrator', '基础资料.员工资料', column1 FROM (VALUES
+  ('运行'), ('查询'), ('新增'), ('修改'), ('关闭'), ('常用'), ('收藏'), ('问题'), ('导出XLS'), ('导出CSV'));
