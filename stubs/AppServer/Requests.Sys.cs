@@ -25,6 +25,9 @@ namespace GARTEDOR.AppServer
             tables["StockImportDO"] = new DoTable("stock_import", "s",
                 "goods", "pub_goods", "goods.goods_id = s.goods_id",
                 "warehouse", "pub_warehouse", "warehouse.warehouse_id = s.warehouse_id");
+            // 导入期初库存前按主表（Master）查仓库已有的进出库单
+            DoTable detail = tables["StoIoDetailDO"];
+            detail.Joins = new List<string>(detail.Joins) { "Master", "sto_io", "Master.bill_id = d.bill_id" }.ToArray();
         }
     }
 
