@@ -36,3 +36,13 @@ INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_va
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'ADM.基础资料.员工资料.' || column1, 'administrator', '基础资料.员工资料', column1 FROM (VALUES
   ('运行'), ('查询'), ('新增'), ('修改'), ('关闭'), ('常用'), ('收藏'), ('问题'), ('导出XLS'), ('导出CSV'));
+
+-- The opening bills' types (期初, QC) that the opening lists give their new bills.
+INSERT INTO received_type (bill_type_flag, bill_type_name, row_id) VALUES ('QC', '期初预收款', 'RT.QC');
+INSERT INTO bill_payment_type (bill_type_flag, bill_type_name, row_id) VALUES ('QC', '期初预付款', 'BPT.QC');
+
+-- The administrator's rights on the opening receivables and prepayments lists.
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
+SELECT 'ADM.' || m.column1 || '.' || a.column1, 'administrator', m.column1, a.column1
+FROM (VALUES ('系统管理.系统初始化.期初应收账款'), ('系统管理.系统初始化.期初预付款')) m,
+  (VALUES ('运行'), ('查询'), ('新增'), ('修改'), ('审核'), ('导入'), ('关闭'), ('常用'), ('收藏'), ('问题'), ('导出XLS'), ('导出CSV')) a;
