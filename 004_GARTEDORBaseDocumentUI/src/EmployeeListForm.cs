@@ -83,7 +83,7 @@ namespace GARTEDOR.BaseDocumentUI
                 "IsValid", "有效");
             this.ClientSize = new Size(900, 600);
             this.Name = "EmployeeListForm";
-            this.Text = "员工资料";
+            this.Text = lblTitle.Caption = "员工资料";
             this.ResumeLayout(false);
         }
     }

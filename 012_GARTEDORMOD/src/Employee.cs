@@ -593,6 +593,8 @@ namespace GARTEDOR.MOD
                 {
                     isAutoRemind = v;
                     OnChange(EventFlag.FldIsAutoRemind);
+                    // 每日提醒窗体按 IsAutoRemind 监听这一变化
+                    if (Changed != null) Changed(this, EventFlag.IsAutoRemind);
                 }
             }
         }
@@ -649,6 +651,8 @@ namespace GARTEDOR.MOD
                 {
                     warehouseId = v;
                     OnChange(EventFlag.FldWarehouseId);
+                    // 员工编辑窗体按 WarehouseId 监听这一变化
+                    if (Changed != null) Changed(this, EventFlag.WarehouseId);
                 }
             }
         }

@@ -84,6 +84,12 @@ namespace GARTEDOR.AppServer
                 result = db.Execute("update pub_employee set password = @a0, version = @a1 where emp_id = @a2", emp.Password, DateTime.Now, emp.EmpId) > 0;
                 return true;
             }
+            if (emp != null && emp.Action == EmployeeRequest.ActionType.UpdateIsAutoRemind)
+            {
+                // 每日提醒：启动系统时是否自动打开
+                result = db.Execute("update pub_employee set is_auto_remind = @a0 where emp_id = @a1", emp.IsAutoRemind, emp.EmpId) > 0;
+                return true;
+            }
             if (emp != null && emp.Action == EmployeeRequest.ActionType.Get)
             {
                 // 按员工号（或员工 id）取一个；都没给时为全部员工（部门员工树）

@@ -21,7 +21,7 @@ namespace GARTEDOR.MainUI.FinPurPayable
             AddBillGrid("PaymentNo", "付款单号", "BillDate", "付款日期", "SupplierNameOfS", "供应商", "PaymentAmount", "付款金额",
                 "UnUseAmount", "未用金额", "PaymentTypeNameOfT", "付款方式", "BillStateFlag", "状态", "CreatedBy", "建单人", "Remark", "备注");
             ClientSize = new Size(900, 600);
-            Text = "期初预付款";
+            Text = lblTitle.Caption = "期初预付款";
         }
 
         protected override void OnLoad(EventArgs e)

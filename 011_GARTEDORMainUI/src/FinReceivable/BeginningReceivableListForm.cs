@@ -21,7 +21,7 @@ namespace GARTEDOR.MainUI.FinReceivable
             AddBillGrid("ReceivableNo", "应收单号", "EstaDate", "立账日期", "CustomerNameOfC", "客户", "EstaAmt", "应收金额",
                 "LeftAmount", "未收金额", "LastPayDate", "最后收款日期", "StateFlag", "状态", "CreatedBy", "建单人", "Remark", "备注");
             ClientSize = new Size(900, 600);
-            Text = "期初应收账款";
+            Text = lblTitle.Caption = "期初应收账款";
         }
 
         protected override void OnLoad(EventArgs e)
