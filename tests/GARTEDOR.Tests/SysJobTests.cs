@@ -10,6 +10,8 @@ using GARTEDOR.Login.LOGIN;
 using GARTEDOR.BaseDocumentUI;
 using GARTEDOR.MainUI.SYS;
 using GARTEDOR.MainUI.SYS.Wizard;
+using GARTEDOR.MainUI.FinReceivable;
+using GARTEDOR.MainUI.Remind;
 using GARTEDOR.MainUI.SysQuestion;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
@@ -291,6 +293,65 @@ namespace GARTEDOR.Tests
                 Run(form, "Save");
                 Assert.Contains(messages, m => m.Contains("员工资料新增成功。"));
                 Assert.Equal("EMP0001", EmployeeProxy.GetWith(user.EmpId).EmpNo);
+            }
+        }
+
+        // 员工资料: a user made in the employee editor signs in only once a program (允许登录后台) is ticked for it.
+        [Fact]
+        public void AUserMadeInTheEmployeeEditorSignsInOnceAProgramIsTicked()
+        {
+            SignIn("admin", "123");
+            Global.ExecutingForm = new MainForm();
+            Employee user;
+            using (EmployeeEditForm form = new EmployeeEditForm(new FormNodeParam { Action = "Add" }))
+            {
+                Run(form, "Add");
+                user = Get<Employee>(form, "employee");
+                user.EmpNo = user.EmpName = "editor";
+                Fill(form, "txtPassWord", "123", "txtCPW", "123");
+                Run(form, "Save");
+            }
+            Assert.Equal(LoginResponse.CodeEnum.NotAllowLogin, fixture.Login("editor", "123").Code);
+            SignIn("admin", "123");
+            using (EmployeeEditForm form = new EmployeeEditForm(new FormNodeParam { Action = "Modify" }))
+            {
+                Run(form, "Modify", EmployeeProxy.GetWith(user.EmpId));
+                Get<CheckedListBox>(form, "clbProject").SetItemChecked(0, true);
+                Run(form, "Save");
+            }
+            Assert.Equal(LoginResponse.CodeEnum.Ok, fixture.Login("editor", "123").Code);
+        }
+
+        // 每日提醒: ticking 启动系统时自动打开 is saved for the signed-in user.
+        [Fact]
+        public void TheDailyRemindersAutoOpenChoiceIsSaved()
+        {
+            NewUserSignedIn("remind");
+            using (TodayRemindForm form = new TodayRemindForm())
+            {
+                form.Show();
+                Global.User.IsAutoRemind = 1;
+            }
+            Assert.Equal(1, EmployeeProxy.GetWith(Global.User.EmpId).IsAutoRemind);
+        }
+
+        // 期初应收账款: an opening receivable saved in its editor is listed among the opening receivables, not yet settled.
+        [Fact]
+        public void AnOpeningReceivableSavedIsListed()
+        {
+            SignIn("admin", "123");
+            Receivable receivable = new Receivable { ReceivableId = Sequence.NewKey(), CustomerId = "CUS0001", EstaAmt = 800, StateFlag = "NA",
+                BizBillTypeFlag = "QC", EstaDate = DateTime.Today, LastPayDate = DateTime.Today };
+            using (BeginningReceivableEditForm form = new BeginningReceivableEditForm())
+            {
+                Set(form, "receivable", receivable);
+                Run(form, "Save");
+            }
+            using (BeginningReceivableListForm list = new BeginningReceivableListForm())
+            {
+                Run(list, "Query");
+                Receivable listed = Get<BindingSource>(list, "bindingSource").Cast<Receivable>().Single(r => r.ReceivableId == receivable.ReceivableId);
+                Assert.Equal(800, listed.LeftAmount);
             }
         }
     }
