@@ -6,5 +6,9 @@ namespace GARTEDOR.MOD
 	[JavaClass("GARTEDOR.MOD.TodayRemindResponse")]
 	public class TodayRemindResponse
 	{
+		/// <summary>
+		/// 已到账款到期日、尚未收完的应收账款
+		/// </summary>
+		public ReceivableList ReceivableList = new ReceivableList();
 	}
 }

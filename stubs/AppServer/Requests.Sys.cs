@@ -176,7 +176,11 @@ namespace GARTEDOR.AppServer
             }
             if (request is TodayRemindRequest)
             {
-                result = new TodayRemindResponse();
+                // 到期应收账款：已审核、已到账款到期日、尚有未收金额
+                TodayRemindResponse remind = new TodayRemindResponse();
+                remind.ReceivableList = (ReceivableList)proxy.Select("ReceivableDO", "r.company_id = @a0 and r.state_flag = 'OP'"
+                    + " and r.left_amount > 0 and date(r.last_pay_date) <= date(@a1) order by r.last_pay_date", session.ComId, DateTime.Today);
+                result = remind;
                 return true;
             }
             if (request is StockImportRequest)

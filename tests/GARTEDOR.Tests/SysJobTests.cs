@@ -335,9 +335,10 @@ namespace GARTEDOR.Tests
             Assert.Equal(1, EmployeeProxy.GetWith(Global.User.EmpId).IsAutoRemind);
         }
 
-        // 期初应收账款: an opening receivable saved in its editor is listed among the opening receivables, not yet settled.
+        // 期初应收账款: an opening receivable audited in its editor is listed among the opening receivables and, due today,
+        // is among the 每日提醒's receivables due.
         [Fact]
-        public void AnOpeningReceivableSavedIsListed()
+        public void AnOpeningReceivableAuditedIsListedAndRemindedWhenDue()
         {
             SignIn("admin", "123");
             Receivable receivable = new Receivable { ReceivableId = Sequence.NewKey(), CustomerId = "CUS0001", EstaAmt = 800, StateFlag = "NA",
@@ -345,13 +346,18 @@ namespace GARTEDOR.Tests
             using (BeginningReceivableEditForm form = new BeginningReceivableEditForm())
             {
                 Set(form, "receivable", receivable);
-                Run(form, "Save");
+                Run(form, "Audit");
             }
             using (BeginningReceivableListForm list = new BeginningReceivableListForm())
             {
                 Run(list, "Query");
-                Receivable listed = Get<BindingSource>(list, "bindingSource").Cast<Receivable>().Single(r => r.ReceivableId == receivable.ReceivableId);
-                Assert.Equal(800, listed.LeftAmount);
+                Assert.Contains(Get<BindingSource>(list, "bindingSource").Cast<Receivable>(), r => r.ReceivableId == receivable.ReceivableId);
+            }
+            using (TodayRemindForm form = new TodayRemindForm())
+            {
+                ReceivableDueRemind remind = form.Controls.Find("tabControl", true)[0].Controls[0].Controls.OfType<ReceivableDueRemind>().Single();
+                Receivable due = Get<BindingSource>(remind, "bindingSource").Cast<Receivable>().Single(r => r.ReceivableId == receivable.ReceivableId);
+                Assert.Equal(800, due.LeftAmount);
             }
         }
     }
