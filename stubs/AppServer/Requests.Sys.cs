@@ -25,9 +25,9 @@ namespace GARTEDOR.AppServer
             tables["StockImportDO"] = new DoTable("stock_import", "s",
                 "goods", "pub_goods", "goods.goods_id = s.goods_id",
                 "warehouse", "pub_warehouse", "warehouse.warehouse_id = s.warehouse_id");
-            // 导入期初库存前按主表（Master）查仓库已有的进出库单
-            DoTable detail = tables["StoIoDetailDO"];
-            detail.Joins = new List<string>(detail.Joins) { "Master", "sto_io", "Master.bill_id = d.bill_id" }.ToArray();
+            // 导入期初库存前按主表（Master）数仓库已有的进出库单明细
+            Scripts["StoIoDetailDO.countWith"] = (db, a) => Convert.ToInt32(db.Scalar("select count(*) from sto_io_detail d"
+                + " left join pub_goods goods on goods.goods_id = d.goods_id left join sto_io Master on Master.bill_id = d.bill_id where (" + a[0] + ")"));
         }
     }
 

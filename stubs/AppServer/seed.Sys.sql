@@ -37,8 +37,7 @@ INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'ADM.基础资料.员工资料.' || column1, 'administrator', '基础资料.员工资料', column1 FROM (VALUES
   ('运行'), ('查询'), ('新增'), ('修改'), ('关闭'), ('常用'), ('收藏'), ('问题'), ('导出XLS'), ('导出CSV'));
 
--- The opening bills' types (期初, QC) that the opening lists give their new bills.
-INSERT INTO received_type (bill_type_flag, bill_type_name, row_id) VALUES ('QC', '期初预收款', 'RT.QC');
+-- The opening prepayments' type (期初, QC) that the opening list gives its new bills.
 INSERT INTO bill_payment_type (bill_type_flag, bill_type_name, row_id) VALUES ('QC', '期初预付款', 'BPT.QC');
 
 -- The administrator's rights on the opening receivables and prepayments lists.
@@ -46,3 +45,7 @@ INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'ADM.' || m.column1 || '.' || a.column1, 'administrator', m.column1, a.column1
 FROM (VALUES ('系统管理.系统初始化.期初应收账款'), ('系统管理.系统初始化.期初预付款')) m,
   (VALUES ('运行'), ('查询'), ('新增'), ('修改'), ('审核'), ('导入'), ('关闭'), ('常用'), ('收藏'), ('问题'), ('导出XLS'), ('导出CSV')) a;
+
+-- One upgrade's notes for 系统管理.升级内容, of the server version the stand-in reports.
+INSERT INTO upgrade_content (upgrade_id, version_text, create_time, content)
+VALUES ('UC0001', '20080731_1830', '2008-07-31 18:30:00', '新增期初应收账款、期初预付款的录入。每日提醒列出到期的应收账款。');

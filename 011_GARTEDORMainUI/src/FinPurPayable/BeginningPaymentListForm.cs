@@ -1,10 +1,8 @@
 using System;
-using System.Drawing;
-using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
+using GARTEDOR.MainUI.FinReceivable;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC.PROXY;
-using GARTEDOR.UtilityTools;
 
 namespace GARTEDOR.MainUI.FinPurPayable
 {
@@ -13,34 +11,22 @@ namespace GARTEDOR.MainUI.FinPurPayable
     /// </summary>
     [ModuleInfo(ModuleName = "系统管理.系统初始化.期初预付款", IsShowInMenu = true, Sequence = 6.7, Image = "付款单管理")]
     [ToolbarSequence(Actions = "查询,|,新增,修改,审核")]
-    public class BeginningPaymentListForm : ListBaseForm
+    public class BeginningPaymentListForm : BeginningListForm<Payment>
     {
         public BeginningPaymentListForm()
+            : base("期初预付款", "PaymentNo", "付款单号", "BillDate", "付款日期", "SupplierNameOfS", "供应商", "PaymentAmount", "付款金额",
+                "UnUseAmount", "未用金额", "PaymentTypeNameOfT", "付款方式", "BillStateFlag", "状态", "CreatedBy", "建单人", "Remark", "备注")
         {
-            pnlBase.Visible = false;
-            AddBillGrid("PaymentNo", "付款单号", "BillDate", "付款日期", "SupplierNameOfS", "供应商", "PaymentAmount", "付款金额",
-                "UnUseAmount", "未用金额", "PaymentTypeNameOfT", "付款方式", "BillStateFlag", "状态", "CreatedBy", "建单人", "Remark", "备注");
-            ClientSize = new Size(900, 600);
-            Text = lblTitle.Caption = "期初预付款";
         }
 
-        protected override void OnLoad(EventArgs e)
+        protected override object Select()
         {
-            base.OnLoad(e);
-            Query();
+            return PaymentProxy.SelectWith("p.bill_type_flag = 'QC'");
         }
 
-        [MethodProperty(MethodName = "查询", Sequence = 1d)]
-        private void Query()
+        protected override string StateOf(Payment bill)
         {
-            try
-            {
-                bindingSource.DataSource = PaymentProxy.SelectWith("p.bill_type_flag = 'QC'");
-            }
-            catch (Exception ex)
-            {
-                CommonTools.ShowError(ex);
-            }
+            return bill.BillStateFlag;
         }
 
         [MethodProperty(MethodName = "新增", Separate = SeparatePos.Before, Sequence = 3d)]
@@ -54,8 +40,7 @@ namespace GARTEDOR.MainUI.FinPurPayable
             obj.BillTypeFlag = "QC";
             obj.BillStateFlag = "NA";
             obj.MatchedStateFlag = "N";
-            if (BeginningPaymentEditForm.ShowAdd(this, obj))
-                bindingSource.Add(obj);
+            Add(BeginningPaymentEditForm.ShowAdd, obj);
         }
 
         [MethodProperty(MethodName = "修改", Sequence = 4d)]
@@ -68,19 +53,6 @@ namespace GARTEDOR.MainUI.FinPurPayable
         private void Audit()
         {
             Open(BeginningPaymentEditForm.ShowAudit);
-        }
-
-        /// <summary>
-        /// 未审核的当前预付款在编辑窗体中打开，保存后刷新当前行
-        /// </summary>
-        private void Open(System.Func<System.Windows.Forms.IWin32Window, Payment, bool> show)
-        {
-            Payment current = bindingSource.Current as Payment;
-            if (current == null) return;
-            if (current.BillStateFlag != "NA")
-                CommonTools.ShowMsg("只有未审核的预付款才可以进行该操作！");
-            else if (show(this, current))
-                bindingSource.ResetCurrentItem();
         }
     }
 }

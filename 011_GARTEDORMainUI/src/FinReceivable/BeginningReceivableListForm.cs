@@ -1,10 +1,7 @@
 using System;
-using System.Drawing;
-using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC.PROXY;
-using GARTEDOR.UtilityTools;
 
 namespace GARTEDOR.MainUI.FinReceivable
 {
@@ -13,34 +10,22 @@ namespace GARTEDOR.MainUI.FinReceivable
     /// </summary>
     [ModuleInfo(ModuleName = "系统管理.系统初始化.期初应收账款", IsShowInMenu = true, Sequence = 6.5, Image = "付款单管理")]
     [ToolbarSequence(Actions = "查询,|,新增,修改,审核,导入")]
-    public class BeginningReceivableListForm : ListBaseForm
+    public class BeginningReceivableListForm : BeginningListForm<Receivable>
     {
         public BeginningReceivableListForm()
+            : base("期初应收账款", "ReceivableNo", "应收单号", "EstaDate", "立账日期", "CustomerNameOfC", "客户", "EstaAmt", "应收金额",
+                "LeftAmount", "未收金额", "LastPayDate", "账款到期日", "StateFlag", "状态", "CreatedBy", "建单人", "Remark", "备注")
         {
-            pnlBase.Visible = false;
-            AddBillGrid("ReceivableNo", "应收单号", "EstaDate", "立账日期", "CustomerNameOfC", "客户", "EstaAmt", "应收金额",
-                "LeftAmount", "未收金额", "LastPayDate", "最后收款日期", "StateFlag", "状态", "CreatedBy", "建单人", "Remark", "备注");
-            ClientSize = new Size(900, 600);
-            Text = lblTitle.Caption = "期初应收账款";
         }
 
-        protected override void OnLoad(EventArgs e)
+        protected override object Select()
         {
-            base.OnLoad(e);
-            Query();
+            return ReceivableProxy.SelectWith("r.biz_bill_type_flag = 'QC'");
         }
 
-        [MethodProperty(MethodName = "查询", Sequence = 1d)]
-        private void Query()
+        protected override string StateOf(Receivable bill)
         {
-            try
-            {
-                bindingSource.DataSource = ReceivableProxy.SelectWith("r.biz_bill_type_flag = 'QC'");
-            }
-            catch (Exception ex)
-            {
-                CommonTools.ShowError(ex);
-            }
+            return bill.StateFlag;
         }
 
         [MethodProperty(MethodName = "新增", Separate = SeparatePos.Before, Sequence = 3d)]
@@ -55,8 +40,7 @@ namespace GARTEDOR.MainUI.FinReceivable
             obj.BizBillTypeFlag = "QC";
             obj.BizBillTypeNameOfB = "期初应收账款";
             obj.CreatedBy = Global.User.EmpName;
-            if (BeginningReceivableEditForm.ShowAdd(this, obj))
-                bindingSource.Add(obj);
+            Add(BeginningReceivableEditForm.ShowAdd, obj);
         }
 
         [MethodProperty(MethodName = "修改", Sequence = 4d)]
@@ -75,19 +59,6 @@ namespace GARTEDOR.MainUI.FinReceivable
         private void Import()
         {
             ReceivableImportForm.ShowImportForm(this, list => Query());
-        }
-
-        /// <summary>
-        /// 未审核的当前应收账款在编辑窗体中打开，保存后刷新当前行
-        /// </summary>
-        private void Open(System.Func<System.Windows.Forms.IWin32Window, Receivable, bool> show)
-        {
-            Receivable current = bindingSource.Current as Receivable;
-            if (current == null) return;
-            if (current.StateFlag != "NA")
-                CommonTools.ShowMsg("只有未审核的应收账款才可以进行该操作！");
-            else if (show(this, current))
-                bindingSource.ResetCurrentItem();
         }
     }
 }
