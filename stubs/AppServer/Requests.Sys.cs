@@ -25,6 +25,9 @@ namespace GARTEDOR.AppServer
             tables["StockImportDO"] = new DoTable("stock_import", "s",
                 "goods", "pub_goods", "goods.goods_id = s.goods_id",
                 "warehouse", "pub_warehouse", "warehouse.warehouse_id = s.warehouse_id");
+            // 导入期初库存前按主表（Master）数仓库已有的进出库单明细
+            Scripts["StoIoDetailDO.countWith"] = (db, a) => Convert.ToInt32(db.Scalar("select count(*) from sto_io_detail d"
+                + " left join pub_goods goods on goods.goods_id = d.goods_id left join sto_io Master on Master.bill_id = d.bill_id where (" + a[0] + ")"));
         }
     }
 
@@ -81,11 +84,23 @@ namespace GARTEDOR.AppServer
                 result = db.Execute("update pub_employee set password = @a0, version = @a1 where emp_id = @a2", emp.Password, DateTime.Now, emp.EmpId) > 0;
                 return true;
             }
+            if (emp != null && emp.Action == EmployeeRequest.ActionType.UpdateIsAutoRemind)
+            {
+                // 每日提醒：启动系统时是否自动打开
+                result = db.Execute("update pub_employee set is_auto_remind = @a0 where emp_id = @a1", emp.IsAutoRemind, emp.EmpId) > 0;
+                return true;
+            }
             if (emp != null && emp.Action == EmployeeRequest.ActionType.Get)
             {
                 // 按员工号（或员工 id）取一个；都没给时为全部员工（部门员工树）
                 result = string.IsNullOrEmpty(emp.EmployeeNo) ? proxy.Select("EmployeeDO", "1 = 1")
                     : proxy.First("EmployeeDO", "e.emp_no = @a0 or e.emp_id = @a0", emp.EmployeeNo);
+                return true;
+            }
+            if (request is EmpImageRequest)
+            {
+                // 员工编辑窗体打开时取回员工可登录的程序（图片不保存）
+                result = new EmpImageData { EmpProjectList = (EmployeeProjectList)proxy.Select("EmployeeProjectDO", "e.emp_id = @a0", ((EmpImageRequest)request).EmpId) };
                 return true;
             }
             WarehouseRequest warehouse = request as WarehouseRequest;
@@ -107,15 +122,21 @@ namespace GARTEDOR.AppServer
                 result = !string.IsNullOrEmpty(emp.EmployeeNo) && db.Scalar("select 1 from pub_employee where emp_no = @a0 and emp_id <> @a1", emp.EmployeeNo, emp.EmpId ?? "") != null;
                 return true;
             }
-            if (emp != null && emp.Action == EmployeeRequest.ActionType.Insert)
+            if (emp != null && (emp.Action == EmployeeRequest.ActionType.Insert || emp.Action == EmployeeRequest.ActionType.Update))
             {
-                // 新员工连同可登录的程序；没填员工号（登录账号）时按员工的编号规则编号
-                if (string.IsNullOrEmpty(emp.Employee.EmpNo))
+                // 员工连同可登录的程序；新员工没填员工号（登录账号）时按员工的编号规则编号
+                bool insert = emp.Action == EmployeeRequest.ActionType.Insert;
+                if (insert && string.IsNullOrEmpty(emp.Employee.EmpNo))
                     emp.Employee.EmpNo = store.NextNo("Employee", session.ComId, DateTime.Today);
+                // 编辑窗体带来可登录的程序时，勾选了程序即允许登录，程序整体替换
+                if (emp.ProjectList != null)
+                    emp.Employee.AllowLogin = emp.ProjectList.Count > 0 ? 1 : 0;
                 store.Save(emp.Employee, session.EmpId);
+                if (emp.ProjectList != null)
+                    db.Execute("delete from employee_project where emp_id = @a0", emp.Employee.EmpId);
                 foreach (EmployeeProject project in emp.ProjectList ?? new EmployeeProjectList())
                     db.Execute("insert into employee_project (emp_id, project_id) values (@a0, @a1)", emp.Employee.EmpId, project.ProjectId);
-                result = true;
+                result = insert ? (object)true : store.Load(typeof(Employee), emp.Employee.EmpId);
                 return true;
             }
             BizParamRequest biz = request as BizParamRequest;
@@ -155,7 +176,11 @@ namespace GARTEDOR.AppServer
             }
             if (request is TodayRemindRequest)
             {
-                result = new TodayRemindResponse();
+                // 到期应收账款：已审核、已到账款到期日、尚有未收金额
+                TodayRemindResponse remind = new TodayRemindResponse();
+                remind.ReceivableList = (ReceivableList)proxy.Select("ReceivableDO", "r.company_id = @a0 and r.state_flag = 'OP'"
+                    + " and r.left_amount > 0 and date(r.last_pay_date) <= date(@a1) order by r.last_pay_date", session.ComId, DateTime.Today);
+                result = remind;
                 return true;
             }
             if (request is StockImportRequest)
