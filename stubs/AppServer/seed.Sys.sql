@@ -32,10 +32,9 @@ INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_va
   ('SR.Employee.1', 'Employee', 'COM0001', 1, 'StaticText', 'EMP', 0, 0),
   ('SR.Employee.2', 'Employee', 'COM0001', 2, 'Sequence', '4,0', 0, 0);
 
--- The administrator's rights on the employee list (基础资料.员工资料), where users are made.
+-- The administrator's export rights on the employee list (基础资料.员工资料, where users are made; the others in seed.Base.sql).
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
-SELECT 'ADM.基础资料.员工资料.' || column1, 'administrator', '基础资料.员工资料', column1 FROM (VALUES
-  ('运行'), ('查询'), ('新增'), ('修改'), ('关闭'), ('常用'), ('收藏'), ('问题'), ('导出XLS'), ('导出CSV'));
+SELECT 'ADM.基础资料.员工资料.' || column1, 'administrator', '基础资料.员工资料', column1 FROM (VALUES ('导出XLS'), ('导出CSV'));
 
 -- The opening prepayments' type (期初, QC) that the opening list gives its new bills.
 INSERT INTO bill_payment_type (bill_type_flag, bill_type_name, row_id) VALUES ('QC', '期初预付款', 'BPT.QC');
