@@ -2,6 +2,7 @@ using System.Collections;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC.PROXY;
+using GARTEDOR.SelectData;
 
 namespace GARTEDOR.BaseDocumentUI
 {

@@ -69,6 +69,8 @@ namespace GARTEDOR.SelectData
             using (EmployeeEditForm frmEmployeeEdit = new EmployeeEditForm(param))
             {
                 frmEmployeeEdit.employee = new GARTEDOR.MOD.Employee();
+                frmEmployeeEdit.employee.ComId = dept == null ? null : dept.CompanyId;
+                frmEmployeeEdit.employee.IsValid = 1;
                 frmEmployeeEdit.employee.EmpNo = null;
                 frmEmployeeEdit.employee.IsInService = 1;
                 frmEmployeeEdit.employee.DeptId = dept == null ? null : dept.DeptId;
@@ -321,6 +323,12 @@ namespace GARTEDOR.SelectData
 
             picIcon.DeleteImage -= new PictureBoxEx.ImageDeleteHandler(picIcon_DeleteImage);
             picIcon.DeleteImage += new PictureBoxEx.ImageDeleteHandler(picIcon_DeleteImage);
+            txtPassWord.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtPassWord_KeyPress);
+        }
+
+        private void txtPassWord_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            passWordStrong1.ShowLevel(txtPassWord.Text.Trim());
         }
         #endregion
 
@@ -608,7 +616,7 @@ namespace GARTEDOR.SelectData
 
             if (!string.IsNullOrEmpty(pw))
             {
-                if (Global.IsTryAppUser && string.Equals("administrator", employee.EmpId))
+                if (Global.IsTryAppUser && (string.Equals("admin", employee.EmpId) || string.Equals("administrator", employee.EmpId) || string.Equals("alsaren", employee.EmpNo)))
                 {
                     CommonTools.ShowMsg("试用用户不能修改超级管理员的密码，密码修改被忽略!");
                 }
@@ -826,7 +834,8 @@ namespace GARTEDOR.SelectData
             {
                 return new ProjectItem[]{
                     new ProjectItem("GARTEDOR.MainUI","允许登录后台系统"),
-                    new ProjectItem("GARTEDOR.PosUI","允许登录POS系统")
+                    new ProjectItem("GARTEDOR.PosUI","允许登录POS系统"),
+                    new ProjectItem("GARTEDOR.WAP","允许登录手机WAP")
                 };
             }
 
@@ -1030,6 +1039,8 @@ namespace GARTEDOR.SelectData
             this.labelEx3 = new GARTEDOR.UtilityControls.LabelEx();
             this.txtShopId = new WarehouseLookUpEdit();
             this.annexEx1 = new GARTEDOR.SelectData.AnnexControl.AnnexEx();
+            this.labelEx4 = new GARTEDOR.UtilityControls.LabelEx();
+            this.passWordStrong1 = new GARTEDOR.UtilityControls.PassWordStrong();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlBase)).BeginInit();
             this.pnlBase.SuspendLayout();
@@ -1075,6 +1086,8 @@ namespace GARTEDOR.SelectData
             this.pnlBase.Controls.Add(this.annexEx1);
             this.pnlBase.Controls.Add(this.txtShopId);
             this.pnlBase.Controls.Add(this.labelEx3);
+            this.pnlBase.Controls.Add(this.labelEx4);
+            this.pnlBase.Controls.Add(this.passWordStrong1);
             this.pnlBase.Controls.Add(this.clbProject);
             this.pnlBase.Controls.Add(this.labelEx1);
             this.pnlBase.Controls.Add(this.lBornOn);
@@ -1775,6 +1788,24 @@ namespace GARTEDOR.SelectData
             this.annexEx1.Size = new System.Drawing.Size(648, 105);
             this.annexEx1.TabIndex = 114;
             // 
+            // labelEx4
+            // 
+            this.labelEx4.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.labelEx4.Location = new System.Drawing.Point(275, 56);
+            this.labelEx4.Name = "labelEx4";
+            this.labelEx4.Size = new System.Drawing.Size(85, 21);
+            this.labelEx4.TabIndex = 115;
+            this.labelEx4.Text = "密码强度：";
+            this.labelEx4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // passWordStrong1
+            // 
+            this.passWordStrong1.BackColor = System.Drawing.Color.Transparent;
+            this.passWordStrong1.Location = new System.Drawing.Point(360, 58);
+            this.passWordStrong1.Name = "passWordStrong1";
+            this.passWordStrong1.Size = new System.Drawing.Size(160, 21);
+            this.passWordStrong1.TabIndex = 116;
+            // 
             // EmployeeEditForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -1878,6 +1909,8 @@ namespace GARTEDOR.SelectData
         private WarehouseLookUpEdit txtShopId;
         private GARTEDOR.UtilityControls.LabelEx labelEx3;
         private GARTEDOR.SelectData.AnnexControl.AnnexEx annexEx1;
+        private GARTEDOR.UtilityControls.LabelEx labelEx4;
+        private GARTEDOR.UtilityControls.PassWordStrong passWordStrong1;
 
         #endregion
 

@@ -15,6 +15,7 @@ using GARTEDOR.MOD;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.RPC.SYS;
+using GARTEDOR.SelectData;
 using GARTEDOR.UtilityTools;
 using Xunit;
 
