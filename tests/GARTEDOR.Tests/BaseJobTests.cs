@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
@@ -175,6 +177,37 @@ namespace GARTEDOR.Tests
             Assert.True(Call<bool>(new GoodsRequest { Action = GoodsRequest.ActionType.InsertAllGood, GoodsList = list }));
             Goods saved = GoodsProxy.SelectWith("g.goods_no = 'Z001' and p.company_id = 'COM0001'")[0];
             Assert.Equal(1999d, saved.RetailPriceOfP);
+        }
+
+        // 基础资料.编辑员工资料 (the one copy, SelectData's, that the employee list and the picker open): an employee added with
+        // a login to the back office, opened again with 修改, shows it; given 手机WAP too and saved, both are read back.
+        [Fact]
+        public void EmployeeLoginsAreSavedAndReplacedOnModify()
+        {
+            Global.Login(login);
+            Global.User = login.EmpInfo;
+            Employee emp = new Employee { EmpId = Sequence.NewKey(), EmpNo = "E300", EmpName = "王五", ComId = "COM0001", IsValid = 1 };
+            EmployeeProjectList logins = new EmployeeProjectList();
+            logins.Add(new EmployeeProject { EmpId = emp.EmpId, ProjectId = "GARTEDOR.MainUI" });
+            Assert.True(Call<bool>(new EmployeeRequest { Action = EmployeeRequest.ActionType.Insert, Employee = emp, ProjectList = logins }));
+
+            Func<EmployeeProjectList> reopen = delegate
+            {
+                GARTEDOR.SelectData.EmployeeEditForm form = new GARTEDOR.SelectData.EmployeeEditForm(new FormNodeParam { Action = "Modify" });
+                Invoke(form, "Modify", emp);
+                Invoke(form, "SetProjectChecked", "GARTEDOR.WAP", true);
+                return (EmployeeProjectList)Invoke(form, "GetProjectList");
+            };
+            EmployeeProjectList shown = reopen();
+            Assert.Equal(2, shown.Count);
+            Call<Employee>(new EmployeeRequest { Action = EmployeeRequest.ActionType.Update, Employee = emp, ProjectList = shown });
+            Assert.Equal(new[] { "GARTEDOR.MainUI", "GARTEDOR.WAP" }, Call<EmpImageData>(new EmpImageRequest { Action = EmpImageRequest.ActionEnum.GetIcon, EmpId = emp.EmpId })
+                .EmpProjectList.Cast<EmployeeProject>().Select(p => p.ProjectId).OrderBy(x => x));
+        }
+
+        private static object Invoke(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
         }
 }
 }
