@@ -8,6 +8,8 @@ SELECT 'RI.' || column1 || '.' || column2, column1, '库存管理.调入单', co
   ('administrator', '运行'), ('administrator', '增行'), ('administrator', '删行'), ('administrator', '保存'), ('administrator', '审核'),
   ('administrator', '弃审'), ('administrator', '作废'),
   ('EMP0002', '运行'), ('EMP0002', '增行'), ('EMP0002', '删行'), ('EMP0002', '保存'), ('EMP0002', '审核'));
+-- The move-in list the receive-in refreshes after an audit (库存管理.调入单管理): the cashier may run it.
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('RI.EMP0002.调入单管理.运行', 'EMP0002', '库存管理.调入单管理', '运行');
 -- The till's questions and answers (销售管理.编辑问题 / 问题列表 / 编辑回答): admin's rights, and the cashier's to ask and answer.
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'QA.' || column1 || '.' || column2 || '.' || column3, column1, column2, column3 FROM (VALUES
