@@ -7,7 +7,7 @@ using GARTEDOR.CommonData;
 namespace GARTEDOR.BaseDocumentUI
 {
     /// <summary>
-    /// 基础资料的列表（供应商资料、客户资料、员工资料）：列出全部资料，新增、修改、浏览都在编辑窗体中完成，编辑窗体保存之后重新查询。
+    /// 基础资料的列表（供应商资料、客户资料、员工资料、品牌资料、商品类型）：列出全部资料，新增、修改、浏览都在编辑窗体中完成，编辑窗体保存之后重新查询。
     /// </summary>
     public abstract class DataListForm : ListBaseForm
     {
@@ -55,10 +55,18 @@ namespace GARTEDOR.BaseDocumentUI
             bindingSource.DataSource = list;
         }
 
+        /// <summary>
+        /// 新增时交给编辑窗体 Add 方法的参数
+        /// </summary>
+        protected virtual object[] AddParam()
+        {
+            return new object[] { null };
+        }
+
         [MethodProperty(MethodName = "新增", Separate = SeparatePos.Before, Sequence = 3d)]
         protected void Add()
         {
-            Open("Add", null);
+            Open("Add", AddParam());
         }
 
         [MethodProperty(MethodName = "修改", Sequence = 4d)]
@@ -73,7 +81,7 @@ namespace GARTEDOR.BaseDocumentUI
             if (bindingSource.Current != null) Open("View", bindingSource.Current);
         }
 
-        private void Open(string action, object data)
+        private void Open(string action, params object[] data)
         {
             FormParam param = GetFormParm(editFormType, action, data);
             BaseForm destForm = ModuleProxy.GetDestForm(param) as BaseForm;
