@@ -7,7 +7,7 @@ using GARTEDOR.CommonData;
 namespace GARTEDOR.BaseDocumentUI
 {
     /// <summary>
-    /// 基础资料的列表（供应商资料、客户资料、员工资料、品牌资料、商品类型）：列出全部资料，新增、修改、浏览都在编辑窗体中完成，编辑窗体保存之后重新查询。
+    /// 基础资料的列表（供应商资料、客户资料、员工资料、品牌资料、商品类型、组织架构）：列出全部资料，新增、修改、浏览都在编辑窗体中完成，编辑窗体保存之后重新查询。
     /// </summary>
     public abstract class DataListForm : ListBaseForm
     {
@@ -66,24 +66,27 @@ namespace GARTEDOR.BaseDocumentUI
         [MethodProperty(MethodName = "新增", Separate = SeparatePos.Before, Sequence = 3d)]
         protected void Add()
         {
-            Open("Add", AddParam());
+            Open(editFormType, "Add", AddParam());
         }
 
         [MethodProperty(MethodName = "修改", Sequence = 4d)]
         protected void Modify()
         {
-            if (bindingSource.Current != null) Open("Modify", bindingSource.Current);
+            if (bindingSource.Current != null) Open(editFormType, "Modify", bindingSource.Current);
         }
 
         [MethodProperty(MethodName = "浏览", Sequence = 5d)]
         protected void View()
         {
-            if (bindingSource.Current != null) Open("View", bindingSource.Current);
+            if (bindingSource.Current != null) Open(editFormType, "View", bindingSource.Current);
         }
 
-        private void Open(string action, params object[] data)
+        /// <summary>
+        /// 打开 formType 的编辑窗体执行 action，保存之后重新查询
+        /// </summary>
+        protected void Open(Type formType, string action, params object[] data)
         {
-            FormParam param = GetFormParm(editFormType, action, data);
+            FormParam param = GetFormParm(formType, action, data);
             BaseForm destForm = ModuleProxy.GetDestForm(param) as BaseForm;
             if (destForm == null) return;
             destForm.DataChanged -= destForm_DataChanged;

@@ -30,8 +30,10 @@ INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FROM (VALUES
   ('基础资料.员工资料', '运行'), ('基础资料.员工资料', '查询'), ('基础资料.员工资料', '新增'), ('基础资料.员工资料', '修改'), ('基础资料.员工资料', '浏览'),
   ('基础资料.员工资料', '关闭'), ('基础资料.员工资料', '常用'), ('基础资料.员工资料', '收藏'), ('基础资料.员工资料', '问题'), ('基础资料.员工资料', 'ESC:重置'));
--- The lists the navigation's 品牌资料 and 商品类型 open: they only add (增加品牌资料, 增加商品类型, rights in seed.sql), so no 修改 or 浏览.
+-- The lists the navigation's 品牌资料, 商品类型 and 组织架构 open: they only add (增加品牌资料, 增加商品类型, 增加部门资料,
+-- 增加仓库资料, rights in seed.sql), so no 修改 or 浏览.
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'ADM.' || m.column1 || '.' || a.column1, 'administrator', m.column1, a.column1
-FROM (VALUES ('基础资料.品牌资料'), ('基础资料.商品类型')) m,
+FROM (VALUES ('基础资料.品牌资料'), ('基础资料.商品类型'), ('基础资料.组织架构')) m,
   (VALUES ('运行'), ('查询'), ('新增'), ('关闭'), ('常用'), ('收藏'), ('问题'), ('ESC:重置')) a;
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('ADM.基础资料.组织架构.新增仓库', 'administrator', '基础资料.组织架构', '新增仓库');
