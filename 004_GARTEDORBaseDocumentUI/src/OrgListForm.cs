@@ -14,7 +14,7 @@ namespace GARTEDOR.BaseDocumentUI
     {
         public OrgListForm()
             : base(typeof(DeptAddForm), "组织架构", "DeptNo", "部门编号", "DeptName", "部门名称",
-                "WarehouseNo", "仓库/店铺编号", "WarehouseName", "仓库/店铺名称", "DeptBy", "所属部门")
+                "WarehouseNo", "仓库编号", "WarehouseName", "仓库名称", "DeptBy", "所属部门")
         {
         }
 

@@ -33,6 +33,20 @@ namespace GARTEDOR.AppServer
         private bool HandleBase(Request request, Session session, out object result)
         {
             result = null;
+            DeptRequest dept = request as DeptRequest;
+            if (dept != null && dept.ActionMode == DeptRequest.ActionType.Get_ByDeptNo)
+            {
+                // 部门编号查重：编号的部门，没有时为空
+                result = store.LoadBy(typeof(Dept), "dept_no", dept.DeptNo);
+                return true;
+            }
+            WarehouseRequest warehouse = request as WarehouseRequest;
+            if (warehouse != null && warehouse.ActionMode == WarehouseRequest.ActionType.SelectByNo)
+            {
+                // 仓库编号查重：编号的仓库，没有时为空
+                result = store.LoadBy(typeof(Warehouse), "warehouse_no", warehouse.WarehouseNo);
+                return true;
+            }
             GoodsRequest goods = request as GoodsRequest;
             if (goods != null && goods.Action == GoodsRequest.ActionType.GetGoodsInfoVO)
             {
