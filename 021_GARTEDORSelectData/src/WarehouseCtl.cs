@@ -268,6 +268,8 @@ namespace GARTEDOR.SelectData
                 //部门名称只是用于显示的,实际不需要
                 this.warehouseVO.Warehouse.ParentId = dept.DeptId;
                 this.warehouseVO.Warehouse.DeptBy = dept.DeptName;
+                // 编辑框重读选中的部门，否则失去焦点时把旧值写回（Mono 的绑定不随 PropertyChanged 刷新）
+                this.bindSourceWareEdit.ResetBindings(false);
             }
         }
     }

@@ -47,6 +47,11 @@ namespace GARTEDOR.AppServer
                 result = store.LoadBy(typeof(Warehouse), "warehouse_no", warehouse.WarehouseNo);
                 return true;
             }
+            if (warehouse != null && warehouse.WarehouseVO != null && string.IsNullOrEmpty(warehouse.WarehouseVO.Warehouse.CompanyId))
+            {
+                // 增加仓库资料不填公司：新仓库属于登录的公司，再由通用处理保存
+                warehouse.WarehouseVO.Warehouse.CompanyId = session.ComId;
+            }
             GoodsRequest goods = request as GoodsRequest;
             if (goods != null && goods.Action == GoodsRequest.ActionType.GetGoodsInfoVO)
             {
