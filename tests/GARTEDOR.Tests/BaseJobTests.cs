@@ -176,5 +176,20 @@ namespace GARTEDOR.Tests
             Goods saved = GoodsProxy.SelectWith("g.goods_no = 'Z001' and p.company_id = 'COM0001'")[0];
             Assert.Equal(1999d, saved.RetailPriceOfP);
         }
+
+        // 基础资料.组织架构: a department and a warehouse added as the add dialogs save them (OrgManager) are found by number,
+        // as the dialogs' duplicate checks ask; the warehouse, saved without a company, belongs to the signed-in one.
+        [Fact]
+        public void AddedDeptAndWarehouseAreFoundByNumber()
+        {
+            Dept dept = new Dept { DeptId = Sequence.NewKey(), DeptNo = "07", DeptName = "门店部", ParentId = "COM0001", CompanyId = "COM0001" };
+            GARTEDOR.SelectData.OrgManager.SaveDept(dept, GARTEDOR.SelectData.OrgManager.ActionType.Insert);
+            WarehouseVO vo = new WarehouseVO { Warehouse = new Warehouse { WarehouseId = Sequence.NewKey(), WarehouseNo = "007", WarehouseName = "北仓", WarehouseType = "W", ParentId = dept.DeptId } };
+            Assert.True(GARTEDOR.SelectData.OrgManager.SaveWarehouse(ref vo, GARTEDOR.SelectData.OrgManager.ActionType.Insert));
+            Assert.Equal(dept.DeptId, Call<Dept>(new DeptRequest { ActionMode = DeptRequest.ActionType.Get_ByDeptNo, DeptNo = "07" }).DeptId);
+            Assert.Null(Call<Dept>(new DeptRequest { ActionMode = DeptRequest.ActionType.Get_ByDeptNo, DeptNo = "08" }));
+            Warehouse found = Call<Warehouse>(new WarehouseRequest { ActionMode = WarehouseRequest.ActionType.SelectByNo, WarehouseNo = "007" });
+            Assert.Equal("COM0001", found.CompanyId);
+        }
 }
 }
