@@ -223,6 +223,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 CancelEditor();
                 grid.Columns.Clear();
+                // Set the mode before adding: columns added while the grid is still in Fill mode get squeezed, and keep those widths under None.
+                grid.AutoSizeColumnsMode = optionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 foreach (GridColumn c in Columns.Shown())
                 {
                     DataGridViewColumn dc = IsCheck(c) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
@@ -237,7 +239,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (c.AppearanceHeader.Options.UseFont && c.AppearanceHeader.Font != null) dc.HeaderCell.Style.Font = c.AppearanceHeader.Font;
                     grid.Columns.Add(dc);
                 }
-                grid.AutoSizeColumnsMode = optionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 if (optionsView.ColumnAutoWidth)
                 {
                     foreach (DataGridViewColumn dc in grid.Columns)
