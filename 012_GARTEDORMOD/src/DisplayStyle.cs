@@ -21,10 +21,10 @@ namespace GARTEDOR.MOD
         SinglePropertyWithDynamicCross,
         DIY,
         Convertable,
-        // 同一显示方式的其他名称：明细方式即 Detail（窗体的初始方式），尺码横排（窗体用 Size、SizValue）即横排方式 SizeH
+        // 同一显示方式的其他名称：明细方式即 Detail（窗体的初始方式），尺码横排即横排方式 SizeH；窗体的 Size、SizValue 交给 SizCross 转换，即其横排方式 Multi
         明细方式 = Detail,
         尺码横排 = SizeH,
-        Size = SizeH,
-        SizValue = SizeH
+        Size = Multi,
+        SizValue = Multi
     }
 }
