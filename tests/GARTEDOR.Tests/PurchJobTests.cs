@@ -169,5 +169,28 @@ namespace GARTEDOR.Tests
             Assert.Equal(new[] { "M", "L", "XL" }, GARTEDOR.SelectData.SizeCross.DB._Instance.GetSize("A001"));
             Assert.Empty(GARTEDOR.SelectData.SizeCross.DB._Instance.GetSize("A002"));
         }
+
+        // 尺码横排: the receipt's switch (the form's style Size through SizCross) builds a row whose sizes hold the lines,
+        // its check finds no difference, and the row restores to the same lines.
+        [Fact]
+        public void SizeAcrossSwitchKeepsTheLines()
+        {
+            StoIoDetailList lines = new StoIoDetailList();
+            foreach (string size in new[] { "M", "L" })
+            {
+                StoIoDetail d = new StoIoDetail();
+                GARTEDOR.SelectData.StoIoUtil.SetGoods(d, "A001");
+                d.Color = "白色";
+                d.SizeValue = size;
+                d.Qty = size == "M" ? 2 : 1;
+                lines.Add(d);
+            }
+            var sizes = new System.Collections.Generic.Dictionary<string, string[]> { { "A001", GARTEDOR.SelectData.SizeCross.DB._Instance.GetSize("A001") } };
+            StoIoDetailViewList view = GARTEDOR.SelectData.SizCross.StoIoModeConvert.ToViewListByStyle(lines, sizes, DisplayStyle.Size, false, false);
+            string msg;
+            Assert.True(GARTEDOR.SelectData.StoIoUtil.ValidSizeMode(lines, view, out msg), msg);
+            StoIoDetailList back = GARTEDOR.SelectData.SizCross.StoIoModeConvert.RestoreToDetail(view, sizes);
+            Assert.Equal(new[] { "M2", "L1" }, back.Cast<StoIoDetail>().Select(d => d.SizeValue + d.Qty).ToArray());
+        }
     }
 }
