@@ -20,11 +20,11 @@ namespace GARTEDOR.MOD
         ClubDispatch,
         SinglePropertyWithDynamicCross,
         DIY,
-        Convertable,
-        // 同一显示方式的其他名称：明细方式即 Detail（窗体的初始方式），尺码横排即横排方式 SizeH；窗体的 Size、SizValue 交给 SizCross 转换，即其横排方式 Multi
+        // 同一显示方式的其他名称：明细方式即 Detail（窗体的初始方式），尺码横排即横排方式 SizeH；窗体的 Size、SizValue 交给 SizCross 转换，即其横排方式 Multi，保存前要转换回明细的 Convertable 也是它
         明细方式 = Detail,
         尺码横排 = SizeH,
         Size = Multi,
-        SizValue = Multi
+        SizValue = Multi,
+        Convertable = Multi
     }
 }
