@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.Drawing;
 using GARTEDOR.BaseUI;
@@ -7,7 +7,7 @@ using GARTEDOR.CommonData;
 namespace GARTEDOR.BaseDocumentUI
 {
     /// <summary>
-    /// 基础资料的列表（供应商资料、客户资料、员工资料、品牌资料、商品类型、组织架构）：列出全部资料，新增、修改、浏览都在编辑窗体中完成，编辑窗体保存之后重新查询。
+    /// 基础资料的列表（供应商资料、客户资料、员工资料、品牌资料、商品类型、组织架构、条码库资料）：列出全部资料，新增、修改、浏览都在编辑窗体中完成，编辑窗体保存之后重新查询。
     /// </summary>
     public abstract class DataListForm : ListBaseForm
     {
@@ -32,7 +32,7 @@ namespace GARTEDOR.BaseDocumentUI
         protected abstract IList Select();
 
         /// <summary>
-        /// 资料中记公司的属性
+        /// 资料中记公司的属性；为空时列出全部
         /// </summary>
         protected virtual string CompanyProperty
         {
@@ -51,7 +51,7 @@ namespace GARTEDOR.BaseDocumentUI
             IList all = Select();
             IList list = (IList)Activator.CreateInstance(all.GetType());
             foreach (object item in all)
-                if (Equals(item.GetType().GetProperty(CompanyProperty).GetValue(item, null), Global.User.ComId)) list.Add(item);
+                if (CompanyProperty == null || Equals(item.GetType().GetProperty(CompanyProperty).GetValue(item, null), Global.User.ComId)) list.Add(item);
             bindingSource.DataSource = list;
         }
 

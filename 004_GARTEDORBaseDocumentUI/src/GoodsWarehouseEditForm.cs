@@ -52,6 +52,12 @@ namespace GARTEDOR.BaseDocumentUI
             return false;
         }
 
+        void Add(GoodsWarehouse obj)
+        {
+            // 新增：空的条码资料，同修改一样绑定
+            Modify(new GoodsWarehouse());
+        }
+
         void Modify(GoodsWarehouse obj)
         {
             try
@@ -223,7 +229,7 @@ namespace GARTEDOR.BaseDocumentUI
         {
             GoodsWarehouseRequest request = new GoodsWarehouseRequest();
             request.goods = goods;
-            request.Action = GoodsWarehouseRequest.ActionType.Insert;
+            request.Action = GoodsWarehouseRequest.ActionType.Update;
             using (WaitDialogForm wdf = new WaitDialogForm("正在保存数据，请稍候..."))
             {
                 var res = Rpc.Call<bool>(request);

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
+using GARTEDOR.RPC.SYS;
 
 namespace GARTEDOR.AppServer
 {
@@ -51,6 +52,14 @@ namespace GARTEDOR.AppServer
             {
                 // 增加仓库资料不填公司：新仓库属于登录的公司，再由通用处理保存
                 warehouse.WarehouseVO.Warehouse.CompanyId = session.ComId;
+            }
+            GoodsWarehouseRequest goodsWarehouse = request as GoodsWarehouseRequest;
+            if (goodsWarehouse != null && goodsWarehouse.Action == GoodsWarehouseRequest.ActionType.Update)
+            {
+                // 修改条码资料：保存，只回答成功与否（编辑窗体再按商品 id 读回）
+                store.Save(goodsWarehouse.goods, session.EmpId);
+                result = true;
+                return true;
             }
             GoodsRequest goods = request as GoodsRequest;
             if (goods != null && goods.Action == GoodsRequest.ActionType.GetGoodsInfoVO)

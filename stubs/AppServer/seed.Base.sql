@@ -37,3 +37,7 @@ SELECT 'ADM.' || m.column1 || '.' || a.column1, 'administrator', m.column1, a.co
 FROM (VALUES ('基础资料.品牌资料'), ('基础资料.商品类型'), ('基础资料.组织架构')) m,
   (VALUES ('运行'), ('查询'), ('新增'), ('关闭'), ('常用'), ('收藏'), ('问题'), ('ESC:重置')) a;
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action) VALUES ('ADM.基础资料.组织架构.新增仓库', 'administrator', '基础资料.组织架构', '新增仓库');
+-- The barcode library's list (基础资料.条码库资料) and its editor's 新增 (its other rights are in seed.sql).
+INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
+SELECT 'ADM.基础资料.条码库资料.' || column1, 'administrator', '基础资料.条码库资料', column1 FROM (VALUES
+  ('运行'), ('查询'), ('新增'), ('修改'), ('浏览'), ('关闭'), ('常用'), ('收藏'), ('问题'), ('ESC:重置'));
