@@ -224,5 +224,17 @@ namespace GARTEDOR.Tests
             Warehouse found = Call<Warehouse>(new WarehouseRequest { ActionMode = WarehouseRequest.ActionType.SelectByNo, WarehouseNo = "007" });
             Assert.Equal("COM0001", found.CompanyId);
         }
+
+        // 基础资料.条码库资料: a barcode-library row added as 编辑条码库资料 saves it comes back with its id, modified it answers
+        // true, and the editor's read back by id and the list show the change.
+        [Fact]
+        public void BarcodeLibraryRowIsAddedAndModified()
+        {
+            GoodsWarehouse added = Call<GoodsWarehouse>(new GoodsWarehouseRequest { Action = GoodsWarehouseRequest.ActionType.Insert, goods = new GoodsWarehouse { GoodsNo = "W001", GoodsName = "茶杯", RetailPrice = 18 } });
+            added.RetailPrice = 16;
+            Assert.True(Call<bool>(new GoodsWarehouseRequest { Action = GoodsWarehouseRequest.ActionType.Update, goods = added }));
+            Assert.Equal(16d, GoodsWarehouseProxy.Get(added.GoodsId).RetailPrice);
+            Assert.Contains(GoodsWarehouseProxy.Select().Cast<GoodsWarehouse>(), g => g.GoodsNo == "W001");
+        }
 }
 }
