@@ -173,6 +173,9 @@ namespace GARTEDOR.MOD
                 {
                     goodsNoOfG = v;
                     OnChange(EventFlag.FldGoodsNoOfG);
+                    // The goods-number column changed: the wholesale special-price list looks the goods up by number.
+                    if (Changed != null)
+                        Changed(this, EventFlag.CloumnGoodsNo);
                 }
             }
         }

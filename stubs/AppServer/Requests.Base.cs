@@ -53,6 +53,24 @@ namespace GARTEDOR.AppServer
                 // 增加仓库资料不填公司：新仓库属于登录的公司，再由通用处理保存
                 warehouse.WarehouseVO.Warehouse.CompanyId = session.ComId;
             }
+            WholeSaleSpePriceRequest spe = request as WholeSaleSpePriceRequest;
+            if (spe != null && spe.ActionMode == WholeSaleSpePriceRequest.ActionType.GetCustomerTypeList)
+            {
+                // 批发特价表按客户类型定价
+                result = store.List(typeof(CustomerType), null, "customer_type_id", 0, 0);
+                return true;
+            }
+            if (spe != null && spe.ActionMode == WholeSaleSpePriceRequest.ActionType.Query)
+            {
+                // 批发特价表的查询：客户类型、商品、品牌、商品类型，及与日期范围相交的特价
+                string where = "(coalesce(@a0, '') = '' or customer_type_id = @a0) and (coalesce(@a1, '') = '' or goods_id = @a1)"
+                    + " and (coalesce(@a2, '') = '' or goods_id in (select goods_id from pub_goods where brand_id = @a2))"
+                    + " and (coalesce(@a3, '') = '' or goods_id in (select goods_id from pub_goods where goods_type_id = @a3))"
+                    + " and (coalesce(@a4, '') = '' or end_date >= @a4) and (coalesce(@a5, '') = '' or begin_date < date(@a5, '+1 day'))";
+                result = store.List(typeof(WholeSaleSpePrice), where, "goods_no_of_g, begin_date", 0, 0,
+                    spe.CustomerTypeId, spe.GoodsId, spe.BrandId, spe.GoodsTypeId, spe.BeginDate, spe.EndDate);
+                return true;
+            }
             GoodsWarehouseRequest goodsWarehouse = request as GoodsWarehouseRequest;
             if (goodsWarehouse != null && goodsWarehouse.Action == GoodsWarehouseRequest.ActionType.Update)
             {
