@@ -236,5 +236,21 @@ namespace GARTEDOR.Tests
             Assert.Equal(16d, GoodsWarehouseProxy.Get(added.GoodsId).RetailPrice);
             Assert.Contains(GoodsWarehouseProxy.Select().Cast<GoodsWarehouse>(), g => g.GoodsNo == "W001");
         }
+
+        // 批发管理.批发特价表: a special price saved for a customer type is found by the query for that type within its dates,
+        // not for another type nor after its last day.
+        [Fact]
+        public void WholesaleSpecialPriceIsFoundByTypeAndDates()
+        {
+            WholeSaleSpePriceList list = new WholeSaleSpePriceList();
+            list.Add(new WholeSaleSpePrice { PkId = Sequence.NewKey(), CustomerTypeId = "CT0001", GoodsId = "G0001", SpePrice = 38,
+                BeginDate = new DateTime(2026, 1, 1), EndDate = new DateTime(2026, 1, 3, 23, 59, 59) });
+            Call<WholeSaleSpePriceList>(new WholeSaleSpePriceRequest { ActionMode = WholeSaleSpePriceRequest.ActionType.Save, WholeSaleSpePriceList = list });
+            System.Func<string, string, int> found = (type, day) => Call<WholeSaleSpePriceList>(new WholeSaleSpePriceRequest
+                { ActionMode = WholeSaleSpePriceRequest.ActionType.Query, CustomerTypeId = type, BeginDate = day, EndDate = day }).Count;
+            Assert.Equal(1, found("CT0001", "2026-01-03"));
+            Assert.Equal(0, found("CT0002", "2026-01-03"));
+            Assert.Equal(0, found("CT0001", "2026-01-04"));
+        }
 }
 }
