@@ -169,9 +169,10 @@ namespace GARTEDOR.AppServer
                 result = same;
                 return true;
             }
-            if (goods != null && (goods.Action == GoodsRequest.ActionType.InsertAllGood || (goods.Action == GoodsRequest.ActionType.Insert && goods.GoodsList != null)))
+            if (goods != null && (goods.Action == GoodsRequest.ActionType.InsertAllGood || goods.Action == GoodsRequest.ActionType.BatchSave
+                || (goods.Action == GoodsRequest.ActionType.Insert && goods.GoodsList != null)))
             {
-                // 导入的商品逐个存入（已有的商品按主键修改），其零售、采购、批发价存入本公司的商品业务属性
+                // 导入的商品（录入裸钻、金类、珠宝成本、售价）逐个存入（已有的商品按主键修改），其零售、采购、批发价存入本公司的商品业务属性
                 foreach (Goods g in goods.GoodsList)
                 {
                     if (string.IsNullOrEmpty(g.GoodsId)) g.GoodsId = Guid.NewGuid().ToString("N");

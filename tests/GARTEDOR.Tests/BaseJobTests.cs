@@ -252,5 +252,15 @@ namespace GARTEDOR.Tests
             Assert.Equal(0, found("CT0002", "2026-01-03"));
             Assert.Equal(0, found("CT0001", "2026-01-04"));
         }
+
+        // 基础资料.导入商品资料 (录入珠宝售价, 录入金类): the goods the import saves in one batch are listed with their retail price.
+        [Fact]
+        public void BatchSavedGoodsKeepTheirRetailPrice()
+        {
+            GoodsList list = new GoodsList();
+            list.Add(new Goods { GoodsNo = "S001", GoodsName = "钻石戒指", GoodsTypeId = "GT0001", RetailPriceOfP = 8800 });
+            Assert.True(Call<bool>(new GoodsRequest { Action = GoodsRequest.ActionType.BatchSave, GoodsList = list }));
+            Assert.Equal(8800d, GoodsProxy.SelectWith("g.goods_no = 'S001' and p.company_id = 'COM0001'")[0].RetailPriceOfP);
+        }
 }
 }
