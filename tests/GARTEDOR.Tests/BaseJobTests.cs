@@ -253,7 +253,7 @@ namespace GARTEDOR.Tests
             Assert.Equal(0, found("CT0001", "2026-01-04"));
         }
 
-        // 基础资料.导入商品资料 (录入珠宝售价, 录入金类): the goods the import saves in one batch are listed with their retail price.
+        // 基础资料.导入商品资料 (录入珠宝售价, 录入珠宝成本): the goods the import saves in one batch are listed with their retail price.
         [Fact]
         public void BatchSavedGoodsKeepTheirRetailPrice()
         {
