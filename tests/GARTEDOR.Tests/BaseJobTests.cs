@@ -224,5 +224,43 @@ namespace GARTEDOR.Tests
             Warehouse found = Call<Warehouse>(new WarehouseRequest { ActionMode = WarehouseRequest.ActionType.SelectByNo, WarehouseNo = "007" });
             Assert.Equal("COM0001", found.CompanyId);
         }
+
+        // 基础资料.条码库资料: a barcode-library row added as 编辑条码库资料 saves it comes back with its id, modified it answers
+        // true, and the editor's read back by id and the list show the change.
+        [Fact]
+        public void BarcodeLibraryRowIsAddedAndModified()
+        {
+            GoodsWarehouse added = Call<GoodsWarehouse>(new GoodsWarehouseRequest { Action = GoodsWarehouseRequest.ActionType.Insert, goods = new GoodsWarehouse { GoodsNo = "W001", GoodsName = "茶杯", RetailPrice = 18 } });
+            added.RetailPrice = 16;
+            Assert.True(Call<bool>(new GoodsWarehouseRequest { Action = GoodsWarehouseRequest.ActionType.Update, goods = added }));
+            Assert.Equal(16d, GoodsWarehouseProxy.Get(added.GoodsId).RetailPrice);
+            Assert.Contains(GoodsWarehouseProxy.Select().Cast<GoodsWarehouse>(), g => g.GoodsNo == "W001");
+        }
+
+        // 批发管理.批发特价表: a special price saved for a customer type is found by the query for that type within its dates,
+        // not for another type nor after its last day.
+        [Fact]
+        public void WholesaleSpecialPriceIsFoundByTypeAndDates()
+        {
+            WholeSaleSpePriceList list = new WholeSaleSpePriceList();
+            list.Add(new WholeSaleSpePrice { PkId = Sequence.NewKey(), CustomerTypeId = "CT0001", GoodsId = "G0001", SpePrice = 38,
+                BeginDate = new DateTime(2026, 1, 1), EndDate = new DateTime(2026, 1, 3, 23, 59, 59) });
+            Call<WholeSaleSpePriceList>(new WholeSaleSpePriceRequest { ActionMode = WholeSaleSpePriceRequest.ActionType.Save, WholeSaleSpePriceList = list });
+            System.Func<string, string, int> found = (type, day) => Call<WholeSaleSpePriceList>(new WholeSaleSpePriceRequest
+                { ActionMode = WholeSaleSpePriceRequest.ActionType.Query, CustomerTypeId = type, BeginDate = day, EndDate = day }).Count;
+            Assert.Equal(1, found("CT0001", "2026-01-03"));
+            Assert.Equal(0, found("CT0002", "2026-01-03"));
+            Assert.Equal(0, found("CT0001", "2026-01-04"));
+        }
+
+        // 基础资料.导入商品资料 (录入珠宝售价, 录入珠宝成本): the goods the import saves in one batch are listed with their retail price.
+        [Fact]
+        public void BatchSavedGoodsKeepTheirRetailPrice()
+        {
+            GoodsList list = new GoodsList();
+            list.Add(new Goods { GoodsNo = "S001", GoodsName = "钻石戒指", GoodsTypeId = "GT0001", RetailPriceOfP = 8800 });
+            Assert.True(Call<bool>(new GoodsRequest { Action = GoodsRequest.ActionType.BatchSave, GoodsList = list }));
+            Assert.Equal(8800d, GoodsProxy.SelectWith("g.goods_no = 'S001' and p.company_id = 'COM0001'")[0].RetailPriceOfP);
+        }
 }
 }
