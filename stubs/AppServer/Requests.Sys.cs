@@ -39,6 +39,13 @@ namespace GARTEDOR.AppServer
         private bool HandleSys(Request request, Session session, out object result)
         {
             result = null;
+            // 试用用户退出前台时是否请他留下建议：这台机器还没有留过建议
+            TryappUserAdviceRequest advice = request as TryappUserAdviceRequest;
+            if (advice != null && advice.ActionMode == TryappUserAdviceRequest.ActionType.Check)
+            {
+                result = Convert.ToInt64(db.Scalar("select count(*) from tryapp_user_advice where mac = @a0", advice.Mac)) == 0;
+                return true;
+            }
             // 操作、敏感字段、数据权限（用户的或用户组的）：Query 取出，Save 整体替换
             Type item = request is UserActionsRequest ? typeof(UserActions) : request is GroupActionsRequest ? typeof(GroupActions)
                 : request is UserViewsRequest ? typeof(UserViews) : request is UserDatasRequest ? typeof(UserDatas) : request is GroupDatasRequest ? typeof(GroupDatas) : null;

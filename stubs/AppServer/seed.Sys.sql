@@ -48,3 +48,6 @@ FROM (VALUES ('系统管理.系统初始化.期初应收账款'), ('系统管理
 -- One upgrade's notes for 系统管理.升级内容, of the server version the stand-in reports.
 INSERT INTO upgrade_content (upgrade_id, version_text, create_time, content)
 VALUES ('UC0001', '20080731_1830', '2008-07-31 18:30:00', '新增期初应收账款、期初预付款的录入。每日提醒列出到期的应收账款。');
+
+-- The kinds of advice a trial user may leave when leaving the till (TryappUserAdviceEditForm).
+INSERT INTO tryapp_user_advice_type (type_id, type_name) VALUES ('AT01', '界面操作'), ('AT02', '功能需求'), ('AT03', '其他');

@@ -155,7 +155,8 @@ namespace GARTEDOR.PosUI.Navigation
 
         private void btClose_ButtonClick(ModuleButtonCtl sender, EventArgs e)
         {
-
+            // 试用用户退出前台前，请他留下建议
+            if (IsAskforGetAdvice()) AskForGiveAdvice(true);
             menuForm.Exit();
         }
 
