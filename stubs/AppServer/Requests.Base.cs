@@ -63,12 +63,15 @@ namespace GARTEDOR.AppServer
             if (spe != null && spe.ActionMode == WholeSaleSpePriceRequest.ActionType.Query)
             {
                 // 批发特价表的查询：客户类型、商品、品牌、商品类型，及与日期范围相交的特价
-                string where = "(coalesce(@a0, '') = '' or customer_type_id = @a0) and (coalesce(@a1, '') = '' or goods_id = @a1)"
-                    + " and (coalesce(@a2, '') = '' or goods_id in (select goods_id from pub_goods where brand_id = @a2))"
-                    + " and (coalesce(@a3, '') = '' or goods_id in (select goods_id from pub_goods where goods_type_id = @a3))"
-                    + " and (coalesce(@a4, '') = '' or end_date >= @a4) and (coalesce(@a5, '') = '' or begin_date < date(@a5, '+1 day'))";
-                result = store.List(typeof(WholeSaleSpePrice), where, "goods_no_of_g, begin_date", 0, 0,
-                    spe.CustomerTypeId, spe.GoodsId, spe.BrandId, spe.GoodsTypeId, spe.BeginDate, spe.EndDate);
+                List<string> conds = new List<string> { "1 = 1" };
+                List<object> args = new List<object>();
+                Where(conds, args, "customer_type_id = @a", spe.CustomerTypeId);
+                Where(conds, args, "goods_id = @a", spe.GoodsId);
+                Where(conds, args, "goods_id in (select goods_id from pub_goods where brand_id = @a)", spe.BrandId);
+                Where(conds, args, "goods_id in (select goods_id from pub_goods where goods_type_id = @a)", spe.GoodsTypeId);
+                Where(conds, args, "end_date >= @a", spe.BeginDate);
+                Where(conds, args, "begin_date < date(@a, '+1 day')", spe.EndDate);
+                result = store.List(typeof(WholeSaleSpePrice), string.Join(" and ", conds.ToArray()), "goods_no_of_g, begin_date", 0, 0, args.ToArray());
                 return true;
             }
             GoodsWarehouseRequest goodsWarehouse = request as GoodsWarehouseRequest;
