@@ -315,14 +315,6 @@ namespace GARTEDOR.AppServer
             CustomerTypeRequest customerType = request as CustomerTypeRequest;
             if (customerType != null && customerType.CustomerType != null && customerType.CustomerType.InsideId != null && customerType.CustomerType.InsideId.Length > 4)
                 customerType.CustomerType.ParentId = customerType.CustomerType.InsideId.Substring(0, customerType.CustomerType.InsideId.Length - 4);
-            // 修改员工时可登录的系统整体替换；员工资料的保存交给通用处理
-            EmployeeRequest employee = request as EmployeeRequest;
-            if (employee != null && employee.Action == EmployeeRequest.ActionType.Update)
-            {
-                db.Execute("delete from employee_project where emp_id = @a0", employee.Employee.EmpId);
-                foreach (EmployeeProject project in employee.ProjectList ?? new EmployeeProjectList())
-                    db.Execute("insert into employee_project (emp_id, project_id) values (@a0, @a1)", employee.Employee.EmpId, project.ProjectId);
-            }
             // 员工的头像、照片及可登录的系统（编辑员工资料打开一个员工时读取）
             EmpImageRequest image = request as EmpImageRequest;
             if (image != null)

@@ -104,12 +104,6 @@ namespace GARTEDOR.AppServer
                     : proxy.First("EmployeeDO", "e.emp_no = @a0 or e.emp_id = @a0", emp.EmployeeNo);
                 return true;
             }
-            if (request is EmpImageRequest)
-            {
-                // 员工编辑窗体打开时取回员工可登录的程序（图片不保存）
-                result = new EmpImageData { EmpProjectList = (EmployeeProjectList)proxy.Select("EmployeeProjectDO", "e.emp_id = @a0", ((EmpImageRequest)request).EmpId) };
-                return true;
-            }
             WarehouseRequest warehouse = request as WarehouseRequest;
             if (warehouse != null && warehouse.ActionMode == WarehouseRequest.ActionType.Query)
             {
