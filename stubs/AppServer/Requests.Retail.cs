@@ -169,16 +169,6 @@ namespace GARTEDOR.AppServer
                 }
                 return true;
             }
-            SizeValueGroupRequest sizes = request as SizeValueGroupRequest;
-            if (sizes != null && sizes.ActionMode == SizeValueGroupRequest.ActionType.getByGoodsNo)
-            {
-                // 商品尺码组的各尺码（单据的尺码横排按此排列），按顺序
-                result = db.Fill(new SizeValueGroupDetailList(), typeof(SizeValueGroupDetail),
-                    "select d.*, v.size_value as size_value_of_v, v.barcode as barcode_of_v from size_value_group_detail d"
-                    + " join pub_goods g on g.size_value_group_id = d.group_id join size_value_manage v on v.size_value_id = d.size_value_id"
-                    + " where g.goods_no = @a0 order by d.sort_id", sizes.GoodsNo);
-                return true;
-            }
             ApplyDeliverGoodsQueryRequest applyQuery = request as ApplyDeliverGoodsQueryRequest;
             if (applyQuery != null)
             {
