@@ -5,9 +5,9 @@ namespace GARTEDOR.MOD
     [JavaClass("GARTEDOR.MOD.ProxySaleMatchVO")]
     public class ProxySaleMatchVO : IEditableObject, INotifyPropertyChanged
     {
-        private ProxySaleMatchDetailList detailList;
-        private ProxySaleMatchDetail2List detailList2;
-        private PaymentList paymentList;
+        private ProxySaleMatchDetailList detailList = new ProxySaleMatchDetailList();
+        private ProxySaleMatchDetail2List detailList2 = new ProxySaleMatchDetail2List();
+        private PaymentList paymentList = new PaymentList();
         private ProxySaleMatch proxySaleMatch;
         [NonSerialized]
         private ProxySaleMatchVO bak;

@@ -114,6 +114,7 @@ namespace GARTEDOR.AppServer
             SysTables(DoTables);
             PosTables(DoTables);
             PosOfflineTables(DoTables);
+            ConsignTables(DoTables);
         }
 
         /// <summary>

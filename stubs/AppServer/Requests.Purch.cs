@@ -524,10 +524,16 @@ namespace GARTEDOR.AppServer
                     + " version = @a2 where payable_no = @a0", d.BizBillNo, sign * d.CurrentPaymentAmount, DateTime.Now);
             }
             foreach (PaymatchDetail2 d in store.List(typeof(PaymatchDetail2), "bill_id = @a0", null, 0, 0, id))
-            {
-                db.Execute("update payment set matched_amount = coalesce(matched_amount, 0) + @a1, un_use_amount = payment_amount - coalesce(matched_amount, 0) - @a1,"
-                    + " version = @a2 where payment_id = @a0", d.PaymentId, sign * d.UsedAmount, DateTime.Now);
-            }
+                UsePayment(d.PaymentId, sign * d.UsedAmount);
+        }
+
+        /// <summary>
+        /// 预付款的已用金额加 amount（弃审时为负），未用金额随之减少；采购结算单和代销结算单都经这里用预付款
+        /// </summary>
+        private void UsePayment(string paymentId, double amount)
+        {
+            db.Execute("update payment set matched_amount = coalesce(matched_amount, 0) + @a1, un_use_amount = payment_amount - coalesce(matched_amount, 0) - @a1,"
+                + " version = @a2 where payment_id = @a0", paymentId, amount, DateTime.Now);
         }
 
         #endregion

@@ -78,7 +78,8 @@ namespace GARTEDOR.AppServer
                 || HandleWholesale(request, session, out result) || HandleRetail(request, session, out result)
                 || HandleVip(request, session, out result) || HandleStock(request, session, out result)
                 || HandleReport(request, session, out result) || HandleSys(request, session, out result)
-                || HandlePos(request, session, out result) || HandlePosOffline(request, session, out result))
+                || HandlePos(request, session, out result) || HandlePosOffline(request, session, out result)
+                || HandleConsign(request, session, out result))
                 return result;
             if (HandleCommon(request, session, out result)) return result;
             throw new NotSupportedException("替身服务器尚不处理 " + request.GetType().Name + "." + ActionOf(request));
