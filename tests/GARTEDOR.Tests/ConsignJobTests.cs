@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GARTEDOR.BLL;
+using GARTEDOR.CommonData;
+using GARTEDOR.Login.LOGIN;
+using GARTEDOR.MOD;
+using GARTEDOR.PurchUI;
+using GARTEDOR.RPC;
+using GARTEDOR.RPC.PROXY;
+using GARTEDOR.RPC.SYS;
+using Xunit;
+
+namespace GARTEDOR.Tests
+{
+    /// <summary>
+    /// 代销结算单 against the in-process stand-in: consignment stock imported for the supplier S003 (SUP0003) into the
+    /// central warehouse, some of it sold, the sold part settled.
+    /// </summary>
+    public class ConsignJobTests : IClassFixture<AppServerFixture>
+    {
+        private readonly List<string> messages = new List<string>();
+
+        public ConsignJobTests(AppServerFixture fixture)
+        {
+            LoginResponse login = fixture.Login("admin", "123");
+            Global.Login(login);
+            typeof(LoginExecuteHandler).GetMethod("LoadUserInfo", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new LoginExecuteHandler(), new object[] { login });
+        }
+
+        /// <summary>Runs the editor's private member; message boxes it opens are closed (their texts kept in messages).</summary>
+        private void Run(object form, string method)
+        {
+            Timer closer = new Timer();
+            closer.Interval = 300;
+            closer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    messages.Add(text == null ? open.Text : (string)text.GetValue(open));
+                    open.Close();
+                }
+            };
+            closer.Start();
+            try
+            {
+                form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            }
+            finally
+            {
+                closer.Dispose();
+            }
+        }
+
+        /// <summary>代销期初库存（按导入顺序）导入中央仓库，再经销售发货单卖出 sold 条</summary>
+        private static void ImportAndSell(double sold, params double[] qtyAndPrice)
+        {
+            StockList stock = new StockList();
+            for (int i = 0; i < qtyAndPrice.Length; i += 2)
+                stock.Add(new Stock { GoodsId = "G0004", GoodsNo = "C001", Color = "-", SizeValue = "-", Qty = qtyAndPrice[i], Price = qtyAndPrice[i + 1] });
+            Assert.True(Rpc.Call<StockImportList>(new StockImportRequest { ActionMode = StockImportRequest.Action.New, WarehouseId = "WH0000",
+                SaleType = SaleType.代销, SupplierId = "SUP0003", StockList = stock }).IsDone);
+            StoIoVO vo = new StoIoVO();
+            vo.IoTypeFlag = "SO";
+            vo.CustomerId = "CUS0001";
+            vo.WarehouseId = "WH0000";
+            vo.BillDate = DateTime.Today;
+            vo.DetailList.Add(new StoIoDetail { GoodsId = "G0004", Color = "-", SizeValue = "-", Qty = sold, SalePrice = 70, Amount = sold * 70 });
+            StoIo bill;
+            Assert.True(StoIoHandler.Insert(vo, out bill));
+            Assert.True(StoIoHandler.Audit(bill));
+        }
+
+        private static FifoInList Unsettled()
+        {
+            return Rpc.Call<FifoInList>(new ProxySaleMatchRequest { ActionMode = ProxySaleMatchRequest.Action.FindFifoIn, SupplierId = "SUP0003" }).Value;
+        }
+
+        private static ProxySaleMatch Call(ProxySaleMatchRequest.Action action, ProxySaleMatchVO vo)
+        {
+            Response<ProxySaleMatch> r = Rpc.Call<ProxySaleMatch>(new ProxySaleMatchRequest { ActionMode = action, VO = vo });
+            return r.IsDone ? r.Value : null;
+        }
+
+        // 代销结算单: 8 sold of 6 + 10 imported are the first row's 6 and the second's 2; 全额结算 pays them, the bill saves,
+        // reads back and is audited, after which nothing is left to settle; un-audited it is open again, then cancelled.
+        [Fact]
+        public void TheSoldConsignmentStockIsSettledFirstInFirstOut()
+        {
+            ImportAndSell(8, 6, 40, 10, 45);
+            ProxySaleMatchList list = new ProxySaleMatchList();
+            ProxySaleMatchEditForm form = (ProxySaleMatchEditForm)Activator.CreateInstance(typeof(ProxySaleMatchEditForm), true);
+            using (form)
+            {
+                FieldInfo action = typeof(ProxySaleMatchEditForm).GetField("action", BindingFlags.Instance | BindingFlags.NonPublic);
+                action.SetValue(form, Enum.ToObject(action.FieldType, 1));
+                typeof(ProxySaleMatchEditForm).GetField("list", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, list);
+                Run(form, "NewMaster");
+                ProxySaleMatchVO vo = (ProxySaleMatchVO)typeof(ProxySaleMatchEditForm).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                vo.ProxySaleMatch.SupplierId = "SUP0003";
+                Run(form, "Match");
+                Assert.Equal(new double[] { 240, 90 }, vo.DetailList.Cast<ProxySaleMatchDetail>().Select(d => d.CurrentPaymentAmount).ToArray());
+                Run(form, "Save");
+            }
+            Assert.Contains("代销结算单保存成功。", messages);
+            ProxySaleMatch saved = list.Cast<ProxySaleMatch>().Single();
+            Assert.StartsWith("DX", saved.BillNo);
+
+            ProxySaleMatchVO read = Rpc.Call<ProxySaleMatchVO>(new ProxySaleMatchRequest { ActionMode = ProxySaleMatchRequest.Action.Get, PayMatchId = saved.BillId }).Value;
+            Assert.Equal("杭州丝绸", read.ProxySaleMatch.SupplierNameOfSupplier);
+            Assert.Equal(330d, read.DetailList.Cast<ProxySaleMatchDetail>().Sum(d => d.CurrentPaymentAmount));
+            Assert.Equal(2, Unsettled().Count);
+            Assert.Equal("已审核", Call(ProxySaleMatchRequest.Action.Audit, read).DescriptionOfState);
+            Assert.Empty(Unsettled());
+            Assert.Null(Call(ProxySaleMatchRequest.Action.Cancel, read));
+            Assert.Equal("NA", Call(ProxySaleMatchRequest.Action.UnAudit, read).StatusFlag);
+            Assert.Equal(330d, Unsettled().Cast<FifoIn>().Sum(f => f.InPrice * f.SaleQty - f.SettledMoney));
+            Assert.Equal("CC", Call(ProxySaleMatchRequest.Action.Cancel, read).StatusFlag);
+        }
+    }
+}
