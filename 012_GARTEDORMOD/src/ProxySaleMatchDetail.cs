@@ -117,6 +117,8 @@ namespace GARTEDOR.MOD
                 {
                     currentPaymentAmount = v;
                     OnChange(EventFlag.FldCurrentPaymentAmount);
+                    // 编辑窗体按 CurrentPaymentAmount 接收付款金额的改动
+                    if (Changed != null) Changed(this, EventFlag.CurrentPaymentAmount);
                 }
             }
         }

@@ -108,6 +108,7 @@ namespace GARTEDOR.Tests
             Assert.Contains("代销结算单保存成功。", messages);
             ProxySaleMatch saved = list.Cast<ProxySaleMatch>().Single();
             Assert.StartsWith("DX", saved.BillNo);
+            Assert.Equal(330d, saved.MatcheAmount);
 
             ProxySaleMatchVO read = Rpc.Call<ProxySaleMatchVO>(new ProxySaleMatchRequest { ActionMode = ProxySaleMatchRequest.Action.Get, PayMatchId = saved.BillId }).Value;
             Assert.Equal("杭州丝绸", read.ProxySaleMatch.SupplierNameOfSupplier);
