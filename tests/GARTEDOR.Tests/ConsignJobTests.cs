@@ -121,5 +121,27 @@ namespace GARTEDOR.Tests
             Assert.Equal(330d, Unsettled().Cast<FifoIn>().Sum(f => f.InPrice * f.SaleQty - f.SettledMoney));
             Assert.Equal("CC", Call(ProxySaleMatchRequest.Action.Cancel, read).StatusFlag);
         }
+
+        // Audit uses the settlement's prepayment (its matched amount rises), and the bill read back offers it again;
+        // un-auditing gives it back.
+        [Fact]
+        public void AuditUsesThePrepaymentAndUnauditGivesItBack()
+        {
+            Payment payment = Rpc.Call<Payment>(new PaymentRequest { ActionMode = PaymentRequest.ActionType.Save, Payment = new Payment
+                { SupplierId = "SUP0003", BillDate = DateTime.Today, PaymentAmount = 100, BillTypeFlag = "AD", BillStateFlag = "OP" } }).Value;
+            ProxySaleMatchVO vo = new ProxySaleMatchVO();
+            vo.ProxySaleMatch = new ProxySaleMatch { BillId = Guid.NewGuid().ToString("N"), SupplierId = "SUP0003", StatusFlag = "NA", PaymentAmount = 60 };
+            vo.DetailList.Add(new ProxySaleMatchDetail { DetaileId = Guid.NewGuid().ToString("N"), CurrentPaymentAmount = 60 });
+            vo.DetailList2.Add(new ProxySaleMatchDetail2 { DetailId = Guid.NewGuid().ToString("N"), PaymentId = payment.PaymentId, UsedAmount = 60 });
+            Call(ProxySaleMatchRequest.Action.Insert, vo);
+            Func<double> matched = () => PaymentProxy.Select("p.payment_id = '" + payment.PaymentId + "'").Cast<Payment>().Single().MatchedAmount;
+
+            Assert.Equal("OP", Call(ProxySaleMatchRequest.Action.Audit, vo).StatusFlag);
+            Assert.Equal(60d, matched());
+            ProxySaleMatchVO read = Rpc.Call<ProxySaleMatchVO>(new ProxySaleMatchRequest { ActionMode = ProxySaleMatchRequest.Action.Get, PayMatchId = vo.ProxySaleMatch.BillId }).Value;
+            Assert.Contains(read.PaymentList.Cast<Payment>(), p => p.PaymentId == payment.PaymentId);
+            Call(ProxySaleMatchRequest.Action.UnAudit, vo);
+            Assert.Equal(0d, matched());
+        }
     }
 }
