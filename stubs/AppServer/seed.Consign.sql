@@ -20,11 +20,9 @@ INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'ADM.采购管理.代销结算单.' || column1, 'administrator', '采购管理.代销结算单', column1 FROM (VALUES
   ('运行'), ('查询'), ('ESC:重置'), ('新增'), ('审核'), ('弃审'), ('作废'), ('浏览'), ('导出XLS'), ('导出CSV'), ('常用'), ('收藏'), ('问题'), ('关闭'));
 
--- 代销：供应商 S003 供货代销，商品 C001 按代销结算（期初库存按代销导入它们，卖出的部分在代销结算单里结算）
-INSERT INTO pub_supplier (supplier_id, supplier_no, supplier_name, supplier_type_id, is_stop, balance, money_period, default_warehouse_id, sale_type, company_id, contact, tel, created_by, created_time, version)
-VALUES ('SUP0003', 'S003', '杭州丝绸', 'ST0001', 0, 0, 30, 'WH0000', 2, 'COM0001', '孙经理', '0571-5550003', 'administrator', '2024-01-01 00:00:00', '2024-01-01 00:00:00');
-INSERT INTO pub_goods (goods_id, goods_no, goods_name, goods_type_id, barcode, is_stock, is_service, unit, hang_price, sale_type, default_supplier_id, company_id, created_by, created_time, version)
-VALUES ('G0004', 'C001', '真丝围巾', 'GT0001', '6900000000042', 1, 0, '条', 99, 2, 'SUP0003', 'COM0001', 'administrator', '2024-01-01 00:00:00', '2024-01-04 00:00:00');
+-- 代销：商品 C001 按代销结算（代销供应商在基础资料.供应商资料里新增，经销方式选代销；期初库存按代销导入该商品，卖出的部分在代销结算单里结算）
+INSERT INTO pub_goods (goods_id, goods_no, goods_name, goods_type_id, barcode, is_stock, is_service, unit, hang_price, sale_type, company_id, created_by, created_time, version)
+VALUES ('G0004', 'C001', '真丝围巾', 'GT0001', '6900000000042', 1, 0, '条', 99, 2, 'COM0001', 'administrator', '2024-01-01 00:00:00', '2024-01-04 00:00:00');
 INSERT INTO pub_goods_biz_property (company_id, property_id, goods_id, retail_price, purch_price, wholesale_price, vip_retail_price, created_by, created_time, version)
 VALUES ('COM0001', 'GBP0004', 'G0004', 99, 40, 70, 95, 'administrator', '2024-01-01 00:00:00', '2024-01-04 00:00:00');
 INSERT INTO pub_barcode (barcode_id, goods_id, barcode_no, color, size_value, created_by, created_time, version)

@@ -11,23 +11,28 @@ using GARTEDOR.PurchUI;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.RPC.SYS;
+using GARTEDOR.UtilityTools;
 using Xunit;
 
 namespace GARTEDOR.Tests
 {
     /// <summary>
-    /// 代销结算单 against the in-process stand-in: consignment stock imported for the supplier S003 (SUP0003) into the
+    /// 代销结算单 against the in-process stand-in: consignment stock of C001 imported for a consignment supplier into the
     /// central warehouse, some of it sold, the sold part settled.
     /// </summary>
     public class ConsignJobTests : IClassFixture<AppServerFixture>
     {
         private readonly List<string> messages = new List<string>();
+        private readonly string supplierId = Sequence.NewKey();
 
         public ConsignJobTests(AppServerFixture fixture)
         {
             LoginResponse login = fixture.Login("admin", "123");
             Global.Login(login);
             typeof(LoginExecuteHandler).GetMethod("LoadUserInfo", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new LoginExecuteHandler(), new object[] { login });
+            // 代销供应商（经销方式 2 代销）
+            SupplierVO supplier = new SupplierVO { Master = new Supplier { SupplierId = supplierId, SupplierName = "杭州丝绸", SupplierTypeId = "ST0001", SaleType = SaleType.代销 } };
+            Assert.True(Rpc.Call<SupplierVO>(new SupplierRequest { ActionMode = SupplierRequest.ActionType.Insert, SupplierVO = supplier }).IsDone);
         }
 
         /// <summary>Runs the editor's private member; message boxes it opens are closed (their texts kept in messages).</summary>
@@ -56,13 +61,13 @@ namespace GARTEDOR.Tests
         }
 
         /// <summary>代销期初库存（按导入顺序）导入中央仓库，再经销售发货单卖出 sold 条</summary>
-        private static void ImportAndSell(double sold, params double[] qtyAndPrice)
+        private void ImportAndSell(double sold, params double[] qtyAndPrice)
         {
             StockList stock = new StockList();
             for (int i = 0; i < qtyAndPrice.Length; i += 2)
                 stock.Add(new Stock { GoodsId = "G0004", GoodsNo = "C001", Color = "-", SizeValue = "-", Qty = qtyAndPrice[i], Price = qtyAndPrice[i + 1] });
             Assert.True(Rpc.Call<StockImportList>(new StockImportRequest { ActionMode = StockImportRequest.Action.New, WarehouseId = "WH0000",
-                SaleType = SaleType.代销, SupplierId = "SUP0003", StockList = stock }).IsDone);
+                SaleType = SaleType.代销, SupplierId = supplierId, StockList = stock }).IsDone);
             StoIoVO vo = new StoIoVO();
             vo.IoTypeFlag = "SO";
             vo.CustomerId = "CUS0001";
@@ -74,9 +79,9 @@ namespace GARTEDOR.Tests
             Assert.True(StoIoHandler.Audit(bill));
         }
 
-        private static FifoInList Unsettled()
+        private FifoInList Unsettled()
         {
-            return Rpc.Call<FifoInList>(new ProxySaleMatchRequest { ActionMode = ProxySaleMatchRequest.Action.FindFifoIn, SupplierId = "SUP0003" }).Value;
+            return Rpc.Call<FifoInList>(new ProxySaleMatchRequest { ActionMode = ProxySaleMatchRequest.Action.FindFifoIn, SupplierId = supplierId }).Value;
         }
 
         private static ProxySaleMatch Call(ProxySaleMatchRequest.Action action, ProxySaleMatchVO vo)
@@ -100,7 +105,7 @@ namespace GARTEDOR.Tests
                 typeof(ProxySaleMatchEditForm).GetField("list", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, list);
                 Run(form, "NewMaster");
                 ProxySaleMatchVO vo = (ProxySaleMatchVO)typeof(ProxySaleMatchEditForm).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                vo.ProxySaleMatch.SupplierId = "SUP0003";
+                vo.ProxySaleMatch.SupplierId = supplierId;
                 Run(form, "Match");
                 Assert.Equal(new double[] { 240, 90 }, vo.DetailList.Cast<ProxySaleMatchDetail>().Select(d => d.CurrentPaymentAmount).ToArray());
                 Run(form, "Save");
@@ -128,9 +133,9 @@ namespace GARTEDOR.Tests
         public void AuditUsesThePrepaymentAndUnauditGivesItBack()
         {
             Payment payment = Rpc.Call<Payment>(new PaymentRequest { ActionMode = PaymentRequest.ActionType.Save, Payment = new Payment
-                { SupplierId = "SUP0003", BillDate = DateTime.Today, PaymentAmount = 100, BillTypeFlag = "AD", BillStateFlag = "OP" } }).Value;
+                { SupplierId = supplierId, BillDate = DateTime.Today, PaymentAmount = 100, BillTypeFlag = "AD", BillStateFlag = "OP" } }).Value;
             ProxySaleMatchVO vo = new ProxySaleMatchVO();
-            vo.ProxySaleMatch = new ProxySaleMatch { BillId = Guid.NewGuid().ToString("N"), SupplierId = "SUP0003", StatusFlag = "NA", PaymentAmount = 60 };
+            vo.ProxySaleMatch = new ProxySaleMatch { BillId = Guid.NewGuid().ToString("N"), SupplierId = supplierId, StatusFlag = "NA", PaymentAmount = 60 };
             vo.DetailList.Add(new ProxySaleMatchDetail { DetaileId = Guid.NewGuid().ToString("N"), CurrentPaymentAmount = 60 });
             vo.DetailList2.Add(new ProxySaleMatchDetail2 { DetailId = Guid.NewGuid().ToString("N"), PaymentId = payment.PaymentId, UsedAmount = 60 });
             Call(ProxySaleMatchRequest.Action.Insert, vo);
