@@ -1184,29 +1184,29 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public int HasConsignmentBool
+        public bool HasConsignmentBool
         {
-            get { return hasConsignmentBool; }
+            get { return hasConsignment == 1; }
             set
             {
-                int v = value;
-                if (!object.Equals(hasConsignmentBool, v))
+                bool v = value;
+                if (HasConsignmentBool != v)
                 {
-                    hasConsignmentBool = v;
+                    HasConsignment = v ? 1 : 0;
                     OnChange(EventFlag.FldHasConsignmentBool);
                 }
             }
         }
 
-        public int HasFranchiseeBool
+        public bool HasFranchiseeBool
         {
-            get { return hasFranchiseeBool; }
+            get { return hasFranchisee == 1; }
             set
             {
-                int v = value;
-                if (!object.Equals(hasFranchiseeBool, v))
+                bool v = value;
+                if (HasFranchiseeBool != v)
                 {
-                    hasFranchiseeBool = v;
+                    HasFranchisee = v ? 1 : 0;
                     OnChange(EventFlag.FldHasFranchiseeBool);
                 }
             }
@@ -1268,15 +1268,15 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public int HasRetailBool
+        public bool HasRetailBool
         {
-            get { return hasRetailBool; }
+            get { return hasRetail == 1; }
             set
             {
-                int v = value;
-                if (!object.Equals(hasRetailBool, v))
+                bool v = value;
+                if (HasRetailBool != v)
                 {
-                    hasRetailBool = v;
+                    HasRetail = v ? 1 : 0;
                     OnChange(EventFlag.FldHasRetailBool);
                 }
             }
@@ -1296,29 +1296,29 @@ namespace GARTEDOR.MOD
             }
         }
 
-        public int HasVipBool
+        public bool HasVipBool
         {
-            get { return hasVipBool; }
+            get { return hasVip == 1; }
             set
             {
-                int v = value;
-                if (!object.Equals(hasVipBool, v))
+                bool v = value;
+                if (HasVipBool != v)
                 {
-                    hasVipBool = v;
+                    HasVip = v ? 1 : 0;
                     OnChange(EventFlag.FldHasVipBool);
                 }
             }
         }
 
-        public int HasWholesaleBool
+        public bool HasWholesaleBool
         {
-            get { return hasWholesaleBool; }
+            get { return hasWholesale == 1; }
             set
             {
-                int v = value;
-                if (!object.Equals(hasWholesaleBool, v))
+                bool v = value;
+                if (HasWholesaleBool != v)
                 {
-                    hasWholesaleBool = v;
+                    HasWholesale = v ? 1 : 0;
                     OnChange(EventFlag.FldHasWholesaleBool);
                 }
             }

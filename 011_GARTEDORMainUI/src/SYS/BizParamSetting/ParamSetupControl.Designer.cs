@@ -976,7 +976,7 @@ namespace GARTEDOR.MainUI.SYS.BizParamSetting
             // 
             // checkEdit10
             // 
-            this.checkEdit10.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bsParam, "HasConsignment", true));
+            this.checkEdit10.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bsParam, "HasConsignmentBool", true));
             this.checkEdit10.Location = new System.Drawing.Point(21, 35);
             this.checkEdit10.Name = "checkEdit10";
             this.checkEdit10.Properties.Caption = "有代销业务，显示与代销相关的菜单和模块";
