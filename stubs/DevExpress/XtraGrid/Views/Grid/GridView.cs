@@ -337,6 +337,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                 ShowSortGlyphs();
                 UpdateFooter();
                 if (grid.RowCount > 0 && grid.CurrentCell == null && grid.Columns.Count > 0 && currency == null) FocusRow(HandleOf(0));
+                // With no rows left the focused row becomes invalid, and the first row focused after that is a change again
+                // (a re-query clears the list, then fills it).
+                int focused = order.Count == 0 ? GridControl.InvalidRowHandle : grid.CurrentCell != null ? HandleOf(grid.CurrentCell.RowIndex) : lastFocused;
+                if (focused != lastFocused && (order.Count == 0 || (lastFocused == GridControl.InvalidRowHandle && focused >= 0)))
+                {
+                    int prev = lastFocused;
+                    lastFocused = focused;
+                    if (FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, focused));
+                }
             }
             if (before != order.Count && RowCountChanged != null) RowCountChanged(this, EventArgs.Empty);
         }
