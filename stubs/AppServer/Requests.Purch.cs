@@ -41,6 +41,12 @@ namespace GARTEDOR.AppServer
             };
             // 采购特价单保存前查同一供应商同一商品特价日期是否交叉（s 明细，o 特价单）
             tables["PurSpeOffersDetailDO"] = new DoTable("pur_spe_offers_detail", "s", "o", "pur_spe_offers", "o.bill_id = s.bill_id");
+            // 询价单列表刷新一行：状态名按当前状态
+            Scripts["PurInquiryDO.getWith"] = (db, a) =>
+            {
+                IList list = db.Fill(new PurInquiryList(), typeof(PurInquiry), Requests.PurInquirySelect + " where q.bill_id = @a0", a[0]);
+                return list.Count > 0 ? list[0] : null;
+            };
             tables["PurPayMatchDO"] = new DoTable("pur_pay_match", "p",
                 "ps", "pub_supplier", "ps.supplier_id = p.supplier_id");
         }
@@ -144,9 +150,11 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             PurchInquiryRequest pi = request as PurchInquiryRequest;
-            if (pi != null && pi.ActionMode != PurchInquiryRequest.ActionType.Load)
+            if (pi != null)
             {
-                result = PurchInquiry(pi, session);
+                // 列表（Load）：全部询价单
+                result = pi.ActionMode == PurchInquiryRequest.ActionType.Load
+                    ? db.Fill(new PurInquiryList(), typeof(PurInquiry), PurInquirySelect + " order by q.bill_no") : (object)PurchInquiry(pi, session);
                 return true;
             }
             GoodsRequest gr = request as GoodsRequest;
@@ -333,6 +341,12 @@ namespace GARTEDOR.AppServer
         #region 采购询价单
 
         /// <summary>
+        /// 询价单列表：带状态名、供应商
+        /// </summary>
+        internal static readonly string PurInquirySelect = "select q.*, " + StateName("q.bill_state_flag") + " as state_name_of_o,"
+            + " s.supplier_no as supplier_no_of_s, s.supplier_name as supplier_name_of_s from pur_inquiry q left join pub_supplier s on s.supplier_id = q.supplier_id";
+
+        /// <summary>
         /// 询价单：主表与明细（明细按主表的键相连）；审核、弃审、作废改状态；都返回读回的单据
         /// </summary>
         private PurchInquiryVO PurchInquiry(PurchInquiryRequest r, Session session)
@@ -375,7 +389,7 @@ namespace GARTEDOR.AppServer
         private PayableAlterQueryList PayableAlter(PayableAlterQueryRequest a)
         {
             PayableAlterQueryList result = new PayableAlterQueryList();
-            string where = "1 = 1";
+            string where = "p.state_flag <> 'CC'";
             if (!string.IsNullOrEmpty(a.SupplierId)) where += " and p.supplier_id = @a0";
             if (!string.IsNullOrEmpty(a.BizBillTypeFlag)) where += " and p.biz_bill_type_flag = @a1";
             if (!string.IsNullOrEmpty(a.PayableNo)) where += " and p.payable_no like '%' || @a2 || '%'";

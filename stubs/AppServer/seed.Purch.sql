@@ -22,3 +22,7 @@ SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FR
 -- 采购特价单没有列表界面，编辑界面也没有菜单项：管理员把它放在我的收藏里，从那里登记新的特价单
 INSERT INTO mod_collection (pk_id, user_id, module_name, caption, index_of, image) VALUES
   ('MCP1', 'administrator', '采购管理.编辑采购特价单', '编辑采购特价单', 5, '报表');
+
+-- 应付账单与预付款单、询价单与特价单与结算单各有自己的前缀（类型名的头两个字母分别都是 PA、PU）
+UPDATE seq_rule SET rule_value = CASE bill_type WHEN 'Payment' THEN 'YF' WHEN 'PurInquiry' THEN 'XJ' WHEN 'PurSpeOffers' THEN 'TJ' ELSE 'FJ' END
+WHERE rule_type = 'StaticText' AND bill_type IN ('Payment', 'PurInquiry', 'PurSpeOffers', 'PurPayMatch');
