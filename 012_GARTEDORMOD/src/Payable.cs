@@ -32,6 +32,9 @@ namespace GARTEDOR.MOD
         private string updatedBy;
         private DateTime updatedTime;
         private DateTime version;
+        private string stateNameOfPs;
+        private string stateNameOfM;
+        private string lastPayDateText;
         private int voucherCreated;
         [NonSerialized]
         private Payable bak;
@@ -53,7 +56,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldAuditedBy,FldAuditedTime,FldBillId,FldBillNoOfI,FldBizBillTypeFlag,FldBizBillTypeNameOfA,FldCreatedBy,FldCreatedTime,FldCurrentMatchAmount,FldEstaDate,FldEstaMoney,FldIsSelected,FldLastPayDate,FldLeftAmount,FldMatchedMoney,FldPayableId,FldPayableNo,FldRemark,FldStateFlag,FldSupplierDescOfS,FldSupplierId,FldSupplierNameOfS,FldSupplierNoOfS,FldSupplierTypeIdOfS,FldUpdatedBy,FldUpdatedTime,FldVersion,FldVoucherCreated
+            BeginEdit,CancelEdit,EndEdit,FldAuditedBy,FldAuditedTime,FldBillId,FldBillNoOfI,FldBizBillTypeFlag,FldBizBillTypeNameOfA,FldCreatedBy,FldCreatedTime,FldCurrentMatchAmount,FldEstaDate,FldEstaMoney,FldIsSelected,FldLastPayDate,FldLeftAmount,FldMatchedMoney,FldPayableId,FldPayableNo,FldRemark,FldStateFlag,FldSupplierDescOfS,FldSupplierId,FldSupplierNameOfS,FldSupplierNoOfS,FldSupplierTypeIdOfS,FldUpdatedBy,FldUpdatedTime,FldVersion,FldVoucherCreated,FldStateNameOfPs,FldStateNameOfM,FldLastPayDateText
         }
 
         public event ChangedHandler Changed;
@@ -369,6 +372,48 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string StateNameOfPs
+        {
+            get { return stateNameOfPs; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(stateNameOfPs, v))
+                {
+                    stateNameOfPs = v;
+                    OnChange(EventFlag.FldStateNameOfPs);
+                }
+            }
+        }
+
+        public string StateNameOfM
+        {
+            get { return stateNameOfM; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(stateNameOfM, v))
+                {
+                    stateNameOfM = v;
+                    OnChange(EventFlag.FldStateNameOfM);
+                }
+            }
+        }
+
+        public string LastPayDateText
+        {
+            get { return lastPayDateText; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(lastPayDateText, v))
+                {
+                    lastPayDateText = v;
+                    OnChange(EventFlag.FldLastPayDateText);
+                }
+            }
+        }
+
         public string SupplierNoOfS
         {
             get { return supplierNoOfS; }
@@ -504,6 +549,9 @@ namespace GARTEDOR.MOD
             updatedTime = src.updatedTime;
             version = src.version;
             voucherCreated = src.voucherCreated;
+            stateNameOfPs = src.stateNameOfPs;
+            stateNameOfM = src.stateNameOfM;
+            lastPayDateText = src.lastPayDateText;
         }
 
         void IEditableObject.BeginEdit()

@@ -26,7 +26,8 @@ namespace GARTEDOR.AppServer
             tables["PayableDO"] = new DoTable("payable", "p",
                 "s", "pub_supplier", "s.supplier_id = p.supplier_id",
                 "i", "sto_io", "i.bill_id = p.bill_id",
-                "a", "account_bill_type", "a.biz_bill_type_flag = p.biz_bill_type_flag");
+                "a", "account_bill_type", "a.biz_bill_type_flag = p.biz_bill_type_flag",
+                "ps", "payable_state", "ps.state_flag = p.state_flag");
             tables["PaymentDO"] = new DoTable("payment", "p",
                 "s", "pub_supplier", "s.supplier_id = p.supplier_id",
                 "pt", "bill_payment_type", "pt.bill_type_flag = p.bill_type_flag",
@@ -73,10 +74,10 @@ namespace GARTEDOR.AppServer
                 if (pq.ActionMode == PayableQueryRequest.ActionType.GetStateList)
                     result = store.List(typeof(PayableState), null, "state_flag", 0, 0);
                 else
-                    result = proxy.Select("PayableDO", Where("p.state_flag", pq.SupplierId, pq.StateFlag, pq.StrCC, pq.BillDate1, pq.BillDate2, "p.esta_date")
+                    result = MatchNames(proxy.Select("PayableDO", Where("p.state_flag", pq.SupplierId, pq.StateFlag, pq.StrCC, pq.BillDate1, pq.BillDate2, "p.esta_date")
                         + (string.IsNullOrEmpty(pq.PayableNo) ? "" : " and p.payable_no like '%' || @a5 || '%'")
                         + (string.IsNullOrEmpty(pq.BillBizTypeFlag) ? "" : " and p.biz_bill_type_flag = @a6") + " order by p.payable_no",
-                        pq.SupplierId, pq.StateFlag, pq.StrCC, pq.BillDate1, pq.BillDate2, pq.PayableNo, pq.BillBizTypeFlag);
+                        pq.SupplierId, pq.StateFlag, pq.StrCC, pq.BillDate1, pq.BillDate2, pq.PayableNo, pq.BillBizTypeFlag));
                 return true;
             }
             if (request is PayableRequest)
@@ -85,7 +86,7 @@ namespace GARTEDOR.AppServer
                 if (pr.ActionMode == PayableRequest.ActionType.Query)
                     result = store.LoadBy(typeof(AccountBillType), "biz_bill_type_flag", "HA");
                 else if (pr.ActionMode == PayableRequest.ActionType.Save)
-                    result = proxy.First("PayableDO", "p.payable_id = @a0", SavePayable(pr.Payable, session));
+                    result = MatchNames(new object[] { proxy.First("PayableDO", "p.payable_id = @a0", SavePayable(pr.Payable, session)) })[0];
                 return result != null || pr.ActionMode == PayableRequest.ActionType.Save;
             }
             if (request is PayableAlterQueryRequest)
@@ -110,7 +111,7 @@ namespace GARTEDOR.AppServer
                     Payment p = pr.Payment;
                     if (string.IsNullOrEmpty(p.PaymentNo)) p.PaymentNo = store.NextNo("Payment", session.ComId, p.BillDate == default(DateTime) ? DateTime.Today : p.BillDate);
                     if (p.UnUseAmount == 0 && p.MatchedAmount == 0) p.UnUseAmount = p.PaymentAmount;
-                    result = proxy.First("PaymentDO", "p.payment_id = @a0", store.Save(p, session.EmpId));
+                    result = MatchNames(new object[] { proxy.First("PaymentDO", "p.payment_id = @a0", store.Save(p, session.EmpId)) })[0];
                 }
                 else
                 {
@@ -133,10 +134,14 @@ namespace GARTEDOR.AppServer
                 else
                 {
                     // 供应商可用的预付款：已审核、尚有未用金额
-                    result = proxy.Select("PaymentDO", Where("p.bill_state_flag", pq.SupplierId, pq.BillStateFlag, pq.StrCC, pq.Date1, pq.Date2, "p.bill_date")
+                    // 预付款管理的日期条件在 BeginDate、EndDate 里
+                    DateTime date1 = pq.Date1, date2 = pq.Date2;
+                    if (!string.IsNullOrEmpty(pq.BeginDate)) date1 = DateTime.Parse(pq.BeginDate);
+                    if (!string.IsNullOrEmpty(pq.EndDate)) date2 = DateTime.Parse(pq.EndDate);
+                    result = MatchNames(proxy.Select("PaymentDO", Where("p.bill_state_flag", pq.SupplierId, pq.BillStateFlag, pq.StrCC, date1, date2, "p.bill_date")
                         + (string.IsNullOrEmpty(pq.PaymentNo) ? "" : " and p.payment_no like '%' || @a5 || '%'")
                         + (pq.QueryAction == PaymentQueryRequest.ActionMode.PaymentQuery ? " and p.bill_state_flag = 'OP' and p.payment_amount - coalesce(p.matched_amount, 0) <> 0" : "")
-                        + " order by p.payment_no", pq.SupplierId, pq.BillStateFlag, pq.StrCC, pq.Date1, pq.Date2, pq.PaymentNo);
+                        + " order by p.payment_no", pq.SupplierId, pq.BillStateFlag, pq.StrCC, date1, date2, pq.PaymentNo));
                 }
                 return true;
             }
@@ -296,6 +301,32 @@ namespace GARTEDOR.AppServer
             SavePayable(p, session);
             db.Execute("update sto_io set is_account = 1 where bill_id = @a0", billId);
             return true;
+        }
+
+        /// <summary>
+        /// 应付账款、预付款列表的结算状态名（未结算、部分结算、全部结算）、到期日文字、预付款的单据状态名
+        /// </summary>
+        private IList MatchNames(IList list)
+        {
+            foreach (object o in list)
+            {
+                Payable a = o as Payable;
+                Payment p = o as Payment;
+                double matched = a != null ? a.MatchedMoney : p != null ? p.MatchedAmount : 0;
+                double left = a != null ? a.EstaMoney - a.MatchedMoney : p != null ? p.PaymentAmount - p.MatchedAmount : 0;
+                string name = matched == 0 ? "未结算" : left == 0 ? "全部结算" : "部分结算";
+                if (a != null)
+                {
+                    a.StateNameOfM = name;
+                    a.LastPayDateText = a.LastPayDate.ToString("yyyy-MM-dd");
+                }
+                if (p != null)
+                {
+                    p.StateNameOfM = name;
+                    p.BillStateNameOfPs = Convert.ToString(db.Scalar("select state_name from payable_state where state_flag = @a0", p.BillStateFlag));
+                }
+            }
+            return list;
         }
 
         private string SavePayable(Payable p, Session session)
