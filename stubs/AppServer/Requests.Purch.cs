@@ -45,7 +45,7 @@ namespace GARTEDOR.AppServer
             // 询价单列表刷新一行：状态名按当前状态
             Scripts["PurInquiryDO.getWith"] = (db, a) =>
             {
-                IList list = db.Fill(new PurInquiryList(), typeof(PurInquiry), Requests.PurInquirySelect + " where q.bill_id = @a0", a[0]);
+                IList list = Requests.Inquiries(db, "q.bill_id = @a0", a[0]);
                 return list.Count > 0 ? list[0] : null;
             };
             tables["PurPayMatchDO"] = new DoTable("pur_pay_match", "p",
@@ -159,7 +159,7 @@ namespace GARTEDOR.AppServer
             {
                 // 列表（Load）：全部询价单
                 result = pi.ActionMode == PurchInquiryRequest.ActionType.Load
-                    ? db.Fill(new PurInquiryList(), typeof(PurInquiry), PurInquirySelect + " order by q.bill_no") : (object)PurchInquiry(pi, session);
+                    ? Inquiries(db, "1 = 1 order by q.bill_no") : (object)PurchInquiry(pi, session);
                 return true;
             }
             GoodsRequest gr = request as GoodsRequest;
@@ -372,10 +372,14 @@ namespace GARTEDOR.AppServer
         #region 采购询价单
 
         /// <summary>
-        /// 询价单列表：带状态名、供应商
+        /// 询价单（别名 q）：带状态名、供应商
         /// </summary>
-        internal static readonly string PurInquirySelect = "select q.*, " + StateName("q.bill_state_flag") + " as state_name_of_o,"
-            + " s.supplier_no as supplier_no_of_s, s.supplier_name as supplier_name_of_s from pur_inquiry q left join pub_supplier s on s.supplier_id = q.supplier_id";
+        internal static IList Inquiries(Db db, string where, params object[] args)
+        {
+            return db.Fill(new PurInquiryList(), typeof(PurInquiry), "select q.*, " + StateName("q.bill_state_flag") + " as state_name_of_o,"
+                + " s.supplier_no as supplier_no_of_s, s.supplier_name as supplier_name_of_s from pur_inquiry q left join pub_supplier s on s.supplier_id = q.supplier_id"
+                + " where " + where, args);
+        }
 
         /// <summary>
         /// 询价单：主表与明细（明细按主表的键相连）；审核、弃审、作废改状态；都返回读回的单据
@@ -408,7 +412,7 @@ namespace GARTEDOR.AppServer
                     break;
             }
             PurchInquiryVO vo = new PurchInquiryVO();
-            vo.PurInquiry = (PurInquiry)store.Load(typeof(PurInquiry), id);
+            vo.PurInquiry = (PurInquiry)Inquiries(db, "q.bill_id = @a0", id)[0];
             vo.PurInquiryDetailList = (PurInquiryDetailList)store.List(typeof(PurInquiryDetail), key + " = @a0", null, 0, 0, id);
             return vo;
         }

@@ -88,6 +88,11 @@ namespace GARTEDOR.Tests
             Match(PayMatchRequest.Action.Audit, first);
             PurPayMatch audited = PurPayMatchProxy.Select("p.bill_id = '" + first.PurPayMatch.BillId + "'").Cast<PurPayMatch>().Single();
             Assert.Equal(0, LaterMatches(audited));
+            // 应付账单管理的列表：状态、结算状态
+            Payable row = Rpc.Call<PayableList>(new PayableQueryRequest { ActionMode = PayableQueryRequest.ActionType.query, PayableNo = payable.PayableNo })
+                .Value.Cast<Payable>().Single();
+            Assert.Equal("已审核", row.StateNameOfPs);
+            Assert.Equal("部分结算", row.StateNameOfM);
 
             PayMatchVO second = NewMatch(payable, payment, 20);
             Assert.Equal(1, LaterMatches(audited));
