@@ -129,7 +129,7 @@ namespace GARTEDOR.AppServer
                         + " and p.payment_amount - coalesce(p.matched_amount, 0) <> 0 order by p.payment_no", pq.SupplierId);
                     foreach (string id in pq.PaymentIdList)
                         if (!System.Linq.Enumerable.Any(list, o => o.PaymentId == id)) list.AddRange((PaymentList)proxy.Select("PaymentDO", "p.payment_id = @a0", id));
-                    result = list;
+                    result = MatchNames(list);
                 }
                 else
                 {
@@ -304,7 +304,7 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 应付账款、预付款列表的结算状态名（未结算、部分结算、全部结算）、到期日文字、预付款的单据状态名
+        /// 应付账款、预付款列表的结算状态名（未结算、部分结算、全部结算）、到期日文字、预付款的单据状态名与日期文字
         /// </summary>
         private IList MatchNames(IList list)
         {
@@ -324,6 +324,7 @@ namespace GARTEDOR.AppServer
                 {
                     p.StateNameOfM = name;
                     p.BillStateNameOfPs = Convert.ToString(db.Scalar("select state_name from payable_state where state_flag = @a0", p.BillStateFlag));
+                    p.BillDateText = p.BillDate.ToString("yyyy-MM-dd");
                 }
             }
             return list;
