@@ -26,7 +26,8 @@ namespace GARTEDOR.AppServer
             tables["PayableDO"] = new DoTable("payable", "p",
                 "s", "pub_supplier", "s.supplier_id = p.supplier_id",
                 "i", "sto_io", "i.bill_id = p.bill_id",
-                "a", "account_bill_type", "a.biz_bill_type_flag = p.biz_bill_type_flag");
+                "a", "account_bill_type", "a.biz_bill_type_flag = p.biz_bill_type_flag",
+                "ps", "payable_state", "ps.state_flag = p.state_flag");
             tables["PaymentDO"] = new DoTable("payment", "p",
                 "s", "pub_supplier", "s.supplier_id = p.supplier_id",
                 "pt", "bill_payment_type", "pt.bill_type_flag = p.bill_type_flag",
@@ -41,6 +42,12 @@ namespace GARTEDOR.AppServer
             };
             // 采购特价单保存前查同一供应商同一商品特价日期是否交叉（s 明细，o 特价单）
             tables["PurSpeOffersDetailDO"] = new DoTable("pur_spe_offers_detail", "s", "o", "pur_spe_offers", "o.bill_id = s.bill_id");
+            // 询价单列表刷新一行：状态名按当前状态
+            Scripts["PurInquiryDO.getWith"] = (db, a) =>
+            {
+                IList list = Requests.Inquiries(db, "q.bill_id = @a0", a[0]);
+                return list.Count > 0 ? list[0] : null;
+            };
             tables["PurPayMatchDO"] = new DoTable("pur_pay_match", "p",
                 "ps", "pub_supplier", "ps.supplier_id = p.supplier_id");
         }
@@ -67,10 +74,10 @@ namespace GARTEDOR.AppServer
                 if (pq.ActionMode == PayableQueryRequest.ActionType.GetStateList)
                     result = store.List(typeof(PayableState), null, "state_flag", 0, 0);
                 else
-                    result = proxy.Select("PayableDO", Where("p.state_flag", pq.SupplierId, pq.StateFlag, pq.StrCC, pq.BillDate1, pq.BillDate2, "p.esta_date")
+                    result = MatchNames(proxy.Select("PayableDO", Where("p.state_flag", pq.SupplierId, pq.StateFlag, pq.StrCC, pq.BillDate1, pq.BillDate2, "p.esta_date")
                         + (string.IsNullOrEmpty(pq.PayableNo) ? "" : " and p.payable_no like '%' || @a5 || '%'")
                         + (string.IsNullOrEmpty(pq.BillBizTypeFlag) ? "" : " and p.biz_bill_type_flag = @a6") + " order by p.payable_no",
-                        pq.SupplierId, pq.StateFlag, pq.StrCC, pq.BillDate1, pq.BillDate2, pq.PayableNo, pq.BillBizTypeFlag);
+                        pq.SupplierId, pq.StateFlag, pq.StrCC, pq.BillDate1, pq.BillDate2, pq.PayableNo, pq.BillBizTypeFlag));
                 return true;
             }
             if (request is PayableRequest)
@@ -79,7 +86,7 @@ namespace GARTEDOR.AppServer
                 if (pr.ActionMode == PayableRequest.ActionType.Query)
                     result = store.LoadBy(typeof(AccountBillType), "biz_bill_type_flag", "HA");
                 else if (pr.ActionMode == PayableRequest.ActionType.Save)
-                    result = proxy.First("PayableDO", "p.payable_id = @a0", SavePayable(pr.Payable, session));
+                    result = MatchNames(new object[] { proxy.First("PayableDO", "p.payable_id = @a0", SavePayable(pr.Payable, session)) })[0];
                 return result != null || pr.ActionMode == PayableRequest.ActionType.Save;
             }
             if (request is PayableAlterQueryRequest)
@@ -104,7 +111,7 @@ namespace GARTEDOR.AppServer
                     Payment p = pr.Payment;
                     if (string.IsNullOrEmpty(p.PaymentNo)) p.PaymentNo = store.NextNo("Payment", session.ComId, p.BillDate == default(DateTime) ? DateTime.Today : p.BillDate);
                     if (p.UnUseAmount == 0 && p.MatchedAmount == 0) p.UnUseAmount = p.PaymentAmount;
-                    result = proxy.First("PaymentDO", "p.payment_id = @a0", store.Save(p, session.EmpId));
+                    result = MatchNames(new object[] { proxy.First("PaymentDO", "p.payment_id = @a0", store.Save(p, session.EmpId)) })[0];
                 }
                 else
                 {
@@ -122,15 +129,19 @@ namespace GARTEDOR.AppServer
                         + " and p.payment_amount - coalesce(p.matched_amount, 0) <> 0 order by p.payment_no", pq.SupplierId);
                     foreach (string id in pq.PaymentIdList)
                         if (!System.Linq.Enumerable.Any(list, o => o.PaymentId == id)) list.AddRange((PaymentList)proxy.Select("PaymentDO", "p.payment_id = @a0", id));
-                    result = list;
+                    result = MatchNames(list);
                 }
                 else
                 {
                     // 供应商可用的预付款：已审核、尚有未用金额
-                    result = proxy.Select("PaymentDO", Where("p.bill_state_flag", pq.SupplierId, pq.BillStateFlag, pq.StrCC, pq.Date1, pq.Date2, "p.bill_date")
+                    // 预付款管理的日期条件在 BeginDate、EndDate 里
+                    DateTime date1 = pq.Date1, date2 = pq.Date2;
+                    if (!string.IsNullOrEmpty(pq.BeginDate)) date1 = DateTime.Parse(pq.BeginDate);
+                    if (!string.IsNullOrEmpty(pq.EndDate)) date2 = DateTime.Parse(pq.EndDate);
+                    result = MatchNames(proxy.Select("PaymentDO", Where("p.bill_state_flag", pq.SupplierId, pq.BillStateFlag, pq.StrCC, date1, date2, "p.bill_date")
                         + (string.IsNullOrEmpty(pq.PaymentNo) ? "" : " and p.payment_no like '%' || @a5 || '%'")
                         + (pq.QueryAction == PaymentQueryRequest.ActionMode.PaymentQuery ? " and p.bill_state_flag = 'OP' and p.payment_amount - coalesce(p.matched_amount, 0) <> 0" : "")
-                        + " order by p.payment_no", pq.SupplierId, pq.BillStateFlag, pq.StrCC, pq.Date1, pq.Date2, pq.PaymentNo);
+                        + " order by p.payment_no", pq.SupplierId, pq.BillStateFlag, pq.StrCC, date1, date2, pq.PaymentNo));
                 }
                 return true;
             }
@@ -144,9 +155,11 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             PurchInquiryRequest pi = request as PurchInquiryRequest;
-            if (pi != null && pi.ActionMode != PurchInquiryRequest.ActionType.Load)
+            if (pi != null)
             {
-                result = PurchInquiry(pi, session);
+                // 列表（Load）：全部询价单
+                result = pi.ActionMode == PurchInquiryRequest.ActionType.Load
+                    ? Inquiries(db, "1 = 1 order by q.bill_no") : (object)PurchInquiry(pi, session);
                 return true;
             }
             GoodsRequest gr = request as GoodsRequest;
@@ -290,6 +303,33 @@ namespace GARTEDOR.AppServer
             return true;
         }
 
+        /// <summary>
+        /// 应付账款、预付款列表的结算状态名（未结算、部分结算、全部结算）、到期日文字、预付款的单据状态名与日期文字
+        /// </summary>
+        private IList MatchNames(IList list)
+        {
+            foreach (object o in list)
+            {
+                Payable a = o as Payable;
+                Payment p = o as Payment;
+                double matched = a != null ? a.MatchedMoney : p != null ? p.MatchedAmount : 0;
+                double left = a != null ? a.EstaMoney - a.MatchedMoney : p != null ? p.PaymentAmount - p.MatchedAmount : 0;
+                string name = matched == 0 ? "未结算" : left == 0 ? "全部结算" : "部分结算";
+                if (a != null)
+                {
+                    a.StateNameOfM = name;
+                    a.LastPayDateText = a.LastPayDate.ToString("yyyy-MM-dd");
+                }
+                if (p != null)
+                {
+                    p.StateNameOfM = name;
+                    p.BillStateNameOfPs = Convert.ToString(db.Scalar("select state_name from payable_state where state_flag = @a0", p.BillStateFlag));
+                    p.BillDateText = p.BillDate.ToString("yyyy-MM-dd");
+                }
+            }
+            return list;
+        }
+
         private string SavePayable(Payable p, Session session)
         {
             if (string.IsNullOrEmpty(p.PayableNo)) p.PayableNo = store.NextNo("Payable", session.ComId, p.EstaDate == default(DateTime) ? DateTime.Today : p.EstaDate);
@@ -333,6 +373,16 @@ namespace GARTEDOR.AppServer
         #region 采购询价单
 
         /// <summary>
+        /// 询价单（别名 q）：带状态名、供应商
+        /// </summary>
+        internal static IList Inquiries(Db db, string where, params object[] args)
+        {
+            return db.Fill(new PurInquiryList(), typeof(PurInquiry), "select q.*, " + StateName("q.bill_state_flag") + " as state_name_of_o,"
+                + " s.supplier_no as supplier_no_of_s, s.supplier_name as supplier_name_of_s from pur_inquiry q left join pub_supplier s on s.supplier_id = q.supplier_id"
+                + " where " + where, args);
+        }
+
+        /// <summary>
         /// 询价单：主表与明细（明细按主表的键相连）；审核、弃审、作废改状态；都返回读回的单据
         /// </summary>
         private PurchInquiryVO PurchInquiry(PurchInquiryRequest r, Session session)
@@ -363,7 +413,7 @@ namespace GARTEDOR.AppServer
                     break;
             }
             PurchInquiryVO vo = new PurchInquiryVO();
-            vo.PurInquiry = (PurInquiry)store.Load(typeof(PurInquiry), id);
+            vo.PurInquiry = (PurInquiry)Inquiries(db, "q.bill_id = @a0", id)[0];
             vo.PurInquiryDetailList = (PurInquiryDetailList)store.List(typeof(PurInquiryDetail), key + " = @a0", null, 0, 0, id);
             return vo;
         }
@@ -375,7 +425,7 @@ namespace GARTEDOR.AppServer
         private PayableAlterQueryList PayableAlter(PayableAlterQueryRequest a)
         {
             PayableAlterQueryList result = new PayableAlterQueryList();
-            string where = "1 = 1";
+            string where = "p.state_flag <> 'CC'";
             if (!string.IsNullOrEmpty(a.SupplierId)) where += " and p.supplier_id = @a0";
             if (!string.IsNullOrEmpty(a.BizBillTypeFlag)) where += " and p.biz_bill_type_flag = @a1";
             if (!string.IsNullOrEmpty(a.PayableNo)) where += " and p.payable_no like '%' || @a2 || '%'";
