@@ -278,6 +278,12 @@ namespace GARTEDOR.PurchUI
                         }
                         break;
                     #endregion
+                    case StoIoDetail.EventFlag.SizeValue:
+                        // 扫描条码录入的行（商品、颜色尺码随条码填入，不经商品编号）同样取供应商进货价
+                        if (src.Price == 0 && !string.IsNullOrEmpty(src.GoodsId))
+                            src.Price = BizMathUtil.Round(GoodsPriceManager.GetSupplierGoodsPrice(vo.StoIo.SupplierId, src.GoodsId, vo.StoIo.BillDate));
+                        CalcMoney(src);
+                        break;
                     case StoIoDetail.EventFlag.BarcodeChange:
                         CalcMoney(src);
 
