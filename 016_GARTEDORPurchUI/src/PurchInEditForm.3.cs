@@ -734,6 +734,8 @@ namespace GARTEDOR.PurchUI
 				//把尺码矩转换成用于保存的明细Detail样式
 				StoIoDetailList restoredList = GARTEDOR.SelectData.SizCross.StoIoModeConvert.RestoreToDetail((StoIoDetailViewList)gridControl2.DataSource, sizes);
 				list.Join(restoredList, Detail_Changed);
+				// 还原的明细带的是横排行的金额，按各自的数量重算
+				foreach (StoIoDetail d in restoredList) CalcMoney(d);
 				gridControl1.DataSource = list;
 			}
 

@@ -94,6 +94,7 @@ namespace GARTEDOR.PurchUI
                     var convertedDetailViewList = StoIoModeConvert.RestoreToDetail(gridControl2.DataSource as StoIoDetailViewList, sizes);
                     StoIoDetailList targetDetailList = ((StoIoDetailList)DetailSource.DataSource);
                     targetDetailList.Join(convertedDetailViewList, Detail_Changed);
+                    foreach (StoIoDetail d in convertedDetailViewList) CalcMoney(d);
                     style = DisplayStyle.Detail;
                     gridControl1.DataSource = targetDetailList;
                     Summary();

@@ -1131,7 +1131,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void OnCellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex < 0 || editor != null) return;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            // An editor shown while another form (a picking dialog) was active never had the focus, so no Leave closes it: a click closes it.
+            if (editor != null && (editor.ContainsFocus || !CloseEditor())) return;
             if (grid.CurrentCell == null || grid.CurrentCell.RowIndex != e.RowIndex || grid.CurrentCell.ColumnIndex != e.ColumnIndex) return;
             ShowEditor();
         }
