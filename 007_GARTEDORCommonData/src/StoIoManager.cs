@@ -10,7 +10,7 @@ namespace GARTEDOR.CommonData
     {
         /// <summary>
         /// 新的进出仓单主表：指定业务类型（如 PI 入库、PR 退货、MO 调出）和出入方向（1 入、-1 出），
-        /// 单据日期为当前日期，状态为未审核（NA），制单人为当前用户。
+        /// 单据日期为当前日期，状态为未审核（NA）、未退货（N），制单人为当前用户。
         /// </summary>
         public static StoIo NewStoIoMaster(string ioTypeFlag, int ioMode)
         {
@@ -20,6 +20,7 @@ namespace GARTEDOR.CommonData
             stoIo.IoMode = ioMode;
             stoIo.BillDate = Global.Now.Date;
             stoIo.BillStateFlag = "NA";
+            stoIo.ReturnStateFlag = "N";
             stoIo.CompanyId = Global.User.ComId;
             stoIo.CreatedBy = Global.User.EmpId;
             stoIo.CreatedTime = Global.Now;
