@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using GARTEDOR.BLL;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
@@ -128,6 +130,8 @@ namespace GARTEDOR.Tests
                 .Value.Cast<PayableAlterQuery>().Single();
             Assert.Equal("全部结算", row.MatchStateName);
             Assert.Equal(bill.BillNo, row.StoioBillNo);
+            // 入库验收单管理的列表行带上已结算金额，列表据此拒绝弃审
+            Assert.Equal(90d, Rpc.Call<PurchInList>(new StoIoQueryRequest { Action = StoIoQueryRequest.ActionType.QueryPurchIn, BillNo = bill.BillNo }).Value.Cast<PurchIn>().Single().MatchedAmount);
             Assert.False(Rpc.Call<bool>(new StoIoRequest { ActionMode = StoIoRequest.ActionType.UnAudit, PkId = bill.BillId }).IsDone);
         }
 
@@ -160,6 +164,59 @@ namespace GARTEDOR.Tests
             Assert.False(string.IsNullOrEmpty(saved.PurSpeOffers.BillNo));
             PurSpeOffersDetail line = PurSpeOffersDetailProxy.SelectWith("o.supplier_id = 'SUP0002' and s.goods_id = 'G0003'").Cast<PurSpeOffersDetail>().Single();
             Assert.Equal("SUP0002", line.SupplierIdOfO);
+        }
+
+        // 作废: an unaudited receipt cancelled through the BLL reads back 已作废 in the list; an audited one can't be cancelled.
+        [Fact]
+        public void CancelVoidsAnUnauditedReceiptOnly()
+        {
+            StoIoVO vo = new StoIoVO();
+            vo.StoIo.IoTypeFlag = "PI";
+            vo.StoIo.BillDate = DateTime.Today;
+            vo.StoIo.SupplierId = "SUP0001";
+            vo.StoIo.WarehouseId = "WH0001";
+            vo.StoIo.EmpId = "administrator";
+            vo.StoIo.BillStateFlag = "NA";
+            vo.DetailList.Add(Line("G0002", "-", "-", 1, 60));
+            StoIo saved;
+            Assert.True(StoIoHandler.Insert(vo, out saved));
+            Assert.True(StoIoHandler.Cancel(saved));
+            Assert.Equal("已作废", Rpc.Call<PurchInList>(new StoIoQueryRequest { Action = StoIoQueryRequest.ActionType.QueryPurchIn, BillNo = saved.BillNo, IsNotSelectCC = false })
+                .Value.Cast<PurchIn>().Single().StateNameOfState);
+            StoIo audited = SaveAndAudit("PI", 1);
+            Assert.False(Rpc.Call<bool>(new StoIoRequest { ActionMode = StoIoRequest.ActionType.Cancel, PkId = audited.BillId }).IsDone);
+        }
+
+        // 扫描: a line the barcode scan fills (goods, colour and size from the barcode) takes the supplier's purchase price
+        // in the receipt's own line handler, as a typed goods number does.
+        [Fact]
+        public void ScannedLineTakesTheSupplierPrice()
+        {
+            StoIoVO vo = new StoIoVO();
+            vo.StoIo.SupplierId = "SUP0001";
+            vo.StoIo.WarehouseId = "WH0001";
+            vo.StoIo.BillDate = DateTime.Today;
+            GARTEDOR.PurchUI.PurchInEditForm form = (GARTEDOR.PurchUI.PurchInEditForm)FormatterServices.GetUninitializedObject(typeof(GARTEDOR.PurchUI.PurchInEditForm));
+            GC.SuppressFinalize(form);
+            Set(form, typeof(GARTEDOR.PurchUI.PurchInEditForm), "vo", vo);
+            Set(form, typeof(GARTEDOR.PurchUI.PurchInEditForm), "gridViewDetail", new DevExpress.XtraGrid.Views.Grid.GridView());
+            Set(form, typeof(GARTEDOR.PurchUI.PurchInEditForm), "dicReceveGoods", new System.Collections.Generic.Dictionary<string, StoIoDetail>());
+            Set(form, typeof(GARTEDOR.BaseUI.BillBaseForm), "MasterSource", new System.Windows.Forms.BindingSource());
+            Barcode barcode = Rpc.Call<Barcode>(new GoodsRequest { Action = GoodsRequest.ActionType.GetByBarcode, GoodsBarcode = "69000000011011" }).Value;
+            barcode.ScanQty = 2;
+            var helper = new GARTEDOR.SelectData.BarcodeInputForStoIoHelper(null, vo,
+                (StoIoDetail.ChangedHandler)Delegate.CreateDelegate(typeof(StoIoDetail.ChangedHandler), form, "Detail_Changed"));
+            helper.GetType().GetMethod("BarcodeInputForStoIoHelper_ScanedNewBarcode", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(helper, new object[] { barcode, GARTEDOR.SelectData.ScanBarcodeType.ByAssBarcode });
+            StoIoDetail line = vo.DetailList.Cast<StoIoDetail>().Single();
+            Assert.Equal("M", line.SizeValue);
+            Assert.Equal(30d, line.Price);
+            Assert.Equal(60d, line.Amount);
+        }
+
+        private static void Set(object target, Type owner, string field, object value)
+        {
+            owner.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
         }
 
         // 尺码横排: a goods' sizes come from its size group in order; a goods without one has none.
