@@ -935,12 +935,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 ShowingEditor(this, ce);
                 if (ce.Cancel) return;
             }
-            if (h == GridControl.NewItemRowHandle && pendingNew == null)
-            {
-                AddNewRow();
-                if (pendingNew == null) return;
-                h = GridControl.NewItemRowHandle;
-            }
+            // On the new item row the row is added only when a value is put in (CloseEditor), as in the original.
             RepositoryItem item = c.ColumnEdit ?? new RepositoryItemTextEdit();
             editor = item.CreateEditor();
             editColumn = c;
@@ -987,6 +982,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 GridColumn c = editColumn;
                 int h = editHandle;
                 RemoveEditor();
+                if (h == GridControl.NewItemRowHandle && pendingNew == null)
+                {
+                    AddNewRow();
+                    if (pendingNew == null) return true;
+                }
                 SetRowCellValue(h, c, value);
             }
             else
