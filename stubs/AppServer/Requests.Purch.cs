@@ -226,7 +226,8 @@ namespace GARTEDOR.AppServer
                     if (state != "NA") throw new ApplicationException("只有未审核的单据才能审核。");
                     PostStock(id, 1);
                     store.SetState(typeof(StoIo), id, "OP", session.EmpId);
-                    if (Convert.ToInt32(db.Scalar("select coalesce(max(imm_account_after_audit), 0) from pub_biz_param_config where company_id = @a0", saved.CompanyId ?? session.ComId)) == 1)
+                    // 业务参数设置的“审核后立即立账”（IsImmAccountAfterAudit）
+                    if (Convert.ToInt32(db.Scalar("select coalesce(max(is_imm_account_after_audit), 0) from pub_biz_param_config where company_id = @a0", saved.CompanyId ?? session.ComId)) == 1)
                         Account(id, session);
                     result = true;
                     return true;

@@ -22,3 +22,6 @@ SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FR
 -- 采购特价单没有列表界面，编辑界面也没有菜单项：管理员把它放在我的收藏里，从那里登记新的特价单
 INSERT INTO mod_collection (pk_id, user_id, module_name, caption, index_of, image) VALUES
   ('MCP1', 'administrator', '采购管理.编辑采购特价单', '编辑采购特价单', 5, '报表');
+
+-- 审核后立即立账（业务参数设置中的开关，窗体读 IsImmAccountAfterAudit）：入库验收、采购退货审核即生成应付账款
+UPDATE pub_biz_param_config SET is_imm_account_after_audit = 1;
