@@ -599,6 +599,7 @@ namespace GARTEDOR.PurchUI
                     switch (flag)
                     {
                         case StoIoDetail.EventFlag.QtyChanged:
+                        case StoIoDetail.EventFlag.Qty:
                             // Quantity prompts are skipped during batch import.
                             if (!this.isBatchTriggerDetailChanged)
                             {
@@ -634,6 +635,7 @@ namespace GARTEDOR.PurchUI
                             break;
 
                         case StoIoDetail.EventFlag.NewSelected:
+                        case StoIoDetail.EventFlag.GoodsNoOfGoods:
                             if (string.IsNullOrEmpty(src.GoodsNoOfGoods))
                             {
                                 // A row without a goods number is reset to a blank new row.
