@@ -26,3 +26,6 @@ INSERT INTO mod_collection (pk_id, user_id, module_name, caption, index_of, imag
 -- 应付账单与预付款单、询价单与特价单与结算单各有自己的前缀（类型名的头两个字母分别都是 PA、PU）
 UPDATE seq_rule SET rule_value = CASE bill_type WHEN 'Payment' THEN 'YF' WHEN 'PurInquiry' THEN 'XJ' WHEN 'PurSpeOffers' THEN 'TJ' ELSE 'FJ' END
 WHERE rule_type = 'StaticText' AND bill_type IN ('Payment', 'PurInquiry', 'PurSpeOffers', 'PurPayMatch');
+
+-- 审核后立即立账（业务参数设置中的开关，窗体读 IsImmAccountAfterAudit）：入库验收、采购退货审核即生成应付账款
+UPDATE pub_biz_param_config SET is_imm_account_after_audit = 1;

@@ -944,12 +944,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 ShowingEditor(this, ce);
                 if (ce.Cancel) return;
             }
-            if (h == GridControl.NewItemRowHandle && pendingNew == null)
-            {
-                AddNewRow();
-                if (pendingNew == null) return;
-                h = GridControl.NewItemRowHandle;
-            }
+            // On the new item row the row is added only when a value is put in (CloseEditor), as in the original.
             RepositoryItem item = c.ColumnEdit ?? new RepositoryItemTextEdit();
             editor = item.CreateEditor();
             editColumn = c;
@@ -996,6 +991,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 GridColumn c = editColumn;
                 int h = editHandle;
                 RemoveEditor();
+                if (h == GridControl.NewItemRowHandle && pendingNew == null)
+                {
+                    AddNewRow();
+                    if (pendingNew == null) return true;
+                }
                 SetRowCellValue(h, c, value);
             }
             else
@@ -1140,7 +1140,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void OnCellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex < 0 || editor != null) return;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            // An editor shown while another form (a picking dialog) was active never had the focus, so no Leave closes it: a click closes it.
+            if (editor != null && (editor.ContainsFocus || !CloseEditor())) return;
             if (grid.CurrentCell == null || grid.CurrentCell.RowIndex != e.RowIndex || grid.CurrentCell.ColumnIndex != e.ColumnIndex) return;
             ShowEditor();
         }
