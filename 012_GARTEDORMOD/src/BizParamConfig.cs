@@ -1478,18 +1478,12 @@ namespace GARTEDOR.MOD
             }
         }
 
+        /// <summary>
+        /// 用了颜色、尺码或属性即按条码的这些属性录入商品
+        /// </summary>
         public bool IsUseBarcodeProperties
         {
-            get { return isUseBarcodeProperties; }
-            set
-            {
-                bool v = value;
-                if (!object.Equals(isUseBarcodeProperties, v))
-                {
-                    isUseBarcodeProperties = v;
-                    OnChange(EventFlag.FldIsUseBarcodeProperties);
-                }
-            }
+            get { return UseColor || UseSizeValue || UseProperty1 || UseProperty2 || UseProperty3; }
         }
 
         public bool IsUsePricetype

@@ -150,9 +150,6 @@ namespace GARTEDOR.AppServer
             {
                 // 每个公司一份业务参数；登录时按公司取出
                 biz.BizParamConfig.CompanyId = session.ComId;
-                // 用了颜色、尺码或属性即按条码的这些属性录入商品（登录时随业务参数读出）
-                BizParamConfig c = biz.BizParamConfig;
-                c.IsUseBarcodeProperties = c.UseColor || c.UseSizeValue || c.UseProperty1 || c.UseProperty2 || c.UseProperty3;
                 if (string.IsNullOrEmpty(biz.BizParamConfig.ParamId))
                     biz.BizParamConfig.ParamId = Convert.ToString(db.Scalar("select param_id from pub_biz_param_config where company_id = @a0", session.ComId));
                 result = Initialized((BizParamConfig)store.Load(typeof(BizParamConfig), store.Save(biz.BizParamConfig, session.EmpId)));
