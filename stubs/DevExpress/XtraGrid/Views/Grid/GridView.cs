@@ -341,11 +341,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 // (a re-query clears the list, then fills it).
                 int focused = order.Count == 0 ? GridControl.InvalidRowHandle : grid.CurrentCell != null ? HandleOf(grid.CurrentCell.RowIndex) : lastFocused;
                 if (focused != lastFocused && (order.Count == 0 || (lastFocused == GridControl.InvalidRowHandle && focused >= 0)))
-                {
-                    int prev = lastFocused;
-                    lastFocused = focused;
-                    if (FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, focused));
-                }
+                    FocusedMoved(focused);
             }
             if (before != order.Count && RowCountChanged != null) RowCountChanged(this, EventArgs.Empty);
         }
@@ -627,10 +623,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                 syncing = true;
                 try { FocusRow(h); }
                 finally { syncing = false; }
-                int prev = lastFocused;
-                lastFocused = h;
-                if (FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, h));
+                FocusedMoved(h);
             }
+        }
+
+        /// <summary>The focused row is now h: remembered and told (FocusedRowChanged).</summary>
+        private void FocusedMoved(int h)
+        {
+            int prev = lastFocused;
+            lastFocused = h;
+            if (FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, h));
         }
 
         // ---- new rows, deleting ----
