@@ -362,12 +362,12 @@ namespace GARTEDOR.AppServer
         /// <summary>
         /// 入库验收单列表：表头带上日期文字、状态名及供应商、仓库、经办人，已结算、未付金额取自其应付账款（列表据此拒绝弃审）
         /// </summary>
-        internal const string PurchInSelect = "select i.*, strftime('%Y-%m-%d', i.bill_date) as bill_date_text,"
+        internal static readonly string PurchInSelect = "select i.*, strftime('%Y-%m-%d', i.bill_date) as bill_date_text,"
             + " (select coalesce(sum(p.matched_money), 0) from payable p where p.bill_id = i.bill_id) as matched_amount,"
             + " (select coalesce(sum(p.left_amount), 0) from payable p where p.bill_id = i.bill_id and p.state_flag <> 'CC') as left_amount,"
             + " strftime('%Y-%m-%d %H:%M', i.created_time) as created_time_text, strftime('%Y-%m-%d %H:%M', i.audited_time) as audited_time_text,"
             + " strftime('%Y-%m-%d %H:%M', i.updated_time) as updated_time_text,"
-            + " case i.bill_state_flag when 'NA' then '未审核' when 'OP' then '已审核' when 'CC' then '已作废' else i.bill_state_flag end as state_name_of_state,"
+            + " " + StateName("i.bill_state_flag") + " as state_name_of_state,"
             + " supplier.supplier_name as supplier_name_of_supplier, warehouse.warehouse_name as warehouse_name_of_warehouse, emp.emp_name as emp_name_of_emp"
             + " from sto_io i left join pub_supplier supplier on supplier.supplier_id = i.supplier_id"
             + " left join pub_warehouse warehouse on warehouse.warehouse_id = i.warehouse_id left join pub_employee emp on emp.emp_id = i.emp_id";
