@@ -1,5 +1,6 @@
 // Stand-in for the application server (stubs/AppServer): the till's requests (014 PosUI): the till's settings of the
-// signed-in employee (PosConfigRequest.Get), whether the employee may work in a shop (SpecialAuditRequest.HasPrivilege);
+// signed-in employee (PosConfigRequest.Get), whether the employee may work in a shop (SpecialAuditRequest.HasPrivilege),
+// a supervisor's sign-in at the till and his till rights (SpecialAuditRequest.PosQuery);
 // selling (RetailRequest): goods by number or barcode, the retail price pack, the shop's stock, saving a retail bill
 // (the bill with its lines and pay lines, the shop's stock lowered, the VIP's integral) and reading it back; the till's
 // stock query (StockQueryRequest.Query); the VIP cards to choose from (VipCardListRequest); the cashier's own shortcut
@@ -45,6 +46,13 @@ namespace GARTEDOR.AppServer
                 result = emp != null && (Convert.ToInt32(emp["all_shop_purview"] ?? 0) == 1
                     || Convert.ToInt32(db.Scalar("select count(*) from sys_user_datas where user_id = @a0 and data_type = 'WH' and data_id = @a1",
                         audit.EmpId, audit.ShopId)) > 0);
+                return true;
+            }
+            if (audit != null && audit.ActionMode == SpecialAuditRequest.QueryAction.PosQuery)
+            {
+                // 收银的授权登录：账号和口令（MD5）对上时回答该员工的前台权限，否则无
+                object empId = db.Scalar("select emp_id from pub_employee where emp_no = @a0 and password = @a1", audit.EmpNo, audit.Password);
+                result = empId == null ? null : proxy.Select("UserPosActionsQuery", "p.user_id = @a0", empId);
                 return true;
             }
             RetailRequest retail = request as RetailRequest;
