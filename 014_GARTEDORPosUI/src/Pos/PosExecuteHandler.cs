@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
@@ -122,9 +122,11 @@ namespace GARTEDOR.PosUI.Pos
             if (ctx.IsNewVip && !Global.VipParamConfig.IsNewVipDiscount)
                 vipTypeId = String.Empty;
             RetailPrice price = GoodsPriceManager.GetRetailPrice(pricePack, vipTypeId, ctx.VO.vip.DiscountOfT, SumQty(goodsVO.GoodsId) + 1, goodsVO);
+            // 原价是VIP卡折扣之前的零售价格（含特价、促销）：促销价不算收银员的折扣
+            RetailPrice retailPrice = GoodsPriceManager.GetRetailPrice(pricePack, vipTypeId, 0, SumQty(goodsVO.GoodsId) + 1, goodsVO);
 
             Barcode barcode = "pinyinma".Equals(type) || "goodsname".Equals(type) ? null : BarcodeProxy.GetWithByBarcodeNo(code);
-            RetailDetail detail = NewDetail(ctx, pricePack.Goods, barcode, price.OrgPrice, price.Price);
+            RetailDetail detail = NewDetail(ctx, pricePack.Goods, barcode, retailPrice.Price, price.Price);
             detail.IsIntegral = price.IsIntegral;
             if (!price.IsOrgPrice)
                 ctx.MsgVO.CountlimiteEnqueue = String.Format("[{0}]：{1}", detail.GoodsNoOfG, price.Msg);
