@@ -1,5 +1,6 @@
 -- Retail back office and promotions (020 SalesUI): the promotion types, special-price kinds and ranges the promotion
--- screens offer, and two retail bills of today as the till saves them (sto_io RO with its lines and pays).
+-- screens offer, and two retail bills of today as the till saves them (sto_io RO with its lines and pays), timed in the first hours
+-- of the day, before the till is started (a 结单 counts the bills after the last one).
 INSERT INTO retail_promotion_type (promotion_type_id, promotion_type_name, priority, version) VALUES
   ('RETAIL_PRO_LSTJ', '零售特价', 1, '2024-01-01 00:00:00'), ('RETAIL_PRO_HYTJ', '会员特价', 2, '2024-01-01 00:00:00'),
   ('RETAIL_PRO_LDCY', '量大从优', 3, '2024-01-01 00:00:00');
@@ -8,10 +9,10 @@ INSERT INTO retail_promotion_range (range_id, range_name) VALUES ('1', '商品')
 
 INSERT INTO sto_io (bill_id, bill_no, bill_date, emp_id, warehouse_id, io_type_flag, io_mode, qty, amount, tag_amt, bill_state_flag,
   retail_cash_state_flag, company_id, created_by, created_time, version) VALUES
-  ('RO.SEED1', 'RO' || strftime('%Y%m%d', 'now', 'localtime') || '9001', datetime('now', 'localtime', 'start of day', '+10 hours'), 'administrator',
-   'WH0001', 'RO', -1, 2, 118, 118, 'OP', 'OP', 'COM0001', 'administrator', datetime('now', 'localtime', 'start of day', '+10 hours'), datetime('now', 'localtime')),
-  ('RO.SEED2', 'RO' || strftime('%Y%m%d', 'now', 'localtime') || '9002', datetime('now', 'localtime', 'start of day', '+15 hours'), 'EMP0002',
-   'WH0002', 'RO', -1, 1, 120, 129, 'OP', 'OP', 'COM0001', 'EMP0002', datetime('now', 'localtime', 'start of day', '+15 hours'), datetime('now', 'localtime'));
+  ('RO.SEED1', 'RO' || strftime('%Y%m%d', 'now', 'localtime') || '9001', datetime('now', 'localtime', 'start of day', '+10 minutes'), 'administrator',
+   'WH0001', 'RO', -1, 2, 118, 118, 'OP', 'OP', 'COM0001', 'administrator', datetime('now', 'localtime', 'start of day', '+10 minutes'), datetime('now', 'localtime')),
+  ('RO.SEED2', 'RO' || strftime('%Y%m%d', 'now', 'localtime') || '9002', datetime('now', 'localtime', 'start of day', '+1 hours'), 'EMP0002',
+   'WH0002', 'RO', -1, 1, 120, 129, 'OP', 'OP', 'COM0001', 'EMP0002', datetime('now', 'localtime', 'start of day', '+1 hours'), datetime('now', 'localtime'));
 INSERT INTO retail_detail (detail_id, bill_id, goods_id, color, size_value, qty, original_sale_price, sale_price, discount, amount) VALUES
   ('RD.SEED1', 'RO.SEED1', 'G0001', '-', '-', 2, 59, 59, 1, 118),
   ('RD.SEED2', 'RO.SEED2', 'G0002', '-', '-', 1, 129, 120, 0.93, 120);
@@ -22,9 +23,9 @@ INSERT INTO sto_io_detail (detail_id, bill_id, goods_id, color, size_value, qty,
 UPDATE stock SET qty = qty - 2, cost_money = cost_money - 2 * price WHERE warehouse_id = 'WH0001' AND goods_id = 'G0001' AND color = '-' AND size_value = '-';
 UPDATE stock SET qty = qty - 1, cost_money = cost_money - price WHERE warehouse_id = 'WH0002' AND goods_id = 'G0002' AND color = '-' AND size_value = '-';
 INSERT INTO retail_cash_detail (detail_id, ref_bill_id, pay_type_id, receivable_amount, received_amount, fact_amount, cash_by, cash_time, cash_type_flag, version) VALUES
-  ('RC.SEED1', 'RO.SEED1', '现金', 118, 118, 118, '管理员', datetime('now', 'localtime', 'start of day', '+10 hours'), 1, datetime('now', 'localtime')),
-  ('RC.SEED2', 'RO.SEED2', '现金', 120, 100, 100, '收银员', datetime('now', 'localtime', 'start of day', '+15 hours'), 1, datetime('now', 'localtime')),
-  ('RC.SEED3', 'RO.SEED2', '刷卡', 120, 20, 20, '收银员', datetime('now', 'localtime', 'start of day', '+15 hours'), 1, datetime('now', 'localtime'));
+  ('RC.SEED1', 'RO.SEED1', '现金', 118, 118, 118, '管理员', datetime('now', 'localtime', 'start of day', '+10 minutes'), 1, datetime('now', 'localtime')),
+  ('RC.SEED2', 'RO.SEED2', '现金', 120, 100, 100, '收银员', datetime('now', 'localtime', 'start of day', '+1 hours'), 1, datetime('now', 'localtime')),
+  ('RC.SEED3', 'RO.SEED2', '刷卡', 120, 20, 20, '收银员', datetime('now', 'localtime', 'start of day', '+1 hours'), 1, datetime('now', 'localtime'));
 
 -- A promotion's shops: one row per shop (detail_id), the shop is no key.
 DROP TABLE retail_promotion_warehouse;

@@ -17,8 +17,8 @@ using Xunit;
 namespace GARTEDOR.Tests
 {
     /// <summary>
-    /// 零售后台（020）的各项工作，对着进程内的替身服务器：种子里的两张零售单（RO.SEED1 一号店 10 点 118 元现金，
-    /// RO.SEED2 二号店 15 点 120 元，现金 100、刷卡 20）
+    /// 零售后台（020）的各项工作，对着进程内的替身服务器：种子里的两张零售单（RO.SEED1 一号店 0 点 118 元现金，
+    /// RO.SEED2 二号店 1 点 120 元，现金 100、刷卡 20）
     /// </summary>
     public class RetailJobTests : IClassFixture<AppServerFixture>
     {
@@ -51,7 +51,7 @@ namespace GARTEDOR.Tests
             RpRetailShopDayList days = RpRetailShopDayProxy.Select("COM0001", "0", Today());
             Assert.Equal(new[] { "一号店:118", "二号店:120" }, days.Cast<RpRetailShopDay>().Select(d => d.WarehouseName + ":" + d.Amt).OrderBy(x => x));
             RpRetailShopHourList hours = RpRetailShopHourProxy.Select("1", "COM0001", Today());
-            Assert.Equal(new[] { "10:118", "15:120" }, hours.Cast<RpRetailShopHour>().Select(h => h.Hour + ":" + h.Amt));
+            Assert.Equal(new[] { "0:118", "1:120" }, hours.Cast<RpRetailShopHour>().Select(h => h.Hour + ":" + h.Amt));
             RpRetailShopWeekDay week = RpRetailShopWeekDayProxy.Select("1", "COM0001", Today()).Cast<RpRetailShopWeekDay>().Single();
             Assert.Equal(3, week.Qty);
             Assert.Equal(238, week.Amt);
