@@ -202,7 +202,7 @@ namespace GARTEDOR.AppServer
             }
             if (retail != null && retail.Action == RetailRequest.ActionType.Dispatch)
             {
-                // 补扣库存：零售单的出库明细存下，店铺库存按单据方向扣减（零售 io_mode -1）
+                // 补扣库存：零售单的出库明细存下，店铺库存按单据方向扣减（零售 io_mode -1），单据同扣库存保存的一样为已审核
                 StoIoVO vo = retail.StoIoVO;
                 ResultValue done = new ResultValue();
                 if (store.Count(typeof(StoIoDetail), "bill_id = @a0", vo.BillId) > 0)
@@ -217,6 +217,7 @@ namespace GARTEDOR.AppServer
                     store.Save(d, session.EmpId);
                     store.AddStock(vo.CompanyId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, d.Qty * (vo.IoMode == 0 ? -1 : vo.IoMode), d.Price);
                 }
+                store.SetState(typeof(StoIo), vo.BillId, "OP", session.EmpId);
                 done.IsSuccess = true;
                 done.Obj = store.Load(typeof(StoIoVO), vo.BillId);
                 result = done;

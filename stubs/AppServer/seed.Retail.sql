@@ -68,12 +68,13 @@ SELECT 'ADM.零售管理.店铺申请调货单.' || column1, 'administrator', '�
   ('运行'), ('查询'), ('ESC:重置'), ('新增'), ('修改'), ('审核'), ('弃审'), ('作废'), ('浏览'), ('发货'), ('导出XLS'), ('导出CSV'),
   ('关闭'), ('常用'), ('收藏'), ('问题'));
 
--- 补扣库存: a retail bill of 一号店 (the administrator's till) of yesterday sold without taking its stock (unaudited, goods
--- lines but no stock lines), as the till saves a bill that takes no stock; the till's 扣库存 (F9) takes it off.
+-- 补扣库存: a retail bill of 一号店 (the administrator's till) sold without taking its stock (unaudited, goods lines but no
+-- stock lines), as the till saves a bill that takes no stock; the till's 扣库存 (F9) takes it off. It is dated 62 days back,
+-- before the 61 days a daily close looks at for unfinished bills, so it keeps no day from being closed.
 INSERT INTO sto_io (bill_id, bill_no, bill_date, emp_id, warehouse_id, io_type_flag, io_mode, qty, amount, tag_amt, bill_state_flag,
   company_id, created_by, created_time, version) VALUES
-  ('RO.SHORT1', 'RO' || strftime('%Y%m%d', 'now', 'localtime', '-1 day') || '9003', datetime('now', 'localtime', 'start of day', '-1 day', '+11 hours'),
-   'administrator', 'WH0001', 'RO', -1, 3, 237, 237, 'NA', 'COM0001', 'administrator', datetime('now', 'localtime', 'start of day', '-1 day', '+11 hours'),
+  ('RO.SHORT1', 'RO' || strftime('%Y%m%d', 'now', 'localtime', '-62 days') || '9003', datetime('now', 'localtime', 'start of day', '-62 days', '+11 hours'),
+   'administrator', 'WH0001', 'RO', -1, 3, 237, 237, 'NA', 'COM0001', 'administrator', datetime('now', 'localtime', 'start of day', '-62 days', '+11 hours'),
    datetime('now', 'localtime'));
 INSERT INTO retail_gs_detail (detail_id, bill_id, goods_id, goods_no_of_g, goods_name_of_g, color, size_value, qty, original_sale_price, sale_price, discount, amount) VALUES
   ('GS.SHORT1', 'RO.SHORT1', 'G0001', 'A001', '圆领T恤', '-', '-', 1, 59, 59, 1, 59),
