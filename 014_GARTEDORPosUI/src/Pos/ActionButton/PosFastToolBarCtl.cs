@@ -27,7 +27,7 @@ namespace GARTEDOR.PosUI.Pos.ActionButton
             pnlButtons.Controls.Clear();
             foreach (ActionButtonProperty abp in list)
             {
-                Button btn = new Button();
+                Button btn = new FocuslessButton();
                 btn.Text = abp.Text;
                 btn.Tag = abp.Action;
                 btn.Width = 96;
@@ -35,6 +35,17 @@ namespace GARTEDOR.PosUI.Pos.ActionButton
                 btn.TabStop = false;
                 btn.Click += new EventHandler(btn_Click);
                 pnlButtons.Controls.Add(btn);
+            }
+        }
+
+        /// <summary>
+        /// 点击不取焦点：功能（如删除当前行）看的是收银界面上原来有焦点的控件
+        /// </summary>
+        private class FocuslessButton : Button
+        {
+            public FocuslessButton()
+            {
+                SetStyle(ControlStyles.Selectable, false);
             }
         }
 
