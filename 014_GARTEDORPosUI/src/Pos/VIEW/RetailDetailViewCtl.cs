@@ -30,7 +30,7 @@ namespace GARTEDOR.PosUI.Pos.VIEW
             gridView.OptionsBehavior.Editable = false;
             AddColumn("GoodsNoOfG", "商品编号");
             AddColumn("GoodsNameOfG", "商品名称");
-            AddColumn("ColorOfC", "颜色");
+            AddColumn("Color", "颜色");
             AddColumn("SizeValue", "尺码");
             AddColumn("Qty", "数量");
             AddColumn("HangPriceOfG", "吊牌价");
