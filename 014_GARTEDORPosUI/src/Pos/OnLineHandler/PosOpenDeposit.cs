@@ -109,6 +109,7 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
                 retailDetail.GoodsId = depositDetail.GoodsId;
                 retailDetail.GoodsNoOfG = depositDetail.GoodsNoOfG;
                 retailDetail.GoodsNameOfG = depositDetail.GoodsNameOfG;
+                retailDetail.HangPriceOfG = GARTEDOR.RPC.PROXY.GoodsProxy.Get(depositDetail.GoodsId).HangPrice;
                 retailDetail.Color = depositDetail.Color;
                 retailDetail.SizeValue = depositDetail.SizeValue;
                 // Both prices are rounded; Amount and Qty are copied as they are.
