@@ -14,7 +14,7 @@ namespace GARTEDOR.PosUI.Navigation
     /// <summary>
     /// 零售导航窗体
     /// </summary>
-    [ModuleInfo(ModuleName = "零售管理.模块导航", IsSystemModule = true, IsShowInMenu = false, Sequence = 101)]
+    [ModuleInfo(ModuleName = "零售管理.模块导航", IsSystemModule = true, IsShowInMenu = false, Sequence = 101, IsOffLineMode = true)]
     public class NavigationForm : BaseForm
     {
         private GARTEDOR.UtilityControls.ToolbarTitle lblTitle;
