@@ -42,6 +42,18 @@ namespace GARTEDOR.PosUI
             AddMenuItem(AddSystemMenu("切换到后台", Global.SubSystemType.BackendSystem), "变换风格", delegate { OpenModule("销售管理.变换风格"); });
             ShowForm(new FormTypeParam(typeof(NavigationForm), this, null, null, FormInvokeMode.OnlyInvoke, false, FormShowMode.None));
             LoadShop();
+            if (!Global.Offline)
+            {
+                // 连线监测发现服务器断线时切换到离线模式（导航和收银按离线处理）
+                RpcOffLineChecker checker = LocalDataAcceess.Single<RpcOffLineChecker>.Instance;
+                checker.SyncContext = System.Threading.SynchronizationContext.Current;
+                checker.ConnectStateChanged += delegate(string message, ConnectedState state)
+                {
+                    if (state != ConnectedState.CS_OFF_LINE || Global.Offline) return;
+                    Global.SystemType = Global.SubSystemType.POSOffline;
+                    Singleton<PosUI.Pos.PosContext>.Instance.RaiseChanged2OffLineMode();
+                };
+            }
         }
 
         /// <summary>
