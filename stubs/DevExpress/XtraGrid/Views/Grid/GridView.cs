@@ -325,7 +325,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                     int rows = order.Count + Offset;
                     if (grid.RowCount != rows)
                     {
-                        if (rows < grid.RowCount && grid.CurrentCell != null && grid.CurrentCell.RowIndex >= rows) grid.CurrentCell = null;
+                        // The focused row taken away at the end: the last row left is focused, as in the original
+                        if (rows < grid.RowCount && grid.CurrentCell != null && grid.CurrentCell.RowIndex >= rows)
+                            grid.CurrentCell = rows > 0 ? grid[grid.CurrentCell.ColumnIndex, rows - 1] : null;
                         grid.RowCount = rows;
                     }
                     grid.Invalidate();
