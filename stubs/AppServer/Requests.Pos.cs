@@ -213,7 +213,8 @@ namespace GARTEDOR.AppServer
             vo.RetailDetail = vo.retaildetaillist;
             vo.retaildetaillist = null;
             vo.CompanyId = session.ComId;
-            vo.IoTypeFlag = "RO";
+            // 退货（io mode 1）为零售退货 RR，按 RR 编号
+            vo.IoTypeFlag = vo.IoMode == 1 ? "RR" : "RO";
             // 没有录入营业员时记收银员
             if (string.IsNullOrEmpty(vo.EmpId)) vo.EmpId = session.EmpId;
             if (string.IsNullOrEmpty(vo.VipId) && vo.vip != null) vo.VipId = vo.vip.VipId;

@@ -85,17 +85,27 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 零售退货（在线保存或离线上传，io mode 1）：存为零售退货 RR、已审核，支付明细为退款，退回的商品加回店铺库存
+        /// 零售退货（在线保存或离线上传，io mode 1）：存为零售退货 RR、已审核，支付明细为退款，退回的商品加回店铺库存；
+        /// 原单各行记下已退数量，超过原单可退数量的不收
         /// </summary>
         private ResultValue SaveReturnBill(StoIoVO vo, RetailCashDetailList cashList, Session session)
         {
+            foreach (RetailDetail d in vo.retaildetaillist)
+            {
+                if (string.IsNullOrEmpty(d.RefDetailId)) continue;
+                object left = db.Scalar("select qty - coalesce(return_qty, 0) from retail_detail where detail_id = @a0", d.RefDetailId);
+                if (left != null && d.Qty > Convert.ToDouble(left))
+                    throw new ApplicationException(string.Format("商品 [{0}] 的退货数量大于原单可退数量：{1}。", d.GoodsNoOfG, left));
+            }
             ResultValue saved = SaveRetailBill(vo, cashList, false, session);
             StoIo bill = ((StoIoVO)saved.Obj).StoIo;
-            db.Execute("update sto_io set io_type_flag = 'RR' where bill_id = @a0", bill.BillId);
             store.SetState(typeof(StoIo), bill.BillId, "OP", session.EmpId);
             bill.Copy((StoIo)store.Load(typeof(StoIo), bill.BillId));
             foreach (RetailDetail d in vo.RetailDetail)
+            {
                 store.AddStock(session.ComId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, d.Qty, d.SalePrice);
+                db.Execute("update retail_detail set return_qty = coalesce(return_qty, 0) + @a0 where detail_id = @a1", d.Qty, d.RefDetailId);
+            }
             return saved;
         }
 
