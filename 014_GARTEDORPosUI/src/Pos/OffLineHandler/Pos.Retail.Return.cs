@@ -104,6 +104,8 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
                                 // Quantities are adjusted only after the copy, because they are
                                 // written onto the lines of ctx.VO.
                                 AdjustReturnStoIoDetail(ctx.VO);
+                                // 退货数量调整后重算各行金额和整单合计
+                                foreach (RetailDetail detail in ctx.VO.retaildetaillist) PosExecuteHandler.SummaryDetail(detail, ctx);
                                 ctx.ResetFormState = true;
                             }
                             else
@@ -135,14 +137,14 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
 
             // With no matching bills the copied quantities stay as they are.
             if (stoIoVO.Count == 0) return;
-            foreach (var eachRefDetail in refStoVO.RetailDetail)
+            foreach (var eachRefDetail in refStoVO.retaildetaillist)
             {
                 // retailDetail is dereferenced below, so every source detail must have a matching
                 // line in the new bill.
-                var retailDetail = newStoIoVO.RetailDetail.FirstOrDefault(sio => sio.RefDetailId == null ? false : sio.RefDetailId.ToLower() == eachRefDetail.DetailId.ToLower());
-                // ReturnQty is truncated to int before summing, and RefDetailId is lower-cased
-                // here without a null check.
-                int existReturnedQty = stoIoVO.Sum(sio => sio.RetailDetail.Sum(sioDetail => sioDetail.RefDetailId.ToLower() == eachRefDetail.DetailId.ToLower() ? (int)sioDetail.ReturnQty : 0));
+                var retailDetail = newStoIoVO.retaildetaillist.FirstOrDefault(sio => sio.RefDetailId == null ? false : sio.RefDetailId.ToLower() == eachRefDetail.DetailId.ToLower());
+                // The earlier returns' quantities are truncated to int before summing, and
+                // RefDetailId is lower-cased here without a null check.
+                int existReturnedQty = stoIoVO.Sum(sio => sio.retaildetaillist.Sum(sioDetail => sioDetail.RefDetailId.ToLower() == eachRefDetail.DetailId.ToLower() ? (int)sioDetail.Qty : 0));
                 retailDetail.Qty = (int)(existReturnedQty >= eachRefDetail.Qty ? 0 : eachRefDetail.Qty - existReturnedQty);
             }
         }

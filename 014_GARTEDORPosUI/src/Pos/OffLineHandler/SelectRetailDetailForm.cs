@@ -59,11 +59,13 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
                 vo.retailDeposit = new RetailDeposit();
                 foreach (RetailDetail line in src.retaildetaillist)
                 {
+                    // 已退完的行不再退；可退数量为原单数量减已退数量（在线时服务器记的）
+                    if (line.Qty - line.ReturnQty <= 0) continue;
                     RetailDetail detail = line.Copy();
                     detail.DetailId = System.Guid.NewGuid().ToString();
                     detail.BillId = vo.BillId;
                     detail.RefDetailId = line.DetailId;
-                    detail.ReturnAbleQty = line.Qty;
+                    detail.ReturnAbleQty = detail.Qty = line.Qty - line.ReturnQty;
                     vo.retaildetaillist.Add(detail);
                 }
                 return true;
