@@ -91,21 +91,17 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
                                     // indexer needs every detail id to be present as a key.
                                     if (Singleton<PosContext>.Instance.ModifyPriceDct[item.DetailId] == true)
                                     {
-                                        // The price depends on the warehouse, the card type and
-                                        // its discount, the bill date, and the total quantity of
-                                        // that goods id on the bill.
-                                        MOD.RetailPrice retPrice = GoodsPriceManager.GetRetailPrice(ctx.VO.StoIo.WarehouseId, ctx.VO.vip.VipTypeId, ctx.VO.vip.DiscountOfT, item.GoodsNoOfG, ctx.VO.StoIo.BillDate, PosExecuteHandler.SumQty(item.GoodsId));
-                                        item.SalePrice = BizMathUtil.Round(retPrice.Price);
+                                        // 离线没有服务器的价格：同离线刷VIP卡，按原价和VIP折扣定价
+                                        item.SalePrice = BizMathUtil.Round(item.OriginalSalePrice * (1d - ctx.VO.vip.DiscountOfT));
                                         // The amount is rounded again after the rounded price is
                                         // multiplied, e.g. a price of 9.99 with qty 3 gives
                                         // Round(29.97).
                                         item.Amount = BizMathUtil.Round(item.SalePrice* item.Qty);
                                         item.VipNo = ctx.VO.vip.VipNo;
 
-                                        // A message is queued only when the returned price differs
-                                        // from the original price.
-                                        if (!retPrice.IsOrgPrice)
-                                            Singleton<PosContext>.Instance.MsgVO.CountlimiteEnqueue = "更新：" + item.GoodsNoOfG + "->" + retPrice.Msg + "；";
+                                        // A message is queued only when the card gives a discount.
+                                        if (ctx.VO.vip.DiscountOfT != 0)
+                                            Singleton<PosContext>.Instance.MsgVO.CountlimiteEnqueue = "更新：" + item.GoodsNoOfG + "->商品价格；";
                                     }
 
                                 }
