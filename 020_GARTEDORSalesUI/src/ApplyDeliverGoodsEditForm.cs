@@ -313,9 +313,9 @@ namespace GARTEDOR.SalesUI
 
         #region 工具
         /// <summary>
-        /// Builds an empty new bill: a fresh key, today's date, state "NA" (未审核), and the warehouse
-        /// taken from the POS configuration. It expects that warehouse to exist, since its name and
-        /// number are read without a null check.
+        /// Builds an empty new bill: a fresh key, today's date, state "NA" (未审核), and at the till
+        /// the warehouse taken from the POS configuration. It expects that warehouse to exist, since
+        /// its name and number are read without a null check.
         /// </summary>
         private ApplyDeliverGoodsVO CreateVO()
         {
@@ -328,10 +328,14 @@ namespace GARTEDOR.SalesUI
             VO.ApplyDeliverGoods.CreatedTime = Global.Now;
             VO.ApplyDeliverGoods.BillStateFlag = "NA";
             VO.ApplyDeliverGoods.StateNameOfD = "未审核";
-            VO.ApplyDeliverGoods.WarehouseId = Global.PosConfig.WarehouseId;
-            Warehouse warehouse = SelectData.SelectWarehouseForm.GetWarehouseById(Global.PosConfig.WarehouseId);
-            VO.ApplyDeliverGoods.WarehouseNameOfW = warehouse.WarehouseName;
-            VO.ApplyDeliverGoods.WarehouseNoOfW = warehouse.WarehouseNo;
+            // 前台申请本店的调货；后台没有前台设置，申请调货仓库在单头选择
+            if (Global.PosConfig != null)
+            {
+                VO.ApplyDeliverGoods.WarehouseId = Global.PosConfig.WarehouseId;
+                Warehouse warehouse = SelectData.SelectWarehouseForm.GetWarehouseById(Global.PosConfig.WarehouseId);
+                VO.ApplyDeliverGoods.WarehouseNameOfW = warehouse.WarehouseName;
+                VO.ApplyDeliverGoods.WarehouseNoOfW = warehouse.WarehouseNo;
+            }
             
             VO.ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList();
             
@@ -513,7 +517,7 @@ namespace GARTEDOR.SalesUI
                         src.HangPriceOfG = 0;
                     }
 
-                    Stock stock = StockManager.GetStock(src.GoodsNoOfG, Global.PosConfig.WarehouseId, src.Color, src.SizeValue, src.Property1, src.Property2, src.Property3);
+                    Stock stock = StockManager.GetStock(src.GoodsNoOfG, vo.ApplyDeliverGoods.WarehouseId, src.Color, src.SizeValue, src.Property1, src.Property2, src.Property3);
 
                     // A missing stock record counts as zero stock.
                     if (stock == null)
