@@ -145,7 +145,10 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
                 // The earlier returns' quantities are truncated to int before summing, and
                 // RefDetailId is lower-cased here without a null check.
                 int existReturnedQty = stoIoVO.Sum(sio => sio.retaildetaillist.Sum(sioDetail => sioDetail.RefDetailId.ToLower() == eachRefDetail.DetailId.ToLower() ? (int)sioDetail.Qty : 0));
-                retailDetail.Qty = (int)(existReturnedQty >= eachRefDetail.Qty ? 0 : eachRefDetail.Qty - existReturnedQty);
+                int left = (int)(existReturnedQty >= eachRefDetail.Qty ? 0 : eachRefDetail.Qty - existReturnedQty);
+                // 已退完的行不再退（同在线的原单）
+                if (left == 0) newStoIoVO.retaildetaillist.Remove(retailDetail);
+                else retailDetail.ReturnAbleQty = retailDetail.Qty = left;
             }
         }
 
