@@ -85,6 +85,12 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
+        /// 退货行对应的原单行：原单（@a0）的同一商品、颜色、尺码（离线单据上传时明细另编了号，退货行记的原单行号对不上）
+        /// </summary>
+        private const string SaleLine = " from retail_detail where bill_id = @a0 and goods_id = @a1"
+            + " and coalesce(nullif(color, ''), '-') = coalesce(nullif(@a2, ''), '-') and coalesce(nullif(size_value, ''), '-') = coalesce(nullif(@a3, ''), '-')";
+
+        /// <summary>
         /// 零售退货（在线保存或离线上传，io mode 1）：存为零售退货 RR、已审核，支付明细为退款，退回的商品加回店铺库存；
         /// 原单各行记下已退数量，超过原单可退数量的不收
         /// </summary>
@@ -92,9 +98,8 @@ namespace GARTEDOR.AppServer
         {
             foreach (RetailDetail d in vo.retaildetaillist)
             {
-                if (string.IsNullOrEmpty(d.RefDetailId)) continue;
-                object left = db.Scalar("select qty - coalesce(return_qty, 0) from retail_detail where detail_id = @a0", d.RefDetailId);
-                if (left != null && d.Qty > Convert.ToDouble(left))
+                object left = db.Scalar("select sum(qty - coalesce(return_qty, 0))" + SaleLine, vo.RefBillId, d.GoodsId, d.Color, d.SizeValue);
+                if (left != null && !(left is DBNull) && d.Qty > Convert.ToDouble(left))
                     throw new ApplicationException(string.Format("商品 [{0}] 的退货数量大于原单可退数量：{1}。", d.GoodsNoOfG, left));
             }
             ResultValue saved = SaveRetailBill(vo, cashList, false, session);
@@ -104,7 +109,8 @@ namespace GARTEDOR.AppServer
             foreach (RetailDetail d in vo.RetailDetail)
             {
                 store.AddStock(session.ComId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, d.Qty, d.SalePrice);
-                db.Execute("update retail_detail set return_qty = coalesce(return_qty, 0) + @a0 where detail_id = @a1", d.Qty, d.RefDetailId);
+                db.Execute("update retail_detail set return_qty = coalesce(return_qty, 0) + @a4 where detail_id = (select detail_id" + SaleLine + " limit 1)",
+                    vo.RefBillId, d.GoodsId, d.Color, d.SizeValue, d.Qty);
             }
             return saved;
         }

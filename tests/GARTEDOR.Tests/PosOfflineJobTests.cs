@@ -79,11 +79,12 @@ namespace GARTEDOR.Tests
         {
             double before = Stock();
             StoIoVO vo = OffLineBill(null, 1, "RO.SEED2");
+            vo.retaildetaillist[0].Qty = 1;   // RO.SEED2 sold one
             ResultValue saved = RetailPosVO.SaveRetailPos(vo, vo.retailCashDetailList, false);
             Assert.Equal("RR", ((StoIoVO)saved.Obj).IoTypeFlag);
             Assert.Equal("OP", ((StoIoVO)saved.Obj).BillStateFlag);
             Assert.Equal(-198, Assert.Single(saved.cashDetailList).FactAmount);
-            Assert.Equal(before + 2, Stock());
+            Assert.Equal(before + 1, Stock());
         }
 
         // 调入单 at the till: the shop is offered its pending move in (made when the central warehouse's move out is
