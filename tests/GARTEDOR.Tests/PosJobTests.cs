@@ -3,9 +3,11 @@ using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.PosUI.Pos;
 using GARTEDOR.PosUI.Pos.INPUT.INPUTCTL;
+using GARTEDOR.PosUI.Pos.OnLineHandler.SaveHandler;
 using GARTEDOR.PosUI.Pos.Shortcuts;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
+using GARTEDOR.RPC.SYS;
 using GARTEDOR.UtilityTools;
 using Xunit;
 
@@ -23,11 +25,13 @@ namespace GARTEDOR.Tests
             public void SetReadOnly(bool readOnly) { }
         }
 
+        private readonly AppServerFixture fixture;
         private readonly Db db;
         private readonly PosContext ctx = Singleton<PosContext>.Instance;
 
         public PosJobTests(AppServerFixture fixture)
         {
+            this.fixture = fixture;
             db = new Db(fixture.Settings.DbPath, null);
             Global.User = fixture.Login("admin", "123").EmpInfo;
             PosExecuteHandler.CreateNewBill(ctx);
@@ -203,6 +207,33 @@ namespace GARTEDOR.Tests
             finally
             {
                 db.Execute("update pub_vip_param_config set use_double_integral = 0");
+            }
+        }
+
+        // A goods of an audited 零售特价 (A001 at 45 at 二号店) passes the cashier's bill discount check (at most 10% off): the
+        // promotion's price is no discount of the cashier's; the bill is saved at that price.
+        [Fact]
+        public void PromotedGoodsIsSavedWithinTheCashiersDiscountRight()
+        {
+            db.Execute("insert into retail_spe_promotion (bill_id, bill_no, begin_date, end_date, promotion_type_id, range_id, status_flag, is_stop, is_integral)"
+                + " values ('PRO.POS', 'CX.POS', @a0, @a1, 'RETAIL_PRO_LSTJ', '1', 'OP', 0, 1)", System.DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"), System.DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"));
+            db.Execute("insert into retail_spe_promotion_detail (detail_id, bill_id, goods_id, spe_price_type_id, spe_price) values ('PRO.POS.1', 'PRO.POS', 'G0001', 'TJ', 45)");
+            db.Execute("insert into retail_promotion_warehouse (detail_id, bill_id, warehouse_id) values ('PRO.POS.W', 'PRO.POS', 'WH0002')");
+            LoginResponse cashier = fixture.Login("cashier", "123");
+            Global.User = cashier.EmpInfo;
+            Privilege.Instance.LoadPrivilege(cashier.VPosUserActionsList);
+            try
+            {
+                PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A001", "barcode", ctx);
+                Assert.Equal(45, ctx.VO.retaildetaillist[0].SalePrice);
+                Assert.True(new ValidateWorker().Handle(ctx), ctx.MsgVO.CountlimiteEnqueue);
+                ctx.VO.retailCashDetailList.Add(new RetailCashDetail { PayTypeId = "现金", ReceivedAmount = 45, FactAmount = 45 });
+                Assert.Equal(45, ((StoIoVO)RetailPosVO.SaveRetailPos(ctx.VO, ctx.VO.retailCashDetailList, true).Obj).Amount);
+            }
+            finally
+            {
+                Privilege.Instance.LoadPrivilege(new UserPosActionsQueryList());
+                db.Execute("delete from retail_promotion_warehouse where bill_id = 'PRO.POS'");
             }
         }
 

@@ -23,10 +23,12 @@ namespace GARTEDOR.Tests
     public class PosOfflineJobTests : IClassFixture<AppServerFixture>
     {
         private const string Customer = "POSOFF";
+        private readonly AppServerFixture fixture;
         private readonly Db db;
 
         public PosOfflineJobTests(AppServerFixture fixture)
         {
+            this.fixture = fixture;
             db = new Db(fixture.Settings.DbPath, null);
             Global.User = fixture.Login("admin", "123").EmpInfo;
             Single<OffLineDBForBiz>.Instance.Initailze(Customer);
@@ -70,6 +72,28 @@ namespace GARTEDOR.Tests
             Assert.Equal(before - 2, Stock());
             Assert.Equal("RR", db.Scalar("select io_type_flag from sto_io where bill_no = 'LX0003'"));
             File.Delete(Path.Combine(Path.GetDirectoryName(typeof(OffLineDBForBiz).Assembly.Location), "Data", Customer + "-" + OffLineDBForBiz.KEY));
+        }
+
+        // The cashier signed in offline (not an admin, so no system module passes by that) may run the till's navigation
+        // and 零售收银: offline only the modules marked for it run.
+        [Fact]
+        public void CashierStartsOfflineWithTheNavigationAndTheTill()
+        {
+            string folder = Path.GetDirectoryName(typeof(OffLineDBForBiz).Assembly.Location);
+            ModuleInfoAnalyse.Instance.Analyse(Path.Combine(folder, "GARTEDOR.PosUI.exe"));
+            Global.User = fixture.Login("cashier", "123").EmpInfo;
+            Global.SubSystemType system = Global.SystemType;
+            Global.SystemType = Global.SubSystemType.POSOffline;
+            try
+            {
+                ModuleInfoAnalyse.Instance.AssignModulePrivilege();
+                Assert.True(ModuleInfoAnalyse.Instance.GetModuleInfoByClassName("GARTEDOR.PosUI.Navigation.NavigationForm").IsCanRun);
+                Assert.True(ModuleInfoAnalyse.Instance.GetModuleInfoByClassName("GARTEDOR.PosUI.RetailPosForm").IsCanRun);
+            }
+            finally
+            {
+                Global.SystemType = system;
+            }
         }
 
         // 退货 online: a return of an earlier sale saved at the till becomes an audited RR bill with its refund, and the
