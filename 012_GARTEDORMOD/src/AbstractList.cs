@@ -123,10 +123,13 @@ namespace GARTEDOR.MOD
             return List.Contains(item);
         }
 
+        /// <summary>
+        /// 按位置遍历: 调用方可在 foreach 中往集合里添加项, 新加的项也会遍历到。
+        /// </summary>
         public new IEnumerator<T> GetEnumerator()
         {
-            foreach (T item in InnerList)
-                yield return item;
+            for (int i = 0; i < InnerList.Count; i++)
+                yield return (T)InnerList[i];
         }
 
         public T[] ToArray()
