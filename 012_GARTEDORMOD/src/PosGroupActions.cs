@@ -374,8 +374,10 @@ namespace GARTEDOR.MOD
                         PropertyChanged(this, new PropertyChangedEventArgs(flag.ToString().Substring(3)));
                     break;
             }
+            // 窗体按字段名（不带 Fld）监听，有同名标志时以它通知
+            EventFlag named;
             if (Changed != null)
-                Changed(this, flag);
+                Changed(this, flag.ToString().StartsWith("Fld") && Enum.TryParse(flag.ToString().Substring(3), out named) ? named : flag);
         }
         #endregion Methods
 

@@ -253,6 +253,8 @@ namespace GARTEDOR.MOD
                 {
                     warehouseId = v;
                     OnChange(EventFlag.FldWarehouseId);
+                    // 调出单窗体按 WarehouseId 监听这一变化
+                    if (Changed != null) Changed(this, EventFlag.WarehouseId);
                 }
             }
         }
@@ -715,6 +717,8 @@ namespace GARTEDOR.MOD
                 {
                     favoredAmount = v;
                     OnChange(EventFlag.FldFavoredAmount);
+                    // 入库验收单窗体按 FavoredAmount 监听这一变化
+                    if (Changed != null) Changed(this, EventFlag.FavoredAmount);
                 }
             }
         }
@@ -757,6 +761,8 @@ namespace GARTEDOR.MOD
                 {
                     paymentAmount = v;
                     OnChange(EventFlag.FldPaymentAmount);
+                    // 入库验收单窗体按 PaymentAmount 监听这一变化
+                    if (Changed != null) Changed(this, EventFlag.PaymentAmount);
                 }
             }
         }

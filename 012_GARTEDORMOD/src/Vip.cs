@@ -96,7 +96,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldVipId,FldVipName,FldIsPermanent,FldFromDate,FldToDate,FldVipTypeId,FldVipNo,FldVipInnerNo,FldVipIntegral,FldCumulativeAmount,FldCumulativeIntegral,FldSex,FldCertId,FldIdCard,FldBirthday,FldDegreeTypeId,FldBornOn,FldMarriage,FldAddress,FldPostCode,FldMobile,FldPhone,FldEMail,FldStature,FldWeight,FldApplyDate,FldRemark,FldIsUsed,FldStatusFlag,FldCreatedBy,FldCreatedTime,FldUpdatedBy,FldUpdatedTime,FldAuditedBy,FldAuditedTime,FldVersion,FldPassWord,FldRecommender,FldCompanyId,FldOcWarehoseId,FldBirthdayMap,FldUpgradedTime,FldUsedTimes,FldMoneyAddTotal,FldMoneyPresentTotal,FldMoneyNow,FldMoneyUsed,FldRecommendingQty,FldRecommendingAmt,FldRecommendingPoint,FldApplyDateText,FldApplystandardOfVt,FldBirthdayText,FldCheckBox,FldConversionIntegralOfT,FldCreatedTimeText,FldDiscountOfT,FldEmail,FldFromDateText,FldIsPermanentText,FldIsUsedText,FldNextLevelIdOfT,FldToDateText,FldUpdatedTimeText,FldUseTimesOfT,FldVipNameOfVi,FldVipNoOfVi,FldVipTypeNameOfT,FldVipTypeNameOfVt,FldWarehouseNameOfW,IsPermanent = FldIsPermanent,VipNo = FldVipNo
+            BeginEdit,CancelEdit,EndEdit,FldVipId,FldVipName,FldIsPermanent,FldFromDate,FldToDate,FldVipTypeId,FldVipNo,FldVipInnerNo,FldVipIntegral,FldCumulativeAmount,FldCumulativeIntegral,FldSex,FldCertId,FldIdCard,FldBirthday,FldDegreeTypeId,FldBornOn,FldMarriage,FldAddress,FldPostCode,FldMobile,FldPhone,FldEMail,FldStature,FldWeight,FldApplyDate,FldRemark,FldIsUsed,FldStatusFlag,FldCreatedBy,FldCreatedTime,FldUpdatedBy,FldUpdatedTime,FldAuditedBy,FldAuditedTime,FldVersion,FldPassWord,FldRecommender,FldCompanyId,FldOcWarehoseId,FldBirthdayMap,FldUpgradedTime,FldUsedTimes,FldMoneyAddTotal,FldMoneyPresentTotal,FldMoneyNow,FldMoneyUsed,FldRecommendingQty,FldRecommendingAmt,FldRecommendingPoint,FldApplyDateText,FldApplystandardOfVt,FldBirthdayText,FldCheckBox,FldConversionIntegralOfT,FldCreatedTimeText,FldDiscountOfT,FldEmail,FldFromDateText,FldIsPermanentText,FldIsUsedText,FldNextLevelIdOfT,FldToDateText,FldUpdatedTimeText,FldUseTimesOfT,FldVipNameOfVi,FldVipNoOfVi,FldVipTypeNameOfT,FldVipTypeNameOfVt,FldWarehouseNameOfW,IsPermanent,VipNo
         }
 
         public event ChangedHandler Changed;
@@ -1381,8 +1381,10 @@ namespace GARTEDOR.MOD
                         PropertyChanged(this, new PropertyChangedEventArgs(flag.ToString().Substring(3)));
                     break;
             }
+            // 窗体按字段名（不带 Fld）监听，有同名标志时以它通知
+            EventFlag named;
             if (Changed != null)
-                Changed(this, flag);
+                Changed(this, flag.ToString().StartsWith("Fld") && Enum.TryParse(flag.ToString().Substring(3), out named) ? named : flag);
         }
         #endregion Methods
 

@@ -1,5 +1,10 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
 using GARTEDOR.MOD;
 using Xunit;
 
@@ -72,6 +77,59 @@ namespace GARTEDOR.Tests
             second.BrandName = "B";
             list.Remove(first);
             Assert.Equal(new[] { "ItemAdded:0", "ItemAdded:1", "ItemChanged:1", "ItemDeleted:0" }, events.ToArray());
+        }
+            // 设置单据编号规则's load adds a group row for each module while it walks the bill types: the walk
+        // goes on over the list as it grows, and each module gets one row.
+        [Fact]
+        public void ListTakesItemsAddedWhileItIsWalked()
+        {
+            BillTypeList list = new BillTypeList();
+            list.Add(new BillType { TypeName = "入库验收单", Module = "采购管理" });
+            list.Add(new BillType { TypeName = "采购退货单", Module = "采购管理" });
+            list.Add(new BillType { TypeName = "调出单", Module = "库存管理" });
+            Dictionary<string, string> modules = new Dictionary<string, string>();
+            foreach (var item in list)
+            {
+                if (!modules.ContainsKey(item.Module))
+                {
+                    modules.Add(item.Module, item.Module);
+                    list.Add(new BillType { TypeName = item.Module, Module = item.Module });
+                }
+            }
+            Assert.Equal(new[] { "入库验收单", "采购退货单", "调出单", "采购管理", "库存管理" }, list.Select(b => b.TypeName).ToArray());
+        }
+
+        // 编辑批发价格体系: a discount rate typed as a percent (85) is kept as 0.85; one above 100 % is refused
+        // with 折扣率不能大于1！ and set back to 0, in the form's own handler of the entity's change.
+        [Fact]
+        public void PriceTypeDiscountRateAboveOneIsRefused()
+        {
+            var form = (GARTEDOR.PriceTypeUI.CustomerPriceTypeEditForm)FormatterServices.GetUninitializedObject(typeof(GARTEDOR.PriceTypeUI.CustomerPriceTypeEditForm));
+            GC.SuppressFinalize(form);
+            typeof(GARTEDOR.PriceTypeUI.CustomerPriceTypeEditForm).GetField("txtDiscountRate", BindingFlags.Instance | BindingFlags.NonPublic)
+                .SetValue(form, new GARTEDOR.UtilityControls.TextEditEx());
+            PriceType type = new PriceType();
+            // as BindUI hooks the master
+            type.Changed += (PriceType.ChangedHandler)Delegate.CreateDelegate(typeof(PriceType.ChangedHandler), form,
+                form.GetType().GetMethod("PriceType_Changed", BindingFlags.Instance | BindingFlags.NonPublic));
+            type.DiscountRate = 85;
+            Assert.Equal(0.85, type.DiscountRate, 6);
+            List<string> messages = new List<string>();
+            using (Timer closer = new Timer { Interval = 300 })
+            {
+                closer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        messages.Add((string)open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(open));
+                        open.Close();
+                    }
+                };
+                closer.Start();
+                type.DiscountRate = 150;
+            }
+            Assert.Equal(0, type.DiscountRate, 6);
+            Assert.Contains(messages, m => m.Contains("折扣率不能大于1"));
         }
     }
 }
