@@ -72,6 +72,13 @@ namespace DevExpress.XtraLayout
         public void BeginInit() { }
         public void EndInit() { PerformLayout(); }
 
+        /// <summary>Laid out again when shown: a form's designer code resumes its layout without performing it.</summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible) PerformLayout();
+        }
+
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
