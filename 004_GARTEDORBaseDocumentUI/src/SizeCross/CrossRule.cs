@@ -127,7 +127,9 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
             else
             {
                 var sizes = GroupLoader.GetSizeGroupByNo(orgSource.GoodsNoOfGoods);
-                CrossFieldHelper.SetCrossQty(view, sizes.IndexOf(s => s == orgSource.SizeValue) + 1, val);
+                // 不在商品尺码组里的尺码（未使用尺码时的“-”）在尺码横排里没有格子
+                int idx = sizes.IndexOf(s => s == orgSource.SizeValue);
+                if (idx >= 0) CrossFieldHelper.SetCrossQty(view, idx + 1, val);
             }
         }
 
