@@ -303,6 +303,9 @@ namespace DevExpress.XtraReports.UI
             {
                 dlg.Document = PrintingSystem.PrintDocument;
                 dlg.WindowState = FormWindowState.Maximized;
+                // Without a window manager Mono does not maximize the dialog: it takes the screen's working area, so the
+                // page can be read and the tool bar's close button is on the screen
+                dlg.Bounds = Screen.PrimaryScreen.WorkingArea;
                 dlg.ShowDialog();
             }
         }
