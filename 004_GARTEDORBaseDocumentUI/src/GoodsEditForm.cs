@@ -447,16 +447,17 @@ namespace GARTEDOR.BaseDocumentUI
                 return false;
             }
 
-            // vo is overwritten with the server result. A null means the call failed, and the
-            // handlers keep their previous data.
-            vo = SaveGoodsInfoVO();
-            if (null == vo)
+            // vo is replaced by the server result. A null means the call failed: vo and the
+            // handlers keep the data typed, so the user can mend it and save again.
+            GoodsInfoVO saved = SaveGoodsInfoVO();
+            if (null == saved)
             {
                 CommonTools.ShowWarning("保存失败!");
                 return false;
             }
             else
             {
+                vo = saved;
                 foreach (GoodsEdit.IGoodsHandler handler in list)
                 {
                     if (!isCreatAfterSave)
