@@ -17,7 +17,8 @@ CREATE TABLE answer
   PRIMARY KEY (answer_id)
 );
 
--- The administrator's rights on the screens brought into the build: business parameters, the question list, the answer.
+-- The administrator's rights on the screens brought into the build: business parameters, the question list, the answer,
+-- a question's answers (浏览问题回复, 问题管理's 查看所有回复).
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FROM (VALUES
   ('系统管理.业务参数设置', '运行'), ('系统管理.业务参数设置', '保存'), ('系统管理.业务参数设置', '关闭'),
@@ -25,7 +26,9 @@ SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FR
   ('系统管理.问题列表', '运行'), ('系统管理.问题列表', '查询'), ('系统管理.问题列表', '提问'), ('系统管理.问题列表', '回答'),
   ('系统管理.问题列表', '关闭'), ('系统管理.问题列表', '常用'), ('系统管理.问题列表', '收藏'), ('系统管理.问题列表', '问题'),
   ('系统管理.编辑回答', '运行'), ('系统管理.编辑回答', '保存'), ('系统管理.编辑回答', '插入图片'), ('系统管理.编辑回答', '粘贴图片'),
-  ('系统管理.编辑回答', '关闭'), ('系统管理.编辑回答', '常用'), ('系统管理.编辑回答', '收藏'), ('系统管理.编辑回答', '问题'));
+  ('系统管理.编辑回答', '关闭'), ('系统管理.编辑回答', '常用'), ('系统管理.编辑回答', '收藏'), ('系统管理.编辑回答', '问题'),
+  ('系统管理.浏览问题回复', '运行'), ('系统管理.浏览问题回复', '关闭'), ('系统管理.浏览问题回复', '常用'), ('系统管理.浏览问题回复', '收藏'),
+  ('系统管理.浏览问题回复', '问题'));
 
 -- A user saved without a login code (员工号) gets one from the employees' numbering rule: EMP and four digits.
 INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_value, x, y) VALUES
