@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 using DevExpress.XtraBars;
 
@@ -121,14 +122,14 @@ namespace GARTEDOR.MainUI
         }
 
         /// <summary>
-        /// 隐藏上级菜单
+        /// 隐藏上级菜单（没有一项显示的）
         /// </summary>
         private void HideTopMenu()
         {
             foreach (LinkPersistInfo item in mainMenu.LinksPersistInfo)
             {
                 BarSubItem barSubItem = item.Item as BarSubItem;
-                if (barSubItem != null && barSubItem.LinksPersistInfo.Count == 0)
+                if (barSubItem != null && !barSubItem.LinksPersistInfo.Cast<LinkPersistInfo>().Any(link => link.Item.Visibility == BarItemVisibility.Always))
                 {
                     item.Visible = false;
                 }
@@ -281,6 +282,7 @@ namespace GARTEDOR.MainUI
                     parentMenu.Caption = menuNames[0];
                     mainMenu.Manager.Items.Add(parentMenu);
                     parentMenu.LinksPersistInfo.Add(new LinkPersistInfo(parentMenu));
+                    temp = parentMenu;
                     #endregion 添加1级栏目
                 }
                 else
@@ -364,9 +366,9 @@ namespace GARTEDOR.MainUI
                     }
                 }
             }
-            // Empty parents are shown only while customizing, so modules the user may not run
-            // leave no empty submenu.
-            parentMenu.Visibility = (parentMenu.LinksPersistInfo.Count > 0) ? BarItemVisibility.Always : BarItemVisibility.OnlyInCustomizing;
+            // Empty parents (the submenu made last, else the parent given) are shown only while
+            // customizing, so modules the user may not run leave no empty submenu.
+            temp.Visibility = (temp.LinksPersistInfo.Count > 0) ? BarItemVisibility.Always : BarItemVisibility.OnlyInCustomizing;
         }
 
         /// <summary>
