@@ -357,11 +357,7 @@ namespace GARTEDOR.Login
         /// </summary>
         public static void SwitchSystem(Global.SubSystemType system)
         {
-            // Every subsystem other than the point of sale is checked against the back office
-            // permission.
-            string projId = system == Global.SubSystemType.PosSystem ? "GARTEDOR.PosUI" : "GARTEDOR.MainUI";
-            EmployeeProject empProj = EmployeeProjectProxy.GetByEmpIdAndProjectId(Global.User.EmpId, projId);
-            if (empProj == null)
+            if (!MaySwitchTo(system))
             {
                 CommonTools.ShowWarning(string.Format("您没有登录{0}的权限，请联系系统管理员开通相应的权限。", system == Global.SubSystemType.PosSystem ? "POS前台" : "管理后台"));
                 return;
@@ -403,6 +399,15 @@ namespace GARTEDOR.Login
                     (mainform as Form).DialogResult = DialogResult.OK;
                 }
             }
+        }
+
+        /// <summary>
+        /// 当前员工可否登录该系统（切换的规则）：前台要有登录前台的权限，其余系统要有登录后台的权限
+        /// </summary>
+        public static bool MaySwitchTo(Global.SubSystemType system)
+        {
+            string projId = system == Global.SubSystemType.PosSystem ? "GARTEDOR.PosUI" : "GARTEDOR.MainUI";
+            return EmployeeProjectProxy.GetByEmpIdAndProjectId(Global.User.EmpId, projId) != null;
         }
 
         static DateTime EShangEnvironment_GetServerTime()

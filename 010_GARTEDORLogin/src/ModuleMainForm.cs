@@ -39,7 +39,9 @@ namespace GARTEDOR.Login
             BarSubItem system = new BarSubItem();
             system.Caption = "系统";
             barManager.Items.Add(system);
-            AddMenuItem(system, switchCaption, delegate(object sender, ItemClickEventArgs e) { ApplicationLoader.SwitchSystem(switchTo); });
+            // 切换只提供给可以登录那一系统的员工（离线时无从查起，也切换不了）
+            if (!Global.Offline && ApplicationLoader.MaySwitchTo(switchTo))
+                AddMenuItem(system, switchCaption, delegate(object sender, ItemClickEventArgs e) { ApplicationLoader.SwitchSystem(switchTo); });
             AddMenuItem(system, "注销", new ItemClickEventHandler(Logout_ItemClick));
             AddMenuItem(system, "退出", delegate(object sender, ItemClickEventArgs e) { Close(); });
             barMainMenu.LinksPersistInfo.Add(new LinkPersistInfo(system));
