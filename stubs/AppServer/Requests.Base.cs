@@ -118,8 +118,9 @@ namespace GARTEDOR.AppServer
             }
             if (goods != null && goods.Action == GoodsRequest.ActionType.SaveGoodsInfoVO)
             {
-                // 业务参数要求按规则编助记码时，没有助记码的商品按规则编
+                // 没有编号的新商品（编辑商品资料显示<系统自动编码>）按商品助记码规则编号；业务参数要求按规则编助记码时，没有助记码的商品按规则编
                 Goods g = goods.GoodsInfoVO.Goods;
+                if (string.IsNullOrEmpty(g.GoodsNo)) g.GoodsNo = GoodsCode(g, "goods_no");
                 if (string.IsNullOrEmpty(g.GoodsCode) && Convert.ToInt32(db.Scalar("select goods_code_flag from pub_biz_param_config where company_id = @a0", session.ComId) ?? 0) == 1)
                     g.GoodsCode = GoodsCode(g);
                 if (string.IsNullOrEmpty(g.CompanyId)) g.CompanyId = session.ComId;
@@ -406,9 +407,9 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 按助记码规则（基础资料.商品助记码规则）给商品编助记码：供应商编号、品牌编号、商品类型编码、流水号各段依次相接
+        /// 按助记码规则（基础资料.商品助记码规则）给商品编助记码（或编号，column 为 goods_no）：供应商编号、品牌编号、商品类型编码、流水号各段依次相接
         /// </summary>
-        private string GoodsCode(Goods g)
+        private string GoodsCode(Goods g, string column = "goods_code")
         {
             string code = "";
             foreach (GoodsCodeRule rule in store.List(typeof(GoodsCodeRule), null, "rule_no", 0, 0))
@@ -427,7 +428,7 @@ namespace GARTEDOR.AppServer
                     case "Sequence":
                         // 值为“长度,补位字符”：同一前缀下的下一个号
                         string[] args = (rule.RuleValue ?? "4,0").Split(',');
-                        int next = Convert.ToInt32(db.Scalar("select count(*) from pub_goods where goods_code like @a0 || '%'", code)) + 1;
+                        int next = Convert.ToInt32(db.Scalar("select count(*) from pub_goods where " + column + " like @a0 || '%'", code)) + 1;
                         string pad = args.Length > 1 && args[1].Trim().Length > 0 ? args[1].Trim() : "0";
                         code += next.ToString().PadLeft(int.Parse(args[0].Trim()), pad[0]);
                         break;

@@ -99,6 +99,32 @@ namespace GARTEDOR.Tests
             Assert.Equal("01002", refreshed[0].GoodsCode);
         }
 
+        // 基础资料.编辑商品资料 › 新增: a goods saved with its number left to the system (<系统自动编码>) is numbered by the
+        // goods-code rule (基础资料.商品助记码规则), here the brand's number and a 3-digit sequence, through the editor's save.
+        [Fact]
+        public void NewGoodsIsNumberedByTheGoodsCodeRule()
+        {
+            GoodsCodeRuleRequest rules = new GoodsCodeRuleRequest();
+            rules.RuleList.Add(new GoodsCodeRule { RuleId = Sequence.NewKey(), RuleNo = 0, RuleType = "Brand" });
+            rules.RuleList.Add(new GoodsCodeRule { RuleId = Sequence.NewKey(), RuleNo = 1, RuleType = "Sequence", RuleValue = "3,0" });
+            Call<GoodsCodeRuleList>(rules);
+
+            Global.Login(login);
+            Global.User = login.EmpInfo;
+            GoodsInfoVO vo = new GoodsInfoVO();
+            vo.Goods = new Goods { GoodsId = Sequence.NewKey(), GoodsName = "针织开衫", GoodsTypeId = "GT0001", BrandId = "BR0002" };
+            vo.BizProperty = new GoodsBizProperty { PropertyId = Sequence.NewKey(), GoodsId = vo.Goods.GoodsId };
+            GARTEDOR.BaseDocumentUI.GoodsEditForm form = new GARTEDOR.BaseDocumentUI.GoodsEditForm(new FormNodeParam { Action = "Add" });
+            form.GetType().GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, vo);
+            using (Timer closer = new Timer { Interval = 300, Enabled = true })
+            {
+                // the editor's 保存成功 (or, broken, its error) is a message box
+                closer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) box.Close(); };
+                Assert.True((bool)Invoke(form, "DoSave", false));
+            }
+            Assert.Equal("B02001", GoodsProxy.Get(vo.Goods.GoodsId).GoodsNo);
+        }
+
         // 编辑商品资料 checks: a goods number or a barcode another goods has is refused, and goods in stock are not deleted.
         [Fact]
         public void GoodsChecksRefuseDuplicatesAndDeletingGoodsInStock()
