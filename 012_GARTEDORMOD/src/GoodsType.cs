@@ -104,6 +104,14 @@ namespace GARTEDOR.MOD
             }
         }
 
+        /// <summary>
+        /// 商品类型树上的上级编码（树以 Code 挂接）：编码去掉末三位，顶层类型 001xxx 挂在树根 001 下
+        /// </summary>
+        public string Pid
+        {
+            get { return code != null && code.Length > 3 ? code.Substring(0, code.Length - 3) : null; }
+        }
+
         public string Remark
         {
             get { return remark; }
