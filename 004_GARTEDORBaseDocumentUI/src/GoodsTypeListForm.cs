@@ -22,15 +22,15 @@ namespace GARTEDOR.BaseDocumentUI
         }
 
         /// <summary>
-        /// 新类型放在顶层（上级为空），编码取未用的下一个两位号
+        /// 新类型放在顶层（上级为空），编码为树根 001 之下未用的下一个三位号（同 GoodsTypeUtil 的顶层编码）
         /// </summary>
         protected override object[] AddParam()
         {
             ArrayList codes = new ArrayList();
             foreach (GoodsType item in Select()) codes.Add(item.Code);
             int i = 1;
-            while (codes.Contains(i.ToString("00"))) i++;
-            return new object[] { new GoodsType(), i.ToString("00") };
+            while (codes.Contains("001" + i.ToString("000"))) i++;
+            return new object[] { new GoodsType(), "001" + i.ToString("000") };
         }
     }
 }

@@ -9,10 +9,12 @@ UPDATE pub_goods SET brand_id = 'BR0002' WHERE goods_id = 'G0003';
 UPDATE price_type SET price_flag = 'P';
 -- The goods' mnemonic code is made from the rule 基础资料.商品助记码规则 designs.
 UPDATE pub_biz_param_config SET goods_code_flag = 1;
--- The rule itself (基础资料.商品助记码规则): the goods type's code and a 4-digit sequence; it also numbers a new goods saved
+-- The rule itself (基础资料.商品助记码规则): the goods type's code and a 3-digit sequence; it also numbers a new goods saved
 -- without a number (编辑商品资料's <系统自动编码>).
 INSERT INTO goods_code_rule (rule_id, rule_no, rule_type, rule_value, x, y) VALUES
-  ('GCR01', 0, 'GoodsType', '', 10, 10), ('GCR02', 1, 'Sequence', '4,0', 130, 10);
+  ('GCR01', 0, 'GoodsType', '', 10, 10), ('GCR02', 1, 'Sequence', '3,0', 130, 10);
+-- A goods type's code places it in 商品资料's type tree: three digits a level under the tree's root 001 (GoodsTypeUtil).
+UPDATE pub_goods_type SET code = '001001' WHERE goods_type_id = 'GT0001';
 -- The goods' default supplier is read from its business property (the goods list's tree by supplier, the edit form).
 UPDATE pub_goods_biz_property SET default_supplier_id = (SELECT g.default_supplier_id FROM pub_goods g WHERE g.goods_id = pub_goods_biz_property.goods_id);
 -- The customer categories hang under the category tree's root (inside code 1000) with their own inside codes.

@@ -91,12 +91,12 @@ namespace GARTEDOR.Tests
             vo.Goods = new Goods { GoodsId = Sequence.NewKey(), GoodsNo = "T9001", GoodsName = "测试外套", GoodsTypeId = "GT0001", CompanyId = "COM0001" };
             vo.BizProperty = new GoodsBizProperty { PropertyId = Sequence.NewKey(), GoodsId = vo.Goods.GoodsId, CompanyId = "COM0001" };
             GoodsInfoVO saved = Call<GoodsInfoVO>(new GoodsRequest { Action = GoodsRequest.ActionType.SaveGoodsInfoVO, GoodsInfoVO = vo });
-            Assert.Equal("01001", saved.Goods.GoodsCode);
+            Assert.Equal("001001001", saved.Goods.GoodsCode);
 
             GoodsList list = new GoodsList();
             list.Add(Call<GoodsInfoVO>(new GoodsRequest { Action = GoodsRequest.ActionType.GetGoodsInfoVO, PkId = "G0002" }).Goods);
             GoodsList refreshed = Call<GoodsList>(new GoodsRequest { Action = GoodsRequest.ActionType.GenerateGoodsCode, GoodsList = list, RefreshGoodsCodeFlag = 1 });
-            Assert.Equal("01002", refreshed[0].GoodsCode);
+            Assert.Equal("001001002", refreshed[0].GoodsCode);
         }
 
         // 基础资料.编辑商品资料 › 新增: a goods saved with its number left to the system (<系统自动编码>) is numbered by the
