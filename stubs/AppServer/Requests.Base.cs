@@ -312,10 +312,12 @@ namespace GARTEDOR.AppServer
                 result = true;
                 return true;
             }
-            // 客户类别的上级即其内码去掉末四位（树按内码挂接；拖动只改内码）；保存交给通用处理
+            // 客户类别的上级即其内码去掉末四位（树按内码挂接；拖动只改内码）；新类别属于登录的公司；保存交给通用处理
             CustomerTypeRequest customerType = request as CustomerTypeRequest;
             if (customerType != null && customerType.CustomerType != null && customerType.CustomerType.InsideId != null && customerType.CustomerType.InsideId.Length > 4)
                 customerType.CustomerType.ParentId = customerType.CustomerType.InsideId.Substring(0, customerType.CustomerType.InsideId.Length - 4);
+            if (customerType != null && customerType.CustomerType != null && string.IsNullOrEmpty(customerType.CustomerType.CompanyId))
+                customerType.CustomerType.CompanyId = session.ComId;
             // 员工的头像、照片及可登录的系统（编辑员工资料打开一个员工时读取）
             EmpImageRequest image = request as EmpImageRequest;
             if (image != null)
