@@ -461,7 +461,7 @@ namespace GARTEDOR.MainUI.Navigation
             // 
             this.moduleButtonCtl4.Caption = "采购退货出库";
             this.moduleButtonCtl4.Location = new System.Drawing.Point(402, 377);
-            this.moduleButtonCtl4.ModuleName = "采购退货出库";
+            this.moduleButtonCtl4.ModuleName = "采购退货";
             this.moduleButtonCtl4.Name = "moduleButtonCtl4";
             this.moduleButtonCtl4.Size = new System.Drawing.Size(128, 87);
             this.moduleButtonCtl4.TabIndex = 29;
@@ -622,7 +622,7 @@ namespace GARTEDOR.MainUI.Navigation
             // 
             this.moduleButtonCtl22.Caption = "调出单";
             this.moduleButtonCtl22.Location = new System.Drawing.Point(573, 222);
-            this.moduleButtonCtl22.ModuleName = "调出单";
+            this.moduleButtonCtl22.ModuleName = "调出单管理";
             this.moduleButtonCtl22.Name = "moduleButtonCtl22";
             this.moduleButtonCtl22.Size = new System.Drawing.Size(128, 87);
             this.moduleButtonCtl22.TabIndex = 96;
@@ -649,7 +649,7 @@ namespace GARTEDOR.MainUI.Navigation
             // 
             this.moduleButtonCtl21.Caption = "盘盈盘亏单";
             this.moduleButtonCtl21.Location = new System.Drawing.Point(324, 411);
-            this.moduleButtonCtl21.ModuleName = "盘盈盘亏单";
+            this.moduleButtonCtl21.ModuleName = "盘盈盘亏单浏览";
             this.moduleButtonCtl21.Name = "moduleButtonCtl21";
             this.moduleButtonCtl21.Size = new System.Drawing.Size(128, 87);
             this.moduleButtonCtl21.TabIndex = 75;
@@ -723,7 +723,7 @@ namespace GARTEDOR.MainUI.Navigation
             // 
             this.moduleButtonCtl30.Caption = "采购退货出库";
             this.moduleButtonCtl30.Location = new System.Drawing.Point(80, 222);
-            this.moduleButtonCtl30.ModuleName = "采购退货出库";
+            this.moduleButtonCtl30.ModuleName = "采购退货";
             this.moduleButtonCtl30.Name = "moduleButtonCtl30";
             this.moduleButtonCtl30.Size = new System.Drawing.Size(128, 87);
             this.moduleButtonCtl30.TabIndex = 67;

@@ -348,7 +348,7 @@ namespace GARTEDOR.MainUI.Navigation
             // 
             this.moduleButtonCtl2.Caption = "调出单";
             this.moduleButtonCtl2.Location = new System.Drawing.Point(707, 275);
-            this.moduleButtonCtl2.ModuleName = "调出单";
+            this.moduleButtonCtl2.ModuleName = "调出单管理";
             this.moduleButtonCtl2.Name = "moduleButtonCtl2";
             this.moduleButtonCtl2.Size = new System.Drawing.Size(110, 75);
             this.toolTipController1.SetSuperTip(this.moduleButtonCtl2, null);
@@ -589,7 +589,7 @@ namespace GARTEDOR.MainUI.Navigation
             // 
             this.moduleButtonCtl30.Caption = "采购退货出库";
             this.moduleButtonCtl30.Location = new System.Drawing.Point(66, 263);
-            this.moduleButtonCtl30.ModuleName = "采购退货出库";
+            this.moduleButtonCtl30.ModuleName = "采购退货";
             this.moduleButtonCtl30.Name = "moduleButtonCtl30";
             this.moduleButtonCtl30.Size = new System.Drawing.Size(110, 75);
             this.toolTipController1.SetSuperTip(this.moduleButtonCtl30, null);
