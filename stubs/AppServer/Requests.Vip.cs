@@ -153,6 +153,9 @@ namespace GARTEDOR.AppServer
                 {
                     throw new ApplicationException("卡号为：[" + v.VipNo + "]的VIP卡已存在。");
                 }
+                // 没有级别（开通时为 N）又不是已制的卡：取公司的入门级别（级别序号最小的）
+                if (string.IsNullOrEmpty(v.VipTypeId) || v.VipTypeId == "N")
+                    v.VipTypeId = Convert.ToString(db.Scalar("select vip_type_id from vip_type where company_id = @a0 order by rank limit 1", session.ComId));
                 if (!string.IsNullOrEmpty(v.VipName)) v.IsUsed = 1;
                 if (v.ApplyDate == DateTime.MinValue) v.ApplyDate = DateTime.Now;
                 if (string.IsNullOrEmpty(v.VipInnerNo)) v.VipInnerNo = v.VipNo;
