@@ -27,6 +27,24 @@ namespace GARTEDOR.AppServer
             tables["VipMoneyAddDO"] = new DoTable("vip_money_add", "m",
                 "vi", "vip", "vi.vip_id = m.vip_id",
                 "w", "pub_warehouse", "w.warehouse_id = m.warehouse_id");
+            // VIP客户资料的列表（申请日期）和编辑窗体（开卡日期）读 VIP 时带上申请日期的文字
+            foreach (string script in new[] { "VipSimpleDO.selectWith", "VipSimpleDO.getWith", "VipDO.getWith" })
+            {
+                string[] name = script.Split('.');
+                Scripts[script] = (db, a) => ApplyDateTexts(db, new Proxy(db).Call(name[0], name[1], a));
+            }
+        }
+
+        private static object ApplyDateTexts(Db db, object found)
+        {
+            foreach (object one in found as IList ?? new object[] { found })
+            {
+                Vip vip = one as Vip;
+                VipSimple simple = one as VipSimple;
+                if (vip != null && vip.ApplyDate != default(DateTime)) vip.ApplyDateText = vip.ApplyDate.ToString("yyyy-MM-dd");
+                if (simple != null) simple.ApplyDateText = Convert.ToString(db.Scalar("select strftime('%Y-%m-%d', apply_date) from vip where vip_id = @a0", simple.VipId));
+            }
+            return found;
         }
     }
 
