@@ -16,3 +16,5 @@ INSERT INTO vip_type (vip_type_id, rank, vip_type_name, applystandard, discount,
 VALUES ('VT0003', 0, '新会员', 0, 1, 1, 'VT0001', 'COM0001', '2024-01-01 00:00:00');
 INSERT INTO vip (vip_id, vip_no, vip_inner_no, vip_name, vip_type_id, mobile, cumulative_integral, apply_date, is_used, company_id, oc_warehose_id, version)
 VALUES ('V0003', 'V003', 'V003', '王五', 'VT0003', '13800000003', 1500, '2024-01-07 00:00:00', 1, 'COM0001', 'WH0001', '2024-01-07 00:00:00');
+-- VIP业务参数's 价格类型 is R (零售参考价) or V (VIP零售价), the values its box offers.
+UPDATE pub_vip_param_config SET vip_price_type = 'V';
