@@ -121,7 +121,7 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 商品销售明细表：每一行零售明细
+        /// 商品销售明细表：每一行零售明细；表格显示的数量、金额、折扣（售价比原价）为 XxxDisplay
         /// </summary>
         private object Sale006(Sale006Request r)
         {
@@ -142,6 +142,8 @@ namespace GARTEDOR.AppServer
                 + " retail_detail.property2 as property2, retail_detail.property3 as property3, retail_detail.vip_no as vip_no,"
                 + " retail_detail.qty * " + Sign + " as qty, retail_detail.sale_price as sale_price,"
                 + " retail_detail.original_sale_price as original_sale_price, retail_detail.amount * " + Sign + " as amount,"
+                + " retail_detail.qty * " + Sign + " as qty_display, retail_detail.amount * " + Sign + " as amount_display,"
+                + " round(retail_detail.sale_price * 1.0 / nullif(retail_detail.original_sale_price, 0), 2) as discount_display,"
                 + " pub_goods.hang_price as hang_price_of_g, pub_goods.hang_price * retail_detail.qty * " + Sign + " as hang_price_amt,"
                 + " retail_detail.is_present as is_present, retail_detail.is_redemption_points as is_redemption_points,"
                 + " pub_employee.emp_name as emp_name_of_e, pub_warehouse.warehouse_name as warehouse_name_of_w,"
