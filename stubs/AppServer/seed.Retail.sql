@@ -15,9 +15,10 @@ INSERT INTO sto_io (bill_id, bill_no, bill_date, emp_id, warehouse_id, io_type_f
 INSERT INTO retail_detail (detail_id, bill_id, goods_id, color, size_value, qty, original_sale_price, sale_price, discount, amount) VALUES
   ('RD.SEED1', 'RO.SEED1', 'G0001', '-', '-', 2, 59, 59, 1, 118),
   ('RD.SEED2', 'RO.SEED2', 'G0002', '-', '-', 1, 129, 120, 0.93, 120);
+-- Their stock lines: price is the goods' cost price in the shop (as the till writes it), sale_price what it sold at.
 INSERT INTO sto_io_detail (detail_id, bill_id, goods_id, color, size_value, qty, price, sale_price, amount, seq_id) VALUES
-  ('SD.SEED1', 'RO.SEED1', 'G0001', '-', '-', 2, 59, 59, 118, 1),
-  ('SD.SEED2', 'RO.SEED2', 'G0002', '-', '-', 1, 129, 120, 120, 1);
+  ('SD.SEED1', 'RO.SEED1', 'G0001', '-', '-', 2, 30, 59, 118, 1),
+  ('SD.SEED2', 'RO.SEED2', 'G0002', '-', '-', 1, 70, 120, 120, 1);
 -- What the two bills sold has left the shops' stock.
 UPDATE stock SET qty = qty - 2, cost_money = cost_money - 2 * price WHERE warehouse_id = 'WH0001' AND goods_id = 'G0001' AND color = '-' AND size_value = '-';
 UPDATE stock SET qty = qty - 1, cost_money = cost_money - price WHERE warehouse_id = 'WH0002' AND goods_id = 'G0002' AND color = '-' AND size_value = '-';
