@@ -292,7 +292,8 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 仓库业务明细：期间内已审核的出入库单明细（采购、销售业务只取其单据类别），io_mode 为负的出库，其余入库
+        /// 仓库业务明细：期间内已审核的出入库单明细（采购、销售业务只取其单据类别），io_mode 为负的出库，其余入库；
+        /// 成本为数量乘明细的 price（成本价，销售单据的售价在 sale_price），吊牌额为数量乘吊牌价
         /// </summary>
         private IList BizDetail(StockBizDetailRequest r)
         {
@@ -302,7 +303,9 @@ namespace GARTEDOR.AppServer
             return db.Fill(new StockBizDetailList(), typeof(StockBizDetail),
                 "select i.bill_date, i.bill_no, w.warehouse_name, t.type_name as io_type_name, g.goods_no, g.goods_name, g.series, g.years,"
                 + " g.hang_price as tag_price, d.color, d.size_value, d.property1, d.property2, d.property3, d.price, e.emp_name, i.created_by, i.remark,"
-                + " case when i.io_mode < 0 then 0 else d.qty end as in_qty, case when i.io_mode < 0 then d.qty else 0 end as out_qty"
+                + " case when i.io_mode < 0 then 0 else d.qty end as in_qty, case when i.io_mode < 0 then d.qty else 0 end as out_qty,"
+                + " case when i.io_mode < 0 then 0 else d.qty * d.price end as in_cost, case when i.io_mode < 0 then d.qty * d.price else 0 end as out_cost,"
+                + " case when i.io_mode < 0 then 0 else d.qty * g.hang_price end as in_tag_amount, case when i.io_mode < 0 then d.qty * g.hang_price else 0 end as out_tag_amount"
                 + " from sto_io i join sto_io_detail d on d.bill_id = i.bill_id join pub_goods g on g.goods_id = d.goods_id"
                 + " join pub_warehouse w on w.warehouse_id = i.warehouse_id left join bill_type t on t.type_id = i.io_type_flag"
                 + " left join pub_employee e on e.emp_id = i.emp_id"
