@@ -402,11 +402,23 @@ namespace GARTEDOR.AppServer
                     result = true;
                     return true;
                 case StoIoRequest.ActionType.GET_VO_BY_BILLID:
-                    // 编辑窗体打开单据：单据及其仓库中这些商品的库存
+                    // 编辑窗体打开单据：单据及其仓库中这些商品的库存；可用数为库存减去在途调出，未审核的单据再减去本单的数量
+                    // （客户端把已存明细的数量加回可用数）
                     DataPack pack = new DataPack();
                     StoIoVO bill = (StoIoVO)store.Load(typeof(StoIoVO), r.PkId);
                     pack["StoIoVO"] = bill;
-                    pack["StockList"] = proxy.Select("StockDO", "s.warehouse_id = @a0 and s.goods_id in (select goods_id from sto_io_detail where bill_id = @a1)", bill.WarehouseId, r.PkId);
+                    IList stocks = proxy.Select("StockDO", "s.warehouse_id = @a0 and s.goods_id in (select goods_id from sto_io_detail where bill_id = @a1)", bill.WarehouseId, r.PkId);
+                    foreach (Stock s in stocks)
+                    {
+                        s.SupplyQty = s.Qty - s.OutRouteQty;
+                        if (bill.BillStateFlag != "NA") continue;
+                        foreach (StoIoDetail d in bill.DetailList)
+                        {
+                            if (d.GoodsId == s.GoodsId && (string.IsNullOrEmpty(d.Color) ? "-" : d.Color) == s.Color
+                                && (string.IsNullOrEmpty(d.SizeValue) ? "-" : d.SizeValue) == s.SizeValue) s.SupplyQty -= d.Qty;
+                        }
+                    }
+                    pack["StockList"] = stocks;
                     result = pack;
                     return true;
             }
