@@ -316,6 +316,13 @@ namespace GARTEDOR.MOD
         {
             err = null;
             property = null;
+            // 盘点单的仓库必填（焦点放到编辑窗体绑定的仓库编号上）
+            if (string.IsNullOrEmpty(warehouseId))
+            {
+                property = "WarehouseNoOfW";
+                err = "请选择盘点仓库。";
+                return false;
+            }
             return true;
         }
         public StoCheck Copy()
