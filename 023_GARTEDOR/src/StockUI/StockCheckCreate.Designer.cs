@@ -607,6 +607,8 @@ namespace GARTEDOR.StockUI
                     {
                         stoCheck.Copy(outStoCheck);
                     }
+                    // 已保存：关闭窗体时不再询问未保存的修改
+                    stoCheck.IsModified = false;
 
                     // 刷新盘点单列表
                     LoadForm(typeof(StockCheckListForm), "RefreshNewData", stoCheck);
