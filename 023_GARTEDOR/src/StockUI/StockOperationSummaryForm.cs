@@ -131,7 +131,8 @@ namespace GARTEDOR.StockUI
             //隔绝什么维度的数据
             HideColumns(!chkWarehouseDetail.Checked, !chkGoodsDetail.Checked);
 
-            if (txtBillDate.DateSelectorType == UtilityControls.DateSelectorType.All)
+            // A range left empty (the Custom start with no dates) is no exact range either.
+            if (txtBillDate.DateSelectorType == UtilityControls.DateSelectorType.All || txtBillDate.IsDateNull)
             {
                 CommonTools.ShowMsg("请选择确切的日期查询范围");
                 return;
