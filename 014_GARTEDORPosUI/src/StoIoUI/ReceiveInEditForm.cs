@@ -606,10 +606,15 @@ namespace GARTEDOR.PosUI.StoIoUI
 
         private void RefreshView(StoIo stoIo)
         {
-            // Copies the header into the current vo in place and keeps the loaded lines.
+            // Copies the header into the current vo in place and keeps the loaded lines. The same
+            // header stays bound and Copy raises no change, so its controls are refreshed by hand;
+            // what was read back is no unsaved change.
             vo.StoIo.Copy(stoIo);
             BindUI();
+            MasterSource.ResetBindings(false);
             this.SetViewState();
+            vo.StoIo.IsModified = false;
+            vo.DetailList.IsModified = false;
         }
     }
 }
