@@ -1,10 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using GARTEDOR.AppServer;
+using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
+using GARTEDOR.Report.Sale;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
+using GARTEDOR.RPC.SYS;
+using GARTEDOR.StockUI;
+using GARTEDOR.UtilityControls;
 using GARTEDOR.UtilityTools;
 using Xunit;
 
@@ -18,7 +25,9 @@ namespace GARTEDOR.Tests
     {
         public ReportJobTests(AppServerFixture fixture)
         {
-            fixture.Login("admin", "123");
+            LoginResponse login = fixture.Login("admin", "123");
+            Global.Login(login);
+            Global.User = login.EmpInfo;
             Db db = new Db(fixture.Settings.DbPath, null);
             if (db.Scalar("select 1 from sto_io where bill_no = 'T-R1'") != null) return;
             Store store = new Store(db, new Proxy(db));
@@ -81,6 +90,47 @@ namespace GARTEDOR.Tests
             Response<ROSale006List> none = Rpc.Call<ROSale006List>(new Sale006Request { BillDate0 = "2020-01-01", BillDate1 = "2020-01-31" });
             Assert.True(none.IsDone);
             Assert.Empty(none.Value);
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        // 商品销售明细表's 查询 over today's two seeded bills: its grid's 数量, 金额 and 折扣 (the display fields) are the lines'.
+        [Fact]
+        public void GoodsSalesDetailShowsTheQuantityAmountAndDiscountOfEachLine()
+        {
+            using (Sale006Form form = new Sale006Form())
+            {
+                Field<DateSelector>(form, "txtBillDate").SetCustomDate(DateTime.Today, DateTime.Today);
+                form.InvokeAction("Query", null);
+                ROSale006List lines = (ROSale006List)Field<BindingSource>(form, "bindingSource").DataSource;
+                Assert.Equal(new[] { "2/118/1", "1/120/0.93" }, lines.Select(l => l.QtyDisplay + "/" + l.AmountDisplay + "/" + l.DiscountDisplay).ToArray());
+            }
+        }
+
+        // 仓库业务量汇总's 查询 with the date range left empty, as the form opens: refused, nothing listed.
+        [Fact]
+        public void StockSummaryRefusesAnEmptyDateRange()
+        {
+            List<string> messages = new List<string>();
+            using (StockOperationSummaryForm form = new StockOperationSummaryForm())
+            using (Timer closer = new Timer { Interval = 300 })
+            {
+                closer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                        box.Close();
+                    }
+                };
+                closer.Start();
+                form.InvokeAction("Query", null);
+                Assert.Equal(new[] { "请选择确切的日期查询范围" }, messages.ToArray());
+                Assert.Equal(0, Field<BindingSource>(form, "bindingSource").Count);
+            }
         }
 
         [Fact]
