@@ -395,7 +395,7 @@ namespace GARTEDOR.AppServer
 
         /// <summary>
         /// 库存（stock，每仓库、商品、颜色、尺码一行）加 qty（出库为负）；采购、批发、零售、调拨和盘点都经这里改库存。
-        /// 入库的成本额按 price 加，出库按库存的成本价减（销售单据的 price 是售价）
+        /// 入库的成本额按 price 加，出库按库存自己的成本价减（收银台的零售明细只带售价）
         /// </summary>
         public void AddStock(string companyId, string warehouseId, string goodsId, string color, string size, double qty, double price)
         {
