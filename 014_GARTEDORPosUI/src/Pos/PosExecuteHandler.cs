@@ -1,4 +1,4 @@
-﻿using System;
+using System;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
