@@ -139,9 +139,10 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
             if (stoIoVO.Count == 0) return;
             foreach (var eachRefDetail in refStoVO.retaildetaillist)
             {
-                // retailDetail is dereferenced below, so every source detail must have a matching
-                // line in the new bill.
+                // A source line with no line in the new bill was returned in full already (left out
+                // when the sale was picked).
                 var retailDetail = newStoIoVO.retaildetaillist.FirstOrDefault(sio => sio.RefDetailId == null ? false : sio.RefDetailId.ToLower() == eachRefDetail.DetailId.ToLower());
+                if (retailDetail == null) continue;
                 // The earlier returns' quantities are truncated to int before summing, and
                 // RefDetailId is lower-cased here without a null check.
                 int existReturnedQty = stoIoVO.Sum(sio => sio.retaildetaillist.Sum(sioDetail => sioDetail.RefDetailId.ToLower() == eachRefDetail.DetailId.ToLower() ? (int)sioDetail.Qty : 0));
