@@ -27,7 +27,8 @@ namespace GARTEDOR.MainUI.SysQuestion
         {
             module = moduleName;
             rtbQuestion.Clear();
-            rtbQuestion.Focus();
+            // 窗体还没显示时 Focus 不起作用：显示时由它取得焦点
+            ActiveControl = rtbQuestion;
         }
 
         private void Modify(string moduleName, Question question)
@@ -44,7 +45,7 @@ namespace GARTEDOR.MainUI.SysQuestion
 
             rtbQuestion.Tag = question;
             rtbQuestion.Rtf = question.QuestionContent;
-            rtbQuestion.Focus();
+            ActiveControl = rtbQuestion;
         }
 
         [MethodProperty(MethodName = "保存")]

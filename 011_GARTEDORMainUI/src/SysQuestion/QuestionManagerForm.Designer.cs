@@ -94,7 +94,7 @@ namespace GARTEDOR.MainUI.SysQuestion
             // 
             // lblTitle
             // 
-            this.lblTitle.Caption = "ListBaseForm";
+            this.lblTitle.Caption = "问题管理";
             this.lblTitle.Location = new System.Drawing.Point(0, 34);
             this.lblTitle.Size = new System.Drawing.Size(741, 44);
             // 
