@@ -36,6 +36,12 @@ namespace DevExpress.XtraEditors
                 binding.Parse += delegate(object s, ConvertEventArgs c)
                 {
                     if (c.Value is DBNull && !c.DesiredType.IsValueType) c.Value = null;
+                    // A cleared editor bound to a value that can't be empty (a date) leaves the value as it was: on .NET the
+                    // failed write is only reported to BindingComplete; Mono throws it at the user.
+                    else if (c.Value is DBNull && Nullable.GetUnderlyingType(c.DesiredType) == null && binding.BindingManagerBase != null
+                        && binding.BindingManagerBase.Position >= 0)
+                        c.Value = binding.BindingManagerBase.GetItemProperties().Find(binding.BindingMemberInfo.BindingField, true)
+                            .GetValue(binding.BindingManagerBase.Current);
                     // A number bound by the text a numeric mask shows ("¥100.00") is the number the editor holds.
                     else if (binding.PropertyName == "Text" && c.Value is string && editValue is decimal && c.DesiredType != typeof(string))
                         c.Value = Convert.ChangeType(editValue, Nullable.GetUnderlyingType(c.DesiredType) ?? c.DesiredType);
