@@ -113,6 +113,8 @@ namespace GARTEDOR.BaseUI
             List<MethodInfo> methods = new List<MethodInfo>();
             foreach (MethodPropertyAttribute property in ModuleInfoAnalyse.Instance.GetMethodPropertyList(GetType()))
             {
+                // 工具栏基类的公共动作（常用、收藏、问题、关闭）不是界面自己的方法
+                if (property.Method.DeclaringType.Assembly == typeof(BaseForm).Assembly) continue;
                 if (inherit || property.Method.DeclaringType == GetType())
                 {
                     methods.Add(property.Method);
