@@ -20,6 +20,13 @@ namespace GARTEDOR.BaseUI
                 "WarehouseNameOfWarehouse", "仓库", "Qty", "数量", "Amount", "金额");
             grid.DataSource = list;
             Controls.Add(grid);
+            // 关闭按钮，Esc 同样关闭
+            SimpleButton close = new SimpleButton();
+            close.Text = "关闭";
+            close.DialogResult = DialogResult.Cancel;
+            close.Dock = DockStyle.Bottom;
+            Controls.Add(close);
+            CancelButton = close;
         }
     }
 }
