@@ -46,6 +46,9 @@ namespace GARTEDOR.Login
             Console.WriteLine("Startup 1.2...");
 
             CommonTools.SaveException = new CommonTools.SaveExceptionHandler(ErrorLogInfo.Process);
+            // 界面事件中没有处理的异常：提示后继续，如 .NET 的默认处理；Mono 没有这一处理时调用 Application.Exit，
+            // 主窗口便问是否退出
+            Application.ThreadException += delegate(object sender, ThreadExceptionEventArgs e) { CommonTools.ShowError(e.Exception); };
 
             Console.WriteLine("Startup 2 ...");
             string appName = Path.GetFileNameWithoutExtension(System.Reflection.Assembly.GetEntryAssembly().Location);
