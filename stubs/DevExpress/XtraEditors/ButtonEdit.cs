@@ -43,7 +43,6 @@ namespace DevExpress.XtraEditors
 
         protected override void OnPropertiesChanged()
         {
-            textBox.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor;
             LayoutButtons();
             base.OnPropertiesChanged();
         }

@@ -9,7 +9,8 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
 
-    /// <summary>Standard: text can be typed; DisableTextEditor: the text only shows the value; HideTextEditor: only the buttons show.</summary>
+    /// <summary>Standard: text can be typed; DisableTextEditor: the text only shows the value; HideTextEditor: no typing either;
+    /// the stand-in still shows the value beside the buttons (the forms bind the picked name to such editors).</summary>
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
     public enum CheckStyles { Standard, Radio }
