@@ -384,12 +384,13 @@ namespace GARTEDOR.PosUI.DailyBiz
 		protected override void OnLoad(EventArgs e)
 		{
 			base.OnLoad(e);
-            // Without a monthly close date the form closes straight away. InitDailyClose repeats
-            // this check for callers that skip OnLoad.
+            // Without a monthly close date the form closes as soon as its showing is done (closed
+            // while it is being shown, the main window's MDI handling fails on it). InitDailyClose
+            // repeats this check for callers that skip OnLoad.
             if (string.IsNullOrEmpty(Global.BizParamConfig.MonthlyCloseDate))
             {
                 CommonTools.ShowWarning("请先进入“系统管理”->“业务参数设置”中设置期初月结年月！");
-                this.Close();
+                this.BeginInvoke(new MethodInvoker(this.Close));
             }
             else
             {
