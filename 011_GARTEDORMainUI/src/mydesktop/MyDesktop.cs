@@ -2,7 +2,10 @@ using System;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
@@ -21,12 +24,15 @@ namespace GARTEDOR.MainUI.mydesktop
         private const string EditModule = "基础资料.公告编辑";
         private readonly BindingSource bsBulletin = new BindingSource();
         private readonly FlowLayoutPanel pnlButtons = new FlowLayoutPanel();
+        // 状态列显示状态名称，如公告编辑的状态下拉框
+        private readonly RepositoryItemImageComboBox stateNames = new RepositoryItemImageComboBox();
 
         public MyDesktop()
         {
             GridControl grid = GridUtil.NewGrid(DockStyle.Fill, false, "Title", "标题", "BulletinTypeNameOfT", "类别", "State", "状态",
                 "CreatedBy", "发布人", "CreatedTime", "发布时间");
             grid.DataSource = bsBulletin;
+            ((GridView)grid.MainView).Columns["State"].ColumnEdit = stateNames;
             grid.DoubleClick += delegate { View(); };
             pnlButtons.Dock = DockStyle.Top;
             pnlButtons.Height = 30;
@@ -69,6 +75,9 @@ namespace GARTEDOR.MainUI.mydesktop
         {
             bool canEdit = Privilege.Instance.HasPrivilege(EditModule, "保存");
             pnlButtons.Visible = canEdit;
+            if (stateNames.Items.Count == 0)
+                foreach (BulletinState state in (AbstractList<BulletinState>)BulletinStateProxy.Select())
+                    stateNames.Items.Add(new ImageComboBoxItem(state.Name, state.Flag));
             bsBulletin.DataSource = BulletinProxy.Select(canEdit ? null : "state = 'IS'", "created_time desc");
         }
 
