@@ -61,7 +61,8 @@ namespace GARTEDOR.BaseUI
 
         protected override bool IsDataModified()
         {
-            return IsModified(MasterSource.Current) || IsModified(MasterSource.DataSource) || IsModified(DetailSource.DataSource);
+            // 查看状态下没有可改的数据（浏览、保存后）
+            return FormState != FormStateType.View && (IsModified(MasterSource.Current) || IsModified(MasterSource.DataSource) || IsModified(DetailSource.DataSource));
         }
     }
 }

@@ -63,7 +63,8 @@ namespace GARTEDOR.BaseUI
 
         protected override bool IsDataModified()
         {
-            return IsModified(bindingSource.Current) || IsModified(bindingSource.DataSource);
+            // 查看状态下没有可改的数据（浏览、保存后）
+            return FormState != FormStateType.View && (IsModified(bindingSource.Current) || IsModified(bindingSource.DataSource));
         }
     }
 }
