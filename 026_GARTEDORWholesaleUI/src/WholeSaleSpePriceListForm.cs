@@ -209,12 +209,15 @@ namespace GARTEDOR.WholesaleUI
         private void BindUI()
         {
             this.bindingSource.DataSource = this._list;
+            // 查询或保存得到的列表是未修改的（保存回来的列表带着提交时的修改标志）
+            this._list.IsModified = false;
             foreach (WholeSaleSpePrice price in this._list)
             {
                 // Removing the handler before adding it keeps each row subscribed exactly once,
                 // even when BindUI runs again over rows it has already seen.
                 price.Changed -= new WholeSaleSpePrice.ChangedHandler(this.row_Changed);
                 price.Changed += new WholeSaleSpePrice.ChangedHandler(this.row_Changed);
+                price.IsModified = false;
             }
             ControlUtil.SetColumnEditable(false, new GridColumn[] { this.colGoodsNameOfG, this.colGoodsTypeNameOfT, this.colBrandNameOfB, this.colWholesalePriceOfG });
         }
