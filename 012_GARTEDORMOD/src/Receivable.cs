@@ -29,6 +29,7 @@ namespace GARTEDOR.MOD
         private string receivableNo;
         private string remark;
         private string stateFlag;
+        private string stateNameOfPs;
         private string stoBillId;
         private string updatedBy;
         private DateTime updatedTime;
@@ -53,7 +54,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldAuditedBy,FldAuditedTime,FldBillNoOfI,FldBizBillTypeFlag,FldBizBillTypeNameOfB,FldCompanyId,FldCreatedBy,FldCreatedTime,FldCurrentMatchAmount,FldCustomerId,FldCustomerNameOfC,FldCustomerNoOfC,FldEstaAmt,FldEstaDate,FldIsSelected,FldLastPayDate,FldLastPayDateText,FldLeftAmount,FldMatchedAmt,FldMatchedStateFlag,FldReceivableId,FldReceivableNo,FldRemark,FldStateFlag,FldStoBillId,FldUpdatedBy,FldUpdatedTime,FldVersion
+            BeginEdit,CancelEdit,EndEdit,FldAuditedBy,FldAuditedTime,FldBillNoOfI,FldBizBillTypeFlag,FldBizBillTypeNameOfB,FldCompanyId,FldCreatedBy,FldCreatedTime,FldCurrentMatchAmount,FldCustomerId,FldCustomerNameOfC,FldCustomerNoOfC,FldEstaAmt,FldEstaDate,FldIsSelected,FldLastPayDate,FldLastPayDateText,FldLeftAmount,FldMatchedAmt,FldMatchedStateFlag,FldReceivableId,FldReceivableNo,FldRemark,FldStateFlag,FldStateNameOfPs,FldStoBillId,FldUpdatedBy,FldUpdatedTime,FldVersion
         }
 
         public event ChangedHandler Changed;
@@ -397,6 +398,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string StateNameOfPs
+        {
+            get { return stateNameOfPs; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(stateNameOfPs, v))
+                {
+                    stateNameOfPs = v;
+                    OnChange(EventFlag.FldStateNameOfPs);
+                }
+            }
+        }
+
         public string StoBillId
         {
             get { return stoBillId; }
@@ -500,6 +515,7 @@ namespace GARTEDOR.MOD
             receivableNo = src.receivableNo;
             remark = src.remark;
             stateFlag = src.stateFlag;
+            stateNameOfPs = src.stateNameOfPs;
             stoBillId = src.stoBillId;
             updatedBy = src.updatedBy;
             updatedTime = src.updatedTime;

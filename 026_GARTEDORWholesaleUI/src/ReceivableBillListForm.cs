@@ -110,7 +110,7 @@ namespace GARTEDOR.WholesaleUI
                 "MatchedAmt", "已结算金额",
                 "LeftAmount", "未结算金额",
                 "LastPayDate", "最后收款日",
-                "StateFlag", "状态",
+                "StateNameOfPs", "状态",
                 "CreatedBy", "制单人",
                 "Remark", "备注");
             this.ClientSize = new Size(900, 600);

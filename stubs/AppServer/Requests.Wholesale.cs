@@ -27,7 +27,8 @@ namespace GARTEDOR.AppServer
             tables["ReceivableDO"] = new DoTable("receivable", "r",
                 "c", "customer", "c.customer_id = r.customer_id",
                 "i", "sto_io", "i.bill_id = r.sto_bill_id",
-                "b", "receivable_bill_type", "b.biz_bill_type_flag = r.biz_bill_type_flag");
+                "b", "receivable_bill_type", "b.biz_bill_type_flag = r.biz_bill_type_flag",
+                "ps", "payable_state", "ps.state_flag = r.state_flag");
             tables["ReceivedDO"] = new DoTable("received", "r",
                 "c", "customer", "c.customer_id = r.customer_id");
             // 退货前查仓库是否在盘点（库存部分登记时以它为准）
