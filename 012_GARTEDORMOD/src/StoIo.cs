@@ -74,6 +74,7 @@ namespace GARTEDOR.MOD
         private string billDateText;
         private string billNoOfInBill;
         private string billNoOfPurch;
+        private string billNoOfCh;
         private string cashBy;
         private string cashTimeText;
         private string certificate1NoOfJ;
@@ -165,7 +166,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldBillId,FldBillNo,FldBillDate,FldSupplierId,FldEmpId,FldWarehouseId,FldIoTypeFlag,FldIoMode,FldQty,FldAmount,FldRefBillId,FldBillStateFlag,FldShiftrecordId,FldAuditedBy,FldAuditedTime,FldCostAuditedState,FldCostAuditedBy,FldCostAuditedTime,FldCostSequence,FldIsAccount,FldRemark,FldCreatedBy,FldCreatedTime,FldUpdatedBy,FldUpdatedTime,FldVersion,FldInBillId,FldInWarehouseId,FldInStateFlag,FldEmpNo,FldCustomerId,FldRefBillNo,FldPurpose,FldCuteRate,FldReturnStateFlag,FldReturnQty,FldReturnBillNo,FldSaleType,FldFavoredAmount,FldOrderAmount,FldMatchedAmount,FldPaymentAmount,FldMoneyBackDays,FldLastPayDate,FldScrapeAmount,FldScrapeType,FldDeliverNo,FldVipId,FldRetailCashStateFlag,FldRVipId,FldCompanyId,FldRelationId,FldIsDelivery,FldJoinDeliveryId,FldCostAmt,FldTagAmt,FldReceiver,FldReceivertype,FldCustomerReceiveAddress,FldPaymentTypeId,FldIsVipIntegral,FldReceiverName,FldAuditedTimeText,FldAuxStoneCtOfJ,FldAuxStoneQtyOfJ,FldBillDateText,FldBillNoOfInBill,FldBillNoOfPurch,FldCashBy,FldCashTimeText,FldCertificate1NoOfJ,FldColOfJ,FldColor,FldComNameOfCom,FldCreatedTimeText,FldCustomerNameOfC,FldCustomerNoOfC,FldDibsAmount,FldDiscount,FldEmpNameOfEmp,FldEmpNoOfEmp,FldFactAmount,FldFinishedWeightOfJ,FldGoldFinenessOfJ,FldGoldWeightOfJ,FldGoodsNameOfG,FldGoodsNameOfGoods,FldGoodsNoOfG,FldGoodsNoOfGoods,FldHangPriceAmount,FldHangPriceAmt,FldHangPriceOfG,FldHangPriceOfGoods,FldIoTypeNameOfIoType,FldIsAccountText,FldIsHang,FldIsVipIntegralBool,FldJewelrySizeOfJ,FldLeftAmount,FldMainStoneCtOfJ,FldMainStoneQtyOfJ,FldMatchedAmountReal,FldMoneyRatio,FldOriginalSalePrice,FldPrice,FldProperty1,FldProperty2,FldProperty3,FldPurityOfJ,FldReceivableAmount,FldReceivedAmount,FldRecommenderVIP,FldRetailCashDetail,FldRetailCashStateName,FldRetailDetail,FldReturnStateFlagText,FldReturnStateNameOfRs,FldRvipId,FldSaleAmountDisplay,FldSalePrice,FldSalePriceRatio,FldSaleQtyDisplay,FldSaleTypeName,FldScrapeMoneyReal,FldSizeValue,FldStateNameOfState,FldStoIoDetail,FldSupplierNameOfSupplier,FldSupplierNoOfSupplier,FldTagAmountReal,FldUpdatedTimeText,FldVipNameOfV,FldVipNoOfV,FldVoucherCreated,FldVoucherCreatedBool,FldWarehouseNameOfInW,FldWarehouseNameOfWarehouse,FldWarehouseNoOfInW,FldWarehouseNoOfWarehouse,BillDateChanged,CuteRate,EmpId,FavoredAmount,LastPayDateChanged,PaymentAmount,PaymentAmountSet,SaleTypeSet,SupplierIDChanged,SupplierIdSet,WarehouseId,WarehouseIdChanged
+            BeginEdit,CancelEdit,EndEdit,FldBillId,FldBillNo,FldBillDate,FldSupplierId,FldEmpId,FldWarehouseId,FldIoTypeFlag,FldIoMode,FldQty,FldAmount,FldRefBillId,FldBillStateFlag,FldShiftrecordId,FldAuditedBy,FldAuditedTime,FldCostAuditedState,FldCostAuditedBy,FldCostAuditedTime,FldCostSequence,FldIsAccount,FldRemark,FldCreatedBy,FldCreatedTime,FldUpdatedBy,FldUpdatedTime,FldVersion,FldInBillId,FldInWarehouseId,FldInStateFlag,FldEmpNo,FldCustomerId,FldRefBillNo,FldPurpose,FldCuteRate,FldReturnStateFlag,FldReturnQty,FldReturnBillNo,FldSaleType,FldFavoredAmount,FldOrderAmount,FldMatchedAmount,FldPaymentAmount,FldMoneyBackDays,FldLastPayDate,FldScrapeAmount,FldScrapeType,FldDeliverNo,FldVipId,FldRetailCashStateFlag,FldRVipId,FldCompanyId,FldRelationId,FldIsDelivery,FldJoinDeliveryId,FldCostAmt,FldTagAmt,FldReceiver,FldReceivertype,FldCustomerReceiveAddress,FldPaymentTypeId,FldIsVipIntegral,FldReceiverName,FldAuditedTimeText,FldAuxStoneCtOfJ,FldAuxStoneQtyOfJ,FldBillDateText,FldBillNoOfInBill,FldBillNoOfPurch,FldBillNoOfCh,FldCashBy,FldCashTimeText,FldCertificate1NoOfJ,FldColOfJ,FldColor,FldComNameOfCom,FldCreatedTimeText,FldCustomerNameOfC,FldCustomerNoOfC,FldDibsAmount,FldDiscount,FldEmpNameOfEmp,FldEmpNoOfEmp,FldFactAmount,FldFinishedWeightOfJ,FldGoldFinenessOfJ,FldGoldWeightOfJ,FldGoodsNameOfG,FldGoodsNameOfGoods,FldGoodsNoOfG,FldGoodsNoOfGoods,FldHangPriceAmount,FldHangPriceAmt,FldHangPriceOfG,FldHangPriceOfGoods,FldIoTypeNameOfIoType,FldIsAccountText,FldIsHang,FldIsVipIntegralBool,FldJewelrySizeOfJ,FldLeftAmount,FldMainStoneCtOfJ,FldMainStoneQtyOfJ,FldMatchedAmountReal,FldMoneyRatio,FldOriginalSalePrice,FldPrice,FldProperty1,FldProperty2,FldProperty3,FldPurityOfJ,FldReceivableAmount,FldReceivedAmount,FldRecommenderVIP,FldRetailCashDetail,FldRetailCashStateName,FldRetailDetail,FldReturnStateFlagText,FldReturnStateNameOfRs,FldRvipId,FldSaleAmountDisplay,FldSalePrice,FldSalePriceRatio,FldSaleQtyDisplay,FldSaleTypeName,FldScrapeMoneyReal,FldSizeValue,FldStateNameOfState,FldStoIoDetail,FldSupplierNameOfSupplier,FldSupplierNoOfSupplier,FldTagAmountReal,FldUpdatedTimeText,FldVipNameOfV,FldVipNoOfV,FldVoucherCreated,FldVoucherCreatedBool,FldWarehouseNameOfInW,FldWarehouseNameOfWarehouse,FldWarehouseNoOfInW,FldWarehouseNoOfWarehouse,BillDateChanged,CuteRate,EmpId,FavoredAmount,LastPayDateChanged,PaymentAmount,PaymentAmountSet,SaleTypeSet,SupplierIDChanged,SupplierIdSet,WarehouseId,WarehouseIdChanged
         }
 
         public event ChangedHandler Changed;
@@ -1127,6 +1128,20 @@ namespace GARTEDOR.MOD
                 {
                     billNoOfPurch = v;
                     OnChange(EventFlag.FldBillNoOfPurch);
+                }
+            }
+        }
+
+        public string BillNoOfCh
+        {
+            get { return billNoOfCh; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(billNoOfCh, v))
+                {
+                    billNoOfCh = v;
+                    OnChange(EventFlag.FldBillNoOfCh);
                 }
             }
         }
@@ -2449,6 +2464,7 @@ namespace GARTEDOR.MOD
             billDateText = src.billDateText;
             billNoOfInBill = src.billNoOfInBill;
             billNoOfPurch = src.billNoOfPurch;
+            billNoOfCh = src.billNoOfCh;
             cashBy = src.cashBy;
             cashTimeText = src.cashTimeText;
             certificate1NoOfJ = src.certificate1NoOfJ;
@@ -2642,6 +2658,7 @@ namespace GARTEDOR.MOD
                 && object.Equals(billDateText, b.billDateText)
                 && object.Equals(billNoOfInBill, b.billNoOfInBill)
                 && object.Equals(billNoOfPurch, b.billNoOfPurch)
+                && object.Equals(billNoOfCh, b.billNoOfCh)
                 && object.Equals(cashBy, b.cashBy)
                 && object.Equals(cashTimeText, b.cashTimeText)
                 && object.Equals(certificate1NoOfJ, b.certificate1NoOfJ)

@@ -18,9 +18,11 @@ namespace GARTEDOR.AppServer
         private static void StockTables(Dictionary<string, DoTable> tables)
         {
             // 出入库单为各部分共用：别人已登记时用别人的，再连上调入仓库（调出单的 WarehouseNameOfInW、WarehouseNoOfInW）
+            // 和所出自的盘点单（盘盈盘亏单的 BillNoOfCh）
             List<string> io = new List<string> { "warehouse", "pub_warehouse", "warehouse.warehouse_id = i.warehouse_id" };
             if (tables.ContainsKey("StoIoDO")) io = new List<string>(tables["StoIoDO"].Joins);
             if (!io.Contains("inW")) io.AddRange(new[] { "inW", "pub_warehouse", "inW.warehouse_id = i.in_warehouse_id" });
+            io.AddRange(new[] { "ch", "sto_check", "ch.bill_id = i.ref_bill_id" });
             tables["StoIoDO"] = new DoTable("sto_io", "i", io.ToArray());
             if (!tables.ContainsKey("StoIoDetailDO"))
                 tables["StoIoDetailDO"] = new DoTable("sto_io_detail", "d",
