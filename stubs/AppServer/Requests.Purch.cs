@@ -377,12 +377,13 @@ namespace GARTEDOR.AppServer
         #region 采购询价单
 
         /// <summary>
-        /// 询价单（别名 q）：带状态名、供应商
+        /// 询价单（别名 q）：带状态名、供应商、询价人
         /// </summary>
         internal static IList Inquiries(Db db, string where, params object[] args)
         {
             return db.Fill(new PurInquiryList(), typeof(PurInquiry), "select q.*, " + StateName("q.bill_state_flag") + " as state_name_of_o,"
-                + " s.supplier_no as supplier_no_of_s, s.supplier_name as supplier_name_of_s from pur_inquiry q left join pub_supplier s on s.supplier_id = q.supplier_id"
+                + " s.supplier_no as supplier_no_of_s, s.supplier_name as supplier_name_of_s, e.emp_name as emp_name_of_e from pur_inquiry q"
+                + " left join pub_supplier s on s.supplier_id = q.supplier_id left join pub_employee e on e.emp_id = q.applicant"
                 + " where " + where, args);
         }
 
