@@ -785,7 +785,8 @@ namespace GARTEDOR.PurchUI
         {
             // Amount is computed before tax, for example Price 12.5 × Qty 4 = 50.
             row.Amount = row.Price * row.Qty;
-            // SaleAmt is tax-inclusive, and the tax part is extracted from it. For example,
+            row.SaleAmt = row.SalePrice * row.Qty;
+            // SaleAmt, the line's 金额, is the return price (SalePrice, the 单价 column) × Qty; it is tax-inclusive, and the tax part is extracted from it. For example,
             // SaleAmt 113 with TaxRate 0.13 gives 113 / 1.13 × 0.13 = 13.00, rounded to 2 places.
             row.TaxAmount = Math.Round((row.SaleAmt / (1d + row.TaxRate)) * row.TaxRate, 2);
         }
