@@ -199,6 +199,8 @@ namespace GARTEDOR.BaseDocumentUI.SequenceRule
                         data.BillTypeList.Add(module);
                     }
                 }
+                // The group rows are no change of the user's: the list starts unmodified, so a plain browse closes without asking.
+                data.BillTypeList.IsModified = false;
                 // Bound only after the group rows exist, so the tree is built with them in place.
                 bindingSource.DataSource = data.BillTypeList;
             }
