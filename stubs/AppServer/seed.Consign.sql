@@ -11,9 +11,9 @@ CREATE TABLE proxy_sale_match_detail (detaile_id varchar(36) NOT NULL PRIMARY KE
 -- Its numbers: DX, date, four-digit sequence.
 INSERT INTO bill_type (type_id, type_name, module) VALUES ('ProxySaleMatch', '代销结算单', '采购管理');
 INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_value, x, y) VALUES
-  ('ProxySaleMatch.1', 'ProxySaleMatch', 'COM0001', 1, 'StaticText', 'DX', 10, 10),
-  ('ProxySaleMatch.2', 'ProxySaleMatch', 'COM0001', 2, 'DateTime', 'yyyyMMdd', 60, 10),
-  ('ProxySaleMatch.3', 'ProxySaleMatch', 'COM0001', 3, 'Sequence', '4,0', 160, 10);
+  ('ProxySaleMatch.1', 'ProxySaleMatch', 'COM0001', 0, 'StaticText', 'DX', 10, 10),
+  ('ProxySaleMatch.2', 'ProxySaleMatch', 'COM0001', 1, 'DateTime', 'yyyyMMdd', 60, 10),
+  ('ProxySaleMatch.3', 'ProxySaleMatch', 'COM0001', 2, 'Sequence', '4,0', 160, 10);
 
 -- 管理员运行代销结算单（编辑界面的权限在 seed.sql）
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)

@@ -45,12 +45,12 @@ INSERT INTO retail_promotion_type (promotion_type_id, promotion_type_name, prior
   ('RETAIL_PRO_JFFB', '积分翻倍', 4, '2024-01-01 00:00:00');
 -- Numbering of the promotion bills (prefix, date, four-digit sequence).
 INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_value, x, y) VALUES
-  ('RetailSpePromotion.1', 'RetailSpePromotion', 'COM0001', 1, 'StaticText', 'CX', 10, 10),
-  ('RetailSpePromotion.2', 'RetailSpePromotion', 'COM0001', 2, 'DateTime', 'yyyyMMdd', 10, 10),
-  ('RetailSpePromotion.3', 'RetailSpePromotion', 'COM0001', 3, 'Sequence', '4,0', 10, 10),
-  ('RetailMultiplesIntegral.1', 'RetailMultiplesIntegral', 'COM0001', 1, 'StaticText', 'JF', 10, 10),
-  ('RetailMultiplesIntegral.2', 'RetailMultiplesIntegral', 'COM0001', 2, 'DateTime', 'yyyyMMdd', 10, 10),
-  ('RetailMultiplesIntegral.3', 'RetailMultiplesIntegral', 'COM0001', 3, 'Sequence', '4,0', 10, 10);
+  ('RetailSpePromotion.1', 'RetailSpePromotion', 'COM0001', 0, 'StaticText', 'CX', 10, 10),
+  ('RetailSpePromotion.2', 'RetailSpePromotion', 'COM0001', 1, 'DateTime', 'yyyyMMdd', 10, 10),
+  ('RetailSpePromotion.3', 'RetailSpePromotion', 'COM0001', 2, 'Sequence', '4,0', 10, 10),
+  ('RetailMultiplesIntegral.1', 'RetailMultiplesIntegral', 'COM0001', 0, 'StaticText', 'JF', 10, 10),
+  ('RetailMultiplesIntegral.2', 'RetailMultiplesIntegral', 'COM0001', 1, 'DateTime', 'yyyyMMdd', 10, 10),
+  ('RetailMultiplesIntegral.3', 'RetailMultiplesIntegral', 'COM0001', 2, 'Sequence', '4,0', 10, 10);
 -- System codes the deposit screen offers: pay types (CT) and certificate types (ZJ).
 INSERT INTO pub_code (code_id, type, code, version) VALUES
   ('CT.1', 'CT', '现金', '2024-01-01 00:00:00'), ('CT.2', 'CT', '刷卡', '2024-01-01 00:00:00'),
@@ -84,6 +84,6 @@ INSERT INTO retail_gs_detail (detail_id, bill_id, goods_id, goods_no_of_g, goods
 -- Numbering of the shops' transfer requests (申请调货单; the move out made from one keeps its number as deliver_no).
 INSERT INTO bill_type (type_id, type_name, module) VALUES ('ApplyDeliverGoods', '申请调货单', '零售管理');
 INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_value, x, y) VALUES
-  ('ApplyDeliverGoods.1', 'ApplyDeliverGoods', 'COM0001', 1, 'StaticText', 'SQ', 10, 10),
-  ('ApplyDeliverGoods.2', 'ApplyDeliverGoods', 'COM0001', 2, 'DateTime', 'yyyyMMdd', 60, 10),
-  ('ApplyDeliverGoods.3', 'ApplyDeliverGoods', 'COM0001', 3, 'Sequence', '4,0', 160, 10);
+  ('ApplyDeliverGoods.1', 'ApplyDeliverGoods', 'COM0001', 0, 'StaticText', 'SQ', 10, 10),
+  ('ApplyDeliverGoods.2', 'ApplyDeliverGoods', 'COM0001', 1, 'DateTime', 'yyyyMMdd', 60, 10),
+  ('ApplyDeliverGoods.3', 'ApplyDeliverGoods', 'COM0001', 2, 'Sequence', '4,0', 160, 10);

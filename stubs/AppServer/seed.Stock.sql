@@ -24,9 +24,9 @@ LEFT JOIN pub_brand b ON b.brand_id = g.brand_id LEFT JOIN pub_goods_type t ON t
 -- SI + date + sequence); seed.sql, which gives the other bill types their numbering rules, has run before this file.
 INSERT INTO bill_type (type_id, type_name, module) VALUES ('CP', '盘盈盘亏单', '库存管理'), ('StoCheckInput', '实盘数据录入单', '库存管理');
 INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_value, x, y) VALUES
-  ('StoCheckInput.1', 'StoCheckInput', 'COM0001', 1, 'StaticText', 'SI', 10, 10),
-  ('StoCheckInput.2', 'StoCheckInput', 'COM0001', 2, 'DateTime', 'yyyyMMdd', 60, 10),
-  ('StoCheckInput.3', 'StoCheckInput', 'COM0001', 3, 'Sequence', '4,0', 160, 10);
+  ('StoCheckInput.1', 'StoCheckInput', 'COM0001', 0, 'StaticText', 'SI', 10, 10),
+  ('StoCheckInput.2', 'StoCheckInput', 'COM0001', 1, 'DateTime', 'yyyyMMdd', 60, 10),
+  ('StoCheckInput.3', 'StoCheckInput', 'COM0001', 2, 'Sequence', '4,0', 160, 10);
 
 -- The administrator's rights on the stock-count screens, the count input slips, the move-in list and the business statistics' pages.
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)

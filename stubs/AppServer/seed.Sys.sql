@@ -32,8 +32,8 @@ SELECT 'ADM.' || column1 || '.' || column2, 'administrator', column1, column2 FR
 
 -- A user saved without a login code (员工号) gets one from the employees' numbering rule: EMP and four digits.
 INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_value, x, y) VALUES
-  ('SR.Employee.1', 'Employee', 'COM0001', 1, 'StaticText', 'EMP', 0, 0),
-  ('SR.Employee.2', 'Employee', 'COM0001', 2, 'Sequence', '4,0', 0, 0);
+  ('SR.Employee.1', 'Employee', 'COM0001', 0, 'StaticText', 'EMP', 0, 0),
+  ('SR.Employee.2', 'Employee', 'COM0001', 1, 'Sequence', '4,0', 0, 0);
 
 -- The administrator's export rights on the employee list (基础资料.员工资料, where users are made; the others in seed.Base.sql).
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)

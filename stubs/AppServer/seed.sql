@@ -353,8 +353,8 @@ INSERT INTO bill_type (type_id, type_name, module) VALUES
   ('Received', '收款单', '批发管理'), ('ReceiveMatch', '销售结算单', '批发管理'), ('RO', '零售单', '零售管理'), ('RetailDeposit', '零售定金单', '零售管理'),
   ('MO', '调出单', '库存管理'), ('MI', '调入单', '库存管理'), ('StoCheck', '盘点单', '库存管理'), ('GoodsPriceAdjust', '调价单', '价格体系');
 INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_value, x, y)
-SELECT type_id || '.1', type_id, 'COM0001', 1, 'StaticText', upper(substr(type_id, 1, 2)), 10, 10 FROM bill_type;
+SELECT type_id || '.1', type_id, 'COM0001', 0, 'StaticText', upper(substr(type_id, 1, 2)), 10, 10 FROM bill_type;
 INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_value, x, y)
-SELECT type_id || '.2', type_id, 'COM0001', 2, 'DateTime', 'yyyyMMdd', 60, 10 FROM bill_type;
+SELECT type_id || '.2', type_id, 'COM0001', 1, 'DateTime', 'yyyyMMdd', 60, 10 FROM bill_type;
 INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_value, x, y)
-SELECT type_id || '.3', type_id, 'COM0001', 3, 'Sequence', '4,0', 160, 10 FROM bill_type;
+SELECT type_id || '.3', type_id, 'COM0001', 2, 'Sequence', '4,0', 160, 10 FROM bill_type;
