@@ -337,7 +337,8 @@ namespace GARTEDOR.AppServer
                 values["bill_state_flag"] = "NA";
             foreach (KeyValuePair<string, object> v in values)
                 if (cols.Contains(v.Key)) Set(o, v.Key, v.Value);
-            if (isNew) db.Insert(table, o, null);
+            // the key column takes the id also where the entity has no field of that name (seq_rule's row_id)
+            if (isNew) db.Insert(table, o, new Dictionary<string, object> { { key, id } });
             else db.Update(table, o, key);
             if (type != EntityOf(type)) SaveDetails(o, key, id, empId);
             return id;
