@@ -240,7 +240,7 @@ namespace GARTEDOR.AppServer
             SaveCashLines(id, vo, cashList, session.EmpId);
             if (isStock)
                 foreach (RetailDetail d in vo.RetailDetail)
-                    store.AddStock(session.ComId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, -d.Qty, d.SalePrice);
+                    store.AddStock(session.ComId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, -d.Qty, null);
             if (!string.IsNullOrEmpty(vo.VipId))
             {
                 double used = 0;

@@ -108,7 +108,7 @@ namespace GARTEDOR.AppServer
             bill.Copy((StoIo)store.Load(typeof(StoIo), bill.BillId));
             foreach (RetailDetail d in vo.RetailDetail)
             {
-                store.AddStock(session.ComId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, d.Qty, d.SalePrice);
+                store.AddStock(session.ComId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, d.Qty, null);
                 db.Execute("update retail_detail set return_qty = coalesce(return_qty, 0) + @a4 where detail_id = (select detail_id" + SaleLine + " limit 1)",
                     vo.RefBillId, d.GoodsId, d.Color, d.SizeValue, d.Qty);
             }

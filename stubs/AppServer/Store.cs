@@ -395,19 +395,19 @@ namespace GARTEDOR.AppServer
 
         /// <summary>
         /// 库存（stock，每仓库、商品、颜色、尺码一行）加 qty（出库为负）；采购、批发、零售、调拨和盘点都经这里改库存。
-        /// 入库的成本额按 price 加，出库按库存自己的成本价减（收银台的零售明细只带售价）
+        /// 入库的成本额按 price 加，出库和不带 price 的（收银台的零售明细只带售价）按库存自己的成本价
         /// </summary>
-        public void AddStock(string companyId, string warehouseId, string goodsId, string color, string size, double qty, double price)
+        public void AddStock(string companyId, string warehouseId, string goodsId, string color, string size, double qty, double? price)
         {
             Table(typeof(Stock));
             color = string.IsNullOrEmpty(color) ? "-" : color;
             size = string.IsNullOrEmpty(size) ? "-" : size;
             lock (this)
             {
-                if (db.Execute("update stock set qty = qty + @a0, cost_money = cost_money + @a0 * (case when @a0 < 0 then price else @a1 end), version = @a2"
+                if (db.Execute("update stock set qty = qty + @a0, cost_money = cost_money + @a0 * (case when @a0 < 0 or @a1 is null then price else @a1 end), version = @a2"
                     + " where warehouse_id = @a3 and goods_id = @a4 and color = @a5 and size_value = @a6", qty, price, DateTime.Now, warehouseId, goodsId, color, size) == 0)
                     db.Execute("insert into stock (stock_id, warehouse_id, goods_id, color, size_value, qty, en_route_qty, out_route_qty, price, cost_money, company_id, version)"
-                        + " values (@a0, @a1, @a2, @a3, @a4, @a5, 0, 0, @a6, @a5 * @a6, @a7, @a8)",
+                        + " values (@a0, @a1, @a2, @a3, @a4, @a5, 0, 0, coalesce(@a6, 0), @a5 * coalesce(@a6, 0), @a7, @a8)",
                         Guid.NewGuid().ToString("N"), warehouseId, goodsId, color, size, qty, price, companyId ?? "", DateTime.Now);
             }
         }
