@@ -600,6 +600,13 @@ namespace GARTEDOR.PurchUI
                     {
                         case StoIoDetail.EventFlag.QtyChanged:
                         case StoIoDetail.EventFlag.Qty:
+                            // 扫描条码录入的行（商品、颜色尺码随条码填入，不经商品编号）还没有库存和单价：取该颜色尺码的库存，
+                            // 单价如输入商品编号时取供应商进货价
+                            if (src.SalePrice == 0 && string.IsNullOrEmpty(src.ReturnDetailId) && !string.IsNullOrEmpty(src.GoodsId))
+                            {
+                                SetPropertyStock(src);
+                                src.SalePrice = BizMathUtil.Round(GoodsPriceManager.GetSupplierGoodsPrice(vo.StoIo.SupplierId, src.GoodsId, vo.StoIo.BillDate));
+                            }
                             // Quantity prompts are skipped during batch import.
                             if (!this.isBatchTriggerDetailChanged)
                             {
@@ -733,26 +740,9 @@ namespace GARTEDOR.PurchUI
                             break;
 
                         case StoIoDetail.EventFlag.GoodsPropertyChanged:
-                        {
-                            Stock stock;
-                            // A property change looks up stock for that exact variant. When there
-                            // is no stock, StockQty, Price and SalePrice are all zeroed, so the
-                            // row shows no cost.
-                            if (StockManager.GetStockByIdColorSize(src.GoodsNoOfGoods, vo.WarehouseId, out stock, src.Color, src.SizeValue, src.Property1, src.Property2, src.Property3))
-                            {
-                                src.StockQty = stock.SupplyQty;
-                                src.Price = BizMathUtil.Round(stock.Price);
-                                src.SalePrice = src.Price;
-                            }
-                            else
-                            {
-                                src.StockQty = 0d;
-                                src.Price = 0d;
-                                src.SalePrice = 0d;
-                            }
+                            SetPropertyStock(src);
                             this.RaiseNewGoodsIdEvent();
                             break;
-                        }
                     }
                 }
                 finally
@@ -771,6 +761,26 @@ namespace GARTEDOR.PurchUI
                     src.Changed -= new StoIoDetail.ChangedHandler(this.Detail_Changed);
                     src.Changed += new StoIoDetail.ChangedHandler(this.Detail_Changed);
                 }
+            }
+        }
+
+        private void SetPropertyStock(StoIoDetail src)
+        {
+            Stock stock;
+            // A property change looks up stock for that exact variant. When there
+            // is no stock, StockQty, Price and SalePrice are all zeroed, so the
+            // row shows no cost.
+            if (StockManager.GetStockByIdColorSize(src.GoodsNoOfGoods, vo.WarehouseId, out stock, src.Color, src.SizeValue, src.Property1, src.Property2, src.Property3))
+            {
+                src.StockQty = stock.SupplyQty;
+                src.Price = BizMathUtil.Round(stock.Price);
+                src.SalePrice = src.Price;
+            }
+            else
+            {
+                src.StockQty = 0d;
+                src.Price = 0d;
+                src.SalePrice = 0d;
             }
         }
 
