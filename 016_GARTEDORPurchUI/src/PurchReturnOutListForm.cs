@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using GARTEDOR.BaseUI;
 using GARTEDOR.BLL;
@@ -19,6 +20,14 @@ namespace GARTEDOR.PurchUI
         public PurchReturnOutListForm()
         {
             InitializeComponent();
+            bindingSource.CurrentChanged += delegate { SetActionButton(); };
+            bindingSource.ListChanged += delegate { SetActionButton(); };
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            SetActionButton();
         }
 
         private StoIo Current
@@ -80,6 +89,18 @@ namespace GARTEDOR.PurchUI
         private void View()
         {
             Open("View", null, null);
+        }
+
+        /// <summary>
+        /// 按当前单据的状态：未审核的可修改、审核、作废；已审核的可弃审，未立账的可立账；作废的都不可
+        /// </summary>
+        private void SetActionButton()
+        {
+            string state = Current == null ? null : Current.BillStateFlag;
+            Toolbar.DisableButton("Modify", "Account", "Audit", "AntiAudit", "Cancel");
+            if (state == "NA") Toolbar.EnableButton("Modify", "Audit", "Cancel");
+            if (state == "OP") Toolbar.EnableButton("AntiAudit");
+            if (state == "OP" && Current.IsAccount != 1) Toolbar.EnableButton("Account");
         }
 
         /// <summary>
