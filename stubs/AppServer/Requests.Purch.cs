@@ -232,6 +232,8 @@ namespace GARTEDOR.AppServer
                 case StoIoRequest.ActionType.Update:
                     if (state != null && state != "NA") throw new ApplicationException("单据已审核或作废，不能修改。");
                     if (string.IsNullOrEmpty(carried.CompanyId)) carried.CompanyId = session.ComId;
+                    // 采购退货列表的“立账”列
+                    carried.IsAccountText = "未立账";
                     id = store.Save(r.VO != null ? (object)r.VO : carried, session.EmpId);
                     result = r.ActionMode == StoIoRequest.ActionType.Insert ? store.Load(typeof(StoIoVO), id) : store.Load(typeof(StoIo), id);
                     return true;
@@ -249,7 +251,7 @@ namespace GARTEDOR.AppServer
                     if (Convert.ToDouble(db.Scalar("select coalesce(sum(abs(matched_money)), 0) from payable where bill_id = @a0", id)) != 0)
                         throw new ApplicationException("该单据的应付账款已经结算，不能弃审。");
                     db.Execute("delete from payable where bill_id = @a0", id);
-                    db.Execute("update sto_io set is_account = 0 where bill_id = @a0", id);
+                    db.Execute("update sto_io set is_account = 0, is_account_text = '未立账' where bill_id = @a0", id);
                     PostStock(id, -1);
                     store.SetState(typeof(StoIo), id, "NA", session.EmpId);
                     result = true;
@@ -301,7 +303,7 @@ namespace GARTEDOR.AppServer
             p.StateFlag = "OP";
             p.Remark = bill.BillNo;
             SavePayable(p, session);
-            db.Execute("update sto_io set is_account = 1 where bill_id = @a0", billId);
+            db.Execute("update sto_io set is_account = 1, is_account_text = '已立账' where bill_id = @a0", billId);
             return true;
         }
 
