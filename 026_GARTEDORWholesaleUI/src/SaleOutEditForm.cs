@@ -231,7 +231,7 @@ namespace GARTEDOR.WholesaleUI
             d.SalePrice = BizMathUtil.Round(GoodsPriceManager.GetCustomerGoodsPrice(vo.CustomerId, d.GoodsId));
         }
 
-        private void Summary()
+        protected void Summary()
         {
             double qty = 0, amount = 0;
             foreach (StoIoDetail d in vo.DetailList)

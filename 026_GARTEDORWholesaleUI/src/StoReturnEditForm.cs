@@ -57,9 +57,10 @@ namespace GARTEDOR.WholesaleUI
                 line.Amount = BizMathUtil.Round(line.Qty * line.SalePrice);
                 vo.DetailList.Add(line);
             }
-            // 明细在窗体显示后再绑定
+            // 明细在窗体显示后再绑定；表头的数量、金额是可退的（不是整张发货单的）
             Shown += delegate
             {
+                Summary();
                 Init(true);
                 beCustomerId.Properties.ReadOnly = true;
             };
