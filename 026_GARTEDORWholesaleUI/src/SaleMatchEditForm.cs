@@ -1149,9 +1149,12 @@ namespace GARTEDOR.WholesaleUI
             if (string.IsNullOrEmpty(vo.ReceiveMatch.CustomerId)) return;
             // The lines are cleared and rebuilt through ReMatch, then every rebuilt line is set to
             // its full outstanding amount. This overrides the credit offsets applied while
-            // building.
+            // building. The rebuilt lines' total (a credit offsets a sale, down to 0) must not
+            // replace the chosen receipts' amount, which the full lines use first.
+            double paymentAmount = vo.ReceiveMatch.PaymentAmount;
             vo.DetailList.Clear();
             ReMatch();
+            vo.ReceiveMatch.PaymentAmount = paymentAmount;
             try
             {
                 CommonTools.ShowWait("正在处理，请稍候...");
