@@ -186,6 +186,64 @@ namespace GARTEDOR.Tests
             return -1;
         }
 
+        // 销售结算单 with a credit line: C002's sale (2 × 99) and its return of one give receivables 198 and -99; in the
+        // editor's own code the 99 receipt is picked and 全额结算 pressed; the save links the receipt with its 99 and the
+        // audit settles both receivables and the receipt.
+        [Fact]
+        public void SettlementWithAReturnKeepsThePickedReceiptThroughFullSettlement()
+        {
+            StoIoVO sale = new StoIoVO();
+            sale.IoTypeFlag = "SO";
+            sale.CustomerId = "CUS0002";
+            sale.WarehouseId = "WH0000";
+            sale.BillDate = DateTime.Today;
+            sale.DetailList.Add(Line("G0002", 2, 99));
+            StoIo bill;
+            Assert.True(StoIoHandler.Insert(sale, out bill));
+            Assert.True(StoIoHandler.Audit(bill));
+            StoIoVO back = new StoIoVO();
+            back.IoTypeFlag = "SR";
+            back.CustomerId = "CUS0002";
+            back.WarehouseId = "WH0000";
+            back.BillDate = DateTime.Today;
+            back.RefBillId = bill.BillId;
+            back.DetailList.Add(Line("G0002", 1, 99));
+            back.DetailList[0].RefDetailId = StoIoHandler.Get(bill.BillId).DetailList[0].DetailId;
+            Assert.True(StoIoHandler.Return(back));
+            Received receipt = new Received();
+            receipt.CustomerId = "CUS0002";
+            receipt.ReceivedAmt = 99;
+            receipt.BillDate = DateTime.Today;
+            receipt.BillStateFlag = "OP";
+            receipt = Rpc.Call<Received>(new ReceivedRequest { ActionMode = ReceivedRequest.ActionType.Save, Received = receipt }).Value;
+
+            using (SaleMatchEditForm form = new SaleMatchEditForm())
+            {
+                Type t = typeof(SaleMatchEditForm);
+                System.Func<string, object[], object> call = (name, args) => t.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+                t.GetField("action", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, Enum.Parse(t.GetNestedType("ActionMode", BindingFlags.NonPublic), "Add"));
+                call("NewMaster", null);
+                ReceiveMatchVO vo = (ReceiveMatchVO)t.GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                vo.ReceiveMatch.CustomerId = "CUS0002";
+                call("GetReceivableByCustomer", new object[] { "CUS0002" });
+                Assert.Equal(2, vo.DetailList.Count);
+                // 选择收款单（本次使用 99），如 bePayment_ButtonClick 所做；然后全额结算、保存时分配收款单
+                vo.ReceivedList = new ReceivedList { receipt };
+                vo.ReceiveMatch.PaymentAmount = 99;
+                call("MatchDetailAmount", new object[] { 99d });
+                call("Match", null);
+                call("AnalysPaymatchDetail2", new object[] { vo.ReceiveMatch.PaymentAmount, vo.ReceivedList });
+                Assert.Equal(99d, vo.ReceiveMatch.PaymentAmount);
+                Assert.Equal(99d, Assert.Single(vo.DetailList2).UsedAmount);
+
+                Assert.True(Rpc.Call<ReceiveMatch>(new ReceiveMatchRequest { ActionMode = ReceiveMatchRequest.Action.Insert, VO = vo }).IsDone);
+                Assert.Equal("OP", Rpc.Call<ReceiveMatch>(new ReceiveMatchRequest { ActionMode = ReceiveMatchRequest.Action.Audit, VO = vo }).Value.StatusFlag);
+            }
+            Assert.Equal(99d, Assert.Single(Rpc.Call<ReceivedList>(new ReceivedQueryRequest { CustomerId = "CUS0002" }).Value).MatchedAmt);
+            Assert.Empty(Rpc.Call<ReceivableList>(new ReceiveMatchRequest
+            { ActionMode = ReceiveMatchRequest.Action.GetReceivableByCustomer, CustomerId = "CUS0002" }).Value);
+        }
+
         [Fact]
         public void HandAccountIsNumberedListedAndOpenForSettlement()
         {
