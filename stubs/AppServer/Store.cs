@@ -330,6 +330,8 @@ namespace GARTEDOR.AppServer
             values["version"] = DateTime.Now;
             values[isNew ? "created_time" : "updated_time"] = DateTime.Now;
             if (empId != null) values[isNew ? "created_by" : "updated_by"] = empId;
+            // 界面审核时写的审核人（员工名）与 SetState 一样记为员工 id
+            if (empId != null && !string.IsNullOrEmpty(Convert.ToString(Get(o, "audited_by")))) values["audited_by"] = empId;
             List<string> cols = db.Columns(table);
             if (isNew && cols.Contains("bill_no") && string.IsNullOrEmpty(Convert.ToString(Get(o, "bill_no"))))
                 values["bill_no"] = NextNo(BillTypeOf(o), Convert.ToString(Get(o, "company_id") ?? Get(o, "com_id")), BillDate(o));
