@@ -46,17 +46,38 @@ namespace GARTEDOR.Tests
         /// </summary>
         private static StoIo AuditedSaleOut()
         {
+            return AuditedSaleOut("CUS0001", Line("G0002", 2, 99), Line("G0003", 1, 60));
+        }
+
+        private static StoIo AuditedSaleOut(string customerId, params StoIoDetail[] lines)
+        {
             StoIoVO vo = new StoIoVO();
             vo.IoTypeFlag = "SO";
-            vo.CustomerId = "CUS0001";
+            vo.CustomerId = customerId;
             vo.WarehouseId = "WH0000";
             vo.BillDate = DateTime.Today;
-            vo.DetailList.Add(Line("G0002", 2, 99));
-            vo.DetailList.Add(Line("G0003", 1, 60));
+            foreach (StoIoDetail line in lines) vo.DetailList.Add(line);
             StoIo bill;
             Assert.True(StoIoHandler.Insert(vo, out bill));
             Assert.True(StoIoHandler.Audit(bill));
             return bill;
+        }
+
+        /// <summary>
+        /// 销售发货单 bill 的第一条明细（G0002，99 元）退回一件
+        /// </summary>
+        private static bool ReturnOne(StoIo bill, string customerId)
+        {
+            StoIoVO back = new StoIoVO();
+            back.IoTypeFlag = "SR";
+            back.CustomerId = customerId;
+            back.WarehouseId = "WH0000";
+            back.BillDate = DateTime.Today;
+            back.RefBillId = bill.BillId;
+            StoIoDetail line = Line("G0002", 1, 99);
+            line.RefDetailId = StoIoHandler.Get(bill.BillId).DetailList[0].DetailId;
+            back.DetailList.Add(line);
+            return StoIoHandler.Return(back);
         }
 
         private static ReceivableList Open()
@@ -192,24 +213,7 @@ namespace GARTEDOR.Tests
         [Fact]
         public void SettlementWithAReturnKeepsThePickedReceiptThroughFullSettlement()
         {
-            StoIoVO sale = new StoIoVO();
-            sale.IoTypeFlag = "SO";
-            sale.CustomerId = "CUS0002";
-            sale.WarehouseId = "WH0000";
-            sale.BillDate = DateTime.Today;
-            sale.DetailList.Add(Line("G0002", 2, 99));
-            StoIo bill;
-            Assert.True(StoIoHandler.Insert(sale, out bill));
-            Assert.True(StoIoHandler.Audit(bill));
-            StoIoVO back = new StoIoVO();
-            back.IoTypeFlag = "SR";
-            back.CustomerId = "CUS0002";
-            back.WarehouseId = "WH0000";
-            back.BillDate = DateTime.Today;
-            back.RefBillId = bill.BillId;
-            back.DetailList.Add(Line("G0002", 1, 99));
-            back.DetailList[0].RefDetailId = StoIoHandler.Get(bill.BillId).DetailList[0].DetailId;
-            Assert.True(StoIoHandler.Return(back));
+            Assert.True(ReturnOne(AuditedSaleOut("CUS0002", Line("G0002", 2, 99)), "CUS0002"));
             Received receipt = new Received();
             receipt.CustomerId = "CUS0002";
             receipt.ReceivedAmt = 99;
@@ -278,17 +282,7 @@ namespace GARTEDOR.Tests
         {
             StoIo bill = AuditedSaleOut();
             double before = Stock("G0002");
-            StoIoVO sale = StoIoHandler.Get(bill.BillId);
-            StoIoVO back = new StoIoVO();
-            back.IoTypeFlag = "SR";
-            back.CustomerId = "CUS0001";
-            back.WarehouseId = "WH0000";
-            back.BillDate = DateTime.Today;
-            back.RefBillId = bill.BillId;
-            StoIoDetail line = Line("G0002", 1, 99);
-            line.RefDetailId = sale.DetailList[0].DetailId;
-            back.DetailList.Add(line);
-            Assert.True(StoIoHandler.Return(back));
+            Assert.True(ReturnOne(bill, "CUS0001"));
 
             Assert.Equal(before + 1, Stock("G0002"));
             StoIoVO after = StoIoHandler.Get(bill.BillId);
