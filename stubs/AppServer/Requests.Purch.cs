@@ -41,6 +41,12 @@ namespace GARTEDOR.AppServer
                 IList list = db.Fill(new PurchInList(), typeof(PurchIn), Requests.PurchInSelect + " where i.bill_id = @a0", a[0]);
                 return list.Count > 0 ? list[0] : null;
             };
+            // 采购退货列表刷新一行：与列表查询一样带“立账”列
+            Scripts["StoIoDO.getWith"] = (db, a) =>
+            {
+                IList list = Requests.AccountText(new Proxy(db).Select("StoIoDO", "i.bill_id = @a0", a[0]));
+                return list.Count > 0 ? list[0] : null;
+            };
             // 采购特价单保存前查同一供应商同一商品特价日期是否交叉（s 明细，o 特价单）
             tables["PurSpeOffersDetailDO"] = new DoTable("pur_spe_offers_detail", "s", "o", "pur_spe_offers", "o.bill_id = s.bill_id");
             // 询价单列表刷新一行：状态名按当前状态
@@ -232,8 +238,6 @@ namespace GARTEDOR.AppServer
                 case StoIoRequest.ActionType.Update:
                     if (state != null && state != "NA") throw new ApplicationException("单据已审核或作废，不能修改。");
                     if (string.IsNullOrEmpty(carried.CompanyId)) carried.CompanyId = session.ComId;
-                    // 采购退货列表的“立账”列
-                    carried.IsAccountText = "未立账";
                     id = store.Save(r.VO != null ? (object)r.VO : carried, session.EmpId);
                     result = r.ActionMode == StoIoRequest.ActionType.Insert ? store.Load(typeof(StoIoVO), id) : store.Load(typeof(StoIo), id);
                     return true;
@@ -251,7 +255,7 @@ namespace GARTEDOR.AppServer
                     if (Convert.ToDouble(db.Scalar("select coalesce(sum(abs(matched_money)), 0) from payable where bill_id = @a0", id)) != 0)
                         throw new ApplicationException("该单据的应付账款已经结算，不能弃审。");
                     db.Execute("delete from payable where bill_id = @a0", id);
-                    db.Execute("update sto_io set is_account = 0, is_account_text = '未立账' where bill_id = @a0", id);
+                    db.Execute("update sto_io set is_account = 0 where bill_id = @a0", id);
                     PostStock(id, -1);
                     store.SetState(typeof(StoIo), id, "NA", session.EmpId);
                     result = true;
@@ -303,7 +307,7 @@ namespace GARTEDOR.AppServer
             p.StateFlag = "OP";
             p.Remark = bill.BillNo;
             SavePayable(p, session);
-            db.Execute("update sto_io set is_account = 1, is_account_text = '已立账' where bill_id = @a0", billId);
+            db.Execute("update sto_io set is_account = 1 where bill_id = @a0", billId);
             return true;
         }
 
@@ -358,7 +362,16 @@ namespace GARTEDOR.AppServer
             if (q.IsNotSelectCC) conds.Add("i.bill_state_flag <> 'CC'");
             string where = string.Join(" and ", conds.ToArray()) + " order by i.bill_no";
             if (type == typeof(PurchIn)) return db.Fill(new PurchInList(), type, PurchInSelect + " where " + where, args.ToArray());
-            return proxy.Select("StoIoDO", where, args.ToArray());
+            return AccountText(proxy.Select("StoIoDO", where, args.ToArray()));
+        }
+
+        /// <summary>
+        /// 单据的“立账”列（IsAccountText）：已立账、未立账
+        /// </summary>
+        internal static IList AccountText(IList list)
+        {
+            foreach (StoIo s in list) s.IsAccountText = s.IsAccount == 1 ? "已立账" : "未立账";
+            return list;
         }
 
         /// <summary>
