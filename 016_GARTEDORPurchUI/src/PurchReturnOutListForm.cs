@@ -21,7 +21,6 @@ namespace GARTEDOR.PurchUI
         {
             InitializeComponent();
             bindingSource.CurrentChanged += delegate { SetActionButton(); };
-            bindingSource.ListChanged += delegate { SetActionButton(); };
         }
 
         protected override void OnLoad(EventArgs e)
@@ -42,6 +41,7 @@ namespace GARTEDOR.PurchUI
             queryRequest.Action = StoIoQueryRequest.ActionType.Query;
             queryRequest.IoTypeFlag = "PR";
             QueryList<StoIoList>(queryRequest);
+            SetActionButton();
         }
 
         [MethodProperty(MethodName = "新增", Separate = SeparatePos.Before, Sequence = 3d)]
@@ -118,6 +118,7 @@ namespace GARTEDOR.PurchUI
         private void RefreshData(StoIo stoIo)
         {
             RefreshCurrent<StoIo>(o => StoIoProxy.GetWith(o.BillId), (o, n) => o.Copy(n));
+            SetActionButton();
         }
 
         /// <summary>
