@@ -127,6 +127,7 @@ namespace GARTEDOR.PurchUI
         private void RefreshNewData(StoIo stoIo)
         {
             AppendNew(() => StoIoProxy.GetWith(stoIo.BillId));
+            SetActionButton();
         }
 
         private void InitializeComponent()
