@@ -23,10 +23,12 @@ namespace GARTEDOR.Tests
     public class PosOfflineJobTests : IClassFixture<AppServerFixture>
     {
         private const string Customer = "POSOFF";
+        private readonly AppServerFixture fixture;
         private readonly Db db;
 
         public PosOfflineJobTests(AppServerFixture fixture)
         {
+            this.fixture = fixture;
             db = new Db(fixture.Settings.DbPath, null);
             Global.User = fixture.Login("admin", "123").EmpInfo;
             Single<OffLineDBForBiz>.Instance.Initailze(Customer);
@@ -72,6 +74,28 @@ namespace GARTEDOR.Tests
             File.Delete(Path.Combine(Path.GetDirectoryName(typeof(OffLineDBForBiz).Assembly.Location), "Data", Customer + "-" + OffLineDBForBiz.KEY));
         }
 
+        // The cashier signed in offline (not an admin, so no system module passes by that) may run the till's navigation
+        // and 零售收银: offline only the modules marked for it run.
+        [Fact]
+        public void CashierStartsOfflineWithTheNavigationAndTheTill()
+        {
+            string folder = Path.GetDirectoryName(typeof(OffLineDBForBiz).Assembly.Location);
+            ModuleInfoAnalyse.Instance.Analyse(Path.Combine(folder, "GARTEDOR.PosUI.exe"));
+            Global.User = fixture.Login("cashier", "123").EmpInfo;
+            Global.SubSystemType system = Global.SystemType;
+            Global.SystemType = Global.SubSystemType.POSOffline;
+            try
+            {
+                ModuleInfoAnalyse.Instance.AssignModulePrivilege();
+                Assert.True(ModuleInfoAnalyse.Instance.GetModuleInfoByClassName("GARTEDOR.PosUI.Navigation.NavigationForm").IsCanRun);
+                Assert.True(ModuleInfoAnalyse.Instance.GetModuleInfoByClassName("GARTEDOR.PosUI.RetailPosForm").IsCanRun);
+            }
+            finally
+            {
+                Global.SystemType = system;
+            }
+        }
+
         // 退货 online: a return of an earlier sale saved at the till becomes an audited RR bill with its refund, and the
         // goods go back into the shop's stock.
         [Fact]
@@ -79,11 +103,12 @@ namespace GARTEDOR.Tests
         {
             double before = Stock();
             StoIoVO vo = OffLineBill(null, 1, "RO.SEED2");
+            vo.retaildetaillist[0].Qty = 1;   // RO.SEED2 sold one
             ResultValue saved = RetailPosVO.SaveRetailPos(vo, vo.retailCashDetailList, false);
             Assert.Equal("RR", ((StoIoVO)saved.Obj).IoTypeFlag);
             Assert.Equal("OP", ((StoIoVO)saved.Obj).BillStateFlag);
             Assert.Equal(-198, Assert.Single(saved.cashDetailList).FactAmount);
-            Assert.Equal(before + 2, Stock());
+            Assert.Equal(before + 1, Stock());
         }
 
         // 调入单 at the till: the shop is offered its pending move in (made when the central warehouse's move out is
