@@ -13,9 +13,9 @@ INSERT INTO sto_io (bill_id, bill_no, bill_date, emp_id, warehouse_id, io_type_f
    'WH0001', 'RO', -1, 2, 118, 118, 'OP', 'OP', 'COM0001', 'administrator', datetime('now', 'localtime', 'start of day', '+10 minutes'), datetime('now', 'localtime')),
   ('RO.SEED2', 'RO' || strftime('%Y%m%d', 'now', 'localtime') || '9002', datetime('now', 'localtime', 'start of day', '+1 hours'), 'EMP0002',
    'WH0002', 'RO', -1, 1, 120, 129, 'OP', 'OP', 'COM0001', 'EMP0002', datetime('now', 'localtime', 'start of day', '+1 hours'), datetime('now', 'localtime'));
-INSERT INTO retail_detail (detail_id, bill_id, goods_id, color, size_value, qty, original_sale_price, sale_price, discount, amount) VALUES
-  ('RD.SEED1', 'RO.SEED1', 'G0001', '-', '-', 2, 59, 59, 1, 118),
-  ('RD.SEED2', 'RO.SEED2', 'G0002', '-', '-', 1, 129, 120, 0.93, 120);
+INSERT INTO retail_detail (detail_id, bill_id, goods_id, goods_no_of_g, goods_name_of_g, hang_price_of_g, color, size_value, qty, original_sale_price, sale_price, discount, amount) VALUES
+  ('RD.SEED1', 'RO.SEED1', 'G0001', 'A001', '圆领T恤', 59, '-', '-', 2, 59, 59, 1, 118),
+  ('RD.SEED2', 'RO.SEED2', 'G0002', 'A002', '牛仔裤', 129, '-', '-', 1, 129, 120, 0.93, 120);
 -- Their stock lines: price is the goods' cost price in the shop (as the till writes it), sale_price what it sold at.
 INSERT INTO sto_io_detail (detail_id, bill_id, goods_id, color, size_value, qty, price, sale_price, amount, seq_id) VALUES
   ('SD.SEED1', 'RO.SEED1', 'G0001', '-', '-', 2, 30, 59, 118, 1),
