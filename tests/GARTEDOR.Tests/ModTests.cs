@@ -10,6 +10,29 @@ using Xunit;
 
 namespace GARTEDOR.Tests
 {
+    /// <summary>Runs a screen's step; the message boxes it opens are closed and their texts returned.</summary>
+    internal static class MessageBoxes
+    {
+        public static List<string> Closed(Action step)
+        {
+            List<string> messages = new List<string>();
+            using (Timer closer = new Timer { Interval = 300 })
+            {
+                closer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                        box.Close();
+                    }
+                };
+                closer.Start();
+                step();
+            }
+            return messages;
+        }
+    }
+
     public class ModTests
     {
         // An edit that is cancelled puts the record back as it was before BeginEdit.
@@ -114,20 +137,7 @@ namespace GARTEDOR.Tests
                 form.GetType().GetMethod("PriceType_Changed", BindingFlags.Instance | BindingFlags.NonPublic));
             type.DiscountRate = 85;
             Assert.Equal(0.85, type.DiscountRate, 6);
-            List<string> messages = new List<string>();
-            using (Timer closer = new Timer { Interval = 300 })
-            {
-                closer.Tick += delegate
-                {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        messages.Add((string)open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(open));
-                        open.Close();
-                    }
-                };
-                closer.Start();
-                type.DiscountRate = 150;
-            }
+            List<string> messages = MessageBoxes.Closed(delegate { type.DiscountRate = 150; });
             Assert.Equal(0, type.DiscountRate, 6);
             Assert.Contains(messages, m => m.Contains("折扣率不能大于1"));
         }

@@ -114,20 +114,9 @@ namespace GARTEDOR.Tests
         [Fact]
         public void StockSummaryRefusesAnEmptyDateRange()
         {
-            List<string> messages = new List<string>();
             using (StockOperationSummaryForm form = new StockOperationSummaryForm())
-            using (Timer closer = new Timer { Interval = 300 })
             {
-                closer.Tick += delegate
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                        box.Close();
-                    }
-                };
-                closer.Start();
-                form.InvokeAction("Query", null);
+                List<string> messages = MessageBoxes.Closed(delegate { form.InvokeAction("Query", null); });
                 Assert.Equal(new[] { "请选择确切的日期查询范围" }, messages.ToArray());
                 Assert.Equal(0, Field<BindingSource>(form, "bindingSource").Count);
             }
