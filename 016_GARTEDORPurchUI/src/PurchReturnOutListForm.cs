@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using GARTEDOR.BaseUI;
 using GARTEDOR.BLL;
@@ -19,6 +20,13 @@ namespace GARTEDOR.PurchUI
         public PurchReturnOutListForm()
         {
             InitializeComponent();
+            bindingSource.CurrentChanged += delegate { SetActionButton(); };
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            SetActionButton();
         }
 
         private StoIo Current
@@ -33,6 +41,7 @@ namespace GARTEDOR.PurchUI
             queryRequest.Action = StoIoQueryRequest.ActionType.Query;
             queryRequest.IoTypeFlag = "PR";
             QueryList<StoIoList>(queryRequest);
+            SetActionButton();
         }
 
         [MethodProperty(MethodName = "新增", Separate = SeparatePos.Before, Sequence = 3d)]
@@ -83,6 +92,18 @@ namespace GARTEDOR.PurchUI
         }
 
         /// <summary>
+        /// 按当前单据的状态：未审核的可修改、审核、作废；已审核的可弃审，未立账的可立账；作废的都不可
+        /// </summary>
+        private void SetActionButton()
+        {
+            string state = Current == null ? null : Current.BillStateFlag;
+            Toolbar.DisableButton("Modify", "Account", "Audit", "AntiAudit", "Cancel");
+            if (state == "NA") Toolbar.EnableButton("Modify", "Audit", "Cancel");
+            if (state == "OP") Toolbar.EnableButton("AntiAudit");
+            if (state == "OP" && Current.IsAccount != 1) Toolbar.EnableButton("Account");
+        }
+
+        /// <summary>
         /// 以 action 打开当前单据；stateFlag 不为空时只有该状态的单据可以操作
         /// </summary>
         private void Open(string action, string stateFlag, string message)
@@ -97,6 +118,7 @@ namespace GARTEDOR.PurchUI
         private void RefreshData(StoIo stoIo)
         {
             RefreshCurrent<StoIo>(o => StoIoProxy.GetWith(o.BillId), (o, n) => o.Copy(n));
+            SetActionButton();
         }
 
         /// <summary>
@@ -105,6 +127,7 @@ namespace GARTEDOR.PurchUI
         private void RefreshNewData(StoIo stoIo)
         {
             AppendNew(() => StoIoProxy.GetWith(stoIo.BillId));
+            SetActionButton();
         }
 
         private void InitializeComponent()

@@ -41,6 +41,12 @@ namespace GARTEDOR.AppServer
                 IList list = db.Fill(new PurchInList(), typeof(PurchIn), Requests.PurchInSelect + " where i.bill_id = @a0", a[0]);
                 return list.Count > 0 ? list[0] : null;
             };
+            // 采购退货列表刷新一行：与列表查询一样带“立账”列
+            Scripts["StoIoDO.getWith"] = (db, a) =>
+            {
+                IList list = Requests.AccountText(new Proxy(db).Select("StoIoDO", "i.bill_id = @a0", a[0]));
+                return list.Count > 0 ? list[0] : null;
+            };
             // 采购特价单保存前查同一供应商同一商品特价日期是否交叉（s 明细，o 特价单）
             tables["PurSpeOffersDetailDO"] = new DoTable("pur_spe_offers_detail", "s", "o", "pur_spe_offers", "o.bill_id = s.bill_id");
             // 询价单列表刷新一行：状态名按当前状态
@@ -356,7 +362,16 @@ namespace GARTEDOR.AppServer
             if (q.IsNotSelectCC) conds.Add("i.bill_state_flag <> 'CC'");
             string where = string.Join(" and ", conds.ToArray()) + " order by i.bill_no";
             if (type == typeof(PurchIn)) return db.Fill(new PurchInList(), type, PurchInSelect + " where " + where, args.ToArray());
-            return proxy.Select("StoIoDO", where, args.ToArray());
+            return AccountText(proxy.Select("StoIoDO", where, args.ToArray()));
+        }
+
+        /// <summary>
+        /// 单据的“立账”列（IsAccountText）：已立账、未立账
+        /// </summary>
+        internal static IList AccountText(IList list)
+        {
+            foreach (StoIo s in list) s.IsAccountText = s.IsAccount == 1 ? "已立账" : "未立账";
+            return list;
         }
 
         /// <summary>

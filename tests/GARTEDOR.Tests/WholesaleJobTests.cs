@@ -46,17 +46,38 @@ namespace GARTEDOR.Tests
         /// </summary>
         private static StoIo AuditedSaleOut()
         {
+            return AuditedSaleOut("CUS0001", Line("G0002", 2, 99), Line("G0003", 1, 60));
+        }
+
+        private static StoIo AuditedSaleOut(string customerId, params StoIoDetail[] lines)
+        {
             StoIoVO vo = new StoIoVO();
             vo.IoTypeFlag = "SO";
-            vo.CustomerId = "CUS0001";
+            vo.CustomerId = customerId;
             vo.WarehouseId = "WH0000";
             vo.BillDate = DateTime.Today;
-            vo.DetailList.Add(Line("G0002", 2, 99));
-            vo.DetailList.Add(Line("G0003", 1, 60));
+            foreach (StoIoDetail line in lines) vo.DetailList.Add(line);
             StoIo bill;
             Assert.True(StoIoHandler.Insert(vo, out bill));
             Assert.True(StoIoHandler.Audit(bill));
             return bill;
+        }
+
+        /// <summary>
+        /// 销售发货单 bill 的第一条明细（G0002，99 元）退回一件
+        /// </summary>
+        private static bool ReturnOne(StoIo bill, string customerId)
+        {
+            StoIoVO back = new StoIoVO();
+            back.IoTypeFlag = "SR";
+            back.CustomerId = customerId;
+            back.WarehouseId = "WH0000";
+            back.BillDate = DateTime.Today;
+            back.RefBillId = bill.BillId;
+            StoIoDetail line = Line("G0002", 1, 99);
+            line.RefDetailId = StoIoHandler.Get(bill.BillId).DetailList[0].DetailId;
+            back.DetailList.Add(line);
+            return StoIoHandler.Return(back);
         }
 
         private static ReceivableList Open()
@@ -186,6 +207,47 @@ namespace GARTEDOR.Tests
             return -1;
         }
 
+        // 销售结算单 with a credit line: C002's sale (2 × 99) and its return of one give receivables 198 and -99; in the
+        // editor's own code the 99 receipt is picked and 全额结算 pressed; the save links the receipt with its 99 and the
+        // audit settles both receivables and the receipt.
+        [Fact]
+        public void SettlementWithAReturnKeepsThePickedReceiptThroughFullSettlement()
+        {
+            Assert.True(ReturnOne(AuditedSaleOut("CUS0002", Line("G0002", 2, 99)), "CUS0002"));
+            Received receipt = new Received();
+            receipt.CustomerId = "CUS0002";
+            receipt.ReceivedAmt = 99;
+            receipt.BillDate = DateTime.Today;
+            receipt.BillStateFlag = "OP";
+            receipt = Rpc.Call<Received>(new ReceivedRequest { ActionMode = ReceivedRequest.ActionType.Save, Received = receipt }).Value;
+
+            using (SaleMatchEditForm form = new SaleMatchEditForm())
+            {
+                Type t = typeof(SaleMatchEditForm);
+                System.Func<string, object[], object> call = (name, args) => t.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+                t.GetField("action", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, Enum.Parse(t.GetNestedType("ActionMode", BindingFlags.NonPublic), "Add"));
+                call("NewMaster", null);
+                ReceiveMatchVO vo = (ReceiveMatchVO)t.GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                vo.ReceiveMatch.CustomerId = "CUS0002";
+                call("GetReceivableByCustomer", new object[] { "CUS0002" });
+                Assert.Equal(2, vo.DetailList.Count);
+                // 选择收款单（本次使用 99），如 bePayment_ButtonClick 所做；然后全额结算、保存时分配收款单
+                vo.ReceivedList = new ReceivedList { receipt };
+                vo.ReceiveMatch.PaymentAmount = 99;
+                call("MatchDetailAmount", new object[] { 99d });
+                call("Match", null);
+                call("AnalysPaymatchDetail2", new object[] { vo.ReceiveMatch.PaymentAmount, vo.ReceivedList });
+                Assert.Equal(99d, vo.ReceiveMatch.PaymentAmount);
+                Assert.Equal(99d, Assert.Single(vo.DetailList2).UsedAmount);
+
+                Assert.True(Rpc.Call<ReceiveMatch>(new ReceiveMatchRequest { ActionMode = ReceiveMatchRequest.Action.Insert, VO = vo }).IsDone);
+                Assert.Equal("OP", Rpc.Call<ReceiveMatch>(new ReceiveMatchRequest { ActionMode = ReceiveMatchRequest.Action.Audit, VO = vo }).Value.StatusFlag);
+            }
+            Assert.Equal(99d, Assert.Single(Rpc.Call<ReceivedList>(new ReceivedQueryRequest { CustomerId = "CUS0002" }).Value).MatchedAmt);
+            Assert.Empty(Rpc.Call<ReceivableList>(new ReceiveMatchRequest
+            { ActionMode = ReceiveMatchRequest.Action.GetReceivableByCustomer, CustomerId = "CUS0002" }).Value);
+        }
+
         [Fact]
         public void HandAccountIsNumberedListedAndOpenForSettlement()
         {
@@ -220,17 +282,7 @@ namespace GARTEDOR.Tests
         {
             StoIo bill = AuditedSaleOut();
             double before = Stock("G0002");
-            StoIoVO sale = StoIoHandler.Get(bill.BillId);
-            StoIoVO back = new StoIoVO();
-            back.IoTypeFlag = "SR";
-            back.CustomerId = "CUS0001";
-            back.WarehouseId = "WH0000";
-            back.BillDate = DateTime.Today;
-            back.RefBillId = bill.BillId;
-            StoIoDetail line = Line("G0002", 1, 99);
-            line.RefDetailId = sale.DetailList[0].DetailId;
-            back.DetailList.Add(line);
-            Assert.True(StoIoHandler.Return(back));
+            Assert.True(ReturnOne(bill, "CUS0001"));
 
             Assert.Equal(before + 1, Stock("G0002"));
             StoIoVO after = StoIoHandler.Get(bill.BillId);
