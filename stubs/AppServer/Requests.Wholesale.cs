@@ -118,6 +118,14 @@ namespace GARTEDOR.AppServer
         private bool SaleQuote(SaleQuoteRequest r, Session session, out object result)
         {
             result = null;
+            if (r.ActionMode == SaleQuoteRequest.ActionType.Insert || r.ActionMode == SaleQuoteRequest.ActionType.Update)
+            {
+                // 保存后返回的报价单带列表的日期文字和状态名：列表加入的这一行与查询出的一样
+                SaleQuoteVO vo = (SaleQuoteVO)store.Load(typeof(SaleQuoteVO), store.Save(r.SaleQuoteVO, session.EmpId));
+                vo.SaleQuote = (SaleQuote)Quotes("s.bill_id = @a0", vo.SaleQuote.BillId)[0];
+                result = vo;
+                return true;
+            }
             string flag = r.ActionMode == SaleQuoteRequest.ActionType.Audit ? "OP" : r.ActionMode == SaleQuoteRequest.ActionType.UnAudit ? "NA"
                 : r.ActionMode == SaleQuoteRequest.ActionType.Cancel ? "CC" : null;
             if (flag == null || r.SaleQuote == null) return false;
@@ -128,7 +136,7 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 报价单列表：带客户、业务员、状态名和日期文字
+        /// 报价单列表：按查询条件
         /// </summary>
         private SaleQuoteList SaleQuoteList(SaleQuoteQueryRequest q)
         {
@@ -142,13 +150,21 @@ namespace GARTEDOR.AppServer
             Where(conds, args, "date(s.bill_date) >= date(@a)", q.BillDate0);
             Where(conds, args, "date(s.bill_date) <= date(@a)", q.BillDate1);
             Where(conds, args, "coalesce(s.bill_state_flag, '') <> @a", q.strCC);
+            return Quotes(string.Join(" and ", conds.ToArray()) + " order by s.bill_date, s.bill_no", args.ToArray());
+        }
+
+        /// <summary>
+        /// 报价单（别名 s）：带客户、业务员、状态名和日期文字
+        /// </summary>
+        private SaleQuoteList Quotes(string where, params object[] args)
+        {
             string sql = "select s.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, e.emp_name as emp_name_of_e,"
                 + " " + StateName("s.bill_state_flag") + " as state_name_of_o,"
                 + " strftime('%Y-%m-%d', s.bill_date) as bill_date_text, strftime('%Y-%m-%d', s.begin_date) as begin_date_text,"
                 + " strftime('%Y-%m-%d', s.expires_date) as expires_date_text, strftime('%Y-%m-%d %H:%M', s.audited_time) as audited_time_text"
                 + " from sale_quote s left join customer c on c.customer_id = s.customer_id left join pub_employee e on e.emp_id = s.quoter"
-                + " where " + string.Join(" and ", conds.ToArray()) + " order by s.bill_date, s.bill_no";
-            return (SaleQuoteList)db.Fill(new SaleQuoteList(), typeof(SaleQuote), sql, args.ToArray());
+                + " where " + where;
+            return (SaleQuoteList)db.Fill(new SaleQuoteList(), typeof(SaleQuote), sql, args);
         }
 
         /// <summary>
