@@ -230,6 +230,7 @@ namespace GARTEDOR.PurchUI
                 vo.StoIo.EmpId = emp.EmpId;
                 vo.StoIo.EmpNameOfEmp = emp.EmpName;
                 beEmpName.Text = emp.EmpName;
+                beEmpName.Tag = emp.EmpId;
             }
             ResetCurrentItem(MasterSource);
         }
