@@ -18,7 +18,7 @@ namespace GARTEDOR.Tests
     {
         public PurchJobTests(AppServerFixture fixture)
         {
-            fixture.Login("admin", "123");
+            GARTEDOR.CommonData.Global.User = fixture.Login("admin", "123").EmpInfo;
         }
 
         private static double Stock(string goodsId, string color, string size)
@@ -212,6 +212,25 @@ namespace GARTEDOR.Tests
             Assert.Equal("M", line.SizeValue);
             Assert.Equal(30d, line.Price);
             Assert.Equal(60d, line.Amount);
+        }
+
+        // 采购结算单: after a save the form refuses (请选择供应商。), the prepayment it then spreads over the lines shows in
+        // its box, which the next save reads back.
+        [Fact]
+        public void SettlementShowsThePrepaymentAfterARefusedSave()
+        {
+            Type type = typeof(GARTEDOR.PurchUI.PurPayMatchEditForm);
+            using (System.Windows.Forms.Form form = (System.Windows.Forms.Form)Activator.CreateInstance(type, true))
+            {
+                type.GetMethod("NewMaster", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                type.GetMethod("BindUI", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                form.Show();
+                Assert.Equal(new[] { "请选择供应商。" }, MessageBoxes.Closed(delegate { ((GARTEDOR.BaseUI.BaseForm)form).InvokeAction("Save", null); }));
+                PayMatchVO vo = (PayMatchVO)type.GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                vo.DetailList.Add(new PurPayMatchDetail { CurrentPayableAmount = 200 });
+                type.GetMethod("MatchDetailAmount", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { 150d });
+                Assert.Equal("150", ((System.Windows.Forms.Control)type.GetField("bePayment", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text);
+            }
         }
 
         private static void Set(object target, Type owner, string field, object value)

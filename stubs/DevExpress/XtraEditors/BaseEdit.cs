@@ -33,6 +33,12 @@ namespace DevExpress.XtraEditors
             {
                 Binding binding = e.Element as Binding;
                 if (e.Action != CollectionChangeAction.Add || binding == null) return;
+                IBindingList source = binding.DataSource as IBindingList;
+                if (source != null)
+                {
+                    source.ListChanged -= SourceListChanged;
+                    source.ListChanged += SourceListChanged;
+                }
                 binding.Parse += delegate(object s, ConvertEventArgs c)
                 {
                     if (c.Value is DBNull && !c.DesiredType.IsValueType) c.Value = null;
@@ -47,6 +53,20 @@ namespace DevExpress.XtraEditors
                         c.Value = Convert.ChangeType(editValue, Nullable.GetUnderlyingType(c.DesiredType) ?? c.DesiredType);
                 };
             };
+        }
+
+        /// <summary>
+        /// Mono's CurrencyManager stops passing a change of its current item on to the bindings once the item's edit has
+        /// ended (BindingSource.EndEdit, as a save's check does before it refuses); as on .NET, the editor follows the item on.
+        /// </summary>
+        private void SourceListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType != ListChangedType.ItemChanged || IsDisposed) return;
+            foreach (Binding binding in DataBindings)
+            {
+                if (binding.DataSource == sender && binding.BindingManagerBase != null && binding.BindingManagerBase.Position == e.NewIndex)
+                    binding.ReadValue();
+            }
         }
 
         /// <summary>The editor's settings; an editor made by RepositoryItem.CreateEditor shares the item it was made from.</summary>
