@@ -20,6 +20,15 @@ namespace GARTEDOR.UtilityControls
         }
 
         /// <summary>
+        /// 单击时取得焦点，如 TextBox：Mono 的 RichTextBox 不这样做，提示框（如“请录入问题内容！”）关闭后单击它不再能输入
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (!Focused) Focus();
+            base.OnMouseDown(e);
+        }
+
+        /// <summary>
         /// 选择一个图片文件插入到当前位置
         /// </summary>
         public void InsertPicture()
