@@ -314,6 +314,16 @@ namespace DevExpress.XtraGrid
             StandardTab = true;
         }
 
+        protected override void OnResize(EventArgs e)
+        {
+            // Mono keeps the rows scrolled as far as a row made current while the grid had no height yet took them (a bill
+            // opened to be changed showed none of its lines); once all rows fit, they show from the top
+            if (VerticalScrollBar.Value > 0
+                && Rows.GetRowsHeight(DataGridViewElementStates.Visible) <= ClientSize.Height - (ColumnHeadersVisible ? ColumnHeadersHeight : 0))
+                VerticalScrollBar.Value = 0;
+            base.OnResize(e);
+        }
+
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
             if (View != null && View.ProcessKey(e)) return true;
