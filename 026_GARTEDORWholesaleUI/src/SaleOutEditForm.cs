@@ -154,7 +154,7 @@ namespace GARTEDOR.WholesaleUI
                 if (string.IsNullOrEmpty(vo.WarehouseId) && !string.IsNullOrEmpty(obj.DefaultWarehouseId))
                 {
                     vo.WarehouseId = obj.DefaultWarehouseId;
-                    beWarehouseId.Text = vo.WarehouseId;
+                    beWarehouseId.Warehouse = GARTEDOR.RPC.PROXY.WarehouseProxy.Get(vo.WarehouseId);
                 }
                 foreach (StoIoDetail d in vo.DetailList)
                     SetPrice(d);
