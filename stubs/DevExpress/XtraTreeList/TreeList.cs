@@ -156,6 +156,10 @@ namespace DevExpress.XtraTreeList
             TreeListNode old = focused;
             focused = view.SelectedNode == null ? null : view.SelectedNode.Tag as TreeListNode;
             if (old == focused) return;
+            // a bound tree moves its source to the focused node's row
+            CurrencyManager currency = dataSource == null || BindingContext == null ? null : BindingContext[dataSource] as CurrencyManager;
+            int index = currency == null || focused == null ? -1 : currency.List.IndexOf(GetDataRecordByNode(focused));
+            if (index >= 0) currency.Position = index;
             if (AfterFocusNode != null) AfterFocusNode(this, new NodeEventArgs(focused));
             if (FocusedNodeChanged != null) FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(old, focused));
         }
