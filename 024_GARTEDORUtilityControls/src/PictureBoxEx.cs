@@ -127,6 +127,14 @@ namespace GARTEDOR.UtilityControls
         public PictureBoxEx()
         {
             this.InitializeComponent();
+            // Mono reads an empty picture (null) back as DBNull and fails to write that into the bound byte[]; the failed
+            // check of the box then keeps its form from closing (编辑员工资料's 关闭 and Esc). As on .NET, null goes back.
+            this.DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding binding = e.Element as Binding;
+                if (e.Action != CollectionChangeAction.Add || binding == null) return;
+                binding.Parse += delegate(object s, ConvertEventArgs c) { if (c.Value is DBNull) c.Value = null; };
+            };
         }
 
         private void lblDelete_Click(object sender, EventArgs e)
