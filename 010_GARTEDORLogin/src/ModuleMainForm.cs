@@ -34,7 +34,7 @@ namespace GARTEDOR.Login
         /// <summary>
         /// 在由模块生成的菜单后加上系统的登录操作
         /// </summary>
-        protected BarSubItem AddSystemMenu(string switchCaption, Global.SubSystemType switchTo)
+        protected void AddSystemMenu(string switchCaption, Global.SubSystemType switchTo)
         {
             BarSubItem system = new BarSubItem();
             system.Caption = "系统";
@@ -45,10 +45,9 @@ namespace GARTEDOR.Login
             AddMenuItem(system, "注销", new ItemClickEventHandler(Logout_ItemClick));
             AddMenuItem(system, "退出", delegate(object sender, ItemClickEventArgs e) { Close(); });
             barMainMenu.LinksPersistInfo.Add(new LinkPersistInfo(system));
-            return system;
         }
 
-        protected void AddMenuItem(BarSubItem parent, string caption, ItemClickEventHandler click)
+        private void AddMenuItem(BarSubItem parent, string caption, ItemClickEventHandler click)
         {
             BarButtonItem item = new BarButtonItem();
             item.Caption = caption;

@@ -32,8 +32,7 @@ namespace GARTEDOR.MainUI
             UserSettings.Settings.Load();
             ModuleInfoAnalyse.Instance.AssignModulePrivilege();
             menu.BuildMenuTree(ModuleInfoAnalyse.Instance.RootModuleList, ModuleInfoAnalyse.Instance.ModuleInfoList, false, Global.ModuleType);
-            // 皮肤设定不在菜单和导航中（IsShowInMenu = false），同前台的变换风格放在系统菜单
-            AddMenuItem(AddSystemMenu("切换到前台", Global.SubSystemType.PosSystem), "皮肤设定", delegate { OpenModule("系统管理.皮肤设定"); });
+            AddSystemMenu("切换到前台", Global.SubSystemType.PosSystem);
             SetBackGround();
             ShowForm(new FormTypeParam(typeof(NavigationForm), this, null, null, FormInvokeMode.OnlyInvoke, false, FormShowMode.None));
         }

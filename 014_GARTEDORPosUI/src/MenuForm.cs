@@ -39,7 +39,7 @@ namespace GARTEDOR.PosUI
             base.OnLoad(e);
             ModuleInfoAnalyse.Instance.AssignModulePrivilege();
             menu.BuildMenuTree(ModuleInfoAnalyse.Instance.RootModuleList, ModuleInfoAnalyse.Instance.ModuleInfoList, false);
-            AddMenuItem(AddSystemMenu("切换到后台", Global.SubSystemType.BackendSystem), "变换风格", delegate { OpenModule("销售管理.变换风格"); });
+            AddSystemMenu("切换到后台", Global.SubSystemType.BackendSystem);
             ShowForm(new FormTypeParam(typeof(NavigationForm), this, null, null, FormInvokeMode.OnlyInvoke, false, FormShowMode.None));
             LoadShop();
             if (!Global.Offline)

@@ -100,27 +100,11 @@ namespace GARTEDOR.SalesUI
         [MethodProperty(MethodName = "浏览", Sequence = 3)]
         private void View()
         {
-            StoIo bill = CurrentBill();
-            if (bill != null) SaleBillViewMoreForm.View(bill);
-        }
-
-        /// <summary>
-        /// 修改：当前收银明细所属零售单的收银（零售收银编辑），存下后重新查询
-        /// </summary>
-        [MethodProperty(MethodName = "修改", Sequence = 4)]
-        private void Modify()
-        {
-            StoIo bill = CurrentBill();
-            if (bill != null) RetailCashEditForm.ShowModify(bill, delegate { Query(); });
-        }
-
-        private StoIo CurrentBill()
-        {
             RetailCashDetail current = bindingSource.Current as RetailCashDetail;
-            if (current == null) return null;
+            if (current == null) return;
             StoIo bill = new StoIo();
             bill.BillId = current.RefBillId;
-            return bill;
+            SaleBillViewMoreForm.View(bill);
         }
 
         /// <summary>

@@ -1682,25 +1682,6 @@ namespace GARTEDOR.VIPManageUI {
             }
         }
 
-        //制卡：VIP卡编辑，保存的新卡（未开通）在“开通”时填入客户资料
-        [MethodProperty(MethodName = "制卡", Image = "Add", Sequence = 8.5, ParentItemName = "批处理")]
-        private void CreatCard() {
-            VipList lst;
-            VipCardEditForm.ShowAdd(this, out lst);
-        }
-
-        //充值：VIP充值编辑，保存后当前行的余额重新读取
-        [MethodProperty(MethodName = "充值", Image = "Add", Sequence = 6)]
-        private void MoneyAdd() {
-            if (VipMoneyAddEditForm.ShowAdd(this, new VipMoneyAdd()) && Current != null) {
-                VipSimple simple = VipSimpleProxy.GetWith(Current.VipId);
-                if (simple != null) {
-                    Current.Copy(simple);
-                }
-                bindingSource.ResetCurrentItem();
-            }
-        }
-
         //重算VIP生日
         [MethodProperty(MethodName = "重算VIP生日", Image = "Export", Sequence = 8.4, IsPrivilege = false, ParentItemName = "批处理")]
         private void RefreshVipBirthdayMap() {

@@ -69,20 +69,13 @@ namespace GARTEDOR.Tests
             Assert.Equal(20, bill.CardAmt);
         }
 
-        // 零售收银明细查询与收银编辑：按店铺查出收银行；改过的收银行存回后读回
+        // 零售收银明细查询：按店铺查出收银行
         [Fact]
-        public void CashLinesAreQueriedByShopAndEditedBack()
+        public void CashLinesAreQueriedByShop()
         {
             RetailCashDetailList lines = Call<RetailCashDetailList>(new RetailCashDetailQueryRequest { WarehouseId = "WH0002" });
             Assert.Equal(2, lines.Count);
             Assert.All(lines.Cast<RetailCashDetail>(), l => Assert.Equal("RO.SEED2", l.RefBillId));
-
-            StoIoVO vo = StoIoHandler.Get("RO.SEED2", DateTime.Now);
-            Assert.Equal(120, vo.retailCashDetailList.Cast<RetailCashDetail>().Sum(l => l.FactAmount));
-            vo.retailCashDetailList[0].FactAmount = 90;
-            vo.retailCashDetailList[1].FactAmount = 30;
-            StoIoVO saved = Call<StoIoVO>(new RetailCashRequest { ActionMode = RetailCashRequest.ActionType.Update, StoIoVO = vo });
-            Assert.Equal(new[] { 30.0, 90.0 }, saved.retailCashDetailList.Cast<RetailCashDetail>().Select(l => l.FactAmount).OrderBy(x => x));
 
             RetailCashStatEverydayQueryRequest stat = new RetailCashStatEverydayQueryRequest();
             stat.WarehouseIdList.Add("WH0002");

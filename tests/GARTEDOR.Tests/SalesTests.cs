@@ -69,34 +69,6 @@ namespace GARTEDOR.Tests
             Assert.Equal(0, detail.CuteRate, 6);
         }
 
-        // 零售收银编辑: a cash line paid against the sign of its unpaid amount, or one that takes the
-        // lines' sum above the sale amount, is set back to 0; a line within the amount is kept.
-        [Fact]
-        public void CashLinesMustFollowTheUnpaidSignAndStayWithinTheSaleAmount()
-        {
-            StoIoVO vo = new StoIoVO();
-            vo.Amount = 100;
-            RetailCashDetail cash = new RetailCashDetail();
-            cash.UnMatchAmount = 100;
-            RetailCashDetail card = new RetailCashDetail();
-            card.UnMatchAmount = 100;
-            vo.retailCashDetailList.Add(cash);
-            vo.retailCashDetailList.Add(card);
-            using (RetailCashEditForm form = new RetailCashEditForm())
-            {
-                typeof(RetailCashEditForm).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, vo);
-                typeof(RetailCashEditForm).GetMethod("BindUI", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
-                cash.FactAmount = 60;
-                Assert.Equal(60, cash.FactAmount);
-                card.FactAmount = -10;
-                Assert.Equal(0, card.FactAmount);
-                card.FactAmount = 50;
-                Assert.Equal(0, card.FactAmount);
-                card.FactAmount = 40;
-                Assert.Equal(40, card.FactAmount);
-            }
-        }
-
         // 申请调入单 scanning: a scan by full barcode adds its quantity to the line of the same goods
         // and variant (2 + 3 = 5); another colour starts a new line.
         [Fact]

@@ -105,48 +105,6 @@ namespace GARTEDOR.Tests
             Assert.Equal("13911112222", VipProxy.GetWith(target.VipId).Mobile);
         }
 
-        // 制卡 makes unused cards C001..C003 of 普通会员; 开通 of C002 with a name takes that card: used, its level kept.
-        [Fact]
-        public void CardsIssuedAreOpenedByTheirNumber()
-        {
-            Answer<VipCardEditForm>(f =>
-            {
-                VIPCardInputHelper helper = Field<VIPCardInputHelper>(f, "helper");
-                helper.BeginVipNo = "C001"; helper.EndVipNo = "C003";
-                helper.BeginInnerNo = "N001"; helper.EndInnerNo = "N003";
-                helper.VipTypeId = "VT0001";
-                f.InvokeAction("CreatCard", null);
-                f.InvokeAction("Save", null);
-            }, () => { VipList made; Assert.True(VipCardEditForm.ShowAdd(null, out made)); Assert.Equal(3, made.Count); });
-            Assert.Equal(0, VipProxy.GetWithByVipNoAndCompanyId("C002", Global.User.ComId).IsUsed);
-
-            Vip target = new Vip { VipNo = "C002", VipName = "钱七", Birthday = new DateTime(2001, 1, 1) };
-            Answer<VipViewForm>(f => f.InvokeAction("Save", null), () => Assert.True(VipViewForm.InitOpen(null, target)));
-            Vip opened = VipProxy.GetWithByVipNoAndCompanyId("C002", Global.User.ComId);
-            Assert.Equal(1, opened.IsUsed);
-            Assert.Equal("N002", opened.VipInnerNo);
-            Assert.Equal("VT0001", opened.VipTypeId);
-        }
-
-        // VIP充值: the typed card number finds the VIP; each top-up raises that VIP's balance by the added and present money.
-        [Fact]
-        public void MoneyAddedRaisesTheBalancesOfTwoVips()
-        {
-            foreach (string vipNo in new string[] { "V001", "V002" })
-            {
-                double before = VipProxy.GetWithByVipNoAndCompanyId(vipNo, Global.User.ComId).MoneyNow;
-                Answer<VipMoneyAddEditForm>(f =>
-                {
-                    VipMoneyAdd bill = Field<VipMoneyAdd>(f, "obj");
-                    bill.VipNoOfVi = vipNo;
-                    bill.AddMoney = 100;
-                    bill.PresentMoney = 20;
-                    f.InvokeAction("SaveAdd", null);
-                }, () => Assert.True(VipMoneyAddEditForm.ShowAdd(null, new VipMoneyAdd())));
-                Assert.Equal(before + 120, VipProxy.GetWithByVipNoAndCompanyId(vipNo, Global.User.ComId).MoneyNow);
-            }
-        }
-
         // 批量升级 (VIP升级记录): the new member whose cumulative integral meets the next level's apply standard is upgraded, with a record.
         [Fact]
         public void BatchUpgradeByIntegralIsRecorded()
