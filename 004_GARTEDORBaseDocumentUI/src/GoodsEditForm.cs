@@ -323,11 +323,12 @@ namespace GARTEDOR.BaseDocumentUI
             vo.Goods = new Goods();
             vo.Goods.Copy(old.Goods);
 
-            // The copy becomes a new record: it gets fresh keys, and the number, barcode, prices
-            // and child lists are cleared. The colour list is not set here, unlike in
+            // The copy becomes a new record: it gets fresh keys, and the number, 助记码, barcode,
+            // prices and child lists are cleared. The colour list is not set here, unlike in
             // CreateGoodsInfoVO.
             vo.Goods.GoodsId = Sequence.NewKey();
             vo.Goods.GoodsNo = "";
+            vo.Goods.GoodsCode = "";
             vo.Goods.Barcode = "";
             vo.Goods.HangPrice = 0d;
 

@@ -100,7 +100,8 @@ namespace GARTEDOR.Tests
         }
 
         // 基础资料.编辑商品资料 › 新增: a goods saved with its number left to the system (<系统自动编码>) is numbered by the
-        // goods-code rule (基础资料.商品助记码规则), here the brand's number and a 3-digit sequence, through the editor's save.
+        // goods-code rule (基础资料.商品助记码规则), here the brand's number and a 3-digit sequence, through the editor's 保存并新增;
+        // the next goods it starts leaves its 助记码 to the rule again.
         [Fact]
         public void NewGoodsIsNumberedByTheGoodsCodeRule()
         {
@@ -120,9 +121,10 @@ namespace GARTEDOR.Tests
             {
                 // the editor's 保存成功 (or, broken, its error) is a message box
                 closer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) box.Close(); };
-                Assert.True((bool)Invoke(form, "DoSave", false));
+                Invoke(form, "SaveAndNew");
             }
             Assert.Equal("B02001", GoodsProxy.Get(vo.Goods.GoodsId).GoodsNo);
+            Assert.Empty(((GoodsInfoVO)form.GetType().GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Goods.GoodsCode);
         }
 
         // 编辑商品资料 checks: a goods number or a barcode another goods has is refused, and goods in stock are not deleted.
