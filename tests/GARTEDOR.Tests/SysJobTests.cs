@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.IO;
 using System.Text.RegularExpressions;
 using System.Linq;
 using System.Reflection;
@@ -255,6 +257,26 @@ namespace GARTEDOR.Tests
             Assert.Contains(messages, m => m.Contains("库存导入成功。"));
             StockList stock = StockProxy.Select("warehouse_id = 'WH0000' and goods_id in ('G0001', 'G0002')", "goods_id");
             Assert.Equal(new double[] { 25, 27 }, stock.Cast<Stock>().Select(s => s.Qty).ToArray());
+        }
+
+        // 下载Excel模板: each import's template is a workbook whose header row holds the columns that import reads
+        // (库存导入 a sheet for each way, the others their first sheet).
+        [Fact]
+        public void ExcelTemplatesHoldTheColumnsTheirImportsRead()
+        {
+            string file = Path.GetTempFileName();
+            System.Action<Assembly, string, string, string> check = (assembly, name, sheet, columns) =>
+            {
+                File.WriteAllBytes(file, (byte[])assembly.GetType(assembly.GetName().Name + ".Properties.Resources")
+                    .GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
+                Assert.Equal(columns, string.Join(",", ExcelUtil.ExcelToTable(file, sheet).Columns.Cast<DataColumn>().Select(c => c.ColumnName)));
+            };
+            check(typeof(QuestionForm).Assembly, "库存导入模板", "按条码导入", "商品条码,数量,价格");
+            check(typeof(QuestionForm).Assembly, "库存导入模板", "按商品编号导入", "商品编号,数量,价格");
+            check(typeof(QuestionForm).Assembly, "应收账款模板", null, "单据编号,客户名称,立账金额,立账日期,账款到期日,备注");
+            check(typeof(GARTEDOR.PriceTypeUI.GoodsPriceAdjustEditForm).Assembly, "商品调价单模板", null, "商品编号,商品调后价,备注");
+            check(typeof(GARTEDOR.WholesaleUI.WholeSaleSpePriceListForm).Assembly, "批发特价表模板", null, "客户类型,商品编号,特价,特价开始日期,特价结束日期,备注");
+            File.Delete(file);
         }
 
         // 系统初始化向导: 下一步 walks from the first step to the last, each step's screen in turn.

@@ -1,12 +1,15 @@
 using System.Drawing;
+using System.Resources;
 
 namespace GARTEDOR.MainUI.Properties
 {
     /// <summary>
-    /// 后台主程序的图片资源。原资源文件缺失：导航区拼接背景用的各块为空白占位图，其余为空（按无图显示）；Excel 模板为空文件。
+    /// 后台主程序的图片资源。原资源文件缺失：导航区拼接背景用的各块为空白占位图，其余为空（按无图显示）；Excel 模板在 Resources.resx。
     /// </summary>
     internal static class Resources
     {
+        private static readonly ResourceManager resourceMan = new ResourceManager("GARTEDOR.MainUI.src.Properties.Resources", typeof(Resources).Assembly);
+
         private static Bitmap Blank()
         {
             return new Bitmap(1, 1);
@@ -34,7 +37,7 @@ namespace GARTEDOR.MainUI.Properties
         internal static Bitmap 仓库 { get { return null; } }
         internal static Bitmap 单据编号规则 { get { return null; } }
         internal static Bitmap _48 { get { return null; } }
-        internal static byte[] 应收账款模板 { get { return new byte[0]; } }
-        internal static byte[] 库存导入模板 { get { return new byte[0]; } }
+        internal static byte[] 应收账款模板 { get { return (byte[])resourceMan.GetObject("应收账款模板"); } }
+        internal static byte[] 库存导入模板 { get { return (byte[])resourceMan.GetObject("库存导入模板"); } }
     }
 }
