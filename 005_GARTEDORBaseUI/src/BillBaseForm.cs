@@ -61,8 +61,8 @@ namespace GARTEDOR.BaseUI
 
         protected override bool IsDataModified()
         {
-            // 查看状态下没有可改的数据（浏览、保存后）
-            return FormState != FormStateType.View && (IsModified(MasterSource.Current) || IsModified(MasterSource.DataSource) || IsModified(DetailSource.DataSource));
+            // 只有编辑状态（新增、修改）下有可改的数据；查看状态（浏览、保存后）和不分状态的窗体没有
+            return (FormState == FormStateType.Edit || FormState == FormStateType.New) && (IsModified(MasterSource.Current) || IsModified(MasterSource.DataSource) || IsModified(DetailSource.DataSource));
         }
     }
 }

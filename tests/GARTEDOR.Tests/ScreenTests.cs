@@ -1,8 +1,10 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.SYS;
@@ -89,6 +91,20 @@ namespace GARTEDOR.Tests
                 Assert.Equal("V001", vipNo.Text);
             }
             closer.Dispose();
+        }
+
+        // 零售促销方案管理 keeps no edit state: opened and left untouched, it holds nothing unsaved (so closing asks no
+        // 数据已经修改但还没有保存), though the promotion types' list came from the server row by row.
+        [Fact]
+        public void UntouchedPromotionSchemesHoldNothingUnsaved()
+        {
+            SignIn();
+            using (GARTEDOR.SalesUI.RetailPromotion.RetailPromotionTypeManegerForm form = new GARTEDOR.SalesUI.RetailPromotion.RetailPromotionTypeManegerForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.False((bool)typeof(BaseForm).GetMethod("IsDataModified", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null));
+            }
         }
     }
 }
