@@ -314,6 +314,8 @@ namespace GARTEDOR.PriceTypeUI
                 GoodsPriceAdjustEditForm.ShowAudit(this, adjust, PriceTypePropsEnu.WholeSale);
                 vo = GetVO(vo.PriceType.PriceTypeId, vo.PriceType.Version);
                 BindUI();
+                vo.PriceType.IsModified = false;
+                vo.CustomerList.IsModified = false;
             }
         }
         /// <summary>
