@@ -20,6 +20,7 @@ namespace GARTEDOR.MOD
         private string pkId;
         private string remark;
         private RetailMulIntegralShopDetList shopDetailList;
+        private string stateNameOfB;
         private string statusFlag;
         private string updatedBy;
         private DateTime updatedTime;
@@ -44,7 +45,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldAuditedBy,FldAuditedTime,FldBeginDate,FldBillNo,FldCompanyId,FldCreatedBy,FldCreatedTime,FldDescription,FldDetailList,FldEndDate,FldIfAllShop,FldIsAllShop,FldIsStop,FldPkId,FldRemark,FldShopDetailList,FldStatusFlag,FldUpdatedBy,FldUpdatedTime,FldVersion
+            BeginEdit,CancelEdit,EndEdit,FldAuditedBy,FldAuditedTime,FldBeginDate,FldBillNo,FldCompanyId,FldCreatedBy,FldCreatedTime,FldDescription,FldDetailList,FldEndDate,FldIfAllShop,FldIsAllShop,FldIsStop,FldPkId,FldRemark,FldShopDetailList,FldStateNameOfB,FldStatusFlag,FldUpdatedBy,FldUpdatedTime,FldVersion
         }
 
         public event ChangedHandler Changed;
@@ -271,6 +272,20 @@ namespace GARTEDOR.MOD
             }
         }
 
+        public string StateNameOfB
+        {
+            get { return stateNameOfB; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(stateNameOfB, v))
+                {
+                    stateNameOfB = v;
+                    OnChange(EventFlag.FldStateNameOfB);
+                }
+            }
+        }
+
         public string StatusFlag
         {
             get { return statusFlag; }
@@ -378,6 +393,7 @@ namespace GARTEDOR.MOD
             pkId = src.pkId;
             remark = src.remark;
             shopDetailList = src.shopDetailList;
+            stateNameOfB = src.stateNameOfB;
             statusFlag = src.statusFlag;
             updatedBy = src.updatedBy;
             updatedTime = src.updatedTime;

@@ -55,6 +55,13 @@ namespace GARTEDOR.AppServer
                 IList list = Requests.Inquiries(db, "q.bill_id = @a0", a[0]);
                 return list.Count > 0 ? list[0] : null;
             };
+            // 期初预付款的列表（读预付款带连接）：单据状态名与预付款管理的一样
+            Scripts["PaymentDO.selectWith"] = (db, a) =>
+            {
+                IList list = (IList)new Proxy(db).Call("PaymentDO", "selectWith", a);
+                foreach (Payment p in list) p.BillStateNameOfPs = Convert.ToString(db.Scalar("select state_name from payable_state where state_flag = @a0", p.BillStateFlag));
+                return list;
+            };
             tables["PurPayMatchDO"] = new DoTable("pur_pay_match", "p",
                 "ps", "pub_supplier", "ps.supplier_id = p.supplier_id");
         }

@@ -31,6 +31,8 @@ namespace GARTEDOR.AppServer
             tables["RetailSpePromotionDO"] = new DoTable("retail_spe_promotion", "o",
                 "p", "retail_promotion_type", "p.promotion_type_id = o.promotion_type_id",
                 "rpr", "retail_promotion_range", "rpr.range_id = o.range_id");
+            tables["RetailMultiplesIntegralDO"] = new DoTable("retail_multiples_integral", "m",
+                "b", "sto_bill_state", "b.bill_state_flag = m.status_flag");
             tables["RetailDepositDO"] = new DoTable("retail_deposit", "r",
                 "w", "pub_warehouse", "w.warehouse_id = r.warehouse_id",
                 "e", "pub_employee", "e.emp_id = r.emp_id");

@@ -37,7 +37,8 @@ namespace GARTEDOR.AppServer
                 "state", "sto_bill_state", "state.bill_state_flag = i.bill_state_flag");
             tables["StoCheckDO"] = new DoTable("sto_check", "m",
                 "w", "pub_warehouse", "w.warehouse_id = m.warehouse_id",
-                "checker", "pub_employee", "checker.emp_id = m.emp_id");
+                "checker", "pub_employee", "checker.emp_id = m.emp_id",
+                "b", "sto_bill_state", "b.bill_state_flag = m.bill_state_flag");
             // 库存查询（stock_q、stock_qzb 为 seed.Stock.sql 建的视图）
             tables["StockQ"] = new DoTable("stock_q", "s",
                 "w", "pub_warehouse", "w.warehouse_id = s.warehouse_id",

@@ -15,7 +15,7 @@ namespace GARTEDOR.MainUI.FinPurPayable
     {
         public BeginningPaymentListForm()
             : base("期初预付款", "PaymentNo", "付款单号", "BillDate", "付款日期", "SupplierNameOfS", "供应商", "PaymentAmount", "付款金额",
-                "UnUseAmount", "未用金额", "PaymentTypeNameOfT", "付款方式", "BillStateFlag", "状态", "CreatedBy", "建单人", "Remark", "备注")
+                "UnUseAmount", "未用金额", "PaymentTypeNameOfT", "付款方式", "BillStateNameOfPs", "状态", "CreatedBy", "建单人", "Remark", "备注")
         {
         }
 

@@ -14,7 +14,7 @@ namespace GARTEDOR.MainUI.FinReceivable
     {
         public BeginningReceivableListForm()
             : base("期初应收账款", "ReceivableNo", "应收单号", "EstaDate", "立账日期", "CustomerNameOfC", "客户", "EstaAmt", "应收金额",
-                "LeftAmount", "未收金额", "LastPayDate", "账款到期日", "StateFlag", "状态", "CreatedBy", "建单人", "Remark", "备注")
+                "LeftAmount", "未收金额", "LastPayDate", "账款到期日", "StateNameOfPs", "状态", "CreatedBy", "建单人", "Remark", "备注")
         {
         }
 

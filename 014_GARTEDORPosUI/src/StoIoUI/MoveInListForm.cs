@@ -73,7 +73,7 @@ namespace GARTEDOR.PosUI.StoIoUI
                 "RefBillNo", "调出单号",
                 "Qty", "数量",
                 "Amount", "金额",
-                "BillStateFlag", "状态",
+                "StateNameOfState", "状态",
                 "Remark", "备注");
             this.ClientSize = new Size(900, 600);
             this.Name = "MoveInListForm";

@@ -101,7 +101,7 @@ namespace GARTEDOR.StockUI
                 "WarehouseNameOfInW", "调入仓库",
                 "Qty", "数量",
                 "Amount", "金额",
-                "BillStateFlag", "状态",
+                "StateNameOfState", "状态",
                 "CreatedBy", "制单人",
                 "Remark", "备注");
             this.ClientSize = new Size(900, 600);

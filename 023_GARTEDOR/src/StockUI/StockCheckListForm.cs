@@ -1,4 +1,7 @@
 using System.Drawing;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BaseUI;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
@@ -90,10 +93,15 @@ namespace GARTEDOR.StockUI
                 "BillDate", "盘点日期",
                 "WarehouseNameOfW", "盘点仓库",
                 "IsPart", "局部盘点",
-                "BillStateFlag", "状态",
+                "StateNameOfB", "状态",
                 "EmpNameOfChecker", "盘点员",
                 "CreatedBy", "制单人",
                 "Remark", "备注");
+            // 局部盘点显示 是 / 否（IsPart 为 Y / N）
+            RepositoryItemImageComboBox isPartNames = new RepositoryItemImageComboBox();
+            isPartNames.Items.Add(new ImageComboBoxItem("是", "Y"));
+            isPartNames.Items.Add(new ImageComboBoxItem("否", "N"));
+            ((GridView)gridStyleController.Grid.MainView).Columns["IsPart"].ColumnEdit = isPartNames;
             this.ClientSize = new Size(900, 600);
             this.Name = "StockCheckListForm";
             this.Text = lblTitle.Caption = "仓库盘点";

@@ -155,7 +155,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion.RetailPromotionTypeCtl
     {
         public RetailMultiplesIntegralCtl()
             : base("RETAIL_PRO_JFFB", typeof(RetailMultiplesIntergralEditForm), "To", "BillNo", "单据编号", "BeginDate", "开始日期",
-                "EndDate", "结束日期", "Description", "活动说明", "StatusFlag", "单据状态", "CreatedBy", "制单人", "Remark", "备注")
+                "EndDate", "结束日期", "Description", "活动说明", "StateNameOfB", "单据状态", "CreatedBy", "制单人", "Remark", "备注")
         {
         }
 
