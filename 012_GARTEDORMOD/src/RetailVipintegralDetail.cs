@@ -7,6 +7,7 @@ namespace GARTEDOR.MOD
     {
         private double amount;
         private string billId;
+        private string billNoOfI;
         private int conversionRate;
         private string detailId;
         private double integral;
@@ -33,7 +34,7 @@ namespace GARTEDOR.MOD
 
         public enum EventFlag : int
         {
-            BeginEdit,CancelEdit,EndEdit,FldAmount,FldBillId,FldConversionRate,FldDetailId,FldIntegral,FldIoFlag,FldVersion,FldVipId
+            BeginEdit,CancelEdit,EndEdit,FldAmount,FldBillId,FldBillNoOfI,FldConversionRate,FldDetailId,FldIntegral,FldIoFlag,FldVersion,FldVipId
         }
 
         public event ChangedHandler Changed;
@@ -65,6 +66,20 @@ namespace GARTEDOR.MOD
                 {
                     billId = v;
                     OnChange(EventFlag.FldBillId);
+                }
+            }
+        }
+
+        public string BillNoOfI
+        {
+            get { return billNoOfI; }
+            set
+            {
+                string v = value == null ? null : value.Trim();
+                if (!object.Equals(billNoOfI, v))
+                {
+                    billNoOfI = v;
+                    OnChange(EventFlag.FldBillNoOfI);
                 }
             }
         }
@@ -167,6 +182,7 @@ namespace GARTEDOR.MOD
         {
             amount = src.amount;
             billId = src.billId;
+            billNoOfI = src.billNoOfI;
             conversionRate = src.conversionRate;
             detailId = src.detailId;
             integral = src.integral;

@@ -1,5 +1,8 @@
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BaseUI;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC.PROXY;
@@ -18,7 +21,12 @@ namespace GARTEDOR.VIPManageUI
             ClientSize = new Size(640, 420);
             StartPosition = FormStartPosition.CenterParent;
             pnlBase.Visible = false;
-            AddBillGrid("BillId", "零售单", "Amount", "金额", "Integral", "积分", "ConversionRate", "换算率", "IoFlag", "增减");
+            AddBillGrid("BillNoOfI", "零售单", "Amount", "金额", "Integral", "积分", "ConversionRate", "换算率", "IoFlag", "增减");
+            // 增减显示 增加 / 扣减（IoFlag 为 1 / -1）
+            RepositoryItemImageComboBox ioNames = new RepositoryItemImageComboBox();
+            ioNames.Items.Add(new ImageComboBoxItem("增加", 1));
+            ioNames.Items.Add(new ImageComboBoxItem("扣减", -1));
+            ((GridView)gridStyleController.Grid.MainView).Columns["IoFlag"].ColumnEdit = ioNames;
         }
 
         /// <summary>

@@ -257,6 +257,7 @@ namespace GARTEDOR.AppServer
                     earned.BillId = id;
                     earned.VipId = vo.VipId;
                     earned.IoFlag = 1;
+                    earned.ConversionRate = rate == null ? 0 : Convert.ToInt32(rate);
                     earned.Amount = integralAmount;
                     earned.Integral = integral;
                     store.Save(earned, session.EmpId);

@@ -24,6 +24,9 @@ namespace GARTEDOR.AppServer
                 "vi", "vip", "vi.vip_id = v.recommender" };
             tables["VipDO"] = new DoTable("vip", "v", vipJoins);
             tables["VipSimpleDO"] = new DoTable("vip", "v", vipJoins);
+            // 查询积分兑换：积分明细的零售单号
+            tables["RetailVipintegralDetailDO"] = new DoTable("retail_vipintegral_detail", "r",
+                "i", "sto_io", "i.bill_id = r.bill_id");
             tables["VipMoneyAddDO"] = new DoTable("vip_money_add", "m",
                 "vi", "vip", "vi.vip_id = m.vip_id",
                 "w", "pub_warehouse", "w.warehouse_id = m.warehouse_id");
