@@ -222,6 +222,7 @@ namespace GARTEDOR.AppServer
                     + " g.goods_name as goods_name_of_go, g.hang_price as hang_price_of_go from goods_price p join pub_goods g on g.goods_id = p.goods_id"
                     + " where p.price_type_id = @a0 order by g.goods_no", priceType.PkId);
                 vo.PriceAdjustList = (GoodsPriceAdjustList)store.List(typeof(GoodsPriceAdjust), "price_type_id = @a0", "bill_date, bill_no", 0, 0, priceType.PkId);
+                foreach (GoodsPriceAdjust a in vo.PriceAdjustList) AdjustTexts(a);
                 result = vo;
                 return true;
             }
@@ -257,6 +258,14 @@ namespace GARTEDOR.AppServer
                 db.Execute("update goods_price_adjust set state_flag = @a1, audited_by = @a2, audited_time = @a3 where bill_id = @a0", bill.BillId,
                     adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Audit ? "OP" : "CC", session.EmpId, DateTime.Now);
                 result = store.Load(typeof(GoodsPriceAdjustVO), bill.BillId);
+                AdjustTexts(((GoodsPriceAdjustVO)result).PriceAdjust);
+                return true;
+            }
+            // 新建、修改的调价单：价格体系编辑的调价单列表加上的一行带日期、状态文字
+            if (adjust != null && (adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Insert || adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Update)
+                && HandleCommon(request, session, out result))
+            {
+                AdjustTexts(((GoodsPriceAdjustVO)result).PriceAdjust);
                 return true;
             }
             if (adjust != null && adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.IsExist)
@@ -383,6 +392,16 @@ namespace GARTEDOR.AppServer
         /// <summary>
         /// 调价单一行审核：价格体系中该商品的价格；该价格属性的第一个价格体系（或单据不指定价格体系时）同时改商品资料的参考价
         /// </summary>
+        /// <summary>
+        /// 调价单的调价日期、状态、审核时间文字（价格体系编辑的调价单列表）
+        /// </summary>
+        private void AdjustTexts(GoodsPriceAdjust a)
+        {
+            a.BillDateText = a.BillDate.ToString("yyyy-MM-dd");
+            a.StateFlagText = Convert.ToString(db.Scalar("select state_name from sto_bill_state where bill_state_flag = @a0", a.StateFlag));
+            a.AuditedTimeText = a.AuditedTime == default(DateTime) ? "" : a.AuditedTime.ToString("yyyy-MM-dd HH:mm:ss");
+        }
+
         private void AdjustPrice(GoodsPriceAdjust bill, GoodsPriceAdjustDetail d, Session session)
         {
             string typeId = bill.PriceTypeId;
