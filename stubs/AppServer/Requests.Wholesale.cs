@@ -128,10 +128,13 @@ namespace GARTEDOR.AppServer
             }
             string flag = r.ActionMode == SaleQuoteRequest.ActionType.Audit ? "OP" : r.ActionMode == SaleQuoteRequest.ActionType.UnAudit ? "NA"
                 : r.ActionMode == SaleQuoteRequest.ActionType.Cancel ? "CC" : null;
-            if (flag == null || r.SaleQuote == null) return false;
-            // 审核、弃审、作废后返回整张报价单
-            store.SetState(typeof(SaleQuote), r.SaleQuote.BillId, flag, session.EmpId);
-            result = store.Load(typeof(SaleQuoteVO), r.SaleQuote.BillId);
+            if (flag != null && r.SaleQuote != null)
+                store.SetState(typeof(SaleQuote), r.SaleQuote.BillId, flag, session.EmpId);
+            else if (r.ActionMode != SaleQuoteRequest.ActionType.Get) return false;
+            // 审核、弃审、作废后和取单时返回整张报价单，单头如列表带日期文字和状态名
+            SaleQuoteVO got = (SaleQuoteVO)store.Load(typeof(SaleQuoteVO), flag != null ? r.SaleQuote.BillId : r.PkId);
+            if (got != null) got.SaleQuote = (SaleQuote)Quotes("s.bill_id = @a0", got.SaleQuote.BillId)[0];
+            result = got;
             return true;
         }
 
