@@ -203,6 +203,10 @@ namespace GARTEDOR.Tests
                 StoIoVO bill = Sell("B001", 89);
                 Assert.Equal(before + 3 * 89, VipIntegral());
                 Assert.Equal(3 * 89, bill.vipintegralDetailList[0].Integral);
+                // as VIP客户资料's 查询积分兑换 reads it: the bill's number, the level's conversion rate
+                RetailVipintegralDetail read = RetailVipintegralDetailProxy.SelectWith("r.bill_id = '" + bill.BillId + "'")[0];
+                Assert.Equal(bill.BillNo, read.BillNoOfI);
+                Assert.Equal(1, read.ConversionRate);
             }
             finally
             {

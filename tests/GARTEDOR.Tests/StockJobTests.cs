@@ -119,6 +119,7 @@ namespace GARTEDOR.Tests
             Assert.True(StockCheckManager.IsStockChecking("WH0001", out msg));
 
             StoCheck saved = StoCheckProxy.SelectWith("m.warehouse_id = 'WH0001'")[0];
+            Assert.Equal("未审核", saved.StateNameOfB);
             StoCheckVO vo = new StoCheckRequest().GetBill(saved.BillId, saved.Version);
             Assert.Equal(3, vo.DetailList.Count);
             foreach (StoCheckDetail d in vo.DetailList)
