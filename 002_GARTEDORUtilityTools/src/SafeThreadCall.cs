@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace GARTEDOR.UtilityTools
@@ -17,6 +18,12 @@ namespace GARTEDOR.UtilityTools
 
         public object Invoke(Delegate method, params object[] args)
         {
+            // A pool thread is never the interface thread: it waits until the control's window is made there, so that the
+            // call goes over to it. Run at once, the call would make controls on the pool thread while the interface
+            // thread shows them.
+            while (Thread.CurrentThread.IsThreadPoolThread && !control.InvokeRequired && !control.IsDisposed)
+                Thread.Sleep(20);
+            if (control.IsDisposed) return null;
             if (control.InvokeRequired)
                 return control.Invoke(method, args);
             return method.DynamicInvoke(args);
