@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -200,7 +201,7 @@ namespace DevExpress.XtraBars
             if (host == null) return;
             if (strip == null)
             {
-                strip = new ToolStrip();
+                strip = new BarStrip();
                 strip.GripStyle = ToolStripGripStyle.Hidden;
                 strip.Dock = host.Dock == System.Windows.Forms.DockStyle.Left || host.Dock == System.Windows.Forms.DockStyle.Right
                     ? System.Windows.Forms.DockStyle.Left : System.Windows.Forms.DockStyle.Top;
@@ -211,6 +212,21 @@ namespace DevExpress.XtraBars
             BarItem.Fill(strip.Items, links, true);
             strip.ResumeLayout();
             if (host is BarDockControl) ((BarDockControl)host).Arrange();
+        }
+
+        /// <summary>A bar left in menu mode (a drop-down closed with Esc) keeps Mono's keyboard capture after it is
+        /// disposed with its form, and Mono's message loop then ends the program on the next key; an open drop-down
+        /// stays on the screen. The bar closes its drop-downs and gives the keyboard back first.</summary>
+        private class BarStrip : ToolStrip
+        {
+            protected override void Dispose(bool disposing)
+            {
+                PropertyInfo keyboardActive = typeof(ToolStrip).GetProperty("KeyboardActive", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (disposing && keyboardActive != null) keyboardActive.SetValue(this, false, null);
+                foreach (ToolStripItem item in Items)
+                    if (disposing && item is ToolStripDropDownItem) ((ToolStripDropDownItem)item).HideDropDown();
+                base.Dispose(disposing);
+            }
         }
     }
 
