@@ -119,6 +119,7 @@ namespace GARTEDOR.Tests
             Assert.StartsWith("SA", saved.Value.SaleQuote.BillNo);
             Response<SaleQuoteVO> audited = Rpc.Call<SaleQuoteVO>(new SaleQuoteRequest { SaleQuote = saved.Value.SaleQuote, ActionMode = SaleQuoteRequest.ActionType.Audit });
             Assert.Equal("OP", audited.Value.SaleQuote.BillStateFlag);
+            Assert.Equal("已审核", audited.Value.SaleQuote.StateNameOfO);
             Assert.Equal(2, audited.Value.SaleQuoteDetailList.Count);
             // 报价单列表的查询（不查作废单据）
             Response<SaleQuoteList> list = Rpc.Call<SaleQuoteList>(new SaleQuoteQueryRequest
