@@ -153,3 +153,19 @@ CREATE TABLE receive_match_detail
   bill_id varchar(36),
   PRIMARY KEY (detaile_id)
 );
+
+-- 积分翻倍's lines and shops: keyed by their own detail_id (pk_id is the bill's key, shared by all its lines); the other
+-- columns come from the entity
+CREATE TABLE retail_mul_integral_det
+(
+  detail_id varchar(36) NOT NULL,
+  pk_id varchar(36),
+  PRIMARY KEY (detail_id)
+);
+
+CREATE TABLE retail_mul_integral_shop_det
+(
+  detail_id varchar(36) NOT NULL,
+  pk_id varchar(36),
+  PRIMARY KEY (detail_id)
+);

@@ -251,7 +251,7 @@ namespace GARTEDOR.Tests
             Assert.Equal("商品", row.RangeNameOfRpr);
         }
 
-        // 积分翻倍促销：主表连同翻倍日期、店铺明细存下，取回时明细都在
+        // 积分翻倍促销：主表连同翻倍日期（两行）、店铺明细存下，取回时明细都在
         [Fact]
         public void IntegralMultiplesAreSavedWithTheirDaysAndShops()
         {
@@ -261,12 +261,13 @@ namespace GARTEDOR.Tests
             master.EndDate = DateTime.Now.Date.AddDays(7);
             RetailMulIntegralDetList days = new RetailMulIntegralDetList();
             days.Add(new RetailMulIntegralDet { DetailId = "D1", PkId = master.PkId, TypeId = "DATE", SpecificDate = DateTime.Now.Date, Multiples = 2 });
+            days.Add(new RetailMulIntegralDet { DetailId = "D2", PkId = master.PkId, TypeId = "BIRTHDAY", IsBirthday = 1, Multiples = 3 });
             RetailMulIntegralShopDetList shops = new RetailMulIntegralShopDetList();
             shops.Add(new RetailMulIntegralShopDet { DetailId = "S1", PkId = master.PkId, WarehouseId = "WH0001" });
             Call<RetailMultiplesIntegral>(new RetailMultiplesIntegralRequest
             { ActionMode = RetailMultiplesIntegralRequest.ActionType.Save, Master = master, DetailList = days, ShopDetailList = shops });
             RetailMultiplesIntegral read = Call<RetailMultiplesIntegral>(new RetailMultiplesIntegralRequest { ActionMode = RetailMultiplesIntegralRequest.ActionType.Get, PKId = master.PkId });
-            Assert.Equal(2, read.DetailList.Cast<RetailMulIntegralDet>().Single().Multiples);
+            Assert.Equal(new[] { 2, 3 }, read.DetailList.Cast<RetailMulIntegralDet>().Select(d => d.Multiples).OrderBy(m => m));
             Assert.Equal("WH0001", read.ShopDetailList.Cast<RetailMulIntegralShopDet>().Single().WarehouseId);
             // 零售促销方案管理的积分翻倍面板：日期范围相交的列出
             string today = DateTime.Now.ToString("yyyy-MM-dd");
