@@ -129,7 +129,7 @@ namespace GARTEDOR.AppServer
                 result = store.Load(typeof(GoodsInfoVO), store.Save(goods.GoodsInfoVO, session.EmpId));
                 // 商品资料中的参考价即各价格属性第一个价格体系中的价格
                 foreach (KeyValuePair<string, string> prop in PriceColumns)
-                    SetPrice(g.GoodsId, Convert.ToString(db.Scalar("select min(price_type_id) from price_type where price_type_prop = @a0", prop.Key)),
+                    SetPrice(g.GoodsId, FirstPriceType(prop.Key),
                         Convert.ToDouble(db.Scalar("select " + prop.Value + " from pub_goods_biz_property where goods_id = @a0 and company_id = @a1", g.GoodsId, session.ComId) ?? 0), session);
                 return true;
             }
@@ -389,11 +389,19 @@ namespace GARTEDOR.AppServer
             SetPrice(d.GoodsId, typeId, d.AdjustedPrice, session);
             string column;
             if (!PriceColumns.TryGetValue(bill.PriceTypeProp ?? "", out column)) return;
-            if (!string.IsNullOrEmpty(typeId) && typeId != Convert.ToString(db.Scalar("select min(price_type_id) from price_type where price_type_prop = @a0", bill.PriceTypeProp))) return;
+            if (!string.IsNullOrEmpty(typeId) && typeId != FirstPriceType(bill.PriceTypeProp)) return;
             db.Execute("update pub_goods_biz_property set " + column + " = @a1, updated_by = @a2, updated_time = @a3 where goods_id = @a0 and company_id = @a4",
                 d.GoodsId, d.AdjustedPrice, session.EmpId, DateTime.Now, session.ComId);
             if (string.IsNullOrEmpty(typeId))
-                SetPrice(d.GoodsId, Convert.ToString(db.Scalar("select min(price_type_id) from price_type where price_type_prop = @a0", bill.PriceTypeProp)), d.AdjustedPrice, session);
+                SetPrice(d.GoodsId, FirstPriceType(bill.PriceTypeProp), d.AdjustedPrice, session);
+        }
+
+        /// <summary>
+        /// 价格属性的第一个价格体系：最早建的（种子的在前），其价格即商品资料中的参考价；不按 id 取（新建的 id 是随机的）
+        /// </summary>
+        private string FirstPriceType(string prop)
+        {
+            return Convert.ToString(db.Scalar("select price_type_id from price_type where price_type_prop = @a0 order by created_time, price_type_id limit 1", prop));
         }
 
         /// <summary>
