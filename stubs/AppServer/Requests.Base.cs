@@ -292,9 +292,10 @@ namespace GARTEDOR.AppServer
                     customer.PkId, typeof(CustomerVO), "customer_no", "C", session);
                 return true;
             }
-            // 公告连同附件：新增、修改（新加的附件存入，删去的附件删除）、删除；发布 IS、取消发布 OP、作废 CC
+            // 公告连同附件：新增、修改（新加的附件存入，删去的附件删除）、删除；发布 IS、取消发布 OP、作废 CC；
+            // 浏览时的已读标记（UpdateReadFlag，公告没有记已读的列）只答成功
             BulletinRequest bulletin = request as BulletinRequest;
-            if (bulletin != null && bulletin.ActionMode <= BulletinRequest.ActionType.Unissue)
+            if (bulletin != null && (bulletin.ActionMode <= BulletinRequest.ActionType.Unissue || bulletin.ActionMode == BulletinRequest.ActionType.UpdateReadFlag))
             {
                 string id = bulletin.Bulletin != null ? bulletin.Bulletin.BulletinId : bulletin.BulletinId;
                 if (bulletin.Bulletin != null) store.Save(bulletin.Bulletin, session.EmpId);
