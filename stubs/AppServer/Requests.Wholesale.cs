@@ -168,11 +168,13 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 客户的批发价：客户价格类型（没有时为批发价 PT03）下该商品的价格
+        /// 客户的批发价：今天有效的批发特价表特价优先（客户的客户类型的先于全部客户类型的），否则客户价格类型（没有时为批发价 PT03）下该商品的价格
         /// </summary>
         private double CustomerPrice(string customerId, string goodsId)
         {
-            object p = db.Scalar("select p.price from goods_price p where p.goods_id = @a1 and p.price_type_id ="
+            object p = db.Scalar("select s.spe_price from whole_sale_spe_price s where s.goods_id = @a1 and date(s.begin_date) <= date(@a2) and date(s.end_date) >= date(@a2)"
+                + " and coalesce(s.customer_type_id, '') in ('', (select coalesce(customer_type_id, '') from customer where customer_id = @a0))"
+                + " order by coalesce(s.customer_type_id, '') desc limit 1", customerId, goodsId, DateTime.Today) ?? db.Scalar("select p.price from goods_price p where p.goods_id = @a1 and p.price_type_id ="
                 + " coalesce((select nullif(price_type_id, '') from customer where customer_id = @a0), 'PT03')", customerId, goodsId);
             return p == null ? 0 : Convert.ToDouble(p);
         }
