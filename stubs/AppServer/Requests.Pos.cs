@@ -206,7 +206,7 @@ namespace GARTEDOR.AppServer
 
         /// <summary>
         /// 保存零售单：明细（客户端的 retaildetaillist）作零售明细存，支付明细按单据 id（ref_bill_id）存，定金付款计入定金单已使用；
-        /// 扣库存时店铺库存减去各明细数量；VIP 累计消费和积分（按 VIP 类型的积分换算和在用的多倍积分，减去本单用掉的积分）
+        /// 扣库存时店铺库存减去各明细数量；VIP 累计消费和积分（按 VIP 类型的积分换算和在用的多倍积分，减去本单用掉的积分；退货减去）
         /// </summary>
         private ResultValue SaveRetailBill(StoIoVO vo, RetailCashDetailList cashList, bool isStock, Session session)
         {
@@ -248,15 +248,16 @@ namespace GARTEDOR.AppServer
                 foreach (RetailCashDetail c in cashList ?? new RetailCashDetailList()) used += c.UseIntegral;
                 object rate = db.Scalar("select t.conversion_integral from vip v join vip_type t on t.vip_type_id = v.vip_type_id where v.vip_id = @a0", vo.VipId);
                 double integral = Math.Floor(integralAmount * (rate == null ? 0 : Convert.ToDouble(rate)) * IntegralMultiple(vo.WarehouseId, vo.BillDate, vo.VipId));
+                int sign = vo.IoMode == 1 ? -1 : 1;
                 db.Execute("update vip set cumulative_amount = coalesce(cumulative_amount, 0) + @a1, cumulative_integral = coalesce(cumulative_integral, 0) + @a2,"
-                    + " vip_integral = coalesce(vip_integral, 0) + @a2 - @a3, version = @a4 where vip_id = @a0", vo.VipId, amount, integral, used, DateTime.Now);
-                // 本单积分记入单据的积分明细（增加行；离线单据自带积分明细）
+                    + " vip_integral = coalesce(vip_integral, 0) + @a2 - @a3, version = @a4 where vip_id = @a0", vo.VipId, sign * amount, sign * integral, used, DateTime.Now);
+                // 本单积分记入单据的积分明细（增加行，退货为扣减行；离线单据自带积分明细）
                 if (vo.vipintegralDetailList == null || vo.vipintegralDetailList.Count == 0)
                 {
                     RetailVipintegralDetail earned = new RetailVipintegralDetail();
                     earned.BillId = id;
                     earned.VipId = vo.VipId;
-                    earned.IoFlag = 1;
+                    earned.IoFlag = sign;
                     earned.Amount = integralAmount;
                     earned.Integral = integral;
                     store.Save(earned, session.EmpId);
