@@ -399,8 +399,11 @@ namespace GARTEDOR.AppServer
             List<object> args = new List<object> { begin, next };
             string where = " where w.warehouse_type = 'S'" + Cond("w.warehouse_id = @a{0}", q.WarehouseId, args) + Cond("g.goods_no like @a{0} || '%'", q.GoodsNo, args);
             string types = "";
-            foreach (string t in new string[] { "PI", "PR", "OO", "OI", "MO", "MI", "CP", "CL", "RO", "RR", "BP", "JI", "JF" })
+            foreach (string t in new string[] { "PI", "PR", "OO", "OI", "MO", "MI", "RO", "RR", "BP", "JI", "JF" })
                 types += string.Format(", sum(case when x.io_type_flag = '{0}' and x.bill_date >= @a0 and x.bill_date < @a1 then x.qty else 0 end) as {1}_qty", t, t.ToLowerInvariant());
+            // 盘盈盘亏单（CP）的明细带符号：盘盈为正的行，盘亏为负的行
+            types += ", sum(case when x.io_type_flag = 'CP' and x.bill_date >= @a0 and x.bill_date < @a1 and x.qty > 0 then x.qty else 0 end) as cp_qty"
+                + ", sum(case when x.io_type_flag = 'CP' and x.bill_date >= @a0 and x.bill_date < @a1 and x.qty < 0 then -x.qty else 0 end) as cl_qty";
             // x：各仓库各商品的库存（io_type_flag 为空）与各张单的明细（qty 为正，io_mode 为方向）
             string sql = "select " + keys + types + ","
                 + " sum(case when x.io_type_flag is null then x.qty when x.bill_date >= @a1 then -x.qty * x.io_mode else 0 end) as qm_qty,"

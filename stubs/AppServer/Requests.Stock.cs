@@ -320,7 +320,7 @@ namespace GARTEDOR.AppServer
 
         /// <summary>
         /// 仓库业务量汇总：按仓库（WarehouseDetail）、商品（GoodsDetail）汇总期间内已审核单据各业务类别的数量、金额；
-        /// 期末为现存库存减去期末之后的进出，期初为期末减去期间的进出
+        /// 期末为现存库存（成本额）减去期末之后的进出（按明细的成本价），期初为期末减去期间的进出；盘盈盘亏单的正行为盘盈、负行为盘亏
         /// </summary>
         private IList Summary(StockQueryRequest r)
         {
@@ -338,11 +338,15 @@ namespace GARTEDOR.AppServer
                 + " max(case when " + r.GoodsDetail + " = 1 then g.hang_price end) as hang_price" + sums + ","
                 + " sum(case when m.io = 'CP' and m.in_period = 1 and m.qty > 0 then m.qty else 0 end) as cp_qty,"
                 + " sum(case when m.io = 'CP' and m.in_period = 1 and m.qty < 0 then -m.qty else 0 end) as cl_qty,"
+                + " sum(case when m.io = 'CP' and m.in_period = 1 and m.qty > 0 then m.money else 0 end) as cp_money,"
+                + " sum(case when m.io = 'CP' and m.in_period = 1 and m.qty < 0 then -m.money else 0 end) as cl_money,"
                 + " sum(m.now_qty) - sum(case when m.in_period = 0 then m.signed else 0 end) as qm_qty,"
-                + " sum(m.now_qty) - sum(m.signed) as qc_qty"
-                + " from (select s.warehouse_id, s.goods_id, null as io, 0 as in_period, s.qty as now_qty, 0 as signed, 0 as qty, 0 as money from stock s"
-                + "  union all select i.warehouse_id, d.goods_id, i.io_type_flag, date(i.bill_date) < date(@a1), 0,"
-                + "  case when i.io_mode < 0 then -d.qty else d.qty end, d.qty, d.qty * d.price"
+                + " sum(m.now_money) - sum(case when m.in_period = 0 then m.signed * m.price else 0 end) as qm_money,"
+                + " sum(m.now_qty) - sum(m.signed) as qc_qty, sum(m.now_money) - sum(m.signed * m.price) as qc_money"
+                + " from (select s.warehouse_id, s.goods_id, null as io, 0 as in_period, s.qty as now_qty, coalesce(s.cost_money, 0) as now_money, 0 as signed,"
+                + "  0 as qty, 0 as price, 0 as money from stock s"
+                + "  union all select i.warehouse_id, d.goods_id, i.io_type_flag, date(i.bill_date) < date(@a1), 0, 0,"
+                + "  case when i.io_mode < 0 then -d.qty else d.qty end, d.qty, coalesce(d.price, 0), d.qty * d.price"
                 + "  from sto_io i join sto_io_detail d on d.bill_id = i.bill_id where i.bill_state_flag = 'OP' and date(i.bill_date) >= date(@a0)) m"
                 + " join pub_warehouse w on w.warehouse_id = m.warehouse_id join pub_goods g on g.goods_id = m.goods_id"
                 + " where (@a2 = '' or m.warehouse_id = @a2) and (@a3 = '' or g.goods_no like @a3 || '%')"
