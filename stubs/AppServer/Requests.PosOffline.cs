@@ -74,10 +74,12 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 一张离线单据：销售同收银台保存（扣库存、支付明细、VIP）；退货（入库）同在线退货
+        /// 一张离线单据：销售同收银台保存（扣库存、支付明细、VIP）；退货（入库）同在线退货。离线的新单只有日期（StoIoManager 的
+        /// 当天零点），时间在开单时间里（在线保存时才把单据日期设为当时），没有改过日期的单据取开单时间
         /// </summary>
         private void SaveOffLineBill(StoIoVO vo, Session session)
         {
+            if (!vo.isDateChanged && vo.BillDate == vo.CreatedTime.Date) vo.BillDate = vo.CreatedTime;
             if (IsClosedDay(vo.WarehouseId, vo.BillDate))
                 throw new ApplicationException(string.Format("{0:yyyy-MM-dd} 已日结，不能再上传该日的零售单 {1}。", vo.BillDate, vo.BillNo));
             if (vo.IoMode == 1) SaveReturnBill(vo, vo.retailCashDetailList, session);
