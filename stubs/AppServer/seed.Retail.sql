@@ -1,5 +1,5 @@
 -- Retail back office and promotions (020 SalesUI): the promotion types, special-price kinds and ranges the promotion
--- screens offer, and two retail bills of today as the till saves them (sto_io RO with its lines and pays), timed in the first hours
+-- screens offer, and two retail bills of today as the till saves them (sto_io RO with what it took, its lines and pays), timed in the first hours
 -- of the day, before the till is started (a 结单 counts the bills after the last one).
 INSERT INTO retail_promotion_type (promotion_type_id, promotion_type_name, priority, version) VALUES
   ('RETAIL_PRO_LSTJ', '零售特价', 1, '2024-01-01 00:00:00'), ('RETAIL_PRO_HYTJ', '会员特价', 2, '2024-01-01 00:00:00'),
@@ -7,12 +7,12 @@ INSERT INTO retail_promotion_type (promotion_type_id, promotion_type_name, prior
 INSERT INTO retail_spe_price_type (spe_price_type_id, spe_price_type_name) VALUES ('TJ', '特价'), ('ZK', '折扣');
 INSERT INTO retail_promotion_range (range_id, range_name) VALUES ('1', '商品'), ('2', '商品类型'), ('3', '品牌');
 
-INSERT INTO sto_io (bill_id, bill_no, bill_date, emp_id, warehouse_id, io_type_flag, io_mode, qty, amount, tag_amt, bill_state_flag,
+INSERT INTO sto_io (bill_id, bill_no, bill_date, emp_id, warehouse_id, io_type_flag, io_mode, qty, amount, tag_amt, payment_amount, bill_state_flag,
   retail_cash_state_flag, company_id, created_by, created_time, version) VALUES
   ('RO.SEED1', 'RO' || strftime('%Y%m%d', 'now', 'localtime') || '9001', datetime('now', 'localtime', 'start of day', '+10 minutes'), 'administrator',
-   'WH0001', 'RO', -1, 2, 118, 118, 'OP', 'OP', 'COM0001', 'administrator', datetime('now', 'localtime', 'start of day', '+10 minutes'), datetime('now', 'localtime')),
+   'WH0001', 'RO', -1, 2, 118, 118, 118, 'OP', 'OP', 'COM0001', 'administrator', datetime('now', 'localtime', 'start of day', '+10 minutes'), datetime('now', 'localtime')),
   ('RO.SEED2', 'RO' || strftime('%Y%m%d', 'now', 'localtime') || '9002', datetime('now', 'localtime', 'start of day', '+1 hours'), 'EMP0002',
-   'WH0002', 'RO', -1, 1, 120, 129, 'OP', 'OP', 'COM0001', 'EMP0002', datetime('now', 'localtime', 'start of day', '+1 hours'), datetime('now', 'localtime'));
+   'WH0002', 'RO', -1, 1, 120, 129, 120, 'OP', 'OP', 'COM0001', 'EMP0002', datetime('now', 'localtime', 'start of day', '+1 hours'), datetime('now', 'localtime'));
 INSERT INTO retail_detail (detail_id, bill_id, goods_id, goods_no_of_g, goods_name_of_g, hang_price_of_g, color, size_value, qty, original_sale_price, sale_price, discount, amount) VALUES
   ('RD.SEED1', 'RO.SEED1', 'G0001', 'A001', '圆领T恤', 59, '-', '-', 2, 59, 59, 1, 118),
   ('RD.SEED2', 'RO.SEED2', 'G0002', 'A002', '牛仔裤', 129, '-', '-', 1, 129, 120, 0.93, 120);
