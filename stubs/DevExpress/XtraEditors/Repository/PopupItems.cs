@@ -130,7 +130,24 @@ namespace DevExpress.XtraEditors.Repository
         private string displayMember = string.Empty;
         private string valueMember = string.Empty;
 
-        public object DataSource { get { return dataSource; } set { dataSource = value; OnPropertiesChanged(); } }
+        /// <summary>A list that tells of its changes (a BindingSource filled later) shows the value's text again when it changes.</summary>
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                if (dataSource is IBindingList) ((IBindingList)dataSource).ListChanged -= DataSourceChanged;
+                dataSource = value;
+                if (dataSource is IBindingList) ((IBindingList)dataSource).ListChanged += DataSourceChanged;
+                OnPropertiesChanged();
+            }
+        }
+
+        private void DataSourceChanged(object sender, ListChangedEventArgs e)
+        {
+            OnPropertiesChanged();
+        }
+
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? string.Empty; OnPropertiesChanged(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? string.Empty; OnPropertiesChanged(); } }
         public bool ImmediatePopup { get; set; }
