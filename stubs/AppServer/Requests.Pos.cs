@@ -215,8 +215,9 @@ namespace GARTEDOR.AppServer
             vo.CompanyId = session.ComId;
             // 退货（io mode 1）为零售退货 RR，按 RR 编号
             vo.IoTypeFlag = vo.IoMode == 1 ? "RR" : "RO";
-            // 没有录入营业员时记收银员
+            // 没有录入营业员时记收银员；建单人是收银员（录入营业员时界面写的是营业员的名字；结单按收银员的 id 数单据）
             if (string.IsNullOrEmpty(vo.EmpId)) vo.EmpId = session.EmpId;
+            vo.CreatedBy = session.EmpId;
             if (string.IsNullOrEmpty(vo.VipId) && vo.vip != null) vo.VipId = vo.vip.VipId;
             if (string.IsNullOrEmpty(vo.BillId)) vo.BillId = Guid.NewGuid().ToString("N");
             foreach (RetailDetail d in vo.RetailDetail) d.BillId = vo.BillId;

@@ -329,9 +329,13 @@ namespace GARTEDOR.AppServer
             Dictionary<string, object> values = new Dictionary<string, object>();
             values["version"] = DateTime.Now;
             values[isNew ? "created_time" : "updated_time"] = DateTime.Now;
-            if (empId != null) values[isNew ? "created_by" : "updated_by"] = empId;
-            // 界面审核时写的审核人（员工名）与 SetState 一样记为员工 id
-            if (empId != null && !string.IsNullOrEmpty(Convert.ToString(Get(o, "audited_by")))) values["audited_by"] = empId;
+            // 建单人、修改人记登录的员工 id，界面写了审核人时也是；界面写的是登录员工的名字时照存（列表显示员工名）
+            string empName = empId == null ? null : Convert.ToString(db.Scalar("select emp_name from pub_employee where emp_id = @a0", empId));
+            foreach (string by in new string[] { isNew ? "created_by" : "updated_by", "audited_by" })
+            {
+                string carried = Convert.ToString(Get(o, by));
+                if (empId != null && (by != "audited_by" || carried != "") && carried != empName) values[by] = empId;
+            }
             List<string> cols = db.Columns(table);
             if (isNew && cols.Contains("bill_no") && string.IsNullOrEmpty(Convert.ToString(Get(o, "bill_no"))))
                 values["bill_no"] = NextNo(BillTypeOf(o), Convert.ToString(Get(o, "company_id") ?? Get(o, "com_id")), BillDate(o));
