@@ -247,14 +247,16 @@ namespace GARTEDOR.AppServer
             GoodsPriceAdjustRequest adjust = request as GoodsPriceAdjustRequest;
             if (adjust != null && (adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Audit || adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Cancel))
             {
-                // 审核：先存下所带的单据，再把调整后的价格写进价格体系和商品的参考价；作废只改状态
+                // 审核：先存下所带的单据，再把调整后的价格写进价格体系和商品的参考价；作废只改状态。审核人记员工名，
+                // 同界面写的调价人、建单人（调价单的列表直接显示）
                 GoodsPriceAdjust bill = adjust.PriceAdjust.PriceAdjust;
                 if (adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Audit)
                 {
                     store.Save(adjust.PriceAdjust, session.EmpId);
                     foreach (GoodsPriceAdjustDetail d in adjust.PriceAdjust.PriceAdjustDetailList) AdjustPrice(bill, d, session);
                 }
-                db.Execute("update goods_price_adjust set state_flag = @a1, audited_by = @a2, audited_time = @a3 where bill_id = @a0", bill.BillId,
+                db.Execute("update goods_price_adjust set state_flag = @a1, audited_by = coalesce((select emp_name from pub_employee where emp_id = @a2), @a2),"
+                    + " audited_time = @a3 where bill_id = @a0", bill.BillId,
                     adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Audit ? "OP" : "CC", session.EmpId, DateTime.Now);
                 result = store.Load(typeof(GoodsPriceAdjustVO), bill.BillId);
                 return true;
