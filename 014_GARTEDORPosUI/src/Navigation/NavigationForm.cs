@@ -29,6 +29,7 @@ namespace GARTEDOR.PosUI.Navigation
             {
                 components.Dispose();
             }
+            Global.ShopChanged -= new Global.ShopChangedHandler(Global_ShopChanged);
             base.Dispose(disposing);
         }
 
@@ -68,8 +69,8 @@ namespace GARTEDOR.PosUI.Navigation
         {
             this.InitializeComponent();
 
-            // Removing before adding keeps a single handler on the static ShopChanged event, so
-            // rebuilding the form never makes the title update fire twice.
+            // The static ShopChanged event outlives the form (注销 builds a new main window in the
+            // same process), so Dispose removes the handler again.
             Global.ShopChanged -= new Global.ShopChangedHandler(Global_ShopChanged);
             Global.ShopChanged += new Global.ShopChangedHandler(Global_ShopChanged);
 
