@@ -39,7 +39,7 @@ namespace GARTEDOR.PosUI.Pos.ActionButton
         }
 
         /// <summary>
-        /// 点击不取焦点：功能（如删除当前行）看的是收银界面上原来有焦点的控件
+        /// 点击不取焦点：功能看的是收银界面上原来有焦点的控件
         /// </summary>
         private class FocuslessButton : Button
         {
@@ -51,7 +51,10 @@ namespace GARTEDOR.PosUI.Pos.ActionButton
 
         private void btn_Click(object sender, EventArgs e)
         {
-            Singleton<PosContext>.Instance.RaiseActionChanged((PosActionEnu)((Button)sender).Tag);
+            PosActionEnu action = (PosActionEnu)((Button)sender).Tag;
+            // 删除当前行删的是明细区选中的行，只在明细区有焦点时做（Delete 键在输入框里不删行）：按钮先把焦点给明细区
+            if (action == PosActionEnu.删除当前行) Singleton<PosContext>.Instance.RetailPosForm.RetailDetailView.Focus();
+            Singleton<PosContext>.Instance.RaiseActionChanged(action);
         }
 
         protected override void Dispose(bool disposing)
