@@ -299,6 +299,12 @@ namespace GARTEDOR.MOD
         }
         public bool Verify(out string property, out string err)
         {
+            if (string.IsNullOrEmpty(warehouseId))
+            {
+                property = "WarehouseId";
+                err = "请输入 店铺编号";
+                return false;
+            }
             err = null;
             property = null;
             return true;

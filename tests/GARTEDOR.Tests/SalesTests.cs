@@ -126,5 +126,19 @@ namespace GARTEDOR.Tests
             Assert.Equal(2, vo.ApplyDeliverGoodsDetailList.Count);
             Assert.Equal(3, vo.ApplyDeliverGoodsDetailList[1].Qty);
         }
+
+        // 店铺申请调货单: a request with goods but no shop is refused at 保存 with 请输入 店铺编号.
+        [Fact]
+        public void TransferRequestWithoutShopIsRefused()
+        {
+            ApplyDeliverGoodsVO vo = new ApplyDeliverGoodsVO();
+            vo.ApplyDeliverGoods = new ApplyDeliverGoods();
+            vo.ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList();
+            vo.ApplyDeliverGoodsDetailList.Add(new ApplyDeliverGoodsDetail { GoodsId = "G0001", Qty = 1 });
+            object[] args = { null };
+            Assert.False((bool)typeof(ApplyDeliverGoodsEditForm).GetMethod("ValidateMaster", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Bare<ApplyDeliverGoodsEditForm>(vo), args));
+            Assert.Equal("请输入 店铺编号", args[0]);
+        }
     }
 }
