@@ -245,9 +245,11 @@ namespace GARTEDOR.PosUI.StoIoUI
                 CommonTools.ShowMsg("审核成功");
                 SetViewState();
                 // After a successful audit, the master is reloaded so that the audit fields and
-                // state are shown. The list form then reloads too.
+                // state are shown. The list form that opened the bill then reloads too; the till
+                // opens it from its navigation, where there is no list.
                 RefreshView(StoIoHandler.GetOnlyMaster(((StoIo)vo).BillId));
-                LoadForm("库存管理.调出单管理", "RefreshData", new object[] { vo.StoIo });
+                Toolbar.DisableButton("Audit");
+                if (formParam.SourceForm is ListBaseForm) LoadForm("库存管理.调出单管理", "RefreshData", new object[] { vo.StoIo });
             }
             else
                 CommonTools.ShowMsg("保存失败");
@@ -548,12 +550,14 @@ namespace GARTEDOR.PosUI.StoIoUI
 
         /// <summary>
         /// Copies the new master values into the existing vo, so the loaded detail list stays
-        /// bound. The overload that takes a StoIoVO replaces vo as a whole.
+        /// bound; the same master stays bound and Copy raises no change, so its controls are
+        /// refreshed by hand. The overload that takes a StoIoVO replaces vo as a whole.
         /// </summary>
         private void RefreshView(StoIo stoIo)
         {
             vo.StoIo.Copy(stoIo);
             BindUI();
+            MasterSource.ResetBindings(false);
             this.SetViewState();
         }
         /**
