@@ -473,8 +473,8 @@ namespace GARTEDOR.PosUI.StoIoUI
             GARTEDOR.MOD.Warehouse data;
             if (SelectWarehouseForm.GetShops(out data))
             {
-                vo.StoIo.WarehouseId = data.WarehouseId;
-                    vo.StoIo.WarehouseNameOfWarehouse = data.WarehouseName;
+                vo.StoIo.InWarehouseId = data.WarehouseId;
+                vo.StoIo.WarehouseNameOfInW = data.WarehouseName;
                 beWarehouseName.Text = data.WarehouseName;
             }
             this.ResetCurrentItem(MasterSource);
@@ -1429,7 +1429,7 @@ namespace GARTEDOR.PosUI.StoIoUI
             // 
             // textEditEx1
             // 
-            this.textEditEx1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.MasterSource, "WarehouseNameOfInW", true));
+            this.textEditEx1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.MasterSource, "WarehouseNameOfWarehouse", true));
             this.textEditEx1.EnterMoveNextControl = true;
             this.textEditEx1.Location = new System.Drawing.Point(339, 37);
             this.textEditEx1.Name = "textEditEx1";
@@ -1453,6 +1453,7 @@ namespace GARTEDOR.PosUI.StoIoUI
             // 
             // textEditEx4
             // 
+            this.textEditEx4.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.MasterSource, "WarehouseNameOfInW", true));
             this.textEditEx4.EnterMoveNextControl = true;
             this.textEditEx4.Location = new System.Drawing.Point(581, 37);
             this.textEditEx4.Name = "textEditEx4";
@@ -1477,6 +1478,7 @@ namespace GARTEDOR.PosUI.StoIoUI
             // beWarehouseName
             // 
             this.beWarehouseName.AlwaysShowButton = false;
+            this.beWarehouseName.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.MasterSource, "WarehouseNameOfInW", true));
             this.beWarehouseName.Location = new System.Drawing.Point(581, 8);
             this.beWarehouseName.Name = "beWarehouseName";
             this.beWarehouseName.Properties.Appearance.BackColor = System.Drawing.Color.White;
@@ -1491,6 +1493,7 @@ namespace GARTEDOR.PosUI.StoIoUI
             // beEmpName
             // 
             this.beEmpName.AlwaysShowButton = false;
+            this.beEmpName.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.MasterSource, "EmpNameOfEmp", true));
             this.beEmpName.Location = new System.Drawing.Point(104, 38);
             this.beEmpName.Name = "beEmpName";
             this.beEmpName.Properties.Appearance.BackColor = System.Drawing.Color.White;
