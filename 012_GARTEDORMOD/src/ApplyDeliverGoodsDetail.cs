@@ -223,6 +223,7 @@ namespace GARTEDOR.MOD
                 {
                     hangPriceOfG = v;
                     OnChange(EventFlag.FldHangPriceOfG);
+                    CalcMoney();
                 }
             }
         }
@@ -293,6 +294,7 @@ namespace GARTEDOR.MOD
                 {
                     qty = v;
                     OnChange(EventFlag.FldQty);
+                    CalcMoney();
                 }
             }
         }
@@ -370,6 +372,17 @@ namespace GARTEDOR.MOD
         #endregion Properties
 
         #region Methods
+
+        /// <summary>
+        /// 申请按吊牌价：单价为吊牌价，金额（吊牌金额）为吊牌价 × 申请数量；再通知窗体重算单头
+        /// </summary>
+        private void CalcMoney()
+        {
+            Price = hangPriceOfG;
+            Amount = hangPriceOfG * qty;
+            HangPriceAmtView = Amount.ToString("0.00");
+            OnChange(EventFlag.CalcMoney);
+        }
 
         public bool Verify(out string err)
         {
