@@ -74,6 +74,19 @@ namespace GARTEDOR.AppServer
                 if (result != null) ((Stock)result).SupplyQty = ((Stock)result).Qty - ((Stock)result).OutRouteQty;
                 return true;
             }
+            // 一个仓库里这些商品的库存（出库单换了仓库时按它取单价和可用数：库存减去在途调出）
+            if (sq != null && sq.ActionMode == StockQueryRequest.ActionType.QueryStockList)
+            {
+                StockList list = new StockList();
+                foreach (string goodsId in sq.GoodsIdList ?? new List<string>())
+                    foreach (Stock s in store.List(typeof(Stock), "warehouse_id = @a0 and goods_id = @a1", null, 0, 0, sq.WarehouseId, goodsId))
+                    {
+                        s.SupplyQty = s.Qty - s.OutRouteQty;
+                        list.Add(s);
+                    }
+                result = list;
+                return true;
+            }
             if (sq != null && sq.ActionMode == StockQueryRequest.ActionType.QueryByDay)
             {
                 result = Summary(sq);
