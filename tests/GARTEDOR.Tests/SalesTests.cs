@@ -45,6 +45,8 @@ namespace GARTEDOR.Tests
             T form = (T)FormatterServices.GetUninitializedObject(typeof(T));
             GC.SuppressFinalize(form);
             typeof(T).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, vo);
+            // the header's binding source, which the screens refresh after re-totalling the lines
+            typeof(GARTEDOR.BaseUI.BillBaseForm).GetField("MasterSource", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new BindingSource());
             return form;
         }
 
