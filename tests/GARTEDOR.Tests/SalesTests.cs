@@ -45,6 +45,8 @@ namespace GARTEDOR.Tests
             T form = (T)FormatterServices.GetUninitializedObject(typeof(T));
             GC.SuppressFinalize(form);
             typeof(T).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, vo);
+            // the header's binding source, which the screens refresh after re-totalling the lines
+            typeof(GARTEDOR.BaseUI.BillBaseForm).GetField("MasterSource", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new BindingSource());
             return form;
         }
 
@@ -125,6 +127,20 @@ namespace GARTEDOR.Tests
             scanned(barcode, ScanBarcodeType.ByAssBarcode);
             Assert.Equal(2, vo.ApplyDeliverGoodsDetailList.Count);
             Assert.Equal(3, vo.ApplyDeliverGoodsDetailList[1].Qty);
+        }
+
+        // 店铺申请调货单: a request with goods but no shop is refused at 保存 with 请输入 店铺编号.
+        [Fact]
+        public void TransferRequestWithoutShopIsRefused()
+        {
+            ApplyDeliverGoodsVO vo = new ApplyDeliverGoodsVO();
+            vo.ApplyDeliverGoods = new ApplyDeliverGoods();
+            vo.ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList();
+            vo.ApplyDeliverGoodsDetailList.Add(new ApplyDeliverGoodsDetail { GoodsId = "G0001", Qty = 1 });
+            object[] args = { null };
+            Assert.False((bool)typeof(ApplyDeliverGoodsEditForm).GetMethod("ValidateMaster", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Bare<ApplyDeliverGoodsEditForm>(vo), args));
+            Assert.Equal("请输入 店铺编号", args[0]);
         }
     }
 }
