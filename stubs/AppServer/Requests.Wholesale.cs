@@ -346,18 +346,32 @@ namespace GARTEDOR.AppServer
                 result = store.LoadBy(typeof(ReceivableBillType), "biz_bill_type_flag", "OR");
                 return true;
             }
+            if (r.ActionMode == ReceivableRequest.ActionType.CreateReceivable && r.ReceivableList != null)
+            {
+                // 期初应收账款的导入：每一条如手工立账
+                ReceivableList saved = new ReceivableList();
+                foreach (Receivable a in r.ReceivableList) saved.Add(SaveReceivable(a, session));
+                result = saved;
+                return true;
+            }
             if (r.Receivable == null) return false;
             if (r.ActionMode == ReceivableRequest.ActionType.Save || r.ActionMode == ReceivableRequest.ActionType.Audit)
             {
-                // 手工立账、审核、弃审、作废（状态由界面设好）：没有编号时取应收账单编号，未结算金额为立账金额减已结算
-                Receivable a = r.Receivable;
-                if (string.IsNullOrEmpty(a.ReceivableNo)) a.ReceivableNo = store.NextNo("Receivable", session.ComId, a.EstaDate == default(DateTime) ? DateTime.Today : a.EstaDate);
-                if (string.IsNullOrEmpty(a.CompanyId)) a.CompanyId = session.ComId;
-                a.LeftAmount = a.EstaAmt - a.MatchedAmt;
-                result = proxy.First("ReceivableDO", "r.receivable_id = @a0", store.Save(a, session.EmpId));
+                result = SaveReceivable(r.Receivable, session);
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 手工立账、审核、弃审、作废（状态由界面设好）：没有编号时取应收账单编号，未结算金额为立账金额减已结算
+        /// </summary>
+        private Receivable SaveReceivable(Receivable a, Session session)
+        {
+            if (string.IsNullOrEmpty(a.ReceivableNo)) a.ReceivableNo = store.NextNo("Receivable", session.ComId, a.EstaDate == default(DateTime) ? DateTime.Today : a.EstaDate);
+            if (string.IsNullOrEmpty(a.CompanyId)) a.CompanyId = session.ComId;
+            a.LeftAmount = a.EstaAmt - a.MatchedAmt;
+            return (Receivable)proxy.First("ReceivableDO", "r.receivable_id = @a0", store.Save(a, session.EmpId));
         }
 
         /// <summary>

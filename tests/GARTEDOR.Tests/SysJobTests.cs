@@ -383,5 +383,24 @@ namespace GARTEDOR.Tests
                 Assert.Equal(800, due.LeftAmount);
             }
         }
+
+        // 期初应收账款 › 导入: the imported receivables are saved, and listed among the opening receivables.
+        [Fact]
+        public void ImportedOpeningReceivablesAreSavedAndListed()
+        {
+            SignIn("admin", "123");
+            Receivable receivable = new Receivable { ReceivableId = Sequence.NewKey(), CustomerId = "CUS0001", EstaAmt = 500, StateFlag = "NA",
+                BizBillTypeFlag = "QC", EstaDate = DateTime.Today, LastPayDate = DateTime.Today };
+            using (ReceivableImportForm form = new ReceivableImportForm())
+            {
+                Get<ReceivableList>(form, "list").Add(receivable);
+                Run(form, "Save");
+            }
+            using (BeginningReceivableListForm list = new BeginningReceivableListForm())
+            {
+                Run(list, "Query");
+                Assert.Equal(500, Get<BindingSource>(list, "bindingSource").Cast<Receivable>().Single(r => r.ReceivableId == receivable.ReceivableId).LeftAmount);
+            }
+        }
     }
 }
