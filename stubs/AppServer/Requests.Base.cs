@@ -129,7 +129,7 @@ namespace GARTEDOR.AppServer
                 result = store.Load(typeof(GoodsInfoVO), store.Save(goods.GoodsInfoVO, session.EmpId));
                 // 商品资料中的参考价即各价格属性第一个价格体系中的价格
                 foreach (KeyValuePair<string, string> prop in PriceColumns)
-                    SetPrice(g.GoodsId, Convert.ToString(db.Scalar("select min(price_type_id) from price_type where price_type_prop = @a0", prop.Key)),
+                    SetPrice(g.GoodsId, FirstPriceType(prop.Key),
                         Convert.ToDouble(db.Scalar("select " + prop.Value + " from pub_goods_biz_property where goods_id = @a0 and company_id = @a1", g.GoodsId, session.ComId) ?? 0), session);
                 return true;
             }
@@ -222,6 +222,7 @@ namespace GARTEDOR.AppServer
                     + " g.goods_name as goods_name_of_go, g.hang_price as hang_price_of_go from goods_price p join pub_goods g on g.goods_id = p.goods_id"
                     + " where p.price_type_id = @a0 order by g.goods_no", priceType.PkId);
                 vo.PriceAdjustList = (GoodsPriceAdjustList)store.List(typeof(GoodsPriceAdjust), "price_type_id = @a0", "bill_date, bill_no", 0, 0, priceType.PkId);
+                foreach (GoodsPriceAdjust a in vo.PriceAdjustList) AdjustTexts(a);
                 result = vo;
                 return true;
             }
@@ -247,16 +248,26 @@ namespace GARTEDOR.AppServer
             GoodsPriceAdjustRequest adjust = request as GoodsPriceAdjustRequest;
             if (adjust != null && (adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Audit || adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Cancel))
             {
-                // 审核：先存下所带的单据，再把调整后的价格写进价格体系和商品的参考价；作废只改状态
+                // 审核：先存下所带的单据，再把调整后的价格写进价格体系和商品的参考价；作废只改状态。审核人记员工名，
+                // 同界面写的调价人、建单人（调价单的列表直接显示）
                 GoodsPriceAdjust bill = adjust.PriceAdjust.PriceAdjust;
                 if (adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Audit)
                 {
                     store.Save(adjust.PriceAdjust, session.EmpId);
                     foreach (GoodsPriceAdjustDetail d in adjust.PriceAdjust.PriceAdjustDetailList) AdjustPrice(bill, d, session);
                 }
-                db.Execute("update goods_price_adjust set state_flag = @a1, audited_by = @a2, audited_time = @a3 where bill_id = @a0", bill.BillId,
+                db.Execute("update goods_price_adjust set state_flag = @a1, audited_by = coalesce((select emp_name from pub_employee where emp_id = @a2), @a2),"
+                    + " audited_time = @a3 where bill_id = @a0", bill.BillId,
                     adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Audit ? "OP" : "CC", session.EmpId, DateTime.Now);
                 result = store.Load(typeof(GoodsPriceAdjustVO), bill.BillId);
+                AdjustTexts(((GoodsPriceAdjustVO)result).PriceAdjust);
+                return true;
+            }
+            // 新建、修改的调价单：价格体系编辑的调价单列表加上的一行带日期、状态文字
+            if (adjust != null && (adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Insert || adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Update)
+                && HandleCommon(request, session, out result))
+            {
+                AdjustTexts(((GoodsPriceAdjustVO)result).PriceAdjust);
                 return true;
             }
             if (adjust != null && adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.IsExist)
@@ -292,9 +303,10 @@ namespace GARTEDOR.AppServer
                     customer.PkId, typeof(CustomerVO), "customer_no", "C", session);
                 return true;
             }
-            // 公告连同附件：新增、修改（新加的附件存入，删去的附件删除）、删除；发布 IS、取消发布 OP、作废 CC
+            // 公告连同附件：新增、修改（新加的附件存入，删去的附件删除）、删除；发布 IS、取消发布 OP、作废 CC；
+            // 浏览时的已读标记（UpdateReadFlag，公告没有记已读的列）只答成功
             BulletinRequest bulletin = request as BulletinRequest;
-            if (bulletin != null && bulletin.ActionMode <= BulletinRequest.ActionType.Unissue)
+            if (bulletin != null && (bulletin.ActionMode <= BulletinRequest.ActionType.Unissue || bulletin.ActionMode == BulletinRequest.ActionType.UpdateReadFlag))
             {
                 string id = bulletin.Bulletin != null ? bulletin.Bulletin.BulletinId : bulletin.BulletinId;
                 if (bulletin.Bulletin != null) store.Save(bulletin.Bulletin, session.EmpId);
@@ -383,17 +395,35 @@ namespace GARTEDOR.AppServer
         /// <summary>
         /// 调价单一行审核：价格体系中该商品的价格；该价格属性的第一个价格体系（或单据不指定价格体系时）同时改商品资料的参考价
         /// </summary>
+        /// <summary>
+        /// 调价单的调价日期、状态、审核时间文字（价格体系编辑的调价单列表）
+        /// </summary>
+        private void AdjustTexts(GoodsPriceAdjust a)
+        {
+            a.BillDateText = a.BillDate.ToString("yyyy-MM-dd");
+            a.StateFlagText = Convert.ToString(db.Scalar("select state_name from sto_bill_state where bill_state_flag = @a0", a.StateFlag));
+            a.AuditedTimeText = a.AuditedTime == default(DateTime) ? "" : a.AuditedTime.ToString("yyyy-MM-dd HH:mm:ss");
+        }
+
         private void AdjustPrice(GoodsPriceAdjust bill, GoodsPriceAdjustDetail d, Session session)
         {
             string typeId = bill.PriceTypeId;
             SetPrice(d.GoodsId, typeId, d.AdjustedPrice, session);
             string column;
             if (!PriceColumns.TryGetValue(bill.PriceTypeProp ?? "", out column)) return;
-            if (!string.IsNullOrEmpty(typeId) && typeId != Convert.ToString(db.Scalar("select min(price_type_id) from price_type where price_type_prop = @a0", bill.PriceTypeProp))) return;
+            if (!string.IsNullOrEmpty(typeId) && typeId != FirstPriceType(bill.PriceTypeProp)) return;
             db.Execute("update pub_goods_biz_property set " + column + " = @a1, updated_by = @a2, updated_time = @a3 where goods_id = @a0 and company_id = @a4",
                 d.GoodsId, d.AdjustedPrice, session.EmpId, DateTime.Now, session.ComId);
             if (string.IsNullOrEmpty(typeId))
-                SetPrice(d.GoodsId, Convert.ToString(db.Scalar("select min(price_type_id) from price_type where price_type_prop = @a0", bill.PriceTypeProp)), d.AdjustedPrice, session);
+                SetPrice(d.GoodsId, FirstPriceType(bill.PriceTypeProp), d.AdjustedPrice, session);
+        }
+
+        /// <summary>
+        /// 价格属性的第一个价格体系：最早建的（种子的在前），其价格即商品资料中的参考价；不按 id 取（新建的 id 是随机的）
+        /// </summary>
+        private string FirstPriceType(string prop)
+        {
+            return Convert.ToString(db.Scalar("select price_type_id from price_type where price_type_prop = @a0 order by created_time, price_type_id limit 1", prop));
         }
 
         /// <summary>

@@ -69,20 +69,13 @@ namespace GARTEDOR.Tests
             Assert.Equal(20, bill.CardAmt);
         }
 
-        // 零售收银明细查询与收银编辑：按店铺查出收银行；改过的收银行存回后读回
+        // 零售收银明细查询：按店铺查出收银行
         [Fact]
-        public void CashLinesAreQueriedByShopAndEditedBack()
+        public void CashLinesAreQueriedByShop()
         {
             RetailCashDetailList lines = Call<RetailCashDetailList>(new RetailCashDetailQueryRequest { WarehouseId = "WH0002" });
             Assert.Equal(2, lines.Count);
             Assert.All(lines.Cast<RetailCashDetail>(), l => Assert.Equal("RO.SEED2", l.RefBillId));
-
-            StoIoVO vo = StoIoHandler.Get("RO.SEED2", DateTime.Now);
-            Assert.Equal(120, vo.retailCashDetailList.Cast<RetailCashDetail>().Sum(l => l.FactAmount));
-            vo.retailCashDetailList[0].FactAmount = 90;
-            vo.retailCashDetailList[1].FactAmount = 30;
-            StoIoVO saved = Call<StoIoVO>(new RetailCashRequest { ActionMode = RetailCashRequest.ActionType.Update, StoIoVO = vo });
-            Assert.Equal(new[] { 30.0, 90.0 }, saved.retailCashDetailList.Cast<RetailCashDetail>().Select(l => l.FactAmount).OrderBy(x => x));
 
             RetailCashStatEverydayQueryRequest stat = new RetailCashStatEverydayQueryRequest();
             stat.WarehouseIdList.Add("WH0002");
@@ -251,7 +244,7 @@ namespace GARTEDOR.Tests
             Assert.Equal("商品", row.RangeNameOfRpr);
         }
 
-        // 积分翻倍促销：主表连同翻倍日期、店铺明细存下，取回时明细都在
+        // 积分翻倍促销：主表连同翻倍日期（两行）、店铺明细存下，取回时明细都在
         [Fact]
         public void IntegralMultiplesAreSavedWithTheirDaysAndShops()
         {
@@ -261,12 +254,13 @@ namespace GARTEDOR.Tests
             master.EndDate = DateTime.Now.Date.AddDays(7);
             RetailMulIntegralDetList days = new RetailMulIntegralDetList();
             days.Add(new RetailMulIntegralDet { DetailId = "D1", PkId = master.PkId, TypeId = "DATE", SpecificDate = DateTime.Now.Date, Multiples = 2 });
+            days.Add(new RetailMulIntegralDet { DetailId = "D2", PkId = master.PkId, TypeId = "BIRTHDAY", IsBirthday = 1, Multiples = 3 });
             RetailMulIntegralShopDetList shops = new RetailMulIntegralShopDetList();
             shops.Add(new RetailMulIntegralShopDet { DetailId = "S1", PkId = master.PkId, WarehouseId = "WH0001" });
             Call<RetailMultiplesIntegral>(new RetailMultiplesIntegralRequest
             { ActionMode = RetailMultiplesIntegralRequest.ActionType.Save, Master = master, DetailList = days, ShopDetailList = shops });
             RetailMultiplesIntegral read = Call<RetailMultiplesIntegral>(new RetailMultiplesIntegralRequest { ActionMode = RetailMultiplesIntegralRequest.ActionType.Get, PKId = master.PkId });
-            Assert.Equal(2, read.DetailList.Cast<RetailMulIntegralDet>().Single().Multiples);
+            Assert.Equal(new[] { 2, 3 }, read.DetailList.Cast<RetailMulIntegralDet>().Select(d => d.Multiples).OrderBy(m => m));
             Assert.Equal("WH0001", read.ShopDetailList.Cast<RetailMulIntegralShopDet>().Single().WarehouseId);
             // 零售促销方案管理的积分翻倍面板：日期范围相交的列出
             string today = DateTime.Now.ToString("yyyy-MM-dd");

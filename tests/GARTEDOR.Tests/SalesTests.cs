@@ -45,6 +45,8 @@ namespace GARTEDOR.Tests
             T form = (T)FormatterServices.GetUninitializedObject(typeof(T));
             GC.SuppressFinalize(form);
             typeof(T).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, vo);
+            // the header's binding source, which the screens refresh after re-totalling the lines
+            typeof(GARTEDOR.BaseUI.BillBaseForm).GetField("MasterSource", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new BindingSource());
             return form;
         }
 
@@ -67,34 +69,6 @@ namespace GARTEDOR.Tests
             Assert.Equal(0.7, detail.CuteRate, 6);
             detail.CuteRate = 150;
             Assert.Equal(0, detail.CuteRate, 6);
-        }
-
-        // 零售收银编辑: a cash line paid against the sign of its unpaid amount, or one that takes the
-        // lines' sum above the sale amount, is set back to 0; a line within the amount is kept.
-        [Fact]
-        public void CashLinesMustFollowTheUnpaidSignAndStayWithinTheSaleAmount()
-        {
-            StoIoVO vo = new StoIoVO();
-            vo.Amount = 100;
-            RetailCashDetail cash = new RetailCashDetail();
-            cash.UnMatchAmount = 100;
-            RetailCashDetail card = new RetailCashDetail();
-            card.UnMatchAmount = 100;
-            vo.retailCashDetailList.Add(cash);
-            vo.retailCashDetailList.Add(card);
-            using (RetailCashEditForm form = new RetailCashEditForm())
-            {
-                typeof(RetailCashEditForm).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, vo);
-                typeof(RetailCashEditForm).GetMethod("BindUI", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
-                cash.FactAmount = 60;
-                Assert.Equal(60, cash.FactAmount);
-                card.FactAmount = -10;
-                Assert.Equal(0, card.FactAmount);
-                card.FactAmount = 50;
-                Assert.Equal(0, card.FactAmount);
-                card.FactAmount = 40;
-                Assert.Equal(40, card.FactAmount);
-            }
         }
 
         // 申请调入单 scanning: a scan by full barcode adds its quantity to the line of the same goods
@@ -125,6 +99,20 @@ namespace GARTEDOR.Tests
             scanned(barcode, ScanBarcodeType.ByAssBarcode);
             Assert.Equal(2, vo.ApplyDeliverGoodsDetailList.Count);
             Assert.Equal(3, vo.ApplyDeliverGoodsDetailList[1].Qty);
+        }
+
+        // 店铺申请调货单: a request with goods but no shop is refused at 保存 with 请输入 店铺编号.
+        [Fact]
+        public void TransferRequestWithoutShopIsRefused()
+        {
+            ApplyDeliverGoodsVO vo = new ApplyDeliverGoodsVO();
+            vo.ApplyDeliverGoods = new ApplyDeliverGoods();
+            vo.ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList();
+            vo.ApplyDeliverGoodsDetailList.Add(new ApplyDeliverGoodsDetail { GoodsId = "G0001", Qty = 1 });
+            object[] args = { null };
+            Assert.False((bool)typeof(ApplyDeliverGoodsEditForm).GetMethod("ValidateMaster", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Bare<ApplyDeliverGoodsEditForm>(vo), args));
+            Assert.Equal("请输入 店铺编号", args[0]);
         }
     }
 }

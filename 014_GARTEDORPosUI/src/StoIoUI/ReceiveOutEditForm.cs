@@ -245,9 +245,11 @@ namespace GARTEDOR.PosUI.StoIoUI
                 CommonTools.ShowMsg("审核成功");
                 SetViewState();
                 // After a successful audit, the master is reloaded so that the audit fields and
-                // state are shown. The list form then reloads too.
+                // state are shown. The list form that opened the bill then reloads too; the till
+                // opens it from its navigation, where there is no list.
                 RefreshView(StoIoHandler.GetOnlyMaster(((StoIo)vo).BillId));
-                LoadForm("库存管理.调出单管理", "RefreshData", new object[] { vo.StoIo });
+                Toolbar.DisableButton("Audit");
+                if (formParam.SourceForm is ListBaseForm) LoadForm("库存管理.调出单管理", "RefreshData", new object[] { vo.StoIo });
             }
             else
                 CommonTools.ShowMsg("保存失败");
@@ -471,8 +473,8 @@ namespace GARTEDOR.PosUI.StoIoUI
             GARTEDOR.MOD.Warehouse data;
             if (SelectWarehouseForm.GetShops(out data))
             {
-                vo.StoIo.WarehouseId = data.WarehouseId;
-                    vo.StoIo.WarehouseNameOfWarehouse = data.WarehouseName;
+                vo.StoIo.InWarehouseId = data.WarehouseId;
+                vo.StoIo.WarehouseNameOfInW = data.WarehouseName;
                 beWarehouseName.Text = data.WarehouseName;
             }
             this.ResetCurrentItem(MasterSource);
@@ -548,12 +550,14 @@ namespace GARTEDOR.PosUI.StoIoUI
 
         /// <summary>
         /// Copies the new master values into the existing vo, so the loaded detail list stays
-        /// bound. The overload that takes a StoIoVO replaces vo as a whole.
+        /// bound; the same master stays bound and Copy raises no change, so its controls are
+        /// refreshed by hand. The overload that takes a StoIoVO replaces vo as a whole.
         /// </summary>
         private void RefreshView(StoIo stoIo)
         {
             vo.StoIo.Copy(stoIo);
             BindUI();
+            MasterSource.ResetBindings(false);
             this.SetViewState();
         }
         /**
@@ -1425,7 +1429,7 @@ namespace GARTEDOR.PosUI.StoIoUI
             // 
             // textEditEx1
             // 
-            this.textEditEx1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.MasterSource, "WarehouseNameOfInW", true));
+            this.textEditEx1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.MasterSource, "WarehouseNameOfWarehouse", true));
             this.textEditEx1.EnterMoveNextControl = true;
             this.textEditEx1.Location = new System.Drawing.Point(339, 37);
             this.textEditEx1.Name = "textEditEx1";
@@ -1449,6 +1453,7 @@ namespace GARTEDOR.PosUI.StoIoUI
             // 
             // textEditEx4
             // 
+            this.textEditEx4.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.MasterSource, "WarehouseNameOfInW", true));
             this.textEditEx4.EnterMoveNextControl = true;
             this.textEditEx4.Location = new System.Drawing.Point(581, 37);
             this.textEditEx4.Name = "textEditEx4";
@@ -1473,6 +1478,7 @@ namespace GARTEDOR.PosUI.StoIoUI
             // beWarehouseName
             // 
             this.beWarehouseName.AlwaysShowButton = false;
+            this.beWarehouseName.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.MasterSource, "WarehouseNameOfInW", true));
             this.beWarehouseName.Location = new System.Drawing.Point(581, 8);
             this.beWarehouseName.Name = "beWarehouseName";
             this.beWarehouseName.Properties.Appearance.BackColor = System.Drawing.Color.White;
@@ -1487,6 +1493,7 @@ namespace GARTEDOR.PosUI.StoIoUI
             // beEmpName
             // 
             this.beEmpName.AlwaysShowButton = false;
+            this.beEmpName.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.MasterSource, "EmpNameOfEmp", true));
             this.beEmpName.Location = new System.Drawing.Point(104, 38);
             this.beEmpName.Name = "beEmpName";
             this.beEmpName.Properties.Appearance.BackColor = System.Drawing.Color.White;
