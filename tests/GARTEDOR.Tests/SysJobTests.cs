@@ -358,14 +358,19 @@ namespace GARTEDOR.Tests
             Assert.Equal(1, EmployeeProxy.GetWith(Global.User.EmpId).IsAutoRemind);
         }
 
+        private static Receivable OpeningReceivable(double amount)
+        {
+            return new Receivable { ReceivableId = Sequence.NewKey(), CustomerId = "CUS0001", EstaAmt = amount, StateFlag = "NA",
+                BizBillTypeFlag = "QC", EstaDate = DateTime.Today, LastPayDate = DateTime.Today };
+        }
+
         // 期初应收账款: an opening receivable audited in its editor is listed among the opening receivables and, due today,
         // is among the 每日提醒's receivables due.
         [Fact]
         public void AnOpeningReceivableAuditedIsListedAndRemindedWhenDue()
         {
             SignIn("admin", "123");
-            Receivable receivable = new Receivable { ReceivableId = Sequence.NewKey(), CustomerId = "CUS0001", EstaAmt = 800, StateFlag = "NA",
-                BizBillTypeFlag = "QC", EstaDate = DateTime.Today, LastPayDate = DateTime.Today };
+            Receivable receivable = OpeningReceivable(800);
             using (BeginningReceivableEditForm form = new BeginningReceivableEditForm())
             {
                 Set(form, "receivable", receivable);
@@ -389,8 +394,7 @@ namespace GARTEDOR.Tests
         public void ImportedOpeningReceivablesAreSavedAndListed()
         {
             SignIn("admin", "123");
-            Receivable receivable = new Receivable { ReceivableId = Sequence.NewKey(), CustomerId = "CUS0001", EstaAmt = 500, StateFlag = "NA",
-                BizBillTypeFlag = "QC", EstaDate = DateTime.Today, LastPayDate = DateTime.Today };
+            Receivable receivable = OpeningReceivable(500);
             using (ReceivableImportForm form = new ReceivableImportForm())
             {
                 Get<ReceivableList>(form, "list").Add(receivable);
