@@ -188,6 +188,31 @@ namespace GARTEDOR.Tests
             Assert.DoesNotContain(BulletinProxy.Select("state = 'IS'"), x => x.Title == "放假通知");
         }
 
+        // 公告编辑 (系统通知 › 新增): a title typed and saved straight from the toolbar's 保存, the title box still focused,
+        // is stored with the bulletin.
+        [Fact]
+        public void BulletinTitleTypedLastIsSavedFromTheToolbar()
+        {
+            Global.Login(login);
+            Global.User = login.EmpInfo;
+            var form = new GARTEDOR.BaseDocumentUI.CallBoard.BulletinEditForm();
+            form.Add(new BulletinType { BulletinTypeId = "BT0001" }, delegate { });
+            form.Show();
+            Application.DoEvents();
+            DevExpress.XtraEditors.TextEdit subject = (DevExpress.XtraEditors.TextEdit)form.Controls.Find("txtSubject", true)[0];
+            subject.Focus();
+            subject.Text = "盘点通知";
+            using (Timer closer = new Timer { Interval = 300, Enabled = true })
+            {
+                closer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) box.Close(); };
+                foreach (Control dock in form.BarManager.DockControls)
+                    foreach (ToolStrip strip in dock.Controls.OfType<ToolStrip>())
+                        strip.Items.Cast<ToolStripItem>().First(i => i.Text == "保存").PerformClick();
+            }
+            form.Dispose();
+            Assert.Contains(BulletinProxy.Select("title = '盘点通知'"), x => x.BulletinTypeId == "BT0001");
+        }
+
         // 基础资料.导入商品资料: the import's check finds a goods number already there, and the imported goods are saved with their
         // prices, so the goods list (goods joined with the company's business property) shows them.
         [Fact]

@@ -67,7 +67,14 @@ namespace DevExpress.XtraBars
 
         internal void OnClick()
         {
-            if (enabled && ItemClick != null) ItemClick(this, new ItemClickEventArgs(this));
+            if (!enabled || ItemClick == null) return;
+            // the item takes no focus, so the form's focused editor is validated here, writing its binding back
+            // as leaving it would (a title typed last before 保存)
+            Control focused = Manager == null ? null : Manager.Form;
+            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null) focused = ((ContainerControl)focused).ActiveControl;
+            while (focused != null && !(focused is BaseEdit)) focused = focused.Parent;
+            if (focused != null) ((BaseEdit)focused).DoValidate();
+            ItemClick(this, new ItemClickEventArgs(this));
         }
 
         internal IEnumerable<ToolStripItem> Views { get { return views; } }

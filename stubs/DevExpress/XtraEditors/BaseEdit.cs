@@ -122,6 +122,15 @@ namespace DevExpress.XtraEditors
             get { return base.Focused || (inner != null && inner.Focused); }
         }
 
+        /// <summary>Validates the editor as leaving it does (its bindings write the value back); false if a handler cancels.</summary>
+        public virtual bool DoValidate()
+        {
+            CancelEventArgs e = new CancelEventArgs();
+            OnValidating(e);
+            if (!e.Cancel) OnValidated(EventArgs.Empty);
+            return !e.Cancel;
+        }
+
         /// <summary>Gives the editor its own settings item, if it has none yet; called at the end of the constructors.</summary>
         protected void InitProperties()
         {
