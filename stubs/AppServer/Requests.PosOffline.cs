@@ -153,14 +153,16 @@ namespace GARTEDOR.AppServer
             day.WarehouseId = req.WarehouseId;
             day.Date = req.Date;
             day.StateFlagText = closing ? CLOSED : NOT_CLOSED;
+            // 日结人记员工的名字（Store.Save 照存），如列表所显示
+            string empName = Convert.ToString(db.Scalar("select emp_name from pub_employee where emp_id = @a0", session.EmpId));
             if (string.IsNullOrEmpty(day.CloseId))
             {
-                day.CreatedBy = session.EmpId;
+                day.CreatedBy = empName;
                 day.CreatedTimeText = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             }
             else
             {
-                day.UpdatedBy = session.EmpId;
+                day.UpdatedBy = empName;
                 day.UpdatedTimeText = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             }
             string id = store.Save(day, session.EmpId);

@@ -386,7 +386,7 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 单据状态：OP 审核（记审核人、时间），NA 反审核，CC 作废，CL 结案
+        /// 单据状态：OP 审核（记审核人的名字，如客户端自己审核时写的，及审核时间），NA 反审核，CC 作废，CL 结案
         /// </summary>
         public bool SetState(Type type, string id, string flag, string empId)
         {
@@ -394,7 +394,7 @@ namespace GARTEDOR.AppServer
             List<string> cols = db.Columns(table);
             string col = cols.Contains("bill_state_flag") ? "bill_state_flag" : cols.Contains("state_flag") ? "state_flag" : "status_flag";
             string sql = "update " + table + " set " + col + " = @a1, version = @a2";
-            if (flag == "OP" && cols.Contains("audited_by")) sql += ", audited_by = @a3, audited_time = @a2";
+            if (flag == "OP" && cols.Contains("audited_by")) sql += ", audited_by = coalesce((select emp_name from pub_employee where emp_id = @a3), @a3), audited_time = @a2";
             return db.Execute(sql + " where " + Key(type) + " = @a0", id, flag, DateTime.Now, empId) > 0;
         }
 

@@ -184,7 +184,7 @@ namespace GARTEDOR.Tests
 
             StoIoVO read = Rpc.Call<StoIoVO>(new StoIoRequest { ActionMode = StoIoRequest.ActionType.Get, PkId = inserted.Value.BillId }).Value;
             Assert.Equal("OP", read.BillStateFlag);
-            Assert.Equal("administrator", read.AuditedBy);
+            Assert.Equal("管理员", read.AuditedBy);
             Assert.Equal(new[] { "G0002", "G0003" }, new[] { read.DetailList[0].GoodsId, read.DetailList[1].GoodsId });
             Assert.Equal("PI202603050002", Rpc.Call<StoIoVO>(new StoIoRequest { ActionMode = StoIoRequest.ActionType.Insert, VO = vo }).Value.BillNo);
         }
