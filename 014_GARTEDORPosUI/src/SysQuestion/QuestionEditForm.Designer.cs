@@ -50,7 +50,7 @@ namespace GARTEDOR.PosUI.SysQuestion
             this.lblTitle.IsShowFav = false;
             this.lblTitle.Location = new System.Drawing.Point(0, 42);
             this.lblTitle.Size = new System.Drawing.Size(431, 44);
-            this.lblTitle.Text = "SingleBaseForm";
+            this.lblTitle.Text = "编辑问题";
             // 
             // rtbQuestion
             // 
