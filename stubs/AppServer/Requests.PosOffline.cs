@@ -154,7 +154,7 @@ namespace GARTEDOR.AppServer
             day.Date = req.Date;
             day.StateFlagText = closing ? CLOSED : NOT_CLOSED;
             // 日结人记员工的名字（Store.Save 照存），如列表所显示
-            string empName = Convert.ToString(db.Scalar("select emp_name from pub_employee where emp_id = @a0", session.EmpId));
+            string empName = store.EmpName(session.EmpId);
             if (string.IsNullOrEmpty(day.CloseId))
             {
                 day.CreatedBy = empName;

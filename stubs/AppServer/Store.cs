@@ -330,7 +330,7 @@ namespace GARTEDOR.AppServer
             values["version"] = DateTime.Now;
             values[isNew ? "created_time" : "updated_time"] = DateTime.Now;
             // 建单人、修改人记登录的员工 id，界面写了审核人时也是；界面写的是登录员工的名字时照存（列表显示员工名）
-            string empName = empId == null ? null : Convert.ToString(db.Scalar("select emp_name from pub_employee where emp_id = @a0", empId));
+            string empName = empId == null ? null : EmpName(empId);
             foreach (string by in new string[] { isNew ? "created_by" : "updated_by", "audited_by" })
             {
                 string carried = Convert.ToString(Get(o, by));
@@ -383,6 +383,14 @@ namespace GARTEDOR.AppServer
                 }
             }
             return db.Execute("delete from " + Table(type) + " where " + key + " = @a0", id) > 0;
+        }
+
+        /// <summary>
+        /// 员工的名字（建单人、审核人等界面所显示的）
+        /// </summary>
+        public string EmpName(string empId)
+        {
+            return Convert.ToString(db.Scalar("select emp_name from pub_employee where emp_id = @a0", empId));
         }
 
         /// <summary>
