@@ -278,10 +278,12 @@ namespace GARTEDOR.PosUI.StoIoUI
                 CommonTools.ShowMsg("审核成功");
                 this.SetViewState();
                 // Only the header is reloaded after approval; lines are unchanged, and RefreshView
-                // copies it into the existing vo so the grid keeps its list.
+                // copies it into the existing vo so the grid keeps its list. The audited bill takes
+                // no more line edits, audit or void here; the list that opened it reloads too (the
+                // till opens it from its navigation, where there is no list).
                 RefreshView(StoIoHandler.GetOnlyMaster(vo.StoIo.BillId));
-
-                LoadForm("库存管理.调入单管理", "RefreshData", vo.StoIo);
+                Toolbar.DisableButton("AddRow", "DelRow", "Audit", "AntiAudit", "Cancel");
+                if (formParam.SourceForm is ListBaseForm) LoadForm("库存管理.调入单管理", "RefreshData", vo.StoIo);
             }
             else CommonTools.ShowMsg("保存失败");
         }
