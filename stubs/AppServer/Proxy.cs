@@ -299,7 +299,11 @@ namespace GARTEDOR.AppServer
         /// </summary>
         private string Select(DoTable d)
         {
-            string cols = d.Alias + ".*";
+            // 单据日期的文字（bill_date_text，选单据和补扣库存的“单据日期”“出库日期”）按单据日期读出；存下的那列客户端不填
+            List<string> main = db.Columns(d.Table);
+            string cols = !main.Contains("bill_date_text") || !main.Contains("bill_date") ? d.Alias + ".*"
+                : string.Join(", ", main.FindAll(c => c != "bill_date_text").ConvertAll(c => d.Alias + "." + c).ToArray())
+                    + ", strftime('%Y-%m-%d', " + d.Alias + ".bill_date) as bill_date_text";
             for (int i = 0; i < d.Joins.Length; i += 3)
             {
                 foreach (string c in db.Columns(d.Joins[i + 1]))
