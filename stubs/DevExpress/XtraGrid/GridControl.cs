@@ -183,6 +183,14 @@ namespace DevExpress.XtraGrid
         public event EventHandler Load;
 
         internal DataGridView Grid { get { return grid; } }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            // The focus given to the grid goes to its rows, which take the keys, as the original grid does (the container
+            // passed Up and Down on as dialog keys, moving the focus away)
+            base.OnGotFocus(e);
+            if (grid.CanFocus) grid.Focus();
+        }
         internal FooterPanel Footer { get { return footer; } }
 
         public ViewRepositoryCollection ViewCollection { get { return viewCollection; } }

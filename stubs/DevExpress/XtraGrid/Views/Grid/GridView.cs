@@ -575,6 +575,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (h + 1 < order.Count) FocusRow(h + 1);
         }
 
+        public void MovePrev()
+        {
+            int h = FocusedRowHandle;
+            if (h > 0 && h < order.Count) FocusRow(h - 1);
+        }
+
         private void OnCurrentCellChanged(object sender, EventArgs e)
         {
             if (syncing || grid.CurrentCell == null) return;
