@@ -1,6 +1,7 @@
 using GARTEDOR.AppServer;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
+using GARTEDOR.PosUI;
 using GARTEDOR.PosUI.Pos;
 using GARTEDOR.PosUI.Pos.INPUT.INPUTCTL;
 using GARTEDOR.PosUI.Pos.OnLineHandler.SaveHandler;
@@ -9,6 +10,7 @@ using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.RPC.SYS;
 using GARTEDOR.UtilityTools;
+using System.Windows.Forms;
 using Xunit;
 
 namespace GARTEDOR.Tests
@@ -238,6 +240,32 @@ namespace GARTEDOR.Tests
             {
                 Privilege.Instance.LoadPrivilege(new UserPosActionsQueryList());
                 db.Execute("delete from retail_promotion_warehouse where bill_id = 'PRO.POS'");
+            }
+        }
+
+        // 下一行明细 (Down, or its button) moves the till's current line: 删除当前行 then takes the second line off.
+        [Fact]
+        public void DownThenDeleteCurrentLineTakesTheSecondLineOff()
+        {
+            Global.Shop = new Warehouse { WarehouseId = "WH0002", WarehouseName = "二号店" };
+            ctx.ResetPosContext();   // the till opens on a context of its own, as after signing in
+            PosContext till = Singleton<PosContext>.Instance;
+            RetailPosForm form = new RetailPosForm();
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", till);
+                PosExecuteHandler.GoodsNoInput_new(new Inputer(), "B001", "barcode", till);
+                Application.DoEvents();
+                till.RaiseActionChanged(PosActionEnu.下一行明细);
+                form.RetailDetailView.Focus();
+                till.RaiseActionChanged(PosActionEnu.删除当前行);
+                Assert.Equal("A002", Assert.Single(till.VO.retaildetaillist).GoodsNoOfG);
+            }
+            finally
+            {
+                form.Close();
             }
         }
 

@@ -5,6 +5,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.MOD;
+using GARTEDOR.PosUI.Pos.Shortcuts;
 
 namespace GARTEDOR.PosUI.Pos.VIEW
 {
@@ -39,6 +40,12 @@ namespace GARTEDOR.PosUI.Pos.VIEW
             AddColumn("Amount", "金额");
             gridControl.DataSource = detailSource;
             gridView.FocusedRowChanged += delegate { RaiseDetailPositionChanged(); };
+            // 键已由收银界面转成上一行明细 / 下一行明细（它们移动当前行），表格自己不再按这些键移动
+            gridView.KeyDown += delegate(object sender, KeyEventArgs e)
+            {
+                PosActionEnu action = ShortcutsUtil.Instance.GetActionByKeyEventArgs(e);
+                if (action == PosActionEnu.上一行明细 || action == PosActionEnu.下一行明细) e.Handled = true;
+            };
             this.Controls.Add(gridControl);
             rowHeight = gridView.RowHeight;
         }
@@ -57,6 +64,17 @@ namespace GARTEDOR.PosUI.Pos.VIEW
             detailSource.DataSource = ctx.VO.retaildetaillist;
             ctx.BizStateChanged -= new PosContext.BizStateChangedHandler(ctx_BizStateChanged);
             ctx.BizStateChanged += new PosContext.BizStateChangedHandler(ctx_BizStateChanged);
+            ctx.ActionChanged -= new PosContext.ActionChangedHander(ctx_ActionChanged);
+            ctx.ActionChanged += new PosContext.ActionChangedHander(ctx_ActionChanged);
+            ctx.OffLineActionChanged -= new PosContext.ActionChangedHander(ctx_ActionChanged);
+            ctx.OffLineActionChanged += new PosContext.ActionChangedHander(ctx_ActionChanged);
+        }
+
+        void ctx_ActionChanged(PosContext ctx, PosActionEnu action)
+        {
+            // 上一行明细 / 下一行明细（Up / Down 或按钮）：当前行上移、下移一行，删除当前行、修改明细数量等作用于它
+            if (action == PosActionEnu.上一行明细) gridView.MovePrev();
+            else if (action == PosActionEnu.下一行明细) gridView.MoveNext();
         }
 
         void ctx_BizStateChanged(PosContext ctx, PosContext.PropertyFlags flag)
