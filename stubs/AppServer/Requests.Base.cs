@@ -162,15 +162,21 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             if (goods != null && (goods.Action == GoodsRequest.ActionType.GetImportDataPack || goods.Action == GoodsRequest.ActionType.GetSamePropetis
-                || goods.Action == GoodsRequest.ActionType.QueryDataByNoNameCode))
+                || goods.Action == GoodsRequest.ActionType.QueryDataByNoNameCode || goods.Action == GoodsRequest.ActionType.GetByNoList))
             {
-                // 导入商品资料的重复检查：库中编号、名称、助记码、条码与导入的相同的商品
+                // 导入商品资料的重复检查：库中编号、名称、助记码、条码与导入的相同的商品；调价单的导入Excel（GetByNoList）从“相同编号”取表中编号的商品
                 DataPack same = new DataPack();
                 same["相同编号"] = SameGoods("g.goods_no", goods.GoodsNoList);
                 same["相同名称"] = SameGoods("g.goods_name", goods.GoodsNameList);
                 same["相同助记码"] = SameGoods("g.goods_code", goods.GoodsCodeList);
                 same["相同条码"] = SameGoods("g.barcode", goods.BarcodeNoList);
                 result = same;
+                return true;
+            }
+            if (goods != null && goods.Action == GoodsRequest.ActionType.GetListByGoodsNo)
+            {
+                // 批发特价表的导入Excel：表中编号的商品
+                result = SameGoods("g.goods_no", goods.GoodsNoList);
                 return true;
             }
             if (goods != null && (goods.Action == GoodsRequest.ActionType.InsertAllGood || goods.Action == GoodsRequest.ActionType.BatchSave

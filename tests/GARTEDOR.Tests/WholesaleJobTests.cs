@@ -1,9 +1,13 @@
 using System;
+using System.Data;
+using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BLL;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
+using GARTEDOR.PriceTypeUI;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.WholesaleUI;
@@ -301,6 +305,27 @@ namespace GARTEDOR.Tests
             { ActionMode = ReceivableAlterQueryRequest.ActionType.Query, CustomerId = "CUS0001", BizBillTypeFlag = "SR" }).Value)
                 returned |= row.EstaAmt == -99 && row.BizBillTypeName == "销售退货单";
             Assert.True(returned);
+        }
+
+        // 导入Excel of a filled template (调价单, 批发特价表): each form finds the sheet's goods by their numbers; an unknown one is left out
+        [Fact]
+        public void FilledTemplatesGoodsAreFoundByTheirNumbers()
+        {
+            DataTable sheet = new DataTable();
+            sheet.Columns.Add("商品编号");
+            foreach (string no in new[] { "A002", "B001", "X999" }) sheet.Rows.Add(no);
+            foreach (Type type in new[] { typeof(GoodsPriceAdjustEditForm), typeof(WholeSaleSpePriceListForm) })
+            {
+                object form = FormatterServices.GetUninitializedObject(type);
+                GC.SuppressFinalize(form);
+                BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+                bool adjust = type == typeof(GoodsPriceAdjustEditForm);
+                object nos = adjust ? type.GetMethod("GetGoodsNoList", own).Invoke(form, new object[] { sheet, "商品编号" })
+                    : type.GetMethod("GetGoodsNoList", own).Invoke(form, new object[] { sheet });
+                GoodsList found = null;
+                MessageBoxes.Closed(delegate { found = (GoodsList)type.GetMethod(adjust ? "GetGoodsList" : "LoadGoodsList", own).Invoke(form, new[] { nos }); });
+                Assert.Equal(new[] { "A002:牛仔裤", "B001:帆布鞋" }, found.Select(g => g.GoodsNo + ":" + g.GoodsName));
+            }
         }
     }
 }
