@@ -230,7 +230,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     DataGridViewColumn dc = IsCheck(c) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                     dc.Tag = c;
                     dc.Name = c.Name ?? c.FieldName;
-                    dc.HeaderText = c.Caption;
+                    dc.HeaderText = c.OptionsColumn.ShowCaption ? c.Caption : "";
                     dc.Width = Math.Max(5, c.Width);
                     dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                     dc.Resizable = c.OptionsColumn.AllowSize && !c.OptionsColumn.FixedWidth ? DataGridViewTriState.True : DataGridViewTriState.False;
