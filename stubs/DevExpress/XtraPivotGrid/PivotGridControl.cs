@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress library: a pivot grid that shows its data source's rows grouped by its row fields,
+// Stand-in for the DevExpress library: a pivot grid that shows its data source's rows grouped by its row fields (a field given no area is in the filter area, DevExpress's default, and not shown),
 // spread over the values of its column fields, with its data fields summed (count or max where a field asks), and a total row.
 using System;
 using System.Collections;
@@ -65,7 +65,7 @@ namespace DevExpress.XtraPivotGrid
         public string Name { get; set; }
         public string FieldName { get; set; }
         public string Caption { get; set; }
-        public PivotArea Area { get; set; }
+        public PivotArea Area { get; set; } = PivotArea.FilterArea;
         public int AreaIndex { get; set; }
         public int Width { get; set; } = 100;
         public bool Visible { get; set; } = true;
