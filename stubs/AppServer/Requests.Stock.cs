@@ -194,6 +194,7 @@ namespace GARTEDOR.AppServer
                         {
                             d.BillId = id;
                             d.DetailId = null;
+                            d.StockQty = StockQty(m.WarehouseId, d);
                             store.Save(d, session.EmpId);
                         }
                     }
@@ -247,14 +248,22 @@ namespace GARTEDOR.AppServer
                     if (n > 0 || !audit) continue;
                     d.BillId = check.BillId;
                     d.DetailId = null;
-                    d.StockQty = Convert.ToDouble(db.Scalar("select coalesce(sum(s.qty), 0) from stock s join pub_goods g on g.goods_id = s.goods_id"
-                        + " where s.warehouse_id = @a0 and g.goods_no = @a1 and s.color = @a2 and s.size_value = @a3", check.WarehouseId, d.GoodsNoOfG,
-                        string.IsNullOrEmpty(d.Color) ? "-" : d.Color, string.IsNullOrEmpty(d.SizeValue) ? "-" : d.SizeValue));
+                    d.StockQty = StockQty(check.WarehouseId, d);
                     store.Save(d, session.EmpId);
                 }
                 store.SetState(typeof(StoCheckInput), id, audit ? "OP" : "NA", session.EmpId);
             }
             return store.Load(typeof(StoCheckInputVO), id);
+        }
+
+        /// <summary>
+        /// 盘点行的库存数：仓库中该商品、颜色、尺码的库存
+        /// </summary>
+        private double StockQty(string warehouseId, StoCheckDetail d)
+        {
+            return Convert.ToDouble(db.Scalar("select coalesce(sum(s.qty), 0) from stock s join pub_goods g on g.goods_id = s.goods_id"
+                + " where s.warehouse_id = @a0 and g.goods_no = @a1 and s.color = @a2 and s.size_value = @a3", warehouseId, d.GoodsNoOfG,
+                string.IsNullOrEmpty(d.Color) ? "-" : d.Color, string.IsNullOrEmpty(d.SizeValue) ? "-" : d.SizeValue));
         }
 
         private ResultValue AuditCheck(string id, Session session)
