@@ -19,7 +19,8 @@ namespace GARTEDOR.AppServer
             string[] stoIoJoins = { "supplier", "pub_supplier", "supplier.supplier_id = i.supplier_id",
                 "warehouse", "pub_warehouse", "warehouse.warehouse_id = i.warehouse_id",
                 "emp", "pub_employee", "emp.emp_id = i.emp_id",
-                "state", "sto_bill_state", "state.bill_state_flag = i.bill_state_flag" };
+                "state", "sto_bill_state", "state.bill_state_flag = i.bill_state_flag",
+                "io_type", "sto_io_type", "io_type.io_type_flag = i.io_type_flag" };
             tables["StoIoDO"] = new DoTable("sto_io", "i", stoIoJoins);
             tables["PurchInDO"] = new DoTable("sto_io", "i", stoIoJoins);
             tables["StoIoDetailDO"] = new DoTable("sto_io_detail", "d",

@@ -286,7 +286,7 @@ namespace GARTEDOR.AppServer
             pl.RefBillNo = bill.BillNo;
             foreach (StoCheckDetail d in store.List(typeof(StoCheckDetail), "bill_id = @a0", null, 0, 0, id))
             {
-                Dictionary<string, object> s = db.Row("select g.goods_id, coalesce(s.qty, 0) as qty, coalesce(s.price, 0) as price from pub_goods g"
+                Dictionary<string, object> s = db.Row("select g.goods_id, g.hang_price, coalesce(s.qty, 0) as qty, coalesce(s.price, 0) as price from pub_goods g"
                     + " left join stock s on s.goods_id = g.goods_id and s.warehouse_id = @a1 and s.color = @a2 and s.size_value = @a3 where g.goods_no = @a0",
                     d.GoodsNoOfG, bill.WarehouseId, string.IsNullOrEmpty(d.Color) ? "-" : d.Color, string.IsNullOrEmpty(d.SizeValue) ? "-" : d.SizeValue);
                 if (s == null) continue;
@@ -299,6 +299,7 @@ namespace GARTEDOR.AppServer
                 line.Qty = diff;
                 line.Price = Convert.ToDouble(s["price"]);
                 line.Amount = diff * line.Price;
+                line.HangPriceAmt = diff * Convert.ToDouble(s["hang_price"]);
                 line.SeqId = pl.DetailList.Count + 1;
                 pl.DetailList.Add(line);
                 store.AddStock(session.ComId, bill.WarehouseId, line.GoodsId, line.Color, line.SizeValue, diff, line.Price);

@@ -41,3 +41,9 @@ FROM (VALUES ('库存管理.仓库盘点'), ('库存管理.仓库盘点单'), ('
 DROP TABLE IF EXISTS safety_stock;
 CREATE TABLE safety_stock (safety_id varchar(36) NOT NULL PRIMARY KEY, goods_id varchar(36), warehouse_id varchar(36), min_qty numeric,
   max_qty numeric, qty numeric, remark varchar(255), version datetime);
+
+-- The stock bills' types by io type, whose names the bills read with them (单据类型 of 未完成的业务单据).
+INSERT INTO sto_io_type (row_id, io_type_flag, io_type_name) VALUES
+  ('PI', 'PI', '入库验收单'), ('PR', 'PR', '采购退货单'), ('SO', 'SO', '销售发货单'), ('SR', 'SR', '销售退货单'), ('JO', 'JO', '加盟发货单'),
+  ('JI', 'JI', '加盟收货单'), ('MO', 'MO', '调出单'), ('MI', 'MI', '调入单'), ('OI', 'OI', '其他入库单'), ('OO', 'OO', '其他出库单'),
+  ('CP', 'CP', '盘盈盘亏单'), ('RO', 'RO', '零售单'), ('RR', 'RR', '零售退货单'), ('BP', 'BP', '期初导入单'), ('JF', 'JF', '积分兑换单');
