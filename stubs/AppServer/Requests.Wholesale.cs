@@ -265,11 +265,15 @@ namespace GARTEDOR.AppServer
         {
             int direction = vo.IoTypeFlag == "SR" ? 1 : -1;
             double amount = 0;
+            // 单据的成本金额：库存按其成本价变动的金额
+            Func<double> stockCost = () => Convert.ToDouble(db.Scalar("select coalesce(sum(cost_money), 0) from stock where warehouse_id = @a0", vo.WarehouseId));
+            double cost = stockCost();
             foreach (StoIoDetail d in vo.DetailList)
             {
                 store.AddStock(vo.CompanyId ?? session.ComId, vo.WarehouseId, d.GoodsId, d.Color, d.SizeValue, direction * sign * d.Qty, d.Price);
                 amount += d.Amount != 0 ? d.Amount : d.Qty * d.SalePrice;
             }
+            cost = direction * sign * (stockCost() - cost);
             if (sign < 0)
             {
                 db.Execute("delete from receivable where sto_bill_id = @a0", vo.BillId);
@@ -290,7 +294,7 @@ namespace GARTEDOR.AppServer
             receivable.CompanyId = session.ComId;
             receivable.Remark = vo.Remark;
             store.Save(receivable, session.EmpId);
-            db.Execute("update sto_io set is_account = 1, left_amount = @a1, matched_amount = 0 where bill_id = @a0", vo.BillId, receivable.EstaAmt);
+            db.Execute("update sto_io set is_account = 1, left_amount = @a1, matched_amount = 0, cost_amt = @a2 where bill_id = @a0", vo.BillId, receivable.EstaAmt, cost);
         }
 
         private static readonly string SaleOutSelect = "select i.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c,"
