@@ -48,8 +48,9 @@ namespace GARTEDOR.AppServer
                 IList list = Requests.AccountText(new Proxy(db).Select("StoIoDO", "i.bill_id = @a0", a[0]));
                 return list.Count > 0 ? list[0] : null;
             };
-            // 采购特价单保存前查同一供应商同一商品特价日期是否交叉（s 明细，o 特价单）
-            tables["PurSpeOffersDetailDO"] = new DoTable("pur_spe_offers_detail", "s", "o", "pur_spe_offers", "o.bill_id = s.bill_id");
+            // 采购特价单保存前查同一供应商同一商品特价日期是否交叉（s 明细，o 特价单）；明细读回时带商品（g）及其品牌、类型
+            tables["PurSpeOffersDetailDO"] = new DoTable("pur_spe_offers_detail", "s", "o", "pur_spe_offers", "o.bill_id = s.bill_id",
+                "g", "pub_goods", "g.goods_id = s.goods_id", "b", "pub_brand", "b.brand_id = g.brand_id", "t", "pub_goods_type", "t.goods_type_id = g.goods_type_id");
             // 询价单列表刷新一行：状态名按当前状态
             Scripts["PurInquiryDO.getWith"] = (db, a) =>
             {
