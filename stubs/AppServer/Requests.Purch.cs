@@ -247,6 +247,16 @@ namespace GARTEDOR.AppServer
                 case StoIoRequest.ActionType.Update:
                     if (state != null && state != "NA") throw new ApplicationException("单据已审核或作废，不能修改。");
                     if (string.IsNullOrEmpty(carried.CompanyId)) carried.CompanyId = session.ComId;
+                    // 明细的吊牌金额：数量 × 商品的吊牌价；单据的吊牌金额为其和
+                    if (r.VO != null)
+                    {
+                        carried.TagAmt = 0;
+                        foreach (StoIoDetail d in r.VO.DetailList)
+                        {
+                            d.HangPriceAmt = d.Qty * Convert.ToDouble(db.Scalar("select coalesce(hang_price, 0) from pub_goods where goods_id = @a0", d.GoodsId) ?? 0);
+                            carried.TagAmt += d.HangPriceAmt;
+                        }
+                    }
                     id = store.Save(r.VO != null ? (object)r.VO : carried, session.EmpId);
                     result = r.ActionMode == StoIoRequest.ActionType.Insert ? store.Load(typeof(StoIoVO), id) : store.Load(typeof(StoIo), id);
                     return true;
@@ -428,6 +438,7 @@ namespace GARTEDOR.AppServer
                     foreach (PurInquiryDetail d in r.PurchInquiryVO.PurInquiryDetailList)
                     {
                         Store.Set(d, key, id);
+                        d.HangPriceAmt = d.Qty * d.HangPriceOfG;
                         store.Save(d, session.EmpId);
                     }
                     break;
