@@ -600,7 +600,7 @@ namespace GARTEDOR.AppServer
         private void SetMatchState(string id, string flag, Session session)
         {
             db.Execute("update pur_pay_match set status_flag = @a1, audit_by = @a2, audit_time_text = @a3, version = @a4 where bill_id = @a0",
-                id, flag, flag == "OP" ? session.EmpId : null, flag == "OP" ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : null, DateTime.Now);
+                id, flag, flag == "OP" ? store.EmpName(session.EmpId) : null, flag == "OP" ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : null, DateTime.Now);
         }
 
         /// <summary>
