@@ -309,6 +309,9 @@ namespace GARTEDOR.AppServer
                         result = pack;
                         return true;
                     case RetailSpePromotionRequest.ActionType.Save:
+                        // 修改、审核过的促销单记修改人的名字，如弃审时界面写的
+                        RetailSpePromotion saving = pro.RetailSpePromotionVO.RetailSpePromotion;
+                        if (store.Load(typeof(RetailSpePromotion), saving.BillId) != null) saving.UpdatedBy = store.EmpName(session.EmpId);
                         result = store.Load(typeof(RetailSpePromotionVO), store.Save(pro.RetailSpePromotionVO, session.EmpId));
                         return true;
                     case RetailSpePromotionRequest.ActionType.ValidateDataDuplicate:
