@@ -465,6 +465,8 @@ namespace GARTEDOR.AppServer
             mi.BillNo = null;
             mi.BillStateFlag = null;
             mi.AuditedBy = null;
+            // 建单人为审核调出单的员工（记名字）
+            mi.CreatedBy = store.EmpName(session.EmpId);
             mi.IoTypeFlag = "MI";
             mi.IoMode = 1;
             mi.WarehouseId = mo.InWarehouseId;
