@@ -105,8 +105,8 @@ namespace GARTEDOR.WholesaleUI
                 "BillNo", "单据编号",
                 "BillDate", "单据日期",
                 "CustomerNameOfC", "客户",
-                "PaymentAmount", "收款金额",
-                "MatcheAmount", "结算金额",
+                "PaymentAmount", "使用预收款",
+                "MatcheAmount", "收款金额",
                 "DescriptionOfM", "状态",
                 "EmpNameOfE", "经办人",
                 "Remark", "备注");
