@@ -194,6 +194,7 @@ namespace GARTEDOR.AppServer
                         {
                             d.BillId = id;
                             d.DetailId = null;
+                            d.StockQty = StockQty(m.WarehouseId, d);
                             store.Save(d, session.EmpId);
                         }
                     }
@@ -247,14 +248,22 @@ namespace GARTEDOR.AppServer
                     if (n > 0 || !audit) continue;
                     d.BillId = check.BillId;
                     d.DetailId = null;
-                    d.StockQty = Convert.ToDouble(db.Scalar("select coalesce(sum(s.qty), 0) from stock s join pub_goods g on g.goods_id = s.goods_id"
-                        + " where s.warehouse_id = @a0 and g.goods_no = @a1 and s.color = @a2 and s.size_value = @a3", check.WarehouseId, d.GoodsNoOfG,
-                        string.IsNullOrEmpty(d.Color) ? "-" : d.Color, string.IsNullOrEmpty(d.SizeValue) ? "-" : d.SizeValue));
+                    d.StockQty = StockQty(check.WarehouseId, d);
                     store.Save(d, session.EmpId);
                 }
                 store.SetState(typeof(StoCheckInput), id, audit ? "OP" : "NA", session.EmpId);
             }
             return store.Load(typeof(StoCheckInputVO), id);
+        }
+
+        /// <summary>
+        /// 盘点行的库存数：仓库中该商品、颜色、尺码的库存
+        /// </summary>
+        private double StockQty(string warehouseId, StoCheckDetail d)
+        {
+            return Convert.ToDouble(db.Scalar("select coalesce(sum(s.qty), 0) from stock s join pub_goods g on g.goods_id = s.goods_id"
+                + " where s.warehouse_id = @a0 and g.goods_no = @a1 and s.color = @a2 and s.size_value = @a3", warehouseId, d.GoodsNoOfG,
+                string.IsNullOrEmpty(d.Color) ? "-" : d.Color, string.IsNullOrEmpty(d.SizeValue) ? "-" : d.SizeValue));
         }
 
         private ResultValue AuditCheck(string id, Session session)
@@ -277,7 +286,7 @@ namespace GARTEDOR.AppServer
             pl.RefBillNo = bill.BillNo;
             foreach (StoCheckDetail d in store.List(typeof(StoCheckDetail), "bill_id = @a0", null, 0, 0, id))
             {
-                Dictionary<string, object> s = db.Row("select g.goods_id, coalesce(s.qty, 0) as qty, coalesce(s.price, 0) as price from pub_goods g"
+                Dictionary<string, object> s = db.Row("select g.goods_id, g.hang_price, coalesce(s.qty, 0) as qty, coalesce(s.price, 0) as price from pub_goods g"
                     + " left join stock s on s.goods_id = g.goods_id and s.warehouse_id = @a1 and s.color = @a2 and s.size_value = @a3 where g.goods_no = @a0",
                     d.GoodsNoOfG, bill.WarehouseId, string.IsNullOrEmpty(d.Color) ? "-" : d.Color, string.IsNullOrEmpty(d.SizeValue) ? "-" : d.SizeValue);
                 if (s == null) continue;
@@ -290,6 +299,7 @@ namespace GARTEDOR.AppServer
                 line.Qty = diff;
                 line.Price = Convert.ToDouble(s["price"]);
                 line.Amount = diff * line.Price;
+                line.HangPriceAmt = diff * Convert.ToDouble(s["hang_price"]);
                 line.SeqId = pl.DetailList.Count + 1;
                 pl.DetailList.Add(line);
                 store.AddStock(session.ComId, bill.WarehouseId, line.GoodsId, line.Color, line.SizeValue, diff, line.Price);
@@ -455,6 +465,8 @@ namespace GARTEDOR.AppServer
             mi.BillNo = null;
             mi.BillStateFlag = null;
             mi.AuditedBy = null;
+            // 建单人为审核调出单的员工（记名字）
+            mi.CreatedBy = store.EmpName(session.EmpId);
             mi.IoTypeFlag = "MI";
             mi.IoMode = 1;
             mi.WarehouseId = mo.InWarehouseId;
