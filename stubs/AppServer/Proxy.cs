@@ -300,7 +300,7 @@ namespace GARTEDOR.AppServer
         private string Select(DoTable d)
         {
             // 单据日期的文字（bill_date_text，选单据和补扣库存的“单据日期”“出库日期”）按单据日期读出；存下的那列客户端不填
-            List<string> main = db.Columns(d.Table);
+            List<string> main = d.Table.StartsWith("(") ? new List<string>() : db.Columns(d.Table);
             string cols = !main.Contains("bill_date_text") || !main.Contains("bill_date") ? d.Alias + ".*"
                 : string.Join(", ", main.FindAll(c => c != "bill_date_text").ConvertAll(c => d.Alias + "." + c).ToArray())
                     + ", strftime('%Y-%m-%d', " + d.Alias + ".bill_date) as bill_date_text";
