@@ -145,6 +145,37 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // 销售发货 › 修改 on a saved, unaudited two-line bill: the editor opens with both lines.
+        [Fact]
+        public void SavedSaleOutOpensForModifyWithItsLines()
+        {
+            StoIoVO vo = new StoIoVO();
+            vo.IoTypeFlag = "SO";
+            vo.CustomerId = "CUS0001";
+            vo.WarehouseId = "WH0000";
+            vo.BillDate = DateTime.Today;
+            vo.DetailList.Add(Line("G0002", 1, 99));
+            vo.DetailList.Add(Line("G0003", 1, 69));
+            StoIo bill;
+            Assert.True(StoIoHandler.Insert(vo, out bill));
+            // an error while the editor shows fails the test instead of waiting in Mono's error dialog
+            System.Threading.ThreadExceptionEventHandler rethrow = delegate(object sender, System.Threading.ThreadExceptionEventArgs e) { throw e.Exception; };
+            System.Windows.Forms.Application.ThreadException += rethrow;
+            try
+            {
+                using (SaleOutEditForm form = new SaleOutEditForm())
+                {
+                    Assert.True(form.InvokeAction("Modify", bill));
+                    form.Show();
+                    Assert.Equal(2, ((GridView)typeof(SaleOutEditForm).GetField("gridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).RowCount);
+                }
+            }
+            finally
+            {
+                System.Windows.Forms.Application.ThreadException -= rethrow;
+            }
+        }
+
         [Fact]
         public void SaleOutLowersTheStockAndMakesTheReceivable()
         {

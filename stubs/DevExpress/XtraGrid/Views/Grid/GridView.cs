@@ -560,6 +560,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             catch (InvalidOperationException)
             {
             }
+            catch (ArgumentOutOfRangeException)
+            {
+                // Mono's DataGridView moves the current cell, then fails scrolling to it while the grid shows no rows yet
+                // (height 0, as on a form being created): the cell is current all the same.
+            }
         }
 
         public void SelectCell(int rowHandle, GridColumn column)
