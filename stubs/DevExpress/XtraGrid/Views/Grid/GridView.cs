@@ -563,7 +563,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             catch (ArgumentOutOfRangeException)
             {
                 // Mono's DataGridView moves the current cell, then fails scrolling to it while the grid shows no rows yet
-                // (height 0, as on a form being created): the cell is current all the same.
+                // (height 0, as on a form being created): the cell is current all the same, and is selected here.
+                grid.ClearSelection();
+                grid.CurrentCell.Selected = true;
             }
         }
 
