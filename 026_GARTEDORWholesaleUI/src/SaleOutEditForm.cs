@@ -118,6 +118,7 @@ namespace GARTEDOR.WholesaleUI
             {
                 SetEditState();
                 vo.IsModified = false;
+                vo.DetailList.IsModified = false;
             }
             else
             {
