@@ -560,6 +560,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             catch (InvalidOperationException)
             {
             }
+            catch (ArgumentOutOfRangeException)
+            {
+                // Mono's DataGridView moves the current cell, then fails scrolling to it while the grid shows no rows yet
+                // (height 0, as on a form being created): the cell is current all the same, and is selected here.
+                grid.ClearSelection();
+                grid.CurrentCell.Selected = true;
+            }
         }
 
         public void SelectCell(int rowHandle, GridColumn column)
