@@ -339,11 +339,19 @@ namespace DevExpress.XtraGrid.Views.Grid
                 ShowSortGlyphs();
                 UpdateFooter();
                 if (grid.RowCount > 0 && grid.CurrentCell == null && grid.Columns.Count > 0 && currency == null) FocusRow(HandleOf(0));
-                // With no rows left the focused row becomes invalid, and the first row focused after that is a change again
-                // (a re-query clears the list, then fills it).
+                // With no rows left the focused row becomes invalid; a row the grid focuses as its rows change (the first after
+                // a re-query) is a change too, and the data source's current row follows it.
                 int focused = order.Count == 0 ? GridControl.InvalidRowHandle : grid.CurrentCell != null ? HandleOf(grid.CurrentCell.RowIndex) : lastFocused;
-                if (focused != lastFocused && (order.Count == 0 || (lastFocused == GridControl.InvalidRowHandle && focused >= 0)))
+                if (focused != lastFocused && (order.Count == 0 || focused >= 0))
+                {
+                    if (currency != null && focused >= 0 && currency.Position != order[focused])
+                    {
+                        syncing = true;
+                        try { currency.Position = order[focused]; }
+                        finally { syncing = false; }
+                    }
                     FocusedMoved(focused);
+                }
             }
             if (before != order.Count && RowCountChanged != null) RowCountChanged(this, EventArgs.Empty);
         }
