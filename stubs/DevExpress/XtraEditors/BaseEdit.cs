@@ -48,6 +48,11 @@ namespace DevExpress.XtraEditors
                         && binding.BindingManagerBase.Position >= 0)
                         c.Value = binding.BindingManagerBase.GetItemProperties().Find(binding.BindingMemberInfo.BindingField, true)
                             .GetValue(binding.BindingManagerBase.Current);
+                    // An editor left empty over an empty (null) text gives null back: .NET's binding writes back only a changed value
+                    else if ("".Equals(c.Value) && c.DesiredType == typeof(string) && binding.BindingManagerBase != null && binding.BindingManagerBase.Position >= 0
+                        && binding.BindingManagerBase.GetItemProperties().Find(binding.BindingMemberInfo.BindingField, true) is PropertyDescriptor field
+                        && field.GetValue(binding.BindingManagerBase.Current) == null)
+                        c.Value = null;
                     // A number bound by the text a numeric mask shows ("¥100.00") is the number the editor holds.
                     else if (binding.PropertyName == "Text" && c.Value is string && editValue is decimal && c.DesiredType != typeof(string))
                         c.Value = Convert.ChangeType(editValue, Nullable.GetUnderlyingType(c.DesiredType) ?? c.DesiredType);
