@@ -78,8 +78,9 @@ namespace GARTEDOR.SelectData
                 }
                 else
                 {
-                    sdtl.Qty = barcode.ScanQty;
+                    // Added before its quantity is set, so the form's totals (worked out on the quantity's change) count it
                     vo.DetailList.Add(sdtl);
+                    sdtl.Qty = barcode.ScanQty;
                 }
             }
         }
