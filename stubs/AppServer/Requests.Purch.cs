@@ -19,7 +19,8 @@ namespace GARTEDOR.AppServer
             string[] stoIoJoins = { "supplier", "pub_supplier", "supplier.supplier_id = i.supplier_id",
                 "warehouse", "pub_warehouse", "warehouse.warehouse_id = i.warehouse_id",
                 "emp", "pub_employee", "emp.emp_id = i.emp_id",
-                "state", "sto_bill_state", "state.bill_state_flag = i.bill_state_flag" };
+                "state", "sto_bill_state", "state.bill_state_flag = i.bill_state_flag",
+                "io_type", "sto_io_type", "io_type.io_type_flag = i.io_type_flag" };
             tables["StoIoDO"] = new DoTable("sto_io", "i", stoIoJoins);
             tables["PurchInDO"] = new DoTable("sto_io", "i", stoIoJoins);
             tables["StoIoDetailDO"] = new DoTable("sto_io_detail", "d",
@@ -47,8 +48,9 @@ namespace GARTEDOR.AppServer
                 IList list = Requests.AccountText(new Proxy(db).Select("StoIoDO", "i.bill_id = @a0", a[0]));
                 return list.Count > 0 ? list[0] : null;
             };
-            // 采购特价单保存前查同一供应商同一商品特价日期是否交叉（s 明细，o 特价单）
-            tables["PurSpeOffersDetailDO"] = new DoTable("pur_spe_offers_detail", "s", "o", "pur_spe_offers", "o.bill_id = s.bill_id");
+            // 采购特价单保存前查同一供应商同一商品特价日期是否交叉（s 明细，o 特价单）；明细读回时带商品（g）及其品牌、类型
+            tables["PurSpeOffersDetailDO"] = new DoTable("pur_spe_offers_detail", "s", "o", "pur_spe_offers", "o.bill_id = s.bill_id",
+                "g", "pub_goods", "g.goods_id = s.goods_id", "b", "pub_brand", "b.brand_id = g.brand_id", "t", "pub_goods_type", "t.goods_type_id = g.goods_type_id");
             // 询价单列表刷新一行：状态名按当前状态
             Scripts["PurInquiryDO.getWith"] = (db, a) =>
             {
@@ -245,6 +247,16 @@ namespace GARTEDOR.AppServer
                 case StoIoRequest.ActionType.Update:
                     if (state != null && state != "NA") throw new ApplicationException("单据已审核或作废，不能修改。");
                     if (string.IsNullOrEmpty(carried.CompanyId)) carried.CompanyId = session.ComId;
+                    // 明细的吊牌金额：数量 × 商品的吊牌价；单据的吊牌金额为其和
+                    if (r.VO != null)
+                    {
+                        carried.TagAmt = 0;
+                        foreach (StoIoDetail d in r.VO.DetailList)
+                        {
+                            d.HangPriceAmt = d.Qty * Convert.ToDouble(db.Scalar("select coalesce(hang_price, 0) from pub_goods where goods_id = @a0", d.GoodsId) ?? 0);
+                            carried.TagAmt += d.HangPriceAmt;
+                        }
+                    }
                     id = store.Save(r.VO != null ? (object)r.VO : carried, session.EmpId);
                     result = r.ActionMode == StoIoRequest.ActionType.Insert ? store.Load(typeof(StoIoVO), id) : store.Load(typeof(StoIo), id);
                     return true;
@@ -426,6 +438,7 @@ namespace GARTEDOR.AppServer
                     foreach (PurInquiryDetail d in r.PurchInquiryVO.PurInquiryDetailList)
                     {
                         Store.Set(d, key, id);
+                        d.HangPriceAmt = d.Qty * d.HangPriceOfG;
                         store.Save(d, session.EmpId);
                     }
                     break;
@@ -587,7 +600,7 @@ namespace GARTEDOR.AppServer
         private void SetMatchState(string id, string flag, Session session)
         {
             db.Execute("update pur_pay_match set status_flag = @a1, audit_by = @a2, audit_time_text = @a3, version = @a4 where bill_id = @a0",
-                id, flag, flag == "OP" ? session.EmpId : null, flag == "OP" ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : null, DateTime.Now);
+                id, flag, flag == "OP" ? store.EmpName(session.EmpId) : null, flag == "OP" ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : null, DateTime.Now);
         }
 
         /// <summary>
