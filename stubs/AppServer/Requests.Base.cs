@@ -262,9 +262,9 @@ namespace GARTEDOR.AppServer
                     store.Save(adjust.PriceAdjust, session.EmpId);
                     foreach (GoodsPriceAdjustDetail d in adjust.PriceAdjust.PriceAdjustDetailList) AdjustPrice(bill, d, session);
                 }
-                db.Execute("update goods_price_adjust set state_flag = @a1, audited_by = coalesce((select emp_name from pub_employee where emp_id = @a2), @a2),"
+                db.Execute("update goods_price_adjust set state_flag = @a1, audited_by = @a2,"
                     + " audited_time = @a3 where bill_id = @a0", bill.BillId,
-                    adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Audit ? "OP" : "CC", session.EmpId, DateTime.Now);
+                    adjust.ActionMode == GoodsPriceAdjustRequest.ActionType.Audit ? "OP" : "CC", store.EmpName(session.EmpId), DateTime.Now);
                 result = store.Load(typeof(GoodsPriceAdjustVO), bill.BillId);
                 AdjustTexts(((GoodsPriceAdjustVO)result).PriceAdjust);
                 return true;

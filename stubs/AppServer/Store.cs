@@ -386,11 +386,11 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 员工的名字（建单人、审核人等界面所显示的）
+        /// 员工的名字（建单人、审核人等界面所显示的）；没有这个员工时为其 id
         /// </summary>
         public string EmpName(string empId)
         {
-            return Convert.ToString(db.Scalar("select emp_name from pub_employee where emp_id = @a0", empId));
+            return Convert.ToString(db.Scalar("select coalesce((select emp_name from pub_employee where emp_id = @a0), @a0)", empId));
         }
 
         /// <summary>
@@ -402,8 +402,8 @@ namespace GARTEDOR.AppServer
             List<string> cols = db.Columns(table);
             string col = cols.Contains("bill_state_flag") ? "bill_state_flag" : cols.Contains("state_flag") ? "state_flag" : "status_flag";
             string sql = "update " + table + " set " + col + " = @a1, version = @a2";
-            if (flag == "OP" && cols.Contains("audited_by")) sql += ", audited_by = coalesce((select emp_name from pub_employee where emp_id = @a3), @a3), audited_time = @a2";
-            return db.Execute(sql + " where " + Key(type) + " = @a0", id, flag, DateTime.Now, empId) > 0;
+            if (flag == "OP" && cols.Contains("audited_by")) sql += ", audited_by = @a3, audited_time = @a2";
+            return db.Execute(sql + " where " + Key(type) + " = @a0", id, flag, DateTime.Now, EmpName(empId)) > 0;
         }
 
         #endregion
