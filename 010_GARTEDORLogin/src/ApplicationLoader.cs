@@ -49,6 +49,9 @@ namespace GARTEDOR.Login
             // 界面事件中没有处理的异常：提示后继续，如 .NET 的默认处理；Mono 没有这一处理时调用 Application.Exit，
             // 主窗口便问是否退出
             Application.ThreadException += delegate(object sender, ThreadExceptionEventArgs e) { CommonTools.ShowError(e.Exception); };
+            // Mono 的提示框把键入的 i 当作“忽略”的助记键，没有第三个按钮时出错（NullReferenceException）并跳出对话框的
+            // 消息循环，界面线程的状态就此错乱：提示框关上后不起作用，再注销时主窗口关闭而程序不退出。i 不交给提示框（本程序没有“忽略”按钮）
+            Application.AddMessageFilter(new MessageBoxCharFilter());
 
             Console.WriteLine("Startup 2 ...");
             string appName = Path.GetFileNameWithoutExtension(System.Reflection.Assembly.GetEntryAssembly().Location);
@@ -430,5 +433,15 @@ namespace GARTEDOR.Login
         }
 
         static AutoResetEvent analyseDone = new AutoResetEvent(false);
+
+        class MessageBoxCharFilter : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                Control c = (m.Msg == 0x102 || m.Msg == 0x106) && char.ToLower((char)m.WParam) == 'i' ? Control.FromHandle(m.HWnd) : null;
+                Form form = c == null ? null : c.FindForm();
+                return form != null && form.GetType().FullName == typeof(MessageBox).FullName + "+MessageBoxForm";
+            }
+        }
     }
 }
