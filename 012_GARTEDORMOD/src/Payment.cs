@@ -479,6 +479,13 @@ namespace GARTEDOR.MOD
         }
         public bool Verify(out string property, out string err)
         {
+            // 供应商必填；两个付款单编辑界面的供应商框都绑定在供应商编号上
+            if (string.IsNullOrEmpty(supplierId))
+            {
+                property = "SupplierNoOfS";
+                err = "请输入 供应商";
+                return false;
+            }
             err = null;
             property = null;
             return true;

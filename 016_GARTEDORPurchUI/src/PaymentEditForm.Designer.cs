@@ -40,7 +40,7 @@ namespace GARTEDOR.PurchUI
             this.cmePaymentType = new GARTEDOR.UtilityControls.ComBoxEx();
             this.pcPaymentInfo = new DevExpress.XtraEditors.PanelControl();
             this.textEditEx1 = new GARTEDOR.UtilityControls.TextEditEx();
-            this.btnSupprierId = new GARTEDOR.UtilityControls.ButtonEditEx();
+            this.btnSupprierId = new GARTEDOR.SelectData.SupplierButtonEdit();
             this.dateEditEx1 = new GARTEDOR.UtilityControls.DateEditEx();
             this.labelEx16 = new GARTEDOR.UtilityControls.LabelEx();
             this.labelEx17 = new GARTEDOR.UtilityControls.LabelEx();
@@ -502,7 +502,7 @@ namespace GARTEDOR.PurchUI
         private GARTEDOR.UtilityControls.LabelEx labelEx17;
         private GARTEDOR.UtilityControls.LabelEx labelEx2;
         private GARTEDOR.UtilityControls.TextEditEx txtUnAmount;
-        private GARTEDOR.UtilityControls.ButtonEditEx btnSupprierId;
+        private GARTEDOR.SelectData.SupplierButtonEdit btnSupprierId;
         private GARTEDOR.UtilityControls.ComBoxEx cbTypeFlag;
         private GARTEDOR.UtilityControls.SealEx sealEx1;
         private GARTEDOR.UtilityControls.TextEditEx textEditEx1;

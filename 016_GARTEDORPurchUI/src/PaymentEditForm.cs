@@ -36,7 +36,7 @@ namespace GARTEDOR.PurchUI
             this.bindingSource.DataSource = payment;
             this.FillCombox();
             this.formParam = formParam as FormParam;
-            btnSupprierId.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(btnSupprierId_ButtonClick);
+            btnSupprierId.SupplierChanged += new SupplierButtonEdit.SupplierChangedHandler(btnSupprierId_SupplierChanged);
         }
 
         private void FillCombox()
@@ -76,15 +76,13 @@ namespace GARTEDOR.PurchUI
             }
         }
 
-        private void btnSupprierId_ButtonClick(Object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        private void btnSupprierId_SupplierChanged(SupplierButtonEdit sender)
         {
-            Supplier _Supplier;
-            if (SelectSupplierForm.Get(out _Supplier))// true  选择
-            {
-                payment.SupplierId = _Supplier.SupplierId;
-                payment.SupplierNoOfS = _Supplier.SupplierNo;
-                payment.SupplierNameOfS = _Supplier.SupplierName;
-            }
+            // 选择或输入编号回车后；编号不存在时清空
+            Supplier _Supplier = sender.Supplier ?? new Supplier();
+            payment.SupplierId = _Supplier.SupplierId;
+            payment.SupplierNoOfS = _Supplier.SupplierNo;
+            payment.SupplierNameOfS = _Supplier.SupplierName;
         }
 
         private void View(Payment bill)

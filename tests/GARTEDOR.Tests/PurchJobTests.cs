@@ -135,6 +135,23 @@ namespace GARTEDOR.Tests
             Assert.False(Rpc.Call<bool>(new StoIoRequest { ActionMode = StoIoRequest.ActionType.UnAudit, PkId = bill.BillId }).IsDone);
         }
 
+        // 预付款管理 › 新增: a supplier code typed in the editor and Enter is taken, as the picker's choice is.
+        [Fact]
+        public void PaymentEditorTakesATypedSupplierCode()
+        {
+            using (GARTEDOR.PurchUI.PaymentEditForm form = new GARTEDOR.PurchUI.PaymentEditForm())
+            {
+                form.Show();
+                System.Windows.Forms.Control box = (System.Windows.Forms.Control)form.GetType().GetField("btnSupprierId", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                box.Text = "S001";
+                typeof(System.Windows.Forms.Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(box, new object[] { new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Enter) });
+                Payment payment = (Payment)form.GetType().GetField("payment", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal("SUP0001", payment.SupplierId);
+                Assert.Equal("华东服饰", payment.SupplierNameOfS);
+            }
+        }
+
         // 采购询价单: an inquiry saved with its line reads back whole, and its audit leaves it audited with the line.
         [Fact]
         public void InquirySavedWithItsLineIsAudited()

@@ -22,7 +22,7 @@ namespace GARTEDOR.MainUI.FinPurPayable
         private SplitterControl splitterControl1;
         private PanelControl panelControl1;
         private UtilityControls.LabelEx labelEx8;
-        private UtilityControls.ButtonEditEx btnSupprierId;
+        private SupplierButtonEdit btnSupprierId;
         private UtilityControls.MemoEditEx txtRemark;
         private UtilityControls.DateEditEx dateEditEx1;
         private UtilityControls.LabelEx labelEx16;
@@ -108,22 +108,16 @@ namespace GARTEDOR.MainUI.FinPurPayable
         }
 
         /// <summary>
-        /// Handles the ButtonClick event of the btnSupprierId control.
+        /// 选择供应商或输入编号回车后；编号不存在时清空
         /// </summary>
-        /// <param name="sender">The source of the event.</param>
-        /// <param name="e">The <see cref="DevExpress.XtraEditors.Controls.ButtonPressedEventArgs"/> instance containing the event data.</param>
-        void btnSupprierId_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        void btnSupprierId_SupplierChanged(SupplierButtonEdit sender)
         {
-            Supplier supplier;
-            // The supplier is set only when the picker returns a selection. Cancelling leaves the
-            // current supplier unchanged.
-            if (SelectSupplierForm.Get(out supplier))
-            {
-                // Both the id and the display name are set, because the editor is bound to the
-                // name and the save needs the id.
-                payment.SupplierId = supplier.SupplierId;
-                payment.SupplierNameOfS = supplier.SupplierName;
-            }
+            // Both the id and the name are set, because the list shows the name and the save
+            // needs the id.
+            Supplier supplier = sender.Supplier ?? new Supplier();
+            payment.SupplierId = supplier.SupplierId;
+            payment.SupplierNoOfS = supplier.SupplierNo;
+            payment.SupplierNameOfS = supplier.SupplierName;
         }
 
         /// <summary>
@@ -509,7 +503,7 @@ namespace GARTEDOR.MainUI.FinPurPayable
             this.splitterControl1 = new DevExpress.XtraEditors.SplitterControl();
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
             this.labelEx8 = new GARTEDOR.UtilityControls.LabelEx();
-            this.btnSupprierId = new GARTEDOR.UtilityControls.ButtonEditEx(this.components);
+            this.btnSupprierId = new GARTEDOR.SelectData.SupplierButtonEdit(this.components);
             this.txtRemark = new GARTEDOR.UtilityControls.MemoEditEx();
             this.dateEditEx1 = new GARTEDOR.UtilityControls.DateEditEx(this.components);
             this.labelEx16 = new GARTEDOR.UtilityControls.LabelEx();
@@ -625,7 +619,7 @@ namespace GARTEDOR.MainUI.FinPurPayable
             // btnSupprierId
             // 
             this.btnSupprierId.AlwaysShowButton = true;
-            this.btnSupprierId.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSource, "SupplierNameOfS", true));
+            this.btnSupprierId.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSource, "SupplierNoOfS", true));
             this.btnSupprierId.Location = new System.Drawing.Point(336, 7);
             this.btnSupprierId.Name = "btnSupprierId";
             this.btnSupprierId.Properties.Appearance.BackColor = System.Drawing.Color.White;
@@ -637,7 +631,7 @@ namespace GARTEDOR.MainUI.FinPurPayable
             this.btnSupprierId.ReadOnly = false;
             this.btnSupprierId.Size = new System.Drawing.Size(141, 21);
             this.btnSupprierId.TabIndex = 16;
-            this.btnSupprierId.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.btnSupprierId_ButtonClick);
+            this.btnSupprierId.SupplierChanged += new SupplierButtonEdit.SupplierChangedHandler(this.btnSupprierId_SupplierChanged);
             // 
             // txtRemark
             // 
