@@ -323,7 +323,7 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 结单：本机收银员上次结单以后在本店开的零售单，起止单号、张数、销售金额和按支付方式的收款（现金、刷卡、其他）
+        /// 结单：本机收银员上次结单以后在本店开的零售单的起止单号、张数，销售金额和按支付方式的收款（现金、刷卡、其他）连退货单，退货（RR）记负数，如日结
         /// </summary>
         private RtlShiftRecord OpenShift(string shopId, string machineNo, string empId)
         {
@@ -336,15 +336,16 @@ namespace GARTEDOR.AppServer
             r.IsOffDuty = 1;
             object since = db.Scalar("select max(end_time) from " + store.Table(typeof(RtlShiftRecord)) + " where shop_id = @a0 and machine_no = @a1 and emp_id = @a2",
                 shopId, machineNo, empId);
-            const string bills = " from sto_io where io_type_flag = 'RO' and warehouse_id = @a0 and created_by = @a1 and (@a2 is null or created_time > @a2)";
-            Dictionary<string, object> row = db.Row("select min(bill_no) as begin_no, max(bill_no) as end_no, count(*) as n, coalesce(sum(amount), 0) as amount,"
-                + " min(created_time) as begin_time" + bills, shopId, empId, since);
+            const string bills = " from sto_io where io_type_flag in ('RO', 'RR') and warehouse_id = @a0 and created_by = @a1 and (@a2 is null or created_time > @a2)";
+            Dictionary<string, object> row = db.Row("select min(bill_no) as begin_no, max(bill_no) as end_no, count(*) as n,"
+                + " min(created_time) as begin_time" + bills + " and io_type_flag = 'RO'", shopId, empId, since);
             r.BeginNo = row["begin_no"] as string;
             r.EndNo = row["end_no"] as string;
             r.BillCount = Convert.ToInt32(row["n"]);
-            r.SaleAmt = Convert.ToDouble(row["amount"]);
+            r.SaleAmt = Convert.ToDouble(db.Scalar("select coalesce(sum(amount * " + Sign + "), 0)" + bills, shopId, empId, since));
             r.BeginTime = since != null ? Convert.ToDateTime(since) : row["begin_time"] != null ? Convert.ToDateTime(row["begin_time"]) : r.EndTime;
-            foreach (RetailCashDetail c in store.List(typeof(RetailCashDetail), "ref_bill_id in (select bill_id" + bills + ")", null, 0, 0, shopId, empId, since))
+            foreach (RetailCashDetail c in db.Fill(new RetailCashDetailList(), typeof(RetailCashDetail), "select c.pay_type_id, c.fact_amount * " + Sign
+                + " as fact_amount from retail_cash_detail c join sto_io on sto_io.bill_id = c.ref_bill_id where sto_io.bill_id in (select bill_id" + bills + ")", shopId, empId, since))
             {
                 if (c.PayTypeId == "现金") r.CashAmt += c.FactAmount;
                 else if (c.PayTypeId == "刷卡") r.CardAmt += c.FactAmount;

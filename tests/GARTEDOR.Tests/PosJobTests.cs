@@ -170,6 +170,23 @@ namespace GARTEDOR.Tests
             Assert.Equal(0, Call<RtlShiftRecord>(get).BillCount);
         }
 
+        // A return of the shift counts against its sales and pays (RR as negative), as the daily close counts it.
+        [Fact]
+        public void BalanceBillTakesTheShiftsReturnsOff()
+        {
+            ShiftRecordRequest get = new ShiftRecordRequest { ShopId = "WH0002", MachineNo = 2 };
+            RtlShiftRecord before = Call<RtlShiftRecord>(get);
+            StoIoVO bill = Sell("B001", 89);
+            PosExecuteHandler.CreateNewBill(ctx);
+            ctx.VO.WarehouseId = "WH0002";
+            ctx.VO.IoMode = 1;
+            ctx.VO.RefBillId = bill.BillId;
+            Assert.Equal("RR", Sell("B001", 89).IoTypeFlag);
+            RtlShiftRecord shift = Call<RtlShiftRecord>(get);
+            Assert.Equal(before.SaleAmt, shift.SaleAmt);
+            Assert.Equal(before.CashAmt, shift.CashAmt);
+        }
+
         private double VipIntegral()
         {
             return System.Convert.ToDouble(db.Scalar("select vip_integral from vip where vip_id = 'V0004'"));
