@@ -1,10 +1,13 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using GARTEDOR.BLL;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
+using GARTEDOR.PosUI.StoIoUI;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
+using GARTEDOR.RPC.SYS;
 using Xunit;
 
 namespace GARTEDOR.Tests
@@ -15,10 +18,11 @@ namespace GARTEDOR.Tests
     public class StockJobTests : IClassFixture<AppServerFixture>, IDisposable
     {
         private readonly Timer closer = new Timer();
+        private readonly LoginResponse login;
 
         public StockJobTests(AppServerFixture fixture)
         {
-            fixture.Login("admin", "123");
+            login = fixture.Login("admin", "123");
             // the handlers' errors are message boxes: close them as they open
             closer.Interval = 200;
             closer.Tick += delegate
@@ -98,6 +102,33 @@ namespace GARTEDOR.Tests
             StockBizDetailList lines = Rpc.Call<StockBizDetailList>(request).Value;
             Assert.Contains(lines, l => l.BillNo == mo.BillNo && l.OutQty == 2 && l.InQty == 0);
             Assert.Contains(lines, l => l.BillNo == mi.BillNo && l.InQty == 2 && l.WarehouseName == "二号店");
+        }
+
+        // 调入单管理 › 弃审 of an audited 调入单: the receiving form opened for it offers 弃审, which takes the bill back
+        // and its goods out of the receiving shop again.
+        [Fact]
+        public void AuditedMoveInOpenedForAntiAuditIsTakenBack()
+        {
+            StoIoVO mo = MoveOut("WH0000", "WH0002", "G0002", 2d);
+            Assert.True(StoIoHandler.Audit(mo));
+            StoIo mi = StoIoHandler.GetOnlyMaster(StoIoHandler.GetOnlyMaster(mo.BillId).InBillId);
+            double before = Qty("WH0002", "G0002");
+            Assert.True(StoIoHandler.Audit(mi));
+            Assert.Equal(before + 2, Qty("WH0002", "G0002"));
+            mi = StoIoHandler.GetOnlyMaster(mi.BillId);
+
+            Global.Login(login);
+            Global.User = login.EmpInfo;
+            using (ReceiveInEditForm form = new ReceiveInEditForm(new FormTypeParam(typeof(ReceiveInEditForm), null, "AntiAudit", mi, FormInvokeMode.CreateNew, true, FormShowMode.None)))
+            {
+                Assert.True(form.InvokeAction("AntiAudit", mi));
+                form.Show();
+                foreach (Control dock in form.BarManager.DockControls)
+                    foreach (ToolStrip strip in dock.Controls.OfType<ToolStrip>())
+                        MessageBoxes.Closed(strip.Items.Cast<ToolStripItem>().First(i => i.Text == "弃审").PerformClick);
+            }
+            Assert.Equal("NA", StoIoHandler.GetOnlyMaster(mi.BillId).BillStateFlag);
+            Assert.Equal(before, Qty("WH0002", "G0002"));
         }
             // 仓库盘点: a full count of a shop lists its stock; with one goods counted two short, the audit makes a
         // gain/loss bill and the stock then equals the count.

@@ -43,8 +43,11 @@ namespace GARTEDOR.PosUI.StoIoUI
         {
             DetailSource.PositionChanged += new EventHandler(DetailSource_PositionChanged);
 
-            // The approval button is enabled on every load, whatever the bill's state.
-            Toolbar.EnableButton("Audit");
+            // As in the move out's editor, only the action the bill was opened for is offered (none
+            // for 浏览); a bill opened for anything but approval is only looked at, so closing it
+            // asks nothing.
+            if (formParam.Action != "Audit") this.SetViewState();
+            Toolbar.ShowOnly(formParam.Action);
         }
 
         /// <summary>
@@ -309,6 +312,7 @@ namespace GARTEDOR.PosUI.StoIoUI
 
                 StoIo stoIo = StoIoHandler.GetOnlyMaster(vo.StoIo.BillId);
                 RefreshView(stoIo);
+                Toolbar.DisableButton("AntiAudit");
                 LoadForm("库存管理.调入单管理", "RefreshData", vo.StoIo);
             }
             else

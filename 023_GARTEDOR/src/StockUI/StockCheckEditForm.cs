@@ -102,15 +102,18 @@ namespace GARTEDOR.StockUI
 
         protected void Audit(StoCheck obj)
         {
-            Load(obj);
-            SetViewState();
+            View(obj);
             Toolbar.EnableButton("Audit");
         }
 
+        /// <summary>
+        /// 查看盘点单：录入、保存和审核都不可用（审核打开时再启用审核），如录入单
+        /// </summary>
         protected void View(StoCheck obj)
         {
             Load(obj);
             SetViewState();
+            Toolbar.DisableButton("AddRow", "DelRow", "ImportStockCheck", "Save", "Audit");
         }
 
         private void Load(StoCheck obj)
