@@ -157,7 +157,8 @@ namespace GARTEDOR.AppServer
                 return true;
             }
             StoIoQueryRequest q = request as StoIoQueryRequest;
-            if (q != null && IsMove(q.IoTypeFlag))
+            // 调出单、调入单和盘盈盘亏单（CP）的列表
+            if (q != null && (IsMove(q.IoTypeFlag) || q.IoTypeFlag == "CP"))
             {
                 result = store.List(typeof(StoIo), "io_type_flag = @a0 and bill_no like '%' || @a1 || '%' and date(bill_date) between date(@a2) and date(@a3)",
                     "bill_date, bill_no", q.PageSize, q.PageNo, q.IoTypeFlag, q.BillNo ?? "",

@@ -28,12 +28,12 @@ INSERT INTO seq_rule (row_id, bill_type, company_id, rule_no, rule_type, rule_va
   ('StoCheckInput.2', 'StoCheckInput', 'COM0001', 1, 'DateTime', 'yyyyMMdd', 60, 10),
   ('StoCheckInput.3', 'StoCheckInput', 'COM0001', 2, 'Sequence', '4,0', 160, 10);
 
--- The administrator's rights on the stock-count screens, the count input slips, the move-in list and the business statistics' pages.
+-- The administrator's rights on the stock-count screens, the count input slips, the move-in list, the gain/loss list and the business statistics' pages.
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'ADM.' || m.column1 || '.' || a.column1, 'administrator', m.column1, a.column1
 FROM (VALUES ('库存管理.仓库盘点'), ('库存管理.仓库盘点单'), ('库存管理.仓库局部盘点单'), ('库存管理.仓库业务统计'),
   ('库存管理.仓库采购业务明细表'), ('库存管理.仓库销售业务明细表'), ('库存管理.序列号业务明细表'), ('库存管理.安全库存'), ('库存管理.库存安全设定'),
-  ('库存管理.录入实盘数据'), ('库存管理.实盘数据录入单'), ('库存管理.调入单管理')) m,
+  ('库存管理.录入实盘数据'), ('库存管理.实盘数据录入单'), ('库存管理.调入单管理'), ('库存管理.盘盈盘亏单')) m,
   (VALUES ('运行'), ('查询'), ('ESC:重置'), ('新增'), ('修改'), ('审核'), ('弃审'), ('浏览'), ('增行'), ('删行'), ('导入'), ('保存'), ('打印'),
     ('打印盘点表格'), ('删除'), ('局部盘点'), ('关闭'), ('常用'), ('收藏'), ('问题'), ('导出XLS'), ('导出CSV'), ('保存布局'), ('恢复布局')) a;
 

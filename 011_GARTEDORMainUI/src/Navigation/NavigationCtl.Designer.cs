@@ -649,7 +649,7 @@ namespace GARTEDOR.MainUI.Navigation
             // 
             this.moduleButtonCtl21.Caption = "盘盈盘亏单";
             this.moduleButtonCtl21.Location = new System.Drawing.Point(324, 411);
-            this.moduleButtonCtl21.ModuleName = "盘盈盘亏单浏览";
+            this.moduleButtonCtl21.ModuleName = "盘盈盘亏单";
             this.moduleButtonCtl21.Name = "moduleButtonCtl21";
             this.moduleButtonCtl21.Size = new System.Drawing.Size(128, 87);
             this.moduleButtonCtl21.TabIndex = 75;
