@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using GARTEDOR.BaseUI;
+using GARTEDOR.BaseUI.CommonRemark;
+using GARTEDOR.MOD;
 using GARTEDOR.UtilityControls;
 using Xunit;
 
@@ -54,6 +56,25 @@ namespace GARTEDOR.Tests
 
                 selector.DateSelectorType = DateSelectorType.None;
                 Assert.Null(panel.Map<BillQuery>().BillDate1);
+            }
+        }
+
+        // 采购退货 › 修改 › 关闭 with nothing changed: closing validates the bill's remark box, whose binding writes
+        // back what it holds; an empty remark (null) stays null, so the bill isn't taken for changed.
+        [Fact]
+        public void EmptyRemarkLeavesBillUnchanged()
+        {
+            using (Form form = new Form())
+            {
+                StoIo bill = new StoIo();
+                RemarkEdit remark = new RemarkEdit();
+                form.Controls.Add(remark);
+                remark.DataBindings.Add(new Binding("Remark", new BindingSource { DataSource = bill }, "Remark", true));
+                form.Show();
+                bill.IsModified = false;
+                Assert.True(form.ValidateChildren());
+                Assert.Null(bill.Remark);
+                Assert.False(bill.IsModified);
             }
         }
     }

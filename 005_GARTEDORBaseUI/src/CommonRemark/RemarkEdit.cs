@@ -31,11 +31,19 @@ namespace GARTEDOR.BaseUI.CommonRemark
     public class RemarkEdit : XtraUserControl
     {
         private readonly MemoEdit memo = new MemoEdit();
+        private string remark;
 
         public RemarkEdit()
         {
             memo.Dock = DockStyle.Fill;
             Controls.Add(memo);
+            // 备注没有改动时写回给进来的值：空备注（null）不写成 ""，关闭窗体时的校验不会把单据标为已修改
+            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding binding = e.Element as Binding;
+                if (e.Action == CollectionChangeAction.Add && binding != null)
+                    binding.Parse += delegate(object s, ConvertEventArgs c) { if (Equals(c.Value, remark ?? string.Empty)) c.Value = remark; };
+            };
         }
 
         /// <summary>
@@ -50,7 +58,7 @@ namespace GARTEDOR.BaseUI.CommonRemark
         public string Remark
         {
             get { return memo.Text; }
-            set { memo.Text = value; }
+            set { remark = value; memo.Text = value; }
         }
 
         public bool ReadOnly
