@@ -419,7 +419,7 @@ namespace GARTEDOR.AppServer
             if (!PriceColumns.TryGetValue(bill.PriceTypeProp ?? "", out column)) return;
             if (!string.IsNullOrEmpty(typeId) && typeId != FirstPriceType(bill.PriceTypeProp)) return;
             db.Execute("update pub_goods_biz_property set " + column + " = @a1, updated_by = @a2, updated_time = @a3 where goods_id = @a0 and company_id = @a4",
-                d.GoodsId, d.AdjustedPrice, session.EmpId, DateTime.Now, session.ComId);
+                d.GoodsId, d.AdjustedPrice, store.EmpName(session.EmpId), DateTime.Now, session.ComId);
             if (string.IsNullOrEmpty(typeId))
                 SetPrice(d.GoodsId, FirstPriceType(bill.PriceTypeProp), d.AdjustedPrice, session);
         }
@@ -439,9 +439,9 @@ namespace GARTEDOR.AppServer
         {
             if (string.IsNullOrEmpty(typeId)) return;
             if (db.Execute("update goods_price set price = @a2, updated_by = @a3, version = @a4 where goods_id = @a0 and price_type_id = @a1",
-                    goodsId, typeId, price, session.EmpId, DateTime.Now) == 0)
+                    goodsId, typeId, price, store.EmpName(session.EmpId), DateTime.Now) == 0)
                 db.Execute("insert into goods_price (iden_id, goods_id, price_type_id, price, price_ratio, updated_by, version) values (@a0, @a1, @a2, @a3, 1, @a4, @a5)",
-                    Guid.NewGuid().ToString("N"), goodsId, typeId, price, session.EmpId, DateTime.Now);
+                    Guid.NewGuid().ToString("N"), goodsId, typeId, price, store.EmpName(session.EmpId), DateTime.Now);
         }
 
         /// <summary>

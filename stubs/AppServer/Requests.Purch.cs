@@ -361,7 +361,7 @@ namespace GARTEDOR.AppServer
         {
             if (string.IsNullOrEmpty(p.PayableNo)) p.PayableNo = store.NextNo("Payable", session.ComId, p.EstaDate == default(DateTime) ? DateTime.Today : p.EstaDate);
             p.LeftAmount = p.EstaMoney - p.MatchedMoney;
-            p.CreatedBy = p.CreatedBy ?? session.EmpId;
+            p.CreatedBy = p.CreatedBy ?? store.EmpName(session.EmpId);
             return store.Save(p, session.EmpId);
         }
 

@@ -17,12 +17,12 @@ namespace GARTEDOR.AppServer
         /// </summary>
         private static void StockTables(Dictionary<string, DoTable> tables)
         {
-            // 出入库单为各部分共用：别人已登记时用别人的，再连上调入仓库（调出单的 WarehouseNameOfInW、WarehouseNoOfInW）
-            // 和所出自的盘点单（盘盈盘亏单的 BillNoOfCh）
+            // 出入库单为各部分共用：别人已登记时用别人的，再连上调入仓库（调出单的 WarehouseNameOfInW、WarehouseNoOfInW）、
+            // 所出自的盘点单（盘盈盘亏单的 BillNoOfCh）和调出单审核生成的调入单（调出单的 BillNoOfInBill）
             List<string> io = new List<string> { "warehouse", "pub_warehouse", "warehouse.warehouse_id = i.warehouse_id" };
             if (tables.ContainsKey("StoIoDO")) io = new List<string>(tables["StoIoDO"].Joins);
             if (!io.Contains("inW")) io.AddRange(new[] { "inW", "pub_warehouse", "inW.warehouse_id = i.in_warehouse_id" });
-            io.AddRange(new[] { "ch", "sto_check", "ch.bill_id = i.ref_bill_id" });
+            io.AddRange(new[] { "ch", "sto_check", "ch.bill_id = i.ref_bill_id", "inBill", "sto_io", "inBill.bill_id = i.in_bill_id" });
             tables["StoIoDO"] = new DoTable("sto_io", "i", io.ToArray());
             if (!tables.ContainsKey("StoIoDetailDO"))
                 tables["StoIoDetailDO"] = new DoTable("sto_io_detail", "d",
@@ -33,7 +33,7 @@ namespace GARTEDOR.AppServer
             tables["StoCheckInputDO"] = new DoTable("sto_check_input", "i",
                 "stocheck", "sto_check", "stocheck.bill_id = i.sto_check_bill_id",
                 "w", "pub_warehouse", "w.warehouse_id = stocheck.warehouse_id",
-                "inputer", "pub_employee", "inputer.emp_id = i.created_by",
+                "inputer", "pub_employee", "inputer.emp_name = i.created_by",
                 "state", "sto_bill_state", "state.bill_state_flag = i.bill_state_flag");
             tables["StoCheckDO"] = new DoTable("sto_check", "m",
                 "w", "pub_warehouse", "w.warehouse_id = m.warehouse_id",
@@ -465,6 +465,7 @@ namespace GARTEDOR.AppServer
             mi.BillNo = null;
             mi.BillStateFlag = null;
             mi.AuditedBy = null;
+            mi.AuditedTime = default(DateTime);
             // 建单人为审核调出单的员工（记名字）
             mi.CreatedBy = store.EmpName(session.EmpId);
             mi.IoTypeFlag = "MI";

@@ -157,14 +157,15 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 报价单（别名 s）：带客户、业务员、状态名和日期文字
+        /// 报价单（别名 s）：带客户、业务员、状态名和日期文字；是否有效为已审核且今天在有效期内
         /// </summary>
         private SaleQuoteList Quotes(string where, params object[] args)
         {
             string sql = "select s.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, e.emp_name as emp_name_of_e,"
                 + " " + StateName("s.bill_state_flag") + " as state_name_of_o,"
                 + " strftime('%Y-%m-%d', s.bill_date) as bill_date_text, strftime('%Y-%m-%d', s.begin_date) as begin_date_text,"
-                + " strftime('%Y-%m-%d', s.expires_date) as expires_date_text, strftime('%Y-%m-%d %H:%M', s.audited_time) as audited_time_text"
+                + " strftime('%Y-%m-%d', s.expires_date) as expires_date_text, strftime('%Y-%m-%d %H:%M', s.audited_time) as audited_time_text,"
+                + " case when s.bill_state_flag = 'OP' and date('now', 'localtime') between date(s.begin_date) and date(s.expires_date) then 1 else 0 end as is_efficiency"
                 + " from sale_quote s left join customer c on c.customer_id = s.customer_id left join pub_employee e on e.emp_id = s.quoter"
                 + " where " + where;
             return (SaleQuoteList)db.Fill(new SaleQuoteList(), typeof(SaleQuote), sql, args);
@@ -441,7 +442,8 @@ namespace GARTEDOR.AppServer
         private ReceivedList ReceivedRows(string where, params object[] args)
         {
             string sql = "select r.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, t.bill_type_name as bill_type_name_of_t,"
-                + " p.payment_type_name as payment_type_name_of_p,"
+                + " p.payment_type_name as payment_type_name_of_p, strftime('%Y-%m-%d', r.voucher_date) as voucher_date_text,"
+                + " strftime('%Y-%m-%d %H:%M', r.created_time) as created_time_text, strftime('%Y-%m-%d %H:%M', r.audited_time) as audited_time_text,"
                 + " " + StateName("r.bill_state_flag") + " as bill_state_name_of_s"
                 + " from received r left join customer c on c.customer_id = r.customer_id left join received_type t on t.bill_type_flag = r.bill_type_flag"
                 + " left join payment_type p on p.payment_type_flag = r.received_payment_type where " + where + " order by r.bill_date, r.received_no";
@@ -488,6 +490,8 @@ namespace GARTEDOR.AppServer
                 case ReceiveMatchRequest.Action.Update:
                     if (string.IsNullOrEmpty(r.VO.ReceiveMatch.BillNo))
                         r.VO.ReceiveMatch.BillNo = store.NextNo("ReceiveMatch", session.ComId, r.VO.ReceiveMatch.BillDate);
+                    // 明细的约定收款日期（界面读其文字）按应收账单的到期日记下
+                    foreach (ReceiveMatchDetail d in r.VO.DetailList) d.LastPayDateText = d.LastPayDate.ToString("yyyy-MM-dd");
                     result = MatchList("r.bill_id = @a0", store.Save(r.VO, session.EmpId))[0];
                     return true;
                 case ReceiveMatchRequest.Action.Audit:

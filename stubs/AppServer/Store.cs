@@ -329,12 +329,13 @@ namespace GARTEDOR.AppServer
             Dictionary<string, object> values = new Dictionary<string, object>();
             values["version"] = DateTime.Now;
             values[isNew ? "created_time" : "updated_time"] = DateTime.Now;
-            // 建单人、修改人记登录的员工 id，界面写了审核人时也是；界面写的是登录员工的名字时照存（列表显示员工名）
+            // 建单人、修改人记登录员工的名字（列表显示员工名），界面写了审核人时也是；界面写的是登录员工的名字或 id 时照存
+            // （收银台的单据记收银员的 id，结单按它数单据）
             string empName = empId == null ? null : EmpName(empId);
             foreach (string by in new string[] { isNew ? "created_by" : "updated_by", "audited_by" })
             {
                 string carried = Convert.ToString(Get(o, by));
-                if (empId != null && (by != "audited_by" || carried != "") && carried != empName) values[by] = empId;
+                if (empId != null && (by != "audited_by" || carried != "") && carried != empName && carried != empId) values[by] = empName;
             }
             List<string> cols = db.Columns(table);
             if (isNew && cols.Contains("bill_no") && string.IsNullOrEmpty(Convert.ToString(Get(o, "bill_no"))))

@@ -99,6 +99,19 @@ namespace GARTEDOR.Tests
             Assert.Contains(lines, l => l.BillNo == mo.BillNo && l.OutQty == 2 && l.InQty == 0);
             Assert.Contains(lines, l => l.BillNo == mi.BillNo && l.InQty == 2 && l.WarehouseName == "二号店");
         }
+
+        // 调出单浏览: the audited move out shows the number of the move in its audit made; that move in, not yet
+        // audited, has no audit time.
+        [Fact]
+        public void AuditedMoveOutShowsItsUnauditedMoveIn()
+        {
+            StoIoVO mo = MoveOut("WH0000", "WH0001", "G0002", 1d);
+            Assert.True(StoIoHandler.Audit(mo));
+            StoIoVO shown = GARTEDOR.SelectData.StoIoUtil.GetVOByBillIdForOut(mo.BillId, mo.Version, true);
+            StoIoVO mi = StoIoHandler.Get(shown.InBillId);
+            Assert.Equal(mi.BillNo, shown.BillNoOfInBill);
+            Assert.Equal(default(DateTime), mi.AuditedTime);
+        }
             // 仓库盘点: a full count of a shop lists its stock; with one goods counted two short, the audit makes a
         // gain/loss bill and the stock then equals the count.
         [Fact]

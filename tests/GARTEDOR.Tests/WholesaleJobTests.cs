@@ -192,6 +192,13 @@ namespace GARTEDOR.Tests
             Assert.Equal(1, StoIoHandler.GetOnlyMaster(bill.BillId).IsAccount);
         }
 
+        // 应收账单管理's 制单人: the receivable a sale out's audit makes is recorded as the signed-in employee's name
+        [Fact]
+        public void SaleOutsReceivableIsMadeByTheSignedInEmployeesName()
+        {
+            Assert.Equal("管理员", OpenOf(AuditedSaleOut()).CreatedBy);
+        }
+
         [Fact]
         public void ReceiptSettlesTheReceivableAndTheSaleOutCannotBeUnAudited()
         {
