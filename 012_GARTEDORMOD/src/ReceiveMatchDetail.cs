@@ -247,6 +247,8 @@ namespace GARTEDOR.MOD
                 if (!object.Equals(lastPayDate, v))
                 {
                     lastPayDate = v;
+                    // 约定收款日期的列读其文字
+                    LastPayDateText = v.ToString("yyyy-MM-dd");
                     OnChange(EventFlag.FldLastPayDate);
                 }
             }

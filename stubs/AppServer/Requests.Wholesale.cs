@@ -490,8 +490,6 @@ namespace GARTEDOR.AppServer
                 case ReceiveMatchRequest.Action.Update:
                     if (string.IsNullOrEmpty(r.VO.ReceiveMatch.BillNo))
                         r.VO.ReceiveMatch.BillNo = store.NextNo("ReceiveMatch", session.ComId, r.VO.ReceiveMatch.BillDate);
-                    // 明细的约定收款日期（界面读其文字）按应收账单的到期日记下
-                    foreach (ReceiveMatchDetail d in r.VO.DetailList) d.LastPayDateText = d.LastPayDate.ToString("yyyy-MM-dd");
                     result = MatchList("r.bill_id = @a0", store.Save(r.VO, session.EmpId))[0];
                     return true;
                 case ReceiveMatchRequest.Action.Audit:

@@ -274,6 +274,8 @@ namespace GARTEDOR.Tests
                 vo.ReceiveMatch.CustomerId = "CUS0002";
                 call("GetReceivableByCustomer", new object[] { "CUS0002" });
                 Assert.Equal(2, vo.DetailList.Count);
+                // 约定收款日期的列（LastPayDateText）显示应收账单的到期日
+                foreach (ReceiveMatchDetail d in vo.DetailList) Assert.Equal(d.LastPayDate.ToString("yyyy-MM-dd"), d.LastPayDateText);
                 // 选择收款单（本次使用 99），如 bePayment_ButtonClick 所做；然后全额结算、保存时分配收款单
                 vo.ReceivedList = new ReceivedList { receipt };
                 vo.ReceiveMatch.PaymentAmount = 99;
