@@ -17,20 +17,6 @@ namespace GARTEDOR.Tests
     /// </summary>
     public class BaseJobTests : IClassFixture<AppServerFixture>
     {
-        /// <summary>The back office's main form, as far as the module loader asks it: the open-form list.</summary>
-        private class MainForm : IMainForm
-        {
-            private readonly FormList formList = new FormList();
-            public void ShowPopForm(Form destForm) { }
-            public void MinimizeForm() { }
-            public bool IsWatchIdle { get { return false; } }
-            public int LoginTimes { get; set; }
-            public Global.SubSystemType SystemType { get { return Global.SubSystemType.SaleSystem; } }
-            public Type InstanceType { get { return GetType(); } }
-            public FormList FormList { get { return formList; } }
-            public int OpenFormsCount { get { return formList.Count; } }
-        }
-
         private readonly LoginResponse login;
 
         public BaseJobTests(AppServerFixture fixture)

@@ -19,19 +19,6 @@ namespace GARTEDOR.Tests
     /// </summary>
     public class ScreenTests : IClassFixture<AppServerFixture>
     {
-        /// <summary>The back office's main form, as far as the screens ask it.</summary>
-        private class MainForm : IMainForm
-        {
-            public void ShowPopForm(Form destForm) { destForm.Show(); }
-            public void MinimizeForm() { }
-            public bool IsWatchIdle { get { return false; } }
-            public int LoginTimes { get; set; }
-            public Global.SubSystemType SystemType { get { return Global.SubSystemType.SaleSystem; } }
-            public Type InstanceType { get { return GetType(); } }
-            public FormList FormList { get { return null; } }
-            public int OpenFormsCount { get { return 0; } }
-        }
-
         private readonly AppServerFixture fixture;
 
         public ScreenTests(AppServerFixture fixture)

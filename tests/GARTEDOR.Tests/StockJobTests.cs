@@ -119,6 +119,7 @@ namespace GARTEDOR.Tests
 
             Global.Login(login);
             Global.User = login.EmpInfo;
+            Global.ExecutingForm = new MainForm();
             using (ReceiveInEditForm form = new ReceiveInEditForm(new FormTypeParam(typeof(ReceiveInEditForm), null, "AntiAudit", mi, FormInvokeMode.CreateNew, true, FormShowMode.None)))
             {
                 Assert.True(form.InvokeAction("AntiAudit", mi));

@@ -195,20 +195,6 @@ namespace GARTEDOR.Tests
             Assert.Equal(0.13, SignIn("admin", "123").BizParamConfig.TaxRate);
         }
 
-        /// <summary>The back office's main form, as far as the screens ask it: the open screens.</summary>
-        private class MainForm : IMainForm
-        {
-            private readonly FormList forms = new FormList();
-            public void ShowPopForm(Form destForm) { destForm.Show(); }
-            public void MinimizeForm() { }
-            public bool IsWatchIdle { get { return false; } }
-            public int LoginTimes { get; set; }
-            public Global.SubSystemType SystemType { get { return Global.SubSystemType.SaleSystem; } }
-            public Type InstanceType { get { return GetType(); } }
-            public FormList FormList { get { return forms; } }
-            public int OpenFormsCount { get { return forms.Count; } }
-        }
-
         // 问题: a question asked in 编辑问题 comes into the question list (系统管理.问题列表), and an answer given there in
         // 编辑回答 shows under it.
         [Fact]

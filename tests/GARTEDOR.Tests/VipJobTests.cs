@@ -20,18 +20,6 @@ namespace GARTEDOR.Tests
     /// </summary>
     public class VipJobTests : IClassFixture<AppServerFixture>
     {
-        private class MainForm : IMainForm
-        {
-            public void ShowPopForm(Form destForm) { destForm.Show(); }
-            public void MinimizeForm() { }
-            public bool IsWatchIdle { get { return false; } }
-            public int LoginTimes { get; set; }
-            public Global.SubSystemType SystemType { get { return Global.SubSystemType.SaleSystem; } }
-            public Type InstanceType { get { return GetType(); } }
-            public FormList FormList { get { return null; } }
-            public int OpenFormsCount { get { return 0; } }
-        }
-
         private readonly AppServerFixture fixture;
 
         public VipJobTests(AppServerFixture fixture)
