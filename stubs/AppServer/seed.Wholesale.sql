@@ -1,8 +1,6 @@
--- Stand-in for the application server (stubs/AppServer): wholesale's seed rows. The receipt types and payment types a
--- receipt (批发管理.收款单) chooses from, and the privileges of the sale-out screens brought into the build.
+-- Stand-in for the application server (stubs/AppServer): wholesale's seed rows. The receipt types a receipt (批发管理.收款单)
+-- chooses from (its payment types are seed.Purch.sql's), and the privileges of the sale-out screens brought into the build.
 INSERT OR IGNORE INTO received_type (row_id, bill_type_flag, bill_type_name) VALUES ('RT1', 1, '收款'), ('RT2', 2, '预收款');
-INSERT OR IGNORE INTO payment_type (row_id, payment_type_flag, payment_type_name, version) VALUES
-  ('PT1', 'XJ', '现金', '2024-01-01 00:00:00'), ('PT2', 'YH', '银行转账', '2024-01-01 00:00:00');
 -- The administrator's rights on the sale-out list and its two edit forms (each toolbar action and the common ones).
 INSERT INTO sys_user_privilege (pk_id, user_id, module, action)
 SELECT 'ADM.' || m.column1 || '.' || a.column1, 'administrator', m.column1, a.column1
