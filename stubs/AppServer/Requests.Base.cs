@@ -438,10 +438,11 @@ namespace GARTEDOR.AppServer
         private void SetPrice(string goodsId, string typeId, double price, Session session)
         {
             if (string.IsNullOrEmpty(typeId)) return;
+            string by = store.EmpName(session.EmpId);
             if (db.Execute("update goods_price set price = @a2, updated_by = @a3, version = @a4 where goods_id = @a0 and price_type_id = @a1",
-                    goodsId, typeId, price, store.EmpName(session.EmpId), DateTime.Now) == 0)
+                    goodsId, typeId, price, by, DateTime.Now) == 0)
                 db.Execute("insert into goods_price (iden_id, goods_id, price_type_id, price, price_ratio, updated_by, version) values (@a0, @a1, @a2, @a3, 1, @a4, @a5)",
-                    Guid.NewGuid().ToString("N"), goodsId, typeId, price, store.EmpName(session.EmpId), DateTime.Now);
+                    Guid.NewGuid().ToString("N"), goodsId, typeId, price, by, DateTime.Now);
         }
 
         /// <summary>
