@@ -169,3 +169,13 @@ CREATE TABLE retail_mul_integral_shop_det
   pk_id varchar(36),
   PRIMARY KEY (detail_id)
 );
+
+-- sales orders: the quote an order was made from and the order's state, which 批发报价单's 弃审 counts; the other
+-- columns come from the entity
+CREATE TABLE sale_order
+(
+  order_id varchar(36) NOT NULL,
+  quote_no varchar(50),
+  state_flag varchar(2),
+  PRIMARY KEY (order_id)
+);

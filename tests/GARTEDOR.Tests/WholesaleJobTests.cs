@@ -22,9 +22,12 @@ namespace GARTEDOR.Tests
     /// </summary>
     public class WholesaleJobTests : IClassFixture<AppServerFixture>
     {
+        private readonly GARTEDOR.AppServer.Db db;
+
         public WholesaleJobTests(AppServerFixture fixture)
         {
             Global.User = fixture.Login("admin", "123").EmpInfo;
+            db = new GARTEDOR.AppServer.Db(fixture.Settings.DbPath, null);
         }
 
         private static double Stock(string goodsId)
@@ -130,6 +133,26 @@ namespace GARTEDOR.Tests
             { QueryAction = SaleQuoteQueryRequest.AcionMode.Query, BillNo = saved.Value.SaleQuote.BillNo, strCC = "CC" });
             Assert.True(list.IsDone, list.Exception == null ? "" : list.Exception.ToString());
             Assert.Equal("已审核", Assert.Single(list.Value).StateNameOfO);
+        }
+
+        // 批发报价单's 弃审: the list counts the sales orders that name the quote and are not cancelled, as the list form
+        // asks; none does, so 弃审 takes the quote back to 未审核; an order made from it counts until it is cancelled.
+        [Fact]
+        public void AuditedQuoteNamedByNoLiveOrderIsTakenBack()
+        {
+            SaleQuoteVO vo = new SaleQuoteVO { SaleQuote = new SaleQuote { BillId = Guid.NewGuid().ToString("N"), CustomerId = "CUS0001", BillDate = DateTime.Today } };
+            vo.SaleQuoteDetailList = new SaleQuoteDetailList();
+            vo.SaleQuoteDetailList.Add(new SaleQuoteDetail { GoodsId = "G0002", Qty = 1, Price = 99 });
+            SaleQuote quote = Rpc.Call<SaleQuoteVO>(new SaleQuoteRequest { SaleQuoteVO = vo, ActionMode = SaleQuoteRequest.ActionType.Insert }).Value.SaleQuote;
+            quote = Rpc.Call<SaleQuoteVO>(new SaleQuoteRequest { SaleQuote = quote, ActionMode = SaleQuoteRequest.ActionType.Audit }).Value.SaleQuote;
+            string orders = UtilityTools.SqlBuilder.Equal("QUOTE_NO", quote.BillNo).Add(UtilityTools.SqlBuilder.NotEqual("STATE_FLAG", "CC")).ToString();
+            Assert.Equal(0, SaleOrderProxy.Count(orders));
+            db.Execute("insert into sale_order (order_id, quote_no, state_flag) values (@a0, @a1, 'OP')", quote.BillId, quote.BillNo);
+            Assert.Equal(1, SaleOrderProxy.Count(orders));
+            db.Execute("update sale_order set state_flag = 'CC' where order_id = @a0", quote.BillId);
+            Assert.Equal(0, SaleOrderProxy.Count(orders));
+            Response<SaleQuoteVO> back = Rpc.Call<SaleQuoteVO>(new SaleQuoteRequest { SaleQuote = quote, ActionMode = SaleQuoteRequest.ActionType.UnAudit });
+            Assert.Equal("未审核", back.Value.SaleQuote.StateNameOfO);
         }
 
         [Fact]
