@@ -108,7 +108,7 @@ namespace GARTEDOR.AppServer
             }
             if (request is RetailCashStatEverydayQueryRequest)
             {
-                // 零售收银统计：每日、店铺、收银人、收银方式
+                // 零售收银统计：每日、店铺、收银人、收银方式；退货（RR）的收款记负数，如日结
                 RetailCashStatEverydayQueryRequest q = (RetailCashStatEverydayQueryRequest)request;
                 List<object> args = new List<object>();
                 string where = Cond("date(i.bill_date) >= @a{0}", q.BeginDate, args) + Cond("date(i.bill_date) <= @a{0}", q.EndDate, args)
@@ -121,7 +121,7 @@ namespace GARTEDOR.AppServer
                 }
                 result = db.Fill(new RetailCashStatEverydayQueryList(), typeof(RetailCashStatEverydayQuery),
                     "select date(i.bill_date) as date, w.warehouse_name, e.emp_name, c.cash_by, c.pay_type_id,"
-                    + " count(distinct i.bill_id) as qty, sum(c.fact_amount) as amount, min(date(i.bill_date)) as begin_date, max(date(i.bill_date)) as end_date"
+                    + " count(distinct i.bill_id) as qty, sum(c.fact_amount * " + Sign.Replace("sto_io.", "i.") + ") as amount, min(date(i.bill_date)) as begin_date, max(date(i.bill_date)) as end_date"
                     + " from retail_cash_detail c join sto_io i on i.bill_id = c.ref_bill_id join pub_warehouse w on w.warehouse_id = i.warehouse_id"
                     + " left join pub_employee e on e.emp_id = i.emp_id where i.io_type_flag in ('RO', 'RR')" + where
                     + " group by date(i.bill_date), w.warehouse_name, e.emp_name, c.cash_by, c.pay_type_id order by 1, 2", args.ToArray());

@@ -187,6 +187,23 @@ namespace GARTEDOR.Tests
             Assert.Equal(before.CashAmt, shift.CashAmt);
         }
 
+        // 零售收银统计 counts a return of the day against the shop's takings (RR as negative), as the daily close counts it.
+        [Fact]
+        public void CashStatisticsTakesTheDaysReturnsOff()
+        {
+            GARTEDOR.RPC.RETAIL.RetailCashStatEverydayQueryRequest stat = new GARTEDOR.RPC.RETAIL.RetailCashStatEverydayQueryRequest();
+            stat.WarehouseIdList.Add("WH0002");
+            System.Func<double> takings = () => System.Linq.Enumerable.Sum(System.Linq.Enumerable.Cast<RetailCashStatEverydayQuery>(Call<RetailCashStatEverydayQueryList>(stat)), s => s.Amount);
+            double before = takings();
+            StoIoVO bill = Sell("B001", 89);
+            PosExecuteHandler.CreateNewBill(ctx);
+            ctx.VO.WarehouseId = "WH0002";
+            ctx.VO.IoMode = 1;
+            ctx.VO.RefBillId = bill.BillId;
+            Assert.Equal("RR", Sell("B001", 89).IoTypeFlag);
+            Assert.Equal(before, takings());
+        }
+
         private double VipIntegral()
         {
             return System.Convert.ToDouble(db.Scalar("select vip_integral from vip where vip_id = 'V0004'"));
