@@ -11,6 +11,7 @@ using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.RPC.RETAIL;
 using GARTEDOR.SalesUI;
+using GARTEDOR.SalesUI.SaleCashStatistics;
 using GARTEDOR.UtilityTools;
 using Xunit;
 
@@ -80,6 +81,23 @@ namespace GARTEDOR.Tests
             RetailCashStatEverydayQueryRequest stat = new RetailCashStatEverydayQueryRequest();
             stat.WarehouseIdList.Add("WH0002");
             Assert.Equal(120, Call<RetailCashStatEverydayQueryList>(stat).Cast<RetailCashStatEverydayQuery>().Sum(s => s.Amount));
+        }
+
+        // 零售收银统计：数量按窗体的格式 "{0:n2}" 显示两位小数（不是 "{6:n2}"）
+        [Fact]
+        public void CashStatShowsTheQuantityInTheFormsFormat()
+        {
+            Global.ExecutingForm = new MainForm();
+            using (RetailCashStatEverydayQueryForm form = new RetailCashStatEverydayQueryForm())
+            {
+                form.Show();
+                RetailCashStatEverydayQueryList list = new RetailCashStatEverydayQueryList();
+                list.Add(new RetailCashStatEverydayQuery { WarehouseName = "一号店", Qty = 6, Amount = 118 });
+                ((System.Windows.Forms.BindingSource)typeof(GARTEDOR.BaseUI.ListBaseForm).GetField("bindingSource", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).DataSource = list;
+                System.Windows.Forms.Control pivot = (System.Windows.Forms.Control)typeof(RetailCashStatEverydayQueryForm).GetField("pivotGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                System.Windows.Forms.DataGridView grid = (System.Windows.Forms.DataGridView)pivot.Controls[0];
+                Assert.Equal(new object[] { "6.00", "6.00" }, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells["数量"].FormattedValue).ToArray());
+            }
         }
 
         // 店铺业务汇总：期间内的零售数量，期初为期末加上期间内售出的

@@ -205,6 +205,7 @@ namespace DevExpress.XtraPivotGrid
             grid.BackgroundColor = SystemColors.Window;
             grid.MouseDown += delegate(object s, MouseEventArgs e) { OnMouseDown(e); };
             grid.MouseUp += delegate(object s, MouseEventArgs e) { OnMouseUp(e); };
+            grid.CellFormatting += OnCellFormatting;
             Controls.Add(grid);
         }
 
@@ -376,8 +377,16 @@ namespace DevExpress.XtraPivotGrid
                 DataGridViewColumn c = grid.Columns[rowFields.Count + i];
                 c.Width = colFormat[i].Width;
                 c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                if (colFormat[i].CellFormat.FormatType != FormatType.None) c.DefaultCellStyle.Format = colFormat[i].CellFormat.FormatString;
+                c.Tag = colFormat[i].CellFormat;
             }
+        }
+
+        private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            FormatInfo format = grid.Columns[e.ColumnIndex].Tag as FormatInfo;
+            if (format == null || format.FormatType == FormatType.None) return;
+            e.Value = format.GetDisplayText(e.Value);
+            e.FormattingApplied = true;
         }
 
         private static string Unique(DataTable t, string title)
