@@ -1,8 +1,10 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using GARTEDOR.BaseUI;
 using GARTEDOR.BaseUI.CommonRemark;
 using GARTEDOR.MOD;
+using GARTEDOR.PriceTypeUI;
 using GARTEDOR.UtilityControls;
 using Xunit;
 
@@ -75,6 +77,20 @@ namespace GARTEDOR.Tests
                 Assert.True(form.ValidateChildren());
                 Assert.Null(bill.Remark);
                 Assert.False(bill.IsModified);
+            }
+        }
+
+        // 执行调价 › a 调价单 opened for 审核 (view state): its 备注 box is read-only as the other inputs are; in edit state it takes typing again.
+        [Fact]
+        public void RemarkFollowsTheBillsViewState()
+        {
+            using (GoodsPriceAdjustEditForm form = new GoodsPriceAdjustEditForm())
+            {
+                RemarkEdit remark = (RemarkEdit)typeof(GoodsPriceAdjustEditForm).GetField("remarkEdit1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                typeof(BillBaseForm).GetMethod("SetViewState", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                Assert.True(remark.ReadOnly);
+                typeof(BillBaseForm).GetMethod("SetEditState", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                Assert.False(remark.ReadOnly);
             }
         }
     }

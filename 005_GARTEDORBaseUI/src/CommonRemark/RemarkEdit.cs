@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using GARTEDOR.UtilityControls;
 
 namespace GARTEDOR.BaseUI.CommonRemark
 {
@@ -28,7 +29,7 @@ namespace GARTEDOR.BaseUI.CommonRemark
     /// <summary>
     /// 单据备注的输入框，可绑定 Remark；BillType 标明是哪种单据的备注。
     /// </summary>
-    public class RemarkEdit : XtraUserControl
+    public class RemarkEdit : XtraUserControl, IControlExpand
     {
         private readonly MemoEdit memo = new MemoEdit();
         private string remark;
@@ -65,6 +66,11 @@ namespace GARTEDOR.BaseUI.CommonRemark
         {
             get { return memo.Properties.ReadOnly; }
             set { memo.Properties.ReadOnly = value; }
+        }
+
+        public void ResetControl()
+        {
+            Remark = null;
         }
     }
 }
