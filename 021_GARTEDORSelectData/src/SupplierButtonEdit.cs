@@ -227,6 +227,8 @@ namespace GARTEDOR.SelectData
             }
             if (null != this.SupplierChanged)
                 SupplierChanged(this);
+            // The supplier is taken (Enter or the picker): leaving the box with this text does not look it up again.
+            oldSupplierId = this.Text;
         }
 
         private void SupplierButtonEdit_Enter(object sender, EventArgs e)

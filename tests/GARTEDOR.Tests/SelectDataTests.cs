@@ -92,5 +92,29 @@ namespace GARTEDOR.Tests
             Assert.Equal(500, list[0].LeftAmount);
             Assert.Equal(50, list[1].LeftAmount);
         }
+
+        // 采购结算单's supplier box: a code typed and taken with Enter is not taken again when the cursor leaves the box
+        // (保存 moves it), which reloaded the payables and dropped what was settled.
+        [Fact]
+        public void SupplierBoxTakesATypedCodeOnce()
+        {
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                SupplierButtonEdit box = new SupplierButtonEdit();
+                System.Windows.Forms.TextBox next = new System.Windows.Forms.TextBox();
+                form.Controls.Add(box);
+                form.Controls.Add(next);
+                form.Show();
+                int changed = 0;
+                box.SupplierChanged += delegate { changed++; };
+                box.Focus();
+                box.Text = "S001";
+                typeof(System.Windows.Forms.Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(box, new object[] { new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Enter) });
+                next.Focus();
+                Assert.Equal("SUP0001", box.Tag);
+                Assert.Equal(1, changed);
+            }
+        }
     }
 }
