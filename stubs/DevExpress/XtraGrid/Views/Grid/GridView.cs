@@ -340,17 +340,19 @@ namespace DevExpress.XtraGrid.Views.Grid
                 UpdateFooter();
                 if (grid.RowCount > 0 && grid.CurrentCell == null && grid.Columns.Count > 0 && currency == null) FocusRow(HandleOf(0));
                 // With no rows left the focused row becomes invalid; a row the grid focuses as its rows change (the first after
-                // a re-query) is a change too, and the data source's current row follows it.
+                // a re-query) is a change too, and the data source's current row follows it; so it does when another row comes
+                // under the focus (one added above it in a sorted list).
                 int focused = order.Count == 0 ? GridControl.InvalidRowHandle : grid.CurrentCell != null ? HandleOf(grid.CurrentCell.RowIndex) : lastFocused;
-                if (focused != lastFocused && (order.Count == 0 || focused >= 0))
+                bool moved = currency != null && focused >= 0 && focused < order.Count && currency.Position != order[focused];
+                if ((focused != lastFocused && (order.Count == 0 || focused >= 0)) || moved)
                 {
-                    if (currency != null && focused >= 0 && currency.Position != order[focused])
+                    if (moved)
                     {
                         syncing = true;
                         try { currency.Position = order[focused]; }
                         finally { syncing = false; }
                     }
-                    FocusedMoved(focused);
+                    if (focused != lastFocused) FocusedMoved(focused);
                 }
             }
             if (before != order.Count && RowCountChanged != null) RowCountChanged(this, EventArgs.Empty);
