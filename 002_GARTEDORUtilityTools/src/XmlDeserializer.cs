@@ -250,6 +250,10 @@ namespace GARTEDOR.UtilityTools
                 IList list = (IList)Activator.CreateInstance(type, true);
                 foreach (object item in items)
                     list.Add(item);
+                // rows read back are no unsaved change: the IsModified each Add set is cleared.
+                PropertyInfo modified = type.GetProperty("IsModified", typeof(bool));
+                if (modified != null && modified.CanWrite)
+                    modified.SetValue(list, false, null);
                 return list;
             }
             throw new ApplicationException(string.Format("无法读取 {0}: {1}", type.Name, e.OuterXml));

@@ -415,6 +415,14 @@ namespace GARTEDOR.BaseUI
         }
 
         /// <summary>
+        /// 窗体重写了 QueryFormClosing：由它自己判断有没有未保存的修改，有才调用基类询问
+        /// </summary>
+        protected bool QueriesOwnClosing
+        {
+            get { return GetType().GetMethod("QueryFormClosing", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null).DeclaringType != typeof(BaseForm); }
+        }
+
+        /// <summary>
         /// 对象或列表的 IsModified 属性
         /// </summary>
         protected static bool IsModified(object data)

@@ -93,5 +93,37 @@ namespace GARTEDOR.Tests
                 Assert.False((bool)typeof(BaseForm).GetMethod("IsDataModified", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null));
             }
         }
+
+        // 期初预收款 › 修改 of a bill paid by 银行转账 (02): the editor shows and keeps 02 (it put the first type, 现金, on
+        // the bill it opened). The dialog is read and ended as saved by a timer; any other dialog is closed.
+        [Fact]
+        public void BeginningReceivedOpenedForModifyKeepsItsPaymentType()
+        {
+            SignIn();
+            GARTEDOR.MOD.Received bill = new GARTEDOR.MOD.Received();
+            bill.BillStateFlag = "NA";
+            bill.ReceivedPaymentType = "02";
+            object shown = null;
+            Timer closer = new Timer();
+            closer.Interval = 500;
+            closer.Tick += delegate
+            {
+                foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                {
+                    if (!open.Modal) continue;
+                    if (open is GARTEDOR.MainUI.FinReceivable.BeginningReceivedEditForm)
+                    {
+                        shown = ((BaseEdit)open.Controls.Find("cmePaymentType", true)[0]).EditValue;
+                        open.DialogResult = DialogResult.OK;
+                    }
+                    else open.Close();
+                }
+            };
+            closer.Start();
+            Assert.True(GARTEDOR.MainUI.FinReceivable.BeginningReceivedEditForm.ShowModify(null, bill));
+            closer.Dispose();
+            Assert.Equal("02", shown);
+            Assert.Equal("02", bill.ReceivedPaymentType);
+        }
     }
 }

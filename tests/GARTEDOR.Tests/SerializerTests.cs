@@ -66,5 +66,22 @@ namespace GARTEDOR.Tests
                 File.Delete(path);
             }
         }
+
+        // A bill's lines read back hold no unsaved change (the till's 收货单 opened for 审核 asked 数据已经修改但还没有保存
+        // on 关闭, as each line read was counted as added).
+        [Fact]
+        public void ListReadBackIsNotModified()
+        {
+            StoIoVO vo = new StoIoVO();
+            vo.DetailList.Add(new StoIoDetail { GoodsId = "G1", Qty = 2 });
+            XmlSerializer serializer = XmlSerializer.Create("Request");
+            serializer.Serialize(vo);
+            using (XmlReader reader = XmlReader.Create(new StringReader(serializer.ToXml())))
+            {
+                StoIoVO read = (StoIoVO)((List<object>)XmlDeserializer.Create(reader).Deserialize())[0];
+                Assert.Equal("G1", read.DetailList[0].GoodsId);
+                Assert.False(read.DetailList.IsModified);
+            }
+        }
     }
 }

@@ -67,8 +67,9 @@ namespace GARTEDOR.MainUI.FinPurPayable
             // On failure the combo boxes stay unbound, but the form still finishes loading.
             if (response.IsDone)
             {
-                // Only the first payment type returned becomes the default for this form's
-                // payment. The list is still iterated in full.
+                // Only the first payment type returned becomes the default, for a payment that
+                // has none yet (a new bill); a bill opened keeps its own. The list is still
+                // iterated in full.
                 int count = 0;
                 PaymentTypeList paymentTypeList = response.Value[PAYMENT_TYPE_LIST] as PaymentTypeList;
                 cmePaymentType.Bind<PaymentType>(paymentTypeList, delegate(PaymentType type, out object value, out string text)
@@ -79,7 +80,7 @@ namespace GARTEDOR.MainUI.FinPurPayable
 
                 foreach (PaymentType paymentType in paymentTypeList)
                 {
-                    if (count++ == 0)
+                    if (count++ == 0 && string.IsNullOrEmpty(payment.PaymentTypeFlag))
                     {
                         payment.PaymentTypeFlag = paymentType.PaymentTypeFlag;
                     }

@@ -75,10 +75,9 @@ namespace GARTEDOR.MainUI.FinReceivable
                 PaymentTypeList payTypeLt = resp.Value[RECEIVED_PAYMENT_TYPE_LIST] as PaymentTypeList;
                 foreach (PaymentType pt in payTypeLt)
                 {
-                    // The first payment method returned becomes the default on this form's own
-                    // record. Show and ShowAdd replace that record with a copy of the caller's
-                    // object afterwards.
-                    if (i++ == 0)
+                    // The first payment method returned becomes the default of a record that has
+                    // none yet (a new bill); a bill opened keeps its own.
+                    if (i++ == 0 && string.IsNullOrEmpty(received.ReceivedPaymentType))
                     {
                         received.ReceivedPaymentType = pt.PaymentTypeFlag;
                     }
