@@ -132,6 +132,9 @@ namespace GARTEDOR.AppServer
         public IList Fill(IList list, Type entityType, string sql, params object[] args)
         {
             Dictionary<string, FieldInfo> fields = Fields(entityType);
+            // 时间的文字（修改时间、审核时间等 XxxTimeText）按其时间 XxxTime 读出：存下的那列客户端不填，或是旧的
+            List<string> texts = new List<string>(fields.Keys).FindAll(n => n.EndsWith("TimeText") && fields.ContainsKey(n.Remove(n.Length - 4))
+                && fields[n.Remove(n.Length - 4)].FieldType == typeof(DateTime));
             using (SQLiteConnection conn = Open())
             using (SQLiteCommand cmd = Command(conn, sql, args))
             using (SQLiteDataReader r = cmd.ExecuteReader())
@@ -144,6 +147,11 @@ namespace GARTEDOR.AppServer
                         FieldInfo f;
                         if (!r.IsDBNull(i) && fields.TryGetValue(CamelCase(r.GetName(i)), out f))
                             f.SetValue(entity, ToFieldType(r.GetValue(i), f.FieldType));
+                    }
+                    foreach (string n in texts)
+                    {
+                        DateTime t = (DateTime)fields[n.Remove(n.Length - 4)].GetValue(entity);
+                        fields[n].SetValue(entity, t == default(DateTime) ? null : t.ToString("yyyy-MM-dd HH:mm"));
                     }
                     list.Add(entity);
                 }

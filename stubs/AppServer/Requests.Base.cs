@@ -224,7 +224,10 @@ namespace GARTEDOR.AppServer
                 PriceTypeVO vo = new PriceTypeVO();
                 vo.PriceType = (PriceType)store.Load(typeof(PriceType), priceType.PkId);
                 vo.CustomerList = (CustomerList)store.List(typeof(Customer), "price_type_id = @a0", "customer_no", 0, 0, priceType.PkId);
+                // 最后修改时间：改过的（有修改人的）价格最后改动（version）之时；价格/吊牌按价格与吊牌价
                 vo.GoodsPriceList = (GoodsPriceList)db.Fill(new GoodsPriceList(), typeof(GoodsPrice), "select p.*, g.goods_no as goods_no_of_go,"
+                    + " case when p.updated_by is not null then strftime('%Y-%m-%d %H:%M', p.version) end as updated_time_text,"
+                    + " 1.0 * p.price / nullif(g.hang_price, 0) as price_ratio,"
                     + " g.goods_name as goods_name_of_go, g.hang_price as hang_price_of_go from goods_price p join pub_goods g on g.goods_id = p.goods_id"
                     + " where p.price_type_id = @a0 order by g.goods_no", priceType.PkId);
                 vo.PriceAdjustList = (GoodsPriceAdjustList)store.List(typeof(GoodsPriceAdjust), "price_type_id = @a0", "bill_date, bill_no", 0, 0, priceType.PkId);

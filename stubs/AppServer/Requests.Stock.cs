@@ -147,6 +147,8 @@ namespace GARTEDOR.AppServer
                 Where(conds, args, "date(input_date) >= date(@a)", iq.BeginDate == DateTime.MinValue ? null : iq.BeginDate.ToString("yyyy-MM-dd"));
                 Where(conds, args, "date(input_date) <= date(@a)", iq.EndDate == DateTime.MinValue ? null : iq.EndDate.ToString("yyyy-MM-dd"));
                 result = store.List(typeof(StoCheckInput), string.Join(" and ", conds), "input_date, bill_no", iq.PageSize, iq.PageNo, args.ToArray());
+                // 最后更新时间：录入单最后改动（保存、审核、弃审）之时，即其 version
+                foreach (StoCheckInput s in (IList)result) s.UpdatedTime = s.Version;
                 return true;
             }
             StoCheckQueryRequest cq = request as StoCheckQueryRequest;
@@ -254,7 +256,9 @@ namespace GARTEDOR.AppServer
                 }
                 store.SetState(typeof(StoCheckInput), id, audit ? "OP" : "NA", session.EmpId);
             }
-            return store.Load(typeof(StoCheckInputVO), id);
+            StoCheckInputVO answer = (StoCheckInputVO)store.Load(typeof(StoCheckInputVO), id);
+            answer.MasterBill.UpdatedTime = answer.MasterBill.Version; // 列表刷新的那一行，同上
+            return answer;
         }
 
         /// <summary>

@@ -444,6 +444,8 @@ namespace GARTEDOR.AppServer
             string sql = "select r.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, t.bill_type_name as bill_type_name_of_t,"
                 + " p.payment_type_name as payment_type_name_of_p, strftime('%Y-%m-%d', r.voucher_date) as voucher_date_text,"
                 + " strftime('%Y-%m-%d %H:%M', r.created_time) as created_time_text, strftime('%Y-%m-%d %H:%M', r.audited_time) as audited_time_text,"
+                // 修改时间：修改过的（有修改人的）收款单最后保存（version）之时
+                + " case when r.updated_by is not null then strftime('%Y-%m-%d %H:%M', r.version) end as updated_time_text,"
                 + " " + StateName("r.bill_state_flag") + " as bill_state_name_of_s"
                 + " from received r left join customer c on c.customer_id = r.customer_id left join received_type t on t.bill_type_flag = r.bill_type_flag"
                 + " left join payment_type p on p.payment_type_flag = r.received_payment_type where " + where + " order by r.bill_date, r.received_no";

@@ -337,6 +337,13 @@ namespace GARTEDOR.AppServer
                 string carried = Convert.ToString(Get(o, by));
                 if (empId != null && (by != "audited_by" || carried != "") && carried != empName && carried != empId) values[by] = empName;
             }
+            // 新建即已审核而没写审核人的（审核时立的应付、应收账）：审核人及最后修改人为登录员工，时间为此刻，如界面审核时所记
+            if (isNew && empId != null && Convert.ToString(Get(o, "audited_by")) == ""
+                && Convert.ToString(Get(o, "state_flag") ?? Get(o, "bill_state_flag") ?? Get(o, "status_flag")) == "OP")
+            {
+                values["audited_by"] = values["updated_by"] = empName;
+                values["audited_time"] = values["updated_time"] = DateTime.Now;
+            }
             List<string> cols = db.Columns(table);
             if (isNew && cols.Contains("bill_no") && string.IsNullOrEmpty(Convert.ToString(Get(o, "bill_no"))))
                 values["bill_no"] = NextNo(BillTypeOf(o), Convert.ToString(Get(o, "company_id") ?? Get(o, "com_id")), BillDate(o));

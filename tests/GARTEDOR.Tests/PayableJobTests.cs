@@ -125,6 +125,16 @@ namespace GARTEDOR.Tests
             Assert.Equal("已审核", PurInquiryProxy.GetWith(vo.PurInquiry.BillId).StateNameOfO);
         }
 
+        // 应付账单管理: the payable made by the receipt's audit shows who audited it and when, as one audited by hand does.
+        [Fact]
+        public void PayableMadeByAuditShowsTheAuditor()
+        {
+            Payable payable = Receipt();
+            Assert.Equal("管理员", payable.AuditedBy);
+            Assert.NotEqual(default(DateTime), payable.AuditedTime);
+            Assert.NotEqual(default(DateTime), payable.UpdatedTime);
+        }
+
         // 应付账单跟踪表: a cancelled manual payable is left out; each row's settled and unsettled add up to its amount.
         [Fact]
         public void TrackingReportLeavesOutCancelledPayables()
