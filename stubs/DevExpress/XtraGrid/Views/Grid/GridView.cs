@@ -492,7 +492,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private static string DisplayText(GridColumn column, object value)
         {
-            if (value == null || value == DBNull.Value) return "";
+            // DateTime.MinValue is a date editor's null date: a date not yet set (an unaudited bill's 审核时间) shows blank.
+            if (value == null || value == DBNull.Value || value.Equals(DateTime.MinValue)) return "";
             if (column.ColumnEdit != null && !(column.ColumnEdit is RepositoryItemCheckEdit)) return column.ColumnEdit.GetDisplayText(value);
             if (column.DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(column.DisplayFormat.FormatString))
                 return column.DisplayFormat.GetDisplayText(value);
