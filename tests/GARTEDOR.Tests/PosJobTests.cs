@@ -176,12 +176,7 @@ namespace GARTEDOR.Tests
         {
             ShiftRecordRequest get = new ShiftRecordRequest { ShopId = "WH0002", MachineNo = 2 };
             RtlShiftRecord before = Call<RtlShiftRecord>(get);
-            StoIoVO bill = Sell("B001", 89);
-            PosExecuteHandler.CreateNewBill(ctx);
-            ctx.VO.WarehouseId = "WH0002";
-            ctx.VO.IoMode = 1;
-            ctx.VO.RefBillId = bill.BillId;
-            Assert.Equal("RR", Sell("B001", 89).IoTypeFlag);
+            SellAndReturn("B001", 89);
             RtlShiftRecord shift = Call<RtlShiftRecord>(get);
             Assert.Equal(before.SaleAmt, shift.SaleAmt);
             Assert.Equal(before.CashAmt, shift.CashAmt);
@@ -195,13 +190,19 @@ namespace GARTEDOR.Tests
             stat.WarehouseIdList.Add("WH0002");
             System.Func<double> takings = () => System.Linq.Enumerable.Sum(System.Linq.Enumerable.Cast<RetailCashStatEverydayQuery>(Call<RetailCashStatEverydayQueryList>(stat)), s => s.Amount);
             double before = takings();
-            StoIoVO bill = Sell("B001", 89);
+            SellAndReturn("B001", 89);
+            Assert.Equal(before, takings());
+        }
+
+        // A sale at 二号店 and its return (RR) on a new bill.
+        private void SellAndReturn(string code, double paid)
+        {
+            StoIoVO bill = Sell(code, paid);
             PosExecuteHandler.CreateNewBill(ctx);
             ctx.VO.WarehouseId = "WH0002";
             ctx.VO.IoMode = 1;
             ctx.VO.RefBillId = bill.BillId;
-            Assert.Equal("RR", Sell("B001", 89).IoTypeFlag);
-            Assert.Equal(before, takings());
+            Assert.Equal("RR", Sell(code, paid).IoTypeFlag);
         }
 
         private double VipIntegral()
