@@ -132,13 +132,15 @@ namespace GARTEDOR.AppServer
         public IList Fill(IList list, Type entityType, string sql, params object[] args)
         {
             Dictionary<string, FieldInfo> fields = Fields(entityType);
-            // 时间的文字（修改时间、审核时间等 XxxTimeText）按其时间 XxxTime 读出：存下的那列客户端不填，或是旧的
-            List<string> texts = new List<string>(fields.Keys).FindAll(n => n.EndsWith("TimeText") && fields.ContainsKey(n.Remove(n.Length - 4))
-                && fields[n.Remove(n.Length - 4)].FieldType == typeof(DateTime));
             using (SQLiteConnection conn = Open())
             using (SQLiteCommand cmd = Command(conn, sql, args))
             using (SQLiteDataReader r = cmd.ExecuteReader())
             {
+                // 时间的文字（修改时间、审核时间等 XxxTimeText）按查出的时间 XxxTime 写：存下的那列客户端不填，或是旧的
+                List<string> times = new List<string>();
+                for (int i = 0; i < r.FieldCount; i++) times.Add(CamelCase(r.GetName(i)));
+                List<string> texts = new List<string>(fields.Keys).FindAll(n => n.EndsWith("TimeText") && times.Contains(n.Remove(n.Length - 4))
+                    && fields.ContainsKey(n.Remove(n.Length - 4)) && fields[n.Remove(n.Length - 4)].FieldType == typeof(DateTime));
                 while (r.Read())
                 {
                     object entity = Activator.CreateInstance(entityType);

@@ -577,7 +577,7 @@ namespace GARTEDOR.AppServer
         private IList PayMatches(string where, params object[] args)
         {
             return db.Fill(new PurPayMatchList(), typeof(PurPayMatch), "select p.*, ps.supplier_no as supplier_no_of_ps, ps.supplier_name as supplier_name_of_ps,"
-                + " ms.state_name as description_of_ms, strftime('%Y-%m-%d %H:%M', p.create_time) as create_time_text"
+                + " ms.state_name as description_of_ms"
                 + " from pur_pay_match p left join pub_supplier ps on ps.supplier_id = p.supplier_id left join matched_state ms on ms.state_flag = p.status_flag"
                 + " where " + where, args);
         }

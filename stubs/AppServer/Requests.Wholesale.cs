@@ -164,7 +164,7 @@ namespace GARTEDOR.AppServer
             string sql = "select s.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, e.emp_name as emp_name_of_e,"
                 + " " + StateName("s.bill_state_flag") + " as state_name_of_o,"
                 + " strftime('%Y-%m-%d', s.bill_date) as bill_date_text, strftime('%Y-%m-%d', s.begin_date) as begin_date_text,"
-                + " strftime('%Y-%m-%d', s.expires_date) as expires_date_text, strftime('%Y-%m-%d %H:%M', s.audited_time) as audited_time_text,"
+                + " strftime('%Y-%m-%d', s.expires_date) as expires_date_text,"
                 + " case when s.bill_state_flag = 'OP' and date('now', 'localtime') between date(s.begin_date) and date(s.expires_date) then 1 else 0 end as is_efficiency"
                 + " from sale_quote s left join customer c on c.customer_id = s.customer_id left join pub_employee e on e.emp_id = s.quoter"
                 + " where " + where;
@@ -443,7 +443,6 @@ namespace GARTEDOR.AppServer
         {
             string sql = "select r.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c, t.bill_type_name as bill_type_name_of_t,"
                 + " p.payment_type_name as payment_type_name_of_p, strftime('%Y-%m-%d', r.voucher_date) as voucher_date_text,"
-                + " strftime('%Y-%m-%d %H:%M', r.created_time) as created_time_text, strftime('%Y-%m-%d %H:%M', r.audited_time) as audited_time_text,"
                 // 修改时间：修改过的（有修改人的）收款单最后保存（version）之时
                 + " case when r.updated_by is not null then strftime('%Y-%m-%d %H:%M', r.version) end as updated_time_text,"
                 + " " + StateName("r.bill_state_flag") + " as bill_state_name_of_s"
