@@ -144,7 +144,8 @@ namespace GARTEDOR.Tests
             Assert.Equal(mi.BillNo, shown.BillNoOfInBill);
             Assert.Equal(default(DateTime), mi.AuditedTime);
         }
-            // 仓库盘点: a full count of a shop lists its stock; with one goods counted two short, the audit makes a
+
+        // 仓库盘点: a full count of a shop lists its stock; with one goods counted two short, the audit makes a
         // gain/loss bill and the stock then equals the count.
         [Fact]
         public void CountAuditBringsStockToCountedFigures()
