@@ -317,13 +317,13 @@ namespace GARTEDOR.AppServer
             }
             if (r.ActionMode == StockImportRequest.Action.New)
             {
-                // 期初库存：每行记一条导入记录（导入人记名字），并经 AddStock 计入库存
+                // 期初库存：每行记一条导入记录（导入人记名字，经销方式记其名称：1 购销、2 代销），并经 AddStock 计入库存
                 List<string> ids = new List<string>();
                 foreach (Stock s in r.StockList)
                 {
                     string id = Guid.NewGuid().ToString("N");
-                    db.Execute("insert into stock_import (stock_import_id, warehouse_id, goods_id, color, size_value, qty, price, sale_type, supplier_id, create_by, create_time, version)"
-                        + " values (@a0, @a1, @a2, @a3, @a4, @a5, @a6, @a7, @a8, @a9, @a10, @a10)",
+                    db.Execute("insert into stock_import (stock_import_id, warehouse_id, goods_id, color, size_value, qty, price, sale_type, sale_type_name, supplier_id, create_by, create_time, version)"
+                        + " values (@a0, @a1, @a2, @a3, @a4, @a5, @a6, @a7, case @a7 when 1 then '购销' when 2 then '代销' end, @a8, @a9, @a10, @a10)",
                         id, r.WarehouseId, s.GoodsId, s.Color, s.SizeValue, s.Qty, s.Price, r.SaleType, r.SupplierId, store.EmpName(session.EmpId), DateTime.Now);
                     store.AddStock(session.ComId, r.WarehouseId, s.GoodsId, s.Color, s.SizeValue, s.Qty, s.Price);
                     ids.Add("'" + id + "'");

@@ -300,16 +300,17 @@ namespace GARTEDOR.AppServer
 
         private static readonly string SaleOutSelect = "select i.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c,"
             + " w.warehouse_no as warehouse_no_of_warehouse, w.warehouse_name as warehouse_name_of_warehouse, e.emp_name as emp_name_of_emp,"
-            + " " + StateName("i.bill_state_flag") + " as state_name_of_state"
+            + " " + StateName("i.bill_state_flag") + " as state_name_of_state,"
+            + " case i.return_state_flag when 'PR' then '部分退货' when 'AR' then '全部退货' else '未退货' end as return_state_name_of_rs"
             + " from sto_io i left join customer c on c.customer_id = i.customer_id left join pub_warehouse w on w.warehouse_id = i.warehouse_id"
             + " left join pub_employee e on e.emp_id = i.emp_id";
 
         /// <summary>
-        /// 表头带上客户、仓库、经办人、状态名，明细带上商品编号名称
+        /// 表头带上客户、仓库、经办人、状态名、立账和退货状态（列表的是否已立账、退货状态），明细带上商品编号名称
         /// </summary>
         private StoIoVO Named(StoIoVO vo)
         {
-            IList master = db.Fill(new ArrayList(), typeof(StoIo), SaleOutSelect + " where i.bill_id = @a0", vo.BillId);
+            IList master = AccountText(db.Fill(new ArrayList(), typeof(StoIo), SaleOutSelect + " where i.bill_id = @a0", vo.BillId));
             if (master.Count > 0) vo.Copy((StoIo)master[0]);
             StoIoDetailList details = new StoIoDetailList();
             db.Fill(details, typeof(StoIoDetail), "select d.*, g.goods_no as goods_no_of_goods, g.goods_name as goods_name_of_goods"
@@ -335,7 +336,7 @@ namespace GARTEDOR.AppServer
             if (q.IsNotSelectCC) conds.Add("i.bill_state_flag <> 'CC'");
             string sql = SaleOutSelect + " where " + string.Join(" and ", conds.ToArray()) + " order by i.bill_date, i.bill_no";
             if (q.PageSize > 0) sql += string.Format(" limit {0} offset {1}", q.PageSize, Math.Max(0, q.PageNo - 1) * q.PageSize);
-            return (StoIoList)db.Fill(new StoIoList(), typeof(StoIo), sql, args.ToArray());
+            return (StoIoList)AccountText(db.Fill(new StoIoList(), typeof(StoIo), sql, args.ToArray()));
         }
 
         #endregion

@@ -63,7 +63,11 @@ namespace GARTEDOR.Tests
             vo.CustomerId = customerId;
             vo.WarehouseId = "WH0000";
             vo.BillDate = DateTime.Today;
-            foreach (StoIoDetail line in lines) vo.DetailList.Add(line);
+            foreach (StoIoDetail line in lines)
+            {
+                vo.DetailList.Add(line);
+                vo.Qty += line.Qty;
+            }
             StoIo bill;
             Assert.True(StoIoHandler.Insert(vo, out bill));
             Assert.True(StoIoHandler.Audit(bill));
@@ -368,6 +372,18 @@ namespace GARTEDOR.Tests
             { ActionMode = ReceivableAlterQueryRequest.ActionType.Query, CustomerId = "CUS0001", BizBillTypeFlag = "SR" }).Value)
                 returned |= row.EstaAmt == -99 && row.BizBillTypeName == "销售退货单";
             Assert.True(returned);
+        }
+
+        // 销售发货单管理's 是否已立账 and 退货状态 of an audited sale out partly returned: in the list, and in the row it refreshes after the return
+        [Fact]
+        public void SaleOutListShowsItsAccountAndReturnState()
+        {
+            StoIo bill = AuditedSaleOut();
+            Assert.True(ReturnOne(bill, "CUS0001"));
+            StoIo row = Rpc.Call<StoIoList>(new StoIoQueryRequest { IoTypeFlag = "SO", BillNo = bill.BillNo }).Value[0];
+            StoIoVO refreshed = StoIoHandler.Get(bill.BillId);
+            Assert.Equal(new[] { "已立账", "部分退货" }, new[] { row.IsAccountText, row.ReturnStateNameOfRs });
+            Assert.Equal(new[] { "已立账", "部分退货" }, new[] { refreshed.IsAccountText, refreshed.ReturnStateNameOfRs });
         }
 
         // 导入Excel of a filled template (调价单, 批发特价表): each form finds the sheet's goods by their numbers; an unknown one is left out
