@@ -87,7 +87,8 @@ namespace DevExpress.XtraEditors
         {
             object value = EditValue;
             bool focused = textBox.Focused;
-            string text = focused ? GetEditText(value) : GetDisplayText(value);
+            // DateTime.MinValue is a date editor's null date: a date not yet set (an unaudited bill's 审核时间) shows empty.
+            string text = DateTime.MinValue.Equals(value) ? string.Empty : focused ? GetEditText(value) : GetDisplayText(value);
             bool nullText = !focused && text.Length == 0 && Properties.NullText.Length > 0;
             updating = true;
             try
