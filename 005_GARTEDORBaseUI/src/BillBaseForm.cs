@@ -8,7 +8,7 @@ namespace GARTEDOR.BaseUI
 {
     /// <summary>
     /// 单据窗体：pnlHeader 放表头（MasterSource），pnlBody 放明细表格（DetailSource），pnlFooter 放合计。
-    /// 编辑状态可输入，查看状态表头表尾只读；关闭时单据有未保存的修改要确认。
+    /// 编辑状态可输入，查看状态表头表尾只读、明细表格（GridStyleController 的表格）不可编辑也不显示新增行；关闭时单据有未保存的修改要确认。
     /// </summary>
     public class BillBaseForm : ToolbarBaseForm
     {
@@ -43,12 +43,14 @@ namespace GARTEDOR.BaseUI
         {
             FormState = FormStateType.View;
             SetInputReadOnly(true, pnlHeader, pnlFooter);
+            if (GridStyleController.View != null) GridStyleController.View.OptionsBehavior.Editable = false;
         }
 
         protected virtual void SetEditState()
         {
             FormState = FormStateType.Edit;
             SetInputReadOnly(false, pnlHeader, pnlFooter);
+            if (GridStyleController.View != null) GridStyleController.View.OptionsBehavior.Editable = GridStyleController.IsEditable;
         }
 
         /// <summary>

@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.RPC;
@@ -60,6 +62,39 @@ namespace GARTEDOR.Tests
             GoodsInfoVO goods = Call<GoodsInfoVO>(new GoodsRequest { Action = GoodsRequest.ActionType.GetGoodsInfoVO, PkId = "G0001" });
             Assert.Equal(48d, goods.BizProperty.WholesalePrice);
             Assert.Equal(48d, Call<double>(new GoodsPriceRequest { ActionMode = GoodsPriceRequest.ActionType.GetPrice, GoodsId = "G0001", PriceTypeId = "PT03" }));
+        }
+
+        // 执行调价 › a saved 调价单 opened for 审核 is only looked at: its line's 商品调后价 opens no editor (the lines take no
+        // typing and offer no new row), so 审核 cannot apply a price typed there.
+        [Fact]
+        public void PriceAdjustmentOpenedForAuditTakesNoLineEdits()
+        {
+            Global.Login(login);
+            Global.User = login.EmpInfo;
+            GoodsPriceAdjust bill = new GoodsPriceAdjust { BillId = Sequence.NewKey(), BillDate = DateTime.Now, StateFlag = "NA", PriceTypeProp = "S", PriceTypeId = "PT03" };
+            GoodsPriceAdjustVO vo = new GoodsPriceAdjustVO { PriceAdjust = bill, PriceAdjustDetailList = new GoodsPriceAdjustDetailList() };
+            vo.PriceAdjustDetailList.Add(new GoodsPriceAdjustDetail { DetailId = Sequence.NewKey(), BillId = bill.BillId, GoodsId = "G0001", AdjustedPrice = 66 });
+            Call<GoodsPriceAdjustVO>(new GoodsPriceAdjustRequest { ActionMode = GoodsPriceAdjustRequest.ActionType.Insert, PriceAdjust = vo });
+            bool editor = true;
+            using (Timer look = new Timer { Interval = 300, Enabled = true })
+            {
+                look.Tick += delegate
+                {
+                    Form form = Application.OpenForms.OfType<GARTEDOR.PriceTypeUI.GoodsPriceAdjustEditForm>().FirstOrDefault();
+                    if (form == null) return;
+                    look.Stop();
+                    Control grid = form.Controls.Find("grdDetail", true)[0];
+                    GridView view = (GridView)((GridControl)grid).MainView;
+                    view.RefreshData();
+                    view.FocusedColumn = view.Columns["AdjustedPrice"];
+                    view.FocusedRowHandle = 0;
+                    view.ShowEditor();
+                    editor = grid.Controls.Cast<Control>().Any(c => c.Controls.OfType<DevExpress.XtraEditors.BaseEdit>().Any());
+                    form.Close();
+                };
+                GARTEDOR.PriceTypeUI.GoodsPriceAdjustEditForm.ShowAudit(null, bill, GARTEDOR.PriceTypeUI.PriceTypePropsEnu.WholeSale);
+            }
+            Assert.False(editor);
         }
 
         // 基础资料.商品助记码规则: the rule saved (type code, then a 3-digit sequence) gives the next new goods its code, and
