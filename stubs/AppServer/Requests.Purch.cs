@@ -126,7 +126,7 @@ namespace GARTEDOR.AppServer
                 {
                     Payment p = pr.Payment;
                     if (string.IsNullOrEmpty(p.PaymentNo)) p.PaymentNo = store.NextNo("Payment", session.ComId, p.BillDate == default(DateTime) ? DateTime.Today : p.BillDate);
-                    if (p.UnUseAmount == 0 && p.MatchedAmount == 0) p.UnUseAmount = p.PaymentAmount;
+                    p.UnUseAmount = p.PaymentAmount - p.MatchedAmount;
                     result = MatchNames(new object[] { proxy.First("PaymentDO", "p.payment_id = @a0", store.Save(p, session.EmpId)) })[0];
                 }
                 else

@@ -264,6 +264,15 @@ namespace GARTEDOR.Tests
             Assert.Equal("COM0001", found.CompanyId);
         }
 
+        // 基础资料.组织架构 › 新增: a department saved with its number left to the system (可由系统自动编码) gets one.
+        [Fact]
+        public void DeptSavedWithoutNumberGetsOne()
+        {
+            Dept dept = new Dept { DeptId = Sequence.NewKey(), DeptName = "系统编号部", ParentId = "COM0001", CompanyId = "COM0001" };
+            Dept saved = Call<Dept>(new DeptRequest { ActionMode = DeptRequest.ActionType.Insert, Dept = dept });
+            Assert.Equal(dept.DeptId, Call<Dept>(new DeptRequest { ActionMode = DeptRequest.ActionType.Get_ByDeptNo, DeptNo = saved.DeptNo }).DeptId);
+        }
+
         // 基础资料.条码库资料: a barcode-library row added as 编辑条码库资料 saves it comes back with its id, modified it answers
         // true, and the editor's read back by id and the list show the change.
         [Fact]

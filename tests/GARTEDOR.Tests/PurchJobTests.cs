@@ -152,6 +152,16 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // 预付款管理 › 修改: a prepayment nothing has used yet keeps its 余额 (未用金额) equal to its changed amount.
+        [Fact]
+        public void ModifiedPrepaymentKeepsItsBalance()
+        {
+            Payment payment = new Payment { SupplierId = "SUP0001", BillDate = DateTime.Today, PaymentAmount = 120, BillTypeFlag = "AD", BillStateFlag = "NA" };
+            payment = Rpc.Call<Payment>(new PaymentRequest { ActionMode = PaymentRequest.ActionType.Save, Payment = payment }).Value;
+            payment.PaymentAmount = 150;
+            Assert.Equal(150d, Rpc.Call<Payment>(new PaymentRequest { ActionMode = PaymentRequest.ActionType.Save, Payment = payment }).Value.UnUseAmount);
+        }
+
         // 采购询价单: an inquiry saved with its line reads back whole, and its audit leaves it audited with the line.
         [Fact]
         public void InquirySavedWithItsLineIsAudited()

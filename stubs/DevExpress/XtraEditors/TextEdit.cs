@@ -30,6 +30,8 @@ namespace DevExpress.XtraEditors
             textBox.TextChanged += TextBoxTextChanged;
             textBox.KeyPress += TextBoxKeyPress;
             textBox.Enter += delegate { UpdateDisplay(); textBox.SelectAll(); };
+            // under Mono Enter can come before the box has the focus: NullText shown then goes when the focus comes, not typed after
+            textBox.GotFocus += delegate { if (showingNullText) UpdateDisplay(); };
             textBox.Leave += delegate { UpdateDisplay(); };
             Controls.Add(textBox);
             SetInnerControl(textBox);
