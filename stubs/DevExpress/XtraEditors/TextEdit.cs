@@ -22,6 +22,8 @@ namespace DevExpress.XtraEditors
         private bool updating;
         private bool showingNullText;
         private string acceptedText = string.Empty;
+        /// <summary>Whether the text was typed since the editor was entered.</summary>
+        private bool typed;
 
         public TextEdit()
         {
@@ -29,10 +31,10 @@ namespace DevExpress.XtraEditors
             textBox.Dock = DockStyle.Fill;
             textBox.TextChanged += TextBoxTextChanged;
             textBox.KeyPress += TextBoxKeyPress;
-            textBox.Enter += delegate { UpdateDisplay(); textBox.SelectAll(); };
+            textBox.Enter += delegate { typed = false; UpdateDisplay(); textBox.SelectAll(); };
             // under Mono Enter can come before the box has the focus: NullText shown then goes when the focus comes, not typed after
             textBox.GotFocus += delegate { if (showingNullText) UpdateDisplay(); };
-            textBox.Leave += delegate { UpdateDisplay(); };
+            textBox.Leave += delegate { typed = false; UpdateDisplay(); };
             Controls.Add(textBox);
             SetInnerControl(textBox);
             BackColor = SystemColors.Window;
@@ -88,6 +90,9 @@ namespace DevExpress.XtraEditors
         protected override void UpdateDisplay()
         {
             object value = EditValue;
+            // A value read back from the bound record while typing, the one the typed text gives, leaves the text as typed
+            // (a date being typed, "01/2", is not redrawn as 01/02/2026 under the typing)
+            if (typed && Equals(ParseText(textBox.Text), value)) return;
             bool focused = textBox.Focused;
             // DateTime.MinValue is a date editor's null date: a date not yet set (an unaudited bill's 审核时间) shows empty.
             string text = DateTime.MinValue.Equals(value) ? string.Empty : focused ? GetEditText(value) : GetDisplayText(value);
@@ -172,6 +177,7 @@ namespace DevExpress.XtraEditors
                     return;
                 }
                 acceptedText = textBox.Text;
+                typed = true;
                 object value = ParseText(textBox.Text);
                 if (value != Unchanged)
                 {
