@@ -39,6 +39,14 @@ namespace GARTEDOR.BaseDocumentUI
             Query(typeId);
         }
 
+        /// <summary>
+        /// Each row is saved to the server as soon as it is edited, so closing has nothing unsaved to ask about.
+        /// </summary>
+        protected override bool QueryFormClosing()
+        {
+            return false;
+        }
+
         private void Query(string typeId)
         {
             var rpcResult = Rpc.Call<CustomerTypeList>(new CustomerTypeRequest()

@@ -63,9 +63,9 @@ namespace GARTEDOR.BaseUI
 
         protected override bool IsDataModified()
         {
-            // 只有编辑状态（新增、修改）下有可改的数据；查看状态（浏览、保存后）没有；不分状态的窗体只有重写了
-            // QueryFormClosing 的有：它判断出数据已修改才来询问（如期初预收款的修改）
-            return FormState == FormStateType.None ? QueriesOwnClosing : (FormState == FormStateType.Edit || FormState == FormStateType.New) && (IsModified(bindingSource.Current) || IsModified(bindingSource.DataSource));
+            // 查看状态（浏览、审核、保存后）没有可改的数据；编辑状态（新增、修改）和不分状态的窗体看绑定的数据；不分状态的
+            // 窗体重写了 QueryFormClosing 的，它判断出数据已修改才来询问（如新增仓库）
+            return FormState != FormStateType.View && (FormState == FormStateType.None && QueriesOwnClosing || IsModified(bindingSource.Current) || IsModified(bindingSource.DataSource));
         }
     }
 }

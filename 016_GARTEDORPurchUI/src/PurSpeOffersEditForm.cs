@@ -1475,6 +1475,8 @@ namespace GARTEDOR.PurchUI
             {
                 vo = new PurSpeOffersVO();
                 NewBill(vo.PurSpeOffers);
+                // The defaults are no change of the user's, so closing the untouched bill does not ask.
+                vo.PurSpeOffers.IsModified = false;
                 BindUI();
             }
             base.OnLoad(e);

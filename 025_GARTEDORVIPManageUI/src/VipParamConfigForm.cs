@@ -72,8 +72,9 @@ namespace GARTEDOR.VIPManageUI
             if (response.IsDone)
             {
                 // The server's returned settings replace the local ones, so the form reflects what
-                // was actually stored.
+                // was actually stored; they are saved, so closing does not ask.
                 this.config.Copy(response.Value);
+                this.config.IsModified = false;
                 CommonTools.ShowMsg("保存成功。");
             }
             else

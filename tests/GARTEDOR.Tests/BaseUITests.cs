@@ -33,6 +33,25 @@ namespace GARTEDOR.Tests
             }
         }
 
+        private class NoStateBill : BillBaseForm
+        {
+            public bool Modified(object master) { MasterSource.DataSource = master; return IsDataModified(); }
+        }
+
+        // A bill editor that keeps no edit state (批发报价单's 修改) holds an unsaved change once its record is changed, so
+        // 关闭 asks; the record as it came holds none.
+        [Fact]
+        public void BillWithoutEditStateHoldsItsChangedRecord()
+        {
+            using (NoStateBill form = new NoStateBill())
+            {
+                SaleQuote quote = new SaleQuote();
+                Assert.False(form.Modified(quote));
+                quote.Remark = "note";
+                Assert.True(form.Modified(quote));
+            }
+        }
+
         private class BillQuery
         {
             public string BillDate1;

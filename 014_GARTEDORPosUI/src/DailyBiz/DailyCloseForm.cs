@@ -398,6 +398,15 @@ namespace GARTEDOR.PosUI.DailyBiz
             }
 		}
 
+        /// <summary>
+        /// 日结 and 取消日结 are done on the server at once; the list only shows them, so closing has nothing unsaved
+        /// to ask about.
+        /// </summary>
+        protected override bool QueryFormClosing()
+        {
+            return false;
+        }
+
         private void InitDailyClose(string warehouseId)
         {
             if (string.IsNullOrEmpty(Global.BizParamConfig.MonthlyCloseDate))

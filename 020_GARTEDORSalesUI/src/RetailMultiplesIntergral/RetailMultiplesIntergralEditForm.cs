@@ -232,8 +232,10 @@ namespace GARTEDOR.SalesUI.RetailMultiplesIntergral {
                 if (isNew) {
                     frm.CreateBill();
                     // Copy runs after CreateBill, so the values in obj overwrite the defaults from
-                    // NewMaster.
+                    // NewMaster. The defaults are no change of the user's, so closing the untouched
+                    // bill does not ask.
                     frm._master.Copy(obj);
+                    frm._master.IsModified = false;
                 } else {
                     frm.LoadBill(obj.PkId, obj.Version);
                 }

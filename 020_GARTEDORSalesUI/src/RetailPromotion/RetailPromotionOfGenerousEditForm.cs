@@ -96,6 +96,8 @@ namespace GARTEDOR.SalesUI.RetailPromotion
           vo.PromotionTypeNameOfP = _dicRetailPromotionType[RetailPromotionTypes.RETAIL_PRO_LDCY].ToString();
           vo.StatusFlag = ("NA");
           vo.StateNameOfO = ("未审核");
+          // The defaults are no change of the user's, so closing the untouched bill does not ask.
+          vo.RetailSpePromotion.IsModified = false;
 
           BindUI();
       }

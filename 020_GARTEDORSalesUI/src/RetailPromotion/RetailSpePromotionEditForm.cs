@@ -99,6 +99,8 @@ namespace GARTEDOR.SalesUI.RetailPromotion
             vo.RetailSpePromotion.PromotionTypeNameOfP = _dicRetailPromotionType[RetailPromotionTypes.RETAIL_PRO_LSTJ].ToString();
             vo.RetailSpePromotion.StatusFlag = "NA";
             vo.RetailSpePromotion.StateNameOfO = "未审核";
+            // The defaults are no change of the user's, so closing the untouched bill does not ask.
+            vo.RetailSpePromotion.IsModified = false;
             BindUI();
         }
 

@@ -141,6 +141,8 @@ namespace GARTEDOR.SalesUI.RetailPromotion
             vo.RetailSpePromotion.PromotionTypeNameOfP = _dicRetailPromotionType[RetailPromotionTypes.RETAIL_PRO_HYTJ].ToString();
             vo.RetailSpePromotion.StatusFlag = "NA";
             vo.RetailSpePromotion.StateNameOfO = "未审核";
+            // The defaults are no change of the user's, so closing the untouched bill does not ask.
+            vo.RetailSpePromotion.IsModified = false;
 
             //将VO对象与界面绑定
             BindUI();
