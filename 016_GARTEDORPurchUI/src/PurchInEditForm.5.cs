@@ -494,6 +494,7 @@ namespace GARTEDOR.PurchUI
 
 
                 so.SaleType = sender.Supplier.SaleType;
+                so.SaleTypeName = SaleType.GetSaleTypeName(so.SaleType);
 
 
             }
@@ -510,6 +511,7 @@ namespace GARTEDOR.PurchUI
                 so.WarehouseNameOfWarehouse = "";
 
                 so.SaleType = 1;
+                so.SaleTypeName = "";
 
 
             }

@@ -244,6 +244,7 @@ namespace GARTEDOR.PurchUI
                 so.SupplierNameOfSupplier = sender.Supplier.SupplierName;
                 so.SupplierNoOfSupplier = sender.Supplier.SupplierNo;
                 so.SaleType = sender.Supplier.SaleType;
+                so.SaleTypeName = SaleType.GetSaleTypeName(so.SaleType);
             }
             else
             {

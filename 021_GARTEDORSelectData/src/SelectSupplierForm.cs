@@ -43,7 +43,8 @@ namespace GARTEDOR.SelectData
         {
             using (SelectSupplierForm form = new SelectSupplierForm(saleType))
             {
-                supplier = form.ShowDialog() == DialogResult.OK ? (Supplier)form.Selected : null;
+                // The list is read without joins: the chosen supplier is read again with its default warehouse's number and name
+                supplier = form.ShowDialog() == DialogResult.OK ? GetSupplierById(((Supplier)form.Selected).SupplierId) : null;
             }
             return supplier != null;
         }

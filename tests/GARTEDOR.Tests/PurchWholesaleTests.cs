@@ -55,6 +55,25 @@ namespace GARTEDOR.Tests
             Assert.Equal(340d, vo.StoIo.TagAmt);
         }
 
+        // 入库验收单: a supplier taken in 供应商 gives the bill its sale type and the name 经销方式 shows.
+        [Fact]
+        public void PurchaseReceiptShowsTheSuppliersSaleType()
+        {
+            StoIoVO vo = new StoIoVO();
+            PurchInEditForm form = (PurchInEditForm)FormatterServices.GetUninitializedObject(typeof(PurchInEditForm));
+            GC.SuppressFinalize(form);
+            typeof(BillBaseForm).GetField("MasterSource", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new BindingSource(vo, null));
+            Supplier supplier = new Supplier();
+            supplier.SaleType = 2;
+            using (GARTEDOR.SelectData.SupplierButtonEdit box = new GARTEDOR.SelectData.SupplierButtonEdit())
+            {
+                box.GetType().GetField("supplier", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(box, supplier);
+                Call(form, "beSupplierName_SupplierChanged", box);
+            }
+            Assert.Equal(2, vo.SaleType);
+            Assert.Equal("代销", vo.SaleTypeName);
+        }
+
         // 代销结算单: the payment fills the consignment lines in order, each up to what it still owes; the header pays the lot.
         [Fact]
         public void ConsignmentSettlementPaysTheLinesInOrderUpToWhatEachOwes()
