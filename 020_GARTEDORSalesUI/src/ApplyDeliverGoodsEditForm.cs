@@ -1367,8 +1367,10 @@ namespace GARTEDOR.SalesUI
             sizeCross.StandDetailChanging += (e) =>
             {
                 // Quantity is synchronised only when the triggering property name contains "qty",
-                // ignoring case.
-                e.IsSyncQty = e.TrigProperty.IndexOf("qty", StringComparison.CurrentCultureIgnoreCase) != -1;
+                // ignoring case, and the row has a goods number (a quantity typed first has no
+                // size-grid row to go to).
+                e.IsSyncQty = e.TrigProperty.IndexOf("qty", StringComparison.CurrentCultureIgnoreCase) != -1
+                    && !string.IsNullOrEmpty(e.CorrespondDetail.GoodsNoOfGoods);
                 e.NewValue = e.CorrespondDetail.Qty;
             };
 

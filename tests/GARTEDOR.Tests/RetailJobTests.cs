@@ -135,6 +135,25 @@ namespace GARTEDOR.Tests
             Assert.Equal(3, read.ApplyDeliverGoodsDetailList.Cast<ApplyDeliverGoodsDetail>().Single().Qty);
         }
 
+        // 店铺申请调货单：新行里先输数量（还没有商品编号）时，数量留在行上，不去找尺码横排的颜色组
+        [Fact]
+        public void TransferRequestQuantityBeforeGoodsStaysOnTheRow()
+        {
+            using (ApplyDeliverGoodsEditForm form = new ApplyDeliverGoodsEditForm())
+            {
+                ApplyDeliverGoodsVO vo = new ApplyDeliverGoodsVO { ApplyDeliverGoods = new ApplyDeliverGoods(), ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList() };
+                typeof(ApplyDeliverGoodsEditForm).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, vo);
+                typeof(ApplyDeliverGoodsEditForm).GetMethod("AfterInitVO", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                // the row the grid adds, followed by the size grid as the grid's row count changes
+                ApplyDeliverGoodsDetail detail = new ApplyDeliverGoodsDetail();
+                vo.ApplyDeliverGoodsDetailList.Add(detail);
+                ((GARTEDOR.BaseDocumentUI.SizeCross.GridCrossComponent)typeof(ApplyDeliverGoodsEditForm).GetField("gridCrossComponent1", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .GetValue(form)).SizeCross.RegStandardPropertyChanged(detail);
+                detail.Qty = 5;
+                Assert.Equal(5, detail.Qty);
+            }
+        }
+
         // 店铺申请调货单：列表按日期、店铺列出申请（店铺名、状态名、SQ 单号）；仓库按申请发出的调出单数量即申请的已调货数量
         [Fact]
         public void TransferRequestIsListedAndAnsweredByTheMoveOut()
