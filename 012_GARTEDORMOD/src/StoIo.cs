@@ -212,6 +212,8 @@ namespace GARTEDOR.MOD
                 {
                     billDate = v;
                     OnChange(EventFlag.FldBillDate);
+                    // 入库验收单窗体按 BillDateChanged 监听这一变化
+                    if (Changed != null) Changed(this, EventFlag.BillDateChanged);
                 }
             }
         }
@@ -226,6 +228,9 @@ namespace GARTEDOR.MOD
                 {
                     supplierId = v;
                     OnChange(EventFlag.FldSupplierId);
+                    // 入库验收单窗体按 SupplierIdSet、采购退货单窗体按 SupplierIDChanged 监听这一变化
+                    if (Changed != null) Changed(this, EventFlag.SupplierIdSet);
+                    if (Changed != null) Changed(this, EventFlag.SupplierIDChanged);
                 }
             }
         }
@@ -254,8 +259,9 @@ namespace GARTEDOR.MOD
                 {
                     warehouseId = v;
                     OnChange(EventFlag.FldWarehouseId);
-                    // 调出单窗体按 WarehouseId 监听这一变化
+                    // 调出单窗体按 WarehouseId、采购退货单窗体按 WarehouseIdChanged 监听这一变化
                     if (Changed != null) Changed(this, EventFlag.WarehouseId);
+                    if (Changed != null) Changed(this, EventFlag.WarehouseIdChanged);
                 }
             }
         }
@@ -704,6 +710,8 @@ namespace GARTEDOR.MOD
                 {
                     saleType = v;
                     OnChange(EventFlag.FldSaleType);
+                    // 入库验收单窗体按 SaleTypeSet 监听这一变化
+                    if (Changed != null) Changed(this, EventFlag.SaleTypeSet);
                 }
             }
         }
@@ -792,6 +800,8 @@ namespace GARTEDOR.MOD
                 {
                     lastPayDate = v;
                     OnChange(EventFlag.FldLastPayDate);
+                    // 入库验收单窗体按 LastPayDateChanged 监听这一变化
+                    if (Changed != null) Changed(this, EventFlag.LastPayDateChanged);
                 }
             }
         }

@@ -241,6 +241,24 @@ namespace GARTEDOR.Tests
             Assert.Equal(60d, line.Amount);
         }
 
+        // 入库验收: the form's header handler, reached through StoIo.Changed, moves the due date with a changed bill date
+        // (bill date + 账期) and gives the 账期 of a typed due date.
+        [Fact]
+        public void ReceiptBillDateMovesTheDueDate()
+        {
+            StoIoVO vo = new StoIoVO();
+            vo.StoIo.BillDate = new DateTime(2026, 12, 1);
+            vo.StoIo.MoneyBackDays = 30;
+            GARTEDOR.PurchUI.PurchInEditForm form = (GARTEDOR.PurchUI.PurchInEditForm)FormatterServices.GetUninitializedObject(typeof(GARTEDOR.PurchUI.PurchInEditForm));
+            GC.SuppressFinalize(form);
+            Set(form, typeof(GARTEDOR.PurchUI.PurchInEditForm), "vo", vo);
+            vo.StoIo.Changed += (StoIo.ChangedHandler)Delegate.CreateDelegate(typeof(StoIo.ChangedHandler), form, "Master_Changed");
+            vo.StoIo.BillDate = new DateTime(2026, 12, 15);
+            Assert.Equal(new DateTime(2027, 1, 14), vo.StoIo.LastPayDate);
+            vo.StoIo.LastPayDate = new DateTime(2027, 1, 24);
+            Assert.Equal(40, vo.StoIo.MoneyBackDays);
+        }
+
         // 采购结算单: after a save the form refuses (请选择供应商。), the prepayment it then spreads over the lines shows in
         // its box, which the next save reads back.
         [Fact]
