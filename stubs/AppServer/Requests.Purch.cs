@@ -394,9 +394,10 @@ namespace GARTEDOR.AppServer
         }
 
         /// <summary>
-        /// 入库验收单列表：表头带上日期文字、状态名及供应商、仓库、经办人，已结算、未付金额取自其应付账款（列表据此拒绝弃审）
+        /// 入库验收单列表：表头带上日期文字、状态名及供应商、仓库、经办人，金额/吊牌按入库金额与吊牌金额，已结算、未付金额取自其应付账款（列表据此拒绝弃审）
         /// </summary>
         internal static readonly string PurchInSelect = "select i.*, strftime('%Y-%m-%d', i.bill_date) as bill_date_text,"
+            + " 1.0 * i.amount / nullif(i.tag_amt, 0) as money_ratio,"
             + " (select coalesce(sum(p.matched_money), 0) from payable p where p.bill_id = i.bill_id) as matched_amount,"
             + " (select coalesce(sum(p.left_amount), 0) from payable p where p.bill_id = i.bill_id and p.state_flag <> 'CC') as left_amount,"
             + " strftime('%Y-%m-%d %H:%M', i.created_time) as created_time_text, strftime('%Y-%m-%d %H:%M', i.audited_time) as audited_time_text,"

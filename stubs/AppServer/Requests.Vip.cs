@@ -30,7 +30,7 @@ namespace GARTEDOR.AppServer
             tables["VipMoneyAddDO"] = new DoTable("vip_money_add", "m",
                 "vi", "vip", "vi.vip_id = m.vip_id",
                 "w", "pub_warehouse", "w.warehouse_id = m.warehouse_id");
-            // VIP客户资料的列表（申请日期、生日）和编辑窗体（开卡日期）读 VIP 时带上这些日期的文字
+            // VIP客户资料的列表（申请日期、生日、有效期从、至）和编辑窗体（开卡日期）读 VIP 时带上这些日期的文字
             foreach (string script in new[] { "VipSimpleDO.selectWith", "VipSimpleDO.getWith", "VipDO.getWith" })
             {
                 string[] name = script.Split('.');
@@ -47,6 +47,8 @@ namespace GARTEDOR.AppServer
                 if (vip != null && vip.ApplyDate != default(DateTime)) vip.ApplyDateText = vip.ApplyDate.ToString("yyyy-MM-dd");
                 if (simple != null) simple.ApplyDateText = Convert.ToString(db.Scalar("select strftime('%Y-%m-%d', apply_date) from vip where vip_id = @a0", simple.VipId));
                 if (simple != null) simple.BirthdayText = Convert.ToString(db.Scalar("select strftime('%Y-%m-%d', birthday) from vip where vip_id = @a0", simple.VipId));
+                if (simple != null) simple.FromDateText = Convert.ToString(db.Scalar("select strftime('%Y-%m-%d', from_date) from vip where vip_id = @a0", simple.VipId));
+                if (simple != null) simple.ToDateText = Convert.ToString(db.Scalar("select strftime('%Y-%m-%d', to_date) from vip where vip_id = @a0", simple.VipId));
             }
             return found;
         }

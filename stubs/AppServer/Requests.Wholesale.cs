@@ -298,11 +298,13 @@ namespace GARTEDOR.AppServer
             db.Execute("update sto_io set is_account = 1, left_amount = @a1, matched_amount = 0, cost_amt = @a2 where bill_id = @a0", vo.BillId, receivable.EstaAmt, cost);
         }
 
+        // 吊牌额按明细的吊牌价乘数量，金额/吊牌按销售金额与之
         private static readonly string SaleOutSelect = "select i.*, c.customer_no as customer_no_of_c, c.customer_name as customer_name_of_c,"
             + " w.warehouse_no as warehouse_no_of_warehouse, w.warehouse_name as warehouse_name_of_warehouse, e.emp_name as emp_name_of_emp,"
-            + " " + StateName("i.bill_state_flag") + " as state_name_of_state,"
+            + " " + StateName("i.bill_state_flag") + " as state_name_of_state, tg.tag as tag_amt, 1.0 * i.amount / nullif(tg.tag, 0) as money_ratio,"
             + " case i.return_state_flag when 'PR' then '部分退货' when 'AR' then '全部退货' else '未退货' end as return_state_name_of_rs"
             + " from sto_io i left join customer c on c.customer_id = i.customer_id left join pub_warehouse w on w.warehouse_id = i.warehouse_id"
+            + " left join (select d.bill_id, sum(g.hang_price * d.qty) as tag from sto_io_detail d join pub_goods g on g.goods_id = d.goods_id group by d.bill_id) tg on tg.bill_id = i.bill_id"
             + " left join pub_employee e on e.emp_id = i.emp_id";
 
         /// <summary>
