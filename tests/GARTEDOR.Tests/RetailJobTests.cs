@@ -154,6 +154,29 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // 店铺申请调货单：新行里只输了数量就保存，保存从表格拿走焦点，结束这一新行，窗体的检查拒收没有商品的行
+        [Fact]
+        public void TransferRequestLineWithoutGoodsIsRefusedAtSave()
+        {
+            Global.ExecutingForm = new MainForm();
+            using (ApplyDeliverGoodsEditForm form = new ApplyDeliverGoodsEditForm())
+            {
+                BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+                Type t = typeof(ApplyDeliverGoodsEditForm);
+                t.GetField("vo", own).SetValue(form, new ApplyDeliverGoodsVO { ApplyDeliverGoods = new ApplyDeliverGoods(), ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList() });
+                t.GetMethod("BindUI", own).Invoke(form, null);
+                form.Show();
+                DevExpress.XtraGrid.Views.Grid.GridView grid = (DevExpress.XtraGrid.Views.Grid.GridView)t.GetField("gvDetailList", own).GetValue(form);
+                grid.GridControl.Focus();
+                grid.AddNewRow();
+                grid.SetRowCellValue(grid.FocusedRowHandle, grid.Columns["Qty"], 7);
+                t.GetMethod("AcceptChanges", own).Invoke(form, null);
+                object[] args = { null };
+                Assert.False((bool)t.GetMethod("ValidateDetail", own).Invoke(form, args));
+                Assert.Contains("第1行的商品没有输入", (string)args[0]);
+            }
+        }
+
         // 店铺申请调货单：列表按日期、店铺列出申请（店铺名、状态名、SQ 单号）；仓库按申请发出的调出单数量即申请的已调货数量
         [Fact]
         public void TransferRequestIsListedAndAnsweredByTheMoveOut()

@@ -119,6 +119,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.ColumnWidthChanged += OnColumnWidthChanged;
                 grid.Resize += OnScroll;
                 grid.Paint += OnGridPaint;
+                grid.Leave += OnGridLeave;
                 if (indicatorWidth > 0) grid.RowHeadersWidth = indicatorWidth;
             }
             Bind();
@@ -142,6 +143,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.ColumnWidthChanged -= OnColumnWidthChanged;
             grid.Resize -= OnScroll;
             grid.Paint -= OnGridPaint;
+            grid.Leave -= OnGridLeave;
             grid.View = null;
             grid = null;
             Unbind();
@@ -1063,8 +1065,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (grid == null) return;
             grid.BeginInvoke((MethodInvoker)delegate
             {
-                if (editor == leaving && !leaving.ContainsFocus && Form.ActiveForm == (grid == null ? null : grid.FindForm())) CloseEditor();
+                if (editor == leaving && !leaving.ContainsFocus && Form.ActiveForm == (grid == null ? null : grid.FindForm()) && CloseEditor() && !grid.ContainsFocus) OnGridLeave(grid, e);
             });
+        }
+
+        /// <summary>The focus leaving the grid (for the bill's other fields, or taken by its 保存) ends the row being added
+        /// (after ValidateRow): it becomes an ordinary row, counted in RowCount, as the original posts it.</summary>
+        private void OnGridLeave(object sender, EventArgs e)
+        {
+            if (editor == null && pendingNew != null) CommitNewRow();
         }
 
         private void OnEditorKeyPress(object sender, KeyPressEventArgs e)
