@@ -45,10 +45,13 @@ namespace GARTEDOR.AppServer
                 Vip vip = one as Vip;
                 VipSimple simple = one as VipSimple;
                 if (vip != null && vip.ApplyDate != default(DateTime)) vip.ApplyDateText = vip.ApplyDate.ToString("yyyy-MM-dd");
-                if (simple != null) simple.ApplyDateText = Convert.ToString(db.Scalar("select strftime('%Y-%m-%d', apply_date) from vip where vip_id = @a0", simple.VipId));
-                if (simple != null) simple.BirthdayText = Convert.ToString(db.Scalar("select strftime('%Y-%m-%d', birthday) from vip where vip_id = @a0", simple.VipId));
-                if (simple != null) simple.FromDateText = Convert.ToString(db.Scalar("select strftime('%Y-%m-%d', from_date) from vip where vip_id = @a0", simple.VipId));
-                if (simple != null) simple.ToDateText = Convert.ToString(db.Scalar("select strftime('%Y-%m-%d', to_date) from vip where vip_id = @a0", simple.VipId));
+                if (simple == null) continue;
+                Dictionary<string, object> dates = db.Row("select strftime('%Y-%m-%d', apply_date) as apply_date, strftime('%Y-%m-%d', birthday) as birthday,"
+                    + " strftime('%Y-%m-%d', from_date) as from_date, strftime('%Y-%m-%d', to_date) as to_date from vip where vip_id = @a0", simple.VipId);
+                simple.ApplyDateText = Convert.ToString(dates["apply_date"]);
+                simple.BirthdayText = Convert.ToString(dates["birthday"]);
+                simple.FromDateText = Convert.ToString(dates["from_date"]);
+                simple.ToDateText = Convert.ToString(dates["to_date"]);
             }
             return found;
         }
