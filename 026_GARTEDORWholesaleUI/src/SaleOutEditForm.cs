@@ -209,8 +209,19 @@ namespace GARTEDOR.WholesaleUI
                         src.GoodsId = "";
                         return;
                     }
+                    Barcode brc;
+                    if (!GetGoodsBarcode.GetBarcode(goods, out brc))
+                    {
+                        src.GoodsId = "";
+                        return;
+                    }
                     src.GoodsId = goods.GoodsId;
                     src.GoodsNameOfGoods = goods.GoodsName;
+                    src.Color = brc.Color;
+                    src.SizeValue = brc.SizeValue;
+                    src.Property1 = brc.Property1;
+                    src.Property2 = brc.Property2;
+                    src.Property3 = brc.Property3;
                     src.Price = goods.PurchPriceOfP;
                     if (src.Qty == 0) src.Qty = 1;
                     SetPrice(src);

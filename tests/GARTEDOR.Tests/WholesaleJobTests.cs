@@ -176,6 +176,36 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // 使用颜色 on: a typed goods takes the colour and size of its barcode (one barcode, so no picker opens).
+        [Fact]
+        public void SaleOutFormTakesTheColourAndSizeOfTheGoodsBarcode()
+        {
+            db.Execute("insert into pub_goods (goods_id, goods_no, goods_name, goods_type_id, is_stock, is_service, hang_price, company_id, created_by, created_time)"
+                + " values ('G0583', 'W583', 'W583', 'GT0001', 1, 0, 59, 'COM0001', 'administrator', '2024-01-01 00:00:00')");
+            db.Execute("insert into pub_barcode (barcode_id, goods_id, barcode_no, color, size_value, created_by, created_time)"
+                + " values ('BC583', 'G0583', '6900000005830', '白色', 'M', 'administrator', '2024-01-01 00:00:00')");
+            Global.BizParamConfig.UseColor = true;
+            try
+            {
+                using (SaleOutEditForm form = new SaleOutEditForm())
+                {
+                    form.Show();
+                    Assert.True(form.InvokeAction("Add", null));
+                    GridView view = (GridView)typeof(SaleOutEditForm).GetField("gridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                    view.AddNewRow();
+                    StoIoDetail line = (StoIoDetail)view.GetRow(view.FocusedRowHandle);
+                    line.GoodsNoOfGoods = "W583";
+                    Assert.Equal("G0583", line.GoodsId);
+                    Assert.Equal("白色", line.Color);
+                    Assert.Equal("M", line.SizeValue);
+                }
+            }
+            finally
+            {
+                Global.BizParamConfig.UseColor = false;
+            }
+        }
+
         // 销售发货 › 修改 on a saved, unaudited two-line bill: the editor opens with both lines.
         [Fact]
         public void SavedSaleOutOpensForModifyWithItsLines()
