@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using GARTEDOR.BLL;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
@@ -8,6 +10,7 @@ using GARTEDOR.PosUI.StoIoUI;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.RPC.SYS;
+using GARTEDOR.StockUI;
 using Xunit;
 
 namespace GARTEDOR.Tests
@@ -257,6 +260,33 @@ namespace GARTEDOR.Tests
             Assert.Equal(a002 - 2, Qty("WH0002", "G0002"));
             Assert.Equal(b001, Qty("WH0002", "G0003"));
             Assert.False(input.AntiAudit(out ex));
+        }
+
+        // 录入实盘数据 › a saved slip opened for 审核 is only looked at: its line's 实盘数 opens no editor, so the screen
+        // cannot show a count other than the stored one that 审核 puts on the count.
+        [Fact]
+        public void CountInputSlipOpenedForAuditTakesNoLineEdits()
+        {
+            StoCheckInputRequest input = new StoCheckInputRequest();
+            input.VO = new StoCheckInputVO();
+            input.VO.MasterBill = new StoCheckInput();
+            input.VO.DetailList.Add(Counted("A002", 3));
+            Exception ex;
+            Assert.True(input.Insert(out ex), ex == null ? null : ex.Message);
+            Global.Login(login);
+            Global.User = login.EmpInfo;
+            Global.ExecutingForm = new MainForm();
+            using (StockCheckInputEditForm form = new StockCheckInputEditForm())
+            {
+                Assert.True(form.InvokeAction("Audit", new object[] { input.VO.MasterBill.BillId, input.VO.MasterBill.Version }));
+                form.Show();
+                Application.DoEvents();
+                GridView view = (GridView)((GridControl)form.Controls.Find("pnlBody", true)[0].Controls[0]).MainView;
+                view.FocusedColumn = view.Columns["CheckQty"];
+                view.FocusedRowHandle = 0;
+                view.ShowEditor();
+                Assert.False(view.GridControl.Controls.Cast<Control>().Any(c => c.Controls.OfType<DevExpress.XtraEditors.BaseEdit>().Any()));
+            }
         }
     }
 }

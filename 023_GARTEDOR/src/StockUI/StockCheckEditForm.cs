@@ -280,6 +280,7 @@ namespace GARTEDOR.StockUI
                 "GoodsNoOfG", "商品编号", "Color", "颜色", "SizeValue", "尺码",
                 "StockQty", "库存数", "CheckQty", "实盘数", "Remark", "备注");
             gridDetail = gridViewDetail.GridControl;
+            GridStyleController.Grid = gridDetail;
             gridViewDetail.Columns["StockQty"].OptionsColumn.AllowEdit = false;
             colCheckQty = gridViewDetail.Columns["CheckQty"];
             pnlFooter.Height = 4;

@@ -247,6 +247,7 @@ namespace GARTEDOR.StockUI
 
             gridViewDetail = UIUtil.EditGrid(pnlBody, DetailSource,
                 "GoodsNoOfG", "商品编号", "Color", "颜色", "SizeValue", "尺码", "CheckQty", "实盘数", "Remark", "备注");
+            GridStyleController.Grid = gridViewDetail.GridControl;
             pnlFooter.Height = 4;
 
             this.ClientSize = new Size(800, 560);
