@@ -41,8 +41,8 @@ namespace GARTEDOR.AppServer
                 result = store.LoadBy(typeof(Dept), "dept_no", dept.DeptNo);
                 return true;
             }
-            // 新部门没填编号（可由系统自动编码）：按部门数编号，如种子的 01；保存交给通用处理
-            if (dept != null && dept.ActionMode == DeptRequest.ActionType.Insert && dept.Dept != null && string.IsNullOrEmpty(dept.Dept.DeptNo))
+            // 还没存的部门没填编号（可由系统自动编码；保存被拒后 DeptCtl 以 Update 重发）：按部门数编号，如种子的 01；保存交给通用处理
+            if (dept != null && dept.Dept != null && string.IsNullOrEmpty(dept.Dept.DeptNo) && store.Load(typeof(Dept), dept.Dept.DeptId) == null)
                 dept.Dept.DeptNo = (Convert.ToInt32(db.Scalar("select count(*) from pub_dept")) + 1).ToString("00");
             WarehouseRequest warehouse = request as WarehouseRequest;
             if (warehouse != null && warehouse.ActionMode == WarehouseRequest.ActionType.SelectByNo)

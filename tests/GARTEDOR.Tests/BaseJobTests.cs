@@ -308,6 +308,16 @@ namespace GARTEDOR.Tests
             Assert.Equal(dept.DeptId, Call<Dept>(new DeptRequest { ActionMode = DeptRequest.ActionType.Get_ByDeptNo, DeptNo = saved.DeptNo }).DeptId);
         }
 
+        // 组织架构 › 新增 after a refused save: DeptCtl sends the retry of the department not yet stored as Update; left
+        // without a number it gets one as on Insert.
+        [Fact]
+        public void DeptRetriedAsUpdateWithoutNumberGetsOne()
+        {
+            Dept dept = new Dept { DeptId = Sequence.NewKey(), DeptName = "DEPT81", ParentId = "COM0001", CompanyId = "COM0001" };
+            Dept saved = Call<Dept>(new DeptRequest { ActionMode = DeptRequest.ActionType.Update, Dept = dept });
+            Assert.Equal(dept.DeptId, Call<Dept>(new DeptRequest { ActionMode = DeptRequest.ActionType.Get_ByDeptNo, DeptNo = saved.DeptNo }).DeptId);
+        }
+
         // 基础资料.条码库资料: a barcode-library row added as 编辑条码库资料 saves it comes back with its id, modified it answers
         // true, and the editor's read back by id and the list show the change.
         [Fact]
