@@ -278,7 +278,7 @@ namespace GARTEDOR.AppServer
             if (sign < 0)
             {
                 db.Execute("delete from receivable where sto_bill_id = @a0", vo.BillId);
-                db.Execute("update sto_io set is_account = 0 where bill_id = @a0", vo.BillId);
+                db.Execute("update sto_io set is_account = 0, left_amount = 0, cost_amt = 0 where bill_id = @a0", vo.BillId);
                 return;
             }
             Receivable receivable = new Receivable();

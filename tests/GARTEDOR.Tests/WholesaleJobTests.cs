@@ -226,6 +226,17 @@ namespace GARTEDOR.Tests
             Assert.Equal("管理员", OpenOf(AuditedSaleOut()).CreatedBy);
         }
 
+        // 销售发货 › 弃审: the bill loses the 成本金额 and 未收金额 its audit put on it, with the receivable.
+        [Fact]
+        public void UnAuditedSaleOutLosesItsCostAndOpenAmount()
+        {
+            StoIo bill = AuditedSaleOut();
+            Assert.True(StoIoHandler.UnAudit(StoIoHandler.GetOnlyMaster(bill.BillId)));
+            StoIo back = StoIoHandler.GetOnlyMaster(bill.BillId);
+            Assert.Equal(0d, back.CostAmt);
+            Assert.Equal(0d, back.LeftAmount);
+        }
+
         [Fact]
         public void ReceiptSettlesTheReceivableAndTheSaleOutCannotBeUnAudited()
         {
