@@ -154,6 +154,26 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // 店铺申请调货单：尺码横排每个颜色行的吊牌金额是本行数量的吊牌金额，没有数量的颜色行不抄别的行的金额
+        [Fact]
+        public void TransferRequestSizeRowsShowTheirOwnTagAmount()
+        {
+            using (ApplyDeliverGoodsEditForm form = new ApplyDeliverGoodsEditForm())
+            {
+                ApplyDeliverGoodsVO vo = new ApplyDeliverGoodsVO { ApplyDeliverGoods = new ApplyDeliverGoods(), ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList() };
+                vo.ApplyDeliverGoodsDetailList.Add(new ApplyDeliverGoodsDetail { GoodsNoOfGoods = "A001", Color = "白色", SizeValue = "M", Property1 = "-", Property2 = "-", Property3 = "-", HangPriceOfG = 59, Qty = 2 });
+                vo.ApplyDeliverGoodsDetailList.Add(new ApplyDeliverGoodsDetail { GoodsNoOfGoods = "A001", Color = "黑色", SizeValue = "L", Property1 = "-", Property2 = "-", Property3 = "-", HangPriceOfG = 59, Qty = 3 });
+                typeof(ApplyDeliverGoodsEditForm).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, vo);
+                typeof(ApplyDeliverGoodsEditForm).GetMethod("AfterInitVO", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                GARTEDOR.BaseDocumentUI.SizeCross.ISizeCross sizeCross = ((GARTEDOR.BaseDocumentUI.SizeCross.GridCrossComponent)typeof(ApplyDeliverGoodsEditForm)
+                    .GetField("gridCrossComponent1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).SizeCross;
+                ApplyDeliverGoodsDetail[] rows = sizeCross.DataSourceForSizeCross.Cast<ApplyDeliverGoodsDetail>().ToArray();
+                Assert.Contains(rows, r => r.SubTotal == 0);
+                Assert.All(rows, r => Assert.Equal(r.SubTotal * 59, r.Amount));
+                Assert.Equal(295, rows.Sum(r => r.Amount));
+            }
+        }
+
         // 店铺申请调货单：新行里只输了数量就保存，保存从表格拿走焦点，结束这一新行，窗体的检查拒收没有商品的行
         [Fact]
         public void TransferRequestLineWithoutGoodsIsRefusedAtSave()

@@ -160,10 +160,12 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
                     // line, so the group must not be empty.
                     resultView.Copy(orgGroupSource[0]);
                 }
-                // Colour and size are set after the copy so that they override whatever the source
-                // line carried; a grid row stands for a colour, never a single size.
+                // Colour, size and amount are set after the copy so that they override whatever the
+                // source line carried; a grid row stands for a colour, never a single size, and its
+                // amount is that of its own quantities, set as they are.
                 resultView.Color = eachColor;
                 resultView.SizeValue = String.Empty;
+                resultView.Amount = 0;
                 // The callback runs before the row is added, so the property-changed handler is
                 // registered before the list raises its add notification.
                 AfterNewDetail(resultView);
