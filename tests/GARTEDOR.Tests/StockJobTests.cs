@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using GARTEDOR.BLL;
 using GARTEDOR.CommonData;
@@ -143,6 +144,46 @@ namespace GARTEDOR.Tests
             StoIoVO mi = StoIoHandler.Get(shown.InBillId);
             Assert.Equal(mi.BillNo, shown.BillNoOfInBill);
             Assert.Equal(default(DateTime), mi.AuditedTime);
+        }
+
+        // 调出单 with 使用尺码: a line of A001 (白色 M × 2) switches to 尺码横排 with a row per colour; 3 typed
+        // in 黑色/L comes back to the detail tab as a line.
+        [Fact]
+        public void MoveOutSizeTabTakesAQuantityBackToTheLines()
+        {
+            Global.Login(login);
+            Global.User = login.EmpInfo;
+            Global.ExecutingForm = new MainForm();
+            int useSize = Global.BizParamConfig.IsUseSizevalue;
+            Global.BizParamConfig.IsUseSizevalue = 1;
+            try
+            {
+                using (GARTEDOR.StockUI.MoveOutEditForm form = new GARTEDOR.StockUI.MoveOutEditForm())
+                {
+                    BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+                    Type t = typeof(GARTEDOR.StockUI.MoveOutEditForm);
+                    form.Show();
+                    Assert.True(form.InvokeAction("Add", null));
+                    StoIoVO vo = (StoIoVO)t.GetField("vo", own).GetValue(form);
+                    StoIoDetail line = new StoIoDetail();
+                    GARTEDOR.SelectData.StoIoUtil.SetGoods(line, "A001");
+                    line.Color = "白色";
+                    line.SizeValue = "M";
+                    line.Qty = 2;
+                    vo.DetailList.Add(line);
+                    DevExpress.XtraTab.XtraTabControl tabs = (DevExpress.XtraTab.XtraTabControl)t.GetField("xtraTabControl1", own).GetValue(form);
+                    tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)t.GetField("xtbSizePage", own).GetValue(form);
+                    Assert.Same(t.GetField("xtbSizePage", own).GetValue(form), tabs.SelectedTabPage);
+                    StoIoDetailViewList rows = (StoIoDetailViewList)((DevExpress.XtraGrid.GridControl)t.GetField("gridControl2", own).GetValue(form)).DataSource;
+                    rows.Single(r => r.Color == "黑色").Property_2 = "3";
+                    tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)t.GetField("xtraTabPage1", own).GetValue(form);
+                    Assert.Equal(new[] { "白色M2", "黑色L3" }, vo.DetailList.Cast<StoIoDetail>().Select(d => d.Color + d.SizeValue + d.Qty).OrderBy(s => s).ToArray());
+                }
+            }
+            finally
+            {
+                Global.BizParamConfig.IsUseSizevalue = useSize;
+            }
         }
 
         // 仓库盘点: a full count of a shop lists its stock; with one goods counted two short, the audit makes a

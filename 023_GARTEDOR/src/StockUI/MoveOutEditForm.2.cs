@@ -45,7 +45,7 @@ namespace GARTEDOR.StockUI {
         /// 尺码组
         /// </summary>
         IDictionary<string, string[]> sizes = new Dictionary<string, string[]>();
-        private DisplayStyle style = DisplayStyle.DIY;
+        private DisplayStyle style = DisplayStyle.Detail;
         int offSet = 4;
         string lastestPropertyName = "";
         #endregion

@@ -460,12 +460,12 @@ namespace GARTEDOR.StockUI
                         if (detail.SizeValueGroupIdOfGoods != null &&
                             vo.DetailList.Any(
                                 sod => sod.GoodsNoOfGoods != null &&
-                                    sod.GoodsNoOfGoods == detail.GoodsNoOfGoods))
+                                    sizes.ContainsKey(sod.GoodsNoOfGoods) && sod.SizeValueGroupIdOfGoods == detail.SizeValueGroupIdOfGoods))
                         {
                             StoIoDetail destDetail = vo.DetailList.FirstOrDefault(
                                    sod => sod.GoodsNoOfGoods != null
                                      &&
-                                     sod.GoodsNoOfGoods == detail.GoodsNoOfGoods);
+                                     sizes.ContainsKey(sod.GoodsNoOfGoods) && sod.SizeValueGroupIdOfGoods == detail.SizeValueGroupIdOfGoods);
                             sizes.Add(detail.GoodsNoOfGoods, sizes[destDetail.GoodsNoOfGoods]);
                         }
                         else
@@ -491,10 +491,10 @@ namespace GARTEDOR.StockUI
                         if (detail.SizeValueGroupIdOfGoods != null &&
                             ((StoIoDetailViewList)gridControl2.DataSource).Any(
                                 sod => sod.GoodsNoOfGoods != null &&
-                                    sod.GoodsNoOfGoods == detail.GoodsNoOfGoods))
+                                    sizes.ContainsKey(sod.GoodsNoOfGoods) && sod.SizeValueGroupIdOfGoods == detail.SizeValueGroupIdOfGoods))
                         {
                             StoIoDetailView destDetail = ((StoIoDetailViewList)gridControl2.DataSource).FirstOrDefault(
-                                   sod => sod.GoodsNoOfGoods != null && sod.GoodsNoOfGoods == detail.GoodsNoOfGoods);
+                                   sod => sod.GoodsNoOfGoods != null && sizes.ContainsKey(sod.GoodsNoOfGoods) && sod.SizeValueGroupIdOfGoods == detail.SizeValueGroupIdOfGoods);
                             sizes.Add(detail.GoodsNoOfGoods, sizes[destDetail.GoodsNoOfGoods]);
                         }
                         else
