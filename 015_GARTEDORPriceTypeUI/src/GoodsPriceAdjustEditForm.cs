@@ -255,9 +255,11 @@ namespace GARTEDOR.PriceTypeUI
                 if (actionCode == ActionType.Add)
                 {
                     // For Add, a fresh VO is built first. Then the caller's header, including its
-                    // BillId, is copied over it, so every detail row gets that BillId.
+                    // BillId, is copied over it, so every detail row gets that BillId. The defaults
+                    // are no change of the user's, so closing the untouched bill does not ask.
                     frm.vo = frm.NewAdjust(priceTypeProp, priceType);
                     frm.vo.PriceAdjust.Copy(obj);
+                    frm.vo.PriceAdjust.IsModified = false;
                 }
                 else
                 {

@@ -19,6 +19,12 @@ namespace GARTEDOR.UtilityControls
             BackColor = Color.Transparent;
             ForeColor = Color.Red;
             Font = new Font("宋体", 14F, FontStyle.Bold);
+            // 印章只显示单据状态，不写回：关闭窗体时的校验不会把新单据的空状态（null）写成 ""，把单据标为已修改
+            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding binding = e.Element as Binding;
+                if (e.Action == CollectionChangeAction.Add && binding != null) binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            };
         }
 
         public SealEx(IContainer container)

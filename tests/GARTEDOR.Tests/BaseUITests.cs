@@ -99,6 +99,25 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // 调出单 › 新增 › 关闭 with nothing typed: closing validates the bill's state seal, which only shows the state and
+        // writes nothing back; the new bill's empty state name (null) stays null, so the bill isn't taken for changed.
+        [Fact]
+        public void EmptySealLeavesBillUnchanged()
+        {
+            using (Form form = new Form())
+            {
+                StoIo bill = new StoIo();
+                SealEx seal = new SealEx();
+                form.Controls.Add(seal);
+                seal.DataBindings.Add(new Binding("SealText", new BindingSource { DataSource = bill }, "StateNameOfState", true));
+                form.Show();
+                bill.IsModified = false;
+                Assert.True(form.ValidateChildren());
+                Assert.Null(bill.StateNameOfState);
+                Assert.False(bill.IsModified);
+            }
+        }
+
         // 执行调价 › a 调价单 opened for 审核 (view state): its 备注 box is read-only as the other inputs are; in edit state it takes typing again.
         [Fact]
         public void RemarkFollowsTheBillsViewState()

@@ -47,6 +47,8 @@ namespace GARTEDOR.StockUI
             input.InputDate = Global.Now;
             input.BillStateFlag = "NA";
             input.EmpNameOfInputer = Global.User.EmpName;
+            // The defaults are no change of the user's, so closing the untouched slip does not ask.
+            input.IsModified = false;
             vo.MasterBill = input;
             vo.DetailList = new StoCheckDetailList();
             isNew = true;
