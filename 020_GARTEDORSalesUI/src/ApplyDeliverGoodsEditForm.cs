@@ -1404,6 +1404,16 @@ namespace GARTEDOR.SalesUI
                 viewDetail.Amount = viewDetail.SubTotal * viewDetail.Price;
 
             };
+            sizeCross.RemoveStandard += (e) =>
+            {
+                // A removed detail (a cleared size cell or a deleted line) takes its quantity off
+                // the header and its amount off the size-grid rows.
+                Summary();
+                foreach (ApplyDeliverGoodsDetail viewDetail in sizeCross.DataSourceForSizeCross)
+                {
+                    viewDetail.Amount = viewDetail.SubTotal * viewDetail.Price;
+                }
+            };
 
             gridCrossComponent1.SizeCross = sizeCross;
             gridCrossComponent1.SizeCross.DataSourceForStand = vo.ApplyDeliverGoodsDetailList;

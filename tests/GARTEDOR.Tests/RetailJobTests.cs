@@ -174,6 +174,31 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // 店铺申请调货单：尺码横排清空一个尺码格，删掉这条明细，颜色行的吊牌金额和单头申请数量跟着剩下的数量
+        [Fact]
+        public void TransferRequestClearedSizeCellTakesItsAmountOffTheRow()
+        {
+            using (ApplyDeliverGoodsEditForm form = new ApplyDeliverGoodsEditForm())
+            {
+                ApplyDeliverGoodsVO vo = new ApplyDeliverGoodsVO { ApplyDeliverGoods = new ApplyDeliverGoods { Qty = 6 }, ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList() };
+                vo.ApplyDeliverGoodsDetailList.Add(new ApplyDeliverGoodsDetail { GoodsNoOfGoods = "A001", Color = "白色", SizeValue = "M", Property1 = "-", Property2 = "-", Property3 = "-", HangPriceOfG = 59, Qty = 2 });
+                vo.ApplyDeliverGoodsDetailList.Add(new ApplyDeliverGoodsDetail { GoodsNoOfGoods = "A001", Color = "白色", SizeValue = "XL", Property1 = "-", Property2 = "-", Property3 = "-", HangPriceOfG = 59, Qty = 1 });
+                vo.ApplyDeliverGoodsDetailList.Add(new ApplyDeliverGoodsDetail { GoodsNoOfGoods = "A001", Color = "黑色", SizeValue = "L", Property1 = "-", Property2 = "-", Property3 = "-", HangPriceOfG = 59, Qty = 3 });
+                typeof(ApplyDeliverGoodsEditForm).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, vo);
+                typeof(ApplyDeliverGoodsEditForm).GetMethod("BindUI", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                GARTEDOR.BaseDocumentUI.SizeCross.ISizeCross sizeCross = ((GARTEDOR.BaseDocumentUI.SizeCross.GridCrossComponent)typeof(ApplyDeliverGoodsEditForm)
+                    .GetField("gridCrossComponent1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).SizeCross;
+                ApplyDeliverGoodsDetail white = sizeCross.DataSourceForSizeCross.Cast<ApplyDeliverGoodsDetail>().Single(r => r.Color == "白色");
+                PropertyInfo xl = typeof(ICrossView).GetProperties().Single(p => p.Name.StartsWith("Property_") && (string)p.GetValue(white, null) == "1");
+                xl.SetValue(white, "", null);
+                Assert.Equal("", xl.GetValue(white, null));
+                Assert.Equal(2, vo.ApplyDeliverGoodsDetailList.Count);
+                Assert.Equal(118, white.Amount);
+                Assert.Equal(295, sizeCross.DataSourceForSizeCross.Cast<ApplyDeliverGoodsDetail>().Sum(r => r.Amount));
+                Assert.Equal(5, vo.ApplyDeliverGoods.Qty);
+            }
+        }
+
         // 店铺申请调货单：新行里只输了数量就保存，保存从表格拿走焦点，结束这一新行，窗体的检查拒收没有商品的行
         [Fact]
         public void TransferRequestLineWithoutGoodsIsRefusedAtSave()

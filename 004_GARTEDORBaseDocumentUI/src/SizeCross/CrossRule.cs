@@ -254,8 +254,10 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
                 if (null != theInstance)
                 {
                     // Text that does not parse as a number, including an empty cell, deletes the
-                    // matching item line; no line is kept at zero that way.
+                    // matching item line; no line is kept at zero that way. Listeners are told, as
+                    // after a deleted item row, so they can re-total.
                     orgSource.Remove(theInstance);
+                    ((SizeCross)crossManager).OnRemoveStandard(theInstance);
                 }
             }
         }

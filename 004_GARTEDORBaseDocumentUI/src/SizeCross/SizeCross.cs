@@ -109,7 +109,7 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
         /// 移除主表明细
         /// </summary>
         /// <param name="entity">当前主表明细实体</param>
-        protected virtual void OnRemoveStandard(ICrossEntity entity)
+        internal virtual void OnRemoveStandard(ICrossEntity entity)
         {
             if (!ReferenceEquals(RemoveStandard, null)) RemoveStandard(entity);
         }
