@@ -85,18 +85,9 @@ namespace GARTEDOR.Tests
         [Fact]
         public void EmptyRemarkLeavesBillUnchanged()
         {
-            using (Form form = new Form())
-            {
-                StoIo bill = new StoIo();
-                RemarkEdit remark = new RemarkEdit();
-                form.Controls.Add(remark);
-                remark.DataBindings.Add(new Binding("Remark", new BindingSource { DataSource = bill }, "Remark", true));
-                form.Show();
-                bill.IsModified = false;
-                Assert.True(form.ValidateChildren());
-                Assert.Null(bill.Remark);
-                Assert.False(bill.IsModified);
-            }
+            StoIo bill = ValidateBound(new RemarkEdit(), "Remark", "Remark");
+            Assert.Null(bill.Remark);
+            Assert.False(bill.IsModified);
         }
 
         // 调出单 › 新增 › 关闭 with nothing typed: closing validates the bill's state seal, which only shows the state and
@@ -104,17 +95,23 @@ namespace GARTEDOR.Tests
         [Fact]
         public void EmptySealLeavesBillUnchanged()
         {
+            StoIo bill = ValidateBound(new SealEx(), "SealText", "StateNameOfState");
+            Assert.Null(bill.StateNameOfState);
+            Assert.False(bill.IsModified);
+        }
+
+        // A new bill's field bound to the control on a shown form, validated as closing the form does
+        static StoIo ValidateBound(Control control, string property, string member)
+        {
             using (Form form = new Form())
             {
                 StoIo bill = new StoIo();
-                SealEx seal = new SealEx();
-                form.Controls.Add(seal);
-                seal.DataBindings.Add(new Binding("SealText", new BindingSource { DataSource = bill }, "StateNameOfState", true));
+                form.Controls.Add(control);
+                control.DataBindings.Add(new Binding(property, new BindingSource { DataSource = bill }, member, true));
                 form.Show();
                 bill.IsModified = false;
                 Assert.True(form.ValidateChildren());
-                Assert.Null(bill.StateNameOfState);
-                Assert.False(bill.IsModified);
+                return bill;
             }
         }
 

@@ -160,13 +160,8 @@ namespace GARTEDOR.Tests
         {
             using (ApplyDeliverGoodsEditForm form = new ApplyDeliverGoodsEditForm())
             {
-                ApplyDeliverGoodsVO vo = new ApplyDeliverGoodsVO { ApplyDeliverGoods = new ApplyDeliverGoods(), ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList() };
-                vo.ApplyDeliverGoodsDetailList.Add(new ApplyDeliverGoodsDetail { GoodsNoOfGoods = "A001", Color = "白色", SizeValue = "M", Property1 = "-", Property2 = "-", Property3 = "-", HangPriceOfG = 59, Qty = 2 });
-                vo.ApplyDeliverGoodsDetailList.Add(new ApplyDeliverGoodsDetail { GoodsNoOfGoods = "A001", Color = "黑色", SizeValue = "L", Property1 = "-", Property2 = "-", Property3 = "-", HangPriceOfG = 59, Qty = 3 });
-                typeof(ApplyDeliverGoodsEditForm).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, vo);
-                typeof(ApplyDeliverGoodsEditForm).GetMethod("AfterInitVO", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
-                GARTEDOR.BaseDocumentUI.SizeCross.ISizeCross sizeCross = ((GARTEDOR.BaseDocumentUI.SizeCross.GridCrossComponent)typeof(ApplyDeliverGoodsEditForm)
-                    .GetField("gridCrossComponent1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).SizeCross;
+                ApplyDeliverGoodsVO vo = new ApplyDeliverGoodsVO { ApplyDeliverGoods = new ApplyDeliverGoods(), ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList { A001("白色", "M", 2), A001("黑色", "L", 3) } };
+                GARTEDOR.BaseDocumentUI.SizeCross.ISizeCross sizeCross = SizeGrid(form, vo, "AfterInitVO");
                 ApplyDeliverGoodsDetail[] rows = sizeCross.DataSourceForSizeCross.Cast<ApplyDeliverGoodsDetail>().ToArray();
                 Assert.Contains(rows, r => r.SubTotal == 0);
                 Assert.All(rows, r => Assert.Equal(r.SubTotal * 59, r.Amount));
@@ -180,14 +175,8 @@ namespace GARTEDOR.Tests
         {
             using (ApplyDeliverGoodsEditForm form = new ApplyDeliverGoodsEditForm())
             {
-                ApplyDeliverGoodsVO vo = new ApplyDeliverGoodsVO { ApplyDeliverGoods = new ApplyDeliverGoods { Qty = 6 }, ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList() };
-                vo.ApplyDeliverGoodsDetailList.Add(new ApplyDeliverGoodsDetail { GoodsNoOfGoods = "A001", Color = "白色", SizeValue = "M", Property1 = "-", Property2 = "-", Property3 = "-", HangPriceOfG = 59, Qty = 2 });
-                vo.ApplyDeliverGoodsDetailList.Add(new ApplyDeliverGoodsDetail { GoodsNoOfGoods = "A001", Color = "白色", SizeValue = "XL", Property1 = "-", Property2 = "-", Property3 = "-", HangPriceOfG = 59, Qty = 1 });
-                vo.ApplyDeliverGoodsDetailList.Add(new ApplyDeliverGoodsDetail { GoodsNoOfGoods = "A001", Color = "黑色", SizeValue = "L", Property1 = "-", Property2 = "-", Property3 = "-", HangPriceOfG = 59, Qty = 3 });
-                typeof(ApplyDeliverGoodsEditForm).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, vo);
-                typeof(ApplyDeliverGoodsEditForm).GetMethod("BindUI", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
-                GARTEDOR.BaseDocumentUI.SizeCross.ISizeCross sizeCross = ((GARTEDOR.BaseDocumentUI.SizeCross.GridCrossComponent)typeof(ApplyDeliverGoodsEditForm)
-                    .GetField("gridCrossComponent1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).SizeCross;
+                ApplyDeliverGoodsVO vo = new ApplyDeliverGoodsVO { ApplyDeliverGoods = new ApplyDeliverGoods { Qty = 6 }, ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList { A001("白色", "M", 2), A001("白色", "XL", 1), A001("黑色", "L", 3) } };
+                GARTEDOR.BaseDocumentUI.SizeCross.ISizeCross sizeCross = SizeGrid(form, vo, "BindUI");
                 ApplyDeliverGoodsDetail white = sizeCross.DataSourceForSizeCross.Cast<ApplyDeliverGoodsDetail>().Single(r => r.Color == "白色");
                 PropertyInfo xl = typeof(ICrossView).GetProperties().Single(p => p.Name.StartsWith("Property_") && (string)p.GetValue(white, null) == "1");
                 xl.SetValue(white, "", null);
@@ -197,6 +186,21 @@ namespace GARTEDOR.Tests
                 Assert.Equal(295, sizeCross.DataSourceForSizeCross.Cast<ApplyDeliverGoodsDetail>().Sum(r => r.Amount));
                 Assert.Equal(5, vo.ApplyDeliverGoods.Qty);
             }
+        }
+
+        // 店铺申请调货单的一条 A001 明细（吊牌价 59）
+        static ApplyDeliverGoodsDetail A001(string color, string size, double qty)
+        {
+            return new ApplyDeliverGoodsDetail { GoodsNoOfGoods = "A001", Color = color, SizeValue = size, Property1 = "-", Property2 = "-", Property3 = "-", HangPriceOfG = 59, Qty = qty };
+        }
+
+        // 窗体带着这张单据，经它的 method（AfterInitVO 或 BindUI）建起尺码横排
+        static GARTEDOR.BaseDocumentUI.SizeCross.ISizeCross SizeGrid(ApplyDeliverGoodsEditForm form, ApplyDeliverGoodsVO vo, string method)
+        {
+            typeof(ApplyDeliverGoodsEditForm).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, vo);
+            typeof(ApplyDeliverGoodsEditForm).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            return ((GARTEDOR.BaseDocumentUI.SizeCross.GridCrossComponent)typeof(ApplyDeliverGoodsEditForm)
+                .GetField("gridCrossComponent1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).SizeCross;
         }
 
         // 店铺申请调货单：新行里只输了数量就保存，保存从表格拿走焦点，结束这一新行，窗体的检查拒收没有商品的行
