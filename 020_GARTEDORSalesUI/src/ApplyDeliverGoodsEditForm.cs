@@ -1073,11 +1073,12 @@ namespace GARTEDOR.SalesUI
 
         /// <summary>
         /// The header quantity is the plain sum of detail quantities. For example, rows of 2, 5 and
-        /// 1 give 8. An empty list gives 0.
+        /// 1 give 8. An empty list gives 0. A new detail not yet in the list (a size cell typed
+        /// into a new line) is counted as well.
         /// </summary>
-        private void Summary()
+        private void Summary(ApplyDeliverGoodsDetail newDetail = null)
         {
-            double total = 0;
+            double total = newDetail == null ? 0 : newDetail.Qty;
 
             foreach (ApplyDeliverGoodsDetail detail in vo.ApplyDeliverGoodsDetailList)
             {
@@ -1376,10 +1377,11 @@ namespace GARTEDOR.SalesUI
 
             sizeCross.CrossDetailChanging += (e) =>
             {
-                ApplyDeliverGoodsDetail detail;
+                ApplyDeliverGoodsDetail detail = null;
                 ICrossEntity crossEntity;
                 // A new cell creates a detail with a fresh key. An existing one is updated in
-                // place. Either way Amount = Price × Qty, for example 50 × 3 = 150.
+                // place. Either way Amount = Price × Qty, for example 50 × 3 = 150. The new detail
+                // is added to the list only after this event, so the header counts it itself.
                 if (e.IsNewInstance)
                 {
                     detail = (ApplyDeliverGoodsDetail)(e.CorrespondDetail);
@@ -1396,7 +1398,7 @@ namespace GARTEDOR.SalesUI
                     crossEntity.Qty = e.NewValue;
                     crossEntity.Amount = crossEntity.Price * crossEntity.Qty;
                 }
-                Summary();
+                Summary(detail);
                 //注意：在字段映射时，需要映射 SummaryProperty
                 ApplyDeliverGoodsDetail viewDetail = (ApplyDeliverGoodsDetail)e.ViewInstance;
                 // The size-grid row amount is its subtotal times price. For example, a subtotal of

@@ -188,6 +188,24 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // 店铺申请调货单：尺码横排里在空尺码格输入数量，新建一条明细，单头申请数量连这条新明细一起合计
+        [Fact]
+        public void TransferRequestTypedSizeCellCountsItsNewLineInTheHeader()
+        {
+            using (ApplyDeliverGoodsEditForm form = new ApplyDeliverGoodsEditForm())
+            {
+                ApplyDeliverGoodsVO vo = new ApplyDeliverGoodsVO { ApplyDeliverGoods = new ApplyDeliverGoods { Qty = 2 }, ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList { A001("白色", "M", 2) } };
+                GARTEDOR.BaseDocumentUI.SizeCross.ISizeCross sizeCross = SizeGrid(form, vo, "BindUI");
+                ApplyDeliverGoodsDetail white = sizeCross.DataSourceForSizeCross.Cast<ApplyDeliverGoodsDetail>().Single(r => r.Color == "白色");
+                ApplyDeliverGoodsDetail black = sizeCross.DataSourceForSizeCross.Cast<ApplyDeliverGoodsDetail>().Single(r => r.Color == "黑色");
+                PropertyInfo m = typeof(ICrossView).GetProperties().Single(p => p.Name.StartsWith("Property_") && (string)p.GetValue(white, null) == "2");
+                ((DevExpress.XtraGrid.Views.Grid.GridView)typeof(ApplyDeliverGoodsEditForm).GetField("gridViewSize", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).FocusedRowHandle = sizeCross.DataSourceForSizeCross.IndexOf(black);
+                m.SetValue(black, "3", null);
+                Assert.Equal(2, vo.ApplyDeliverGoodsDetailList.Count);
+                Assert.Equal(5, vo.ApplyDeliverGoods.Qty);
+            }
+        }
+
         // 店铺申请调货单的一条 A001 明细（吊牌价 59）
         static ApplyDeliverGoodsDetail A001(string color, string size, double qty)
         {
