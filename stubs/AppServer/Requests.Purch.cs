@@ -245,6 +245,7 @@ namespace GARTEDOR.AppServer
             {
                 case StoIoRequest.ActionType.Insert:
                 case StoIoRequest.ActionType.Update:
+                case StoIoRequest.ActionType.Return:
                     if (state != null && state != "NA") throw new ApplicationException("单据已审核或作废，不能修改。");
                     if (string.IsNullOrEmpty(carried.CompanyId)) carried.CompanyId = session.ComId;
                     // 明细的吊牌金额：数量 × 商品的吊牌价；单据的吊牌金额为其和
@@ -258,7 +259,10 @@ namespace GARTEDOR.AppServer
                         }
                     }
                     id = store.Save(r.VO != null ? (object)r.VO : carried, session.EmpId);
-                    result = r.ActionMode == StoIoRequest.ActionType.Insert ? store.Load(typeof(StoIoVO), id) : store.Load(typeof(StoIo), id);
+                    if (io == "PR") Returned(carried.RefBillId);
+                    // 入库验收单列表的退货（Return）：退货单存为未审核，只回报成功
+                    result = r.ActionMode == StoIoRequest.ActionType.Return ? (object)true
+                        : r.ActionMode == StoIoRequest.ActionType.Insert ? store.Load(typeof(StoIoVO), id) : store.Load(typeof(StoIo), id);
                     return true;
                 case StoIoRequest.ActionType.Audit:
                     if (state != "NA") throw new ApplicationException("只有未审核的单据才能审核。");
@@ -282,6 +286,7 @@ namespace GARTEDOR.AppServer
                 case StoIoRequest.ActionType.Cancel:
                     if (state != "NA") throw new ApplicationException("只有未审核的单据才能作废。");
                     result = store.SetState(typeof(StoIo), id, "CC", session.EmpId);
+                    if (io == "PR") Returned(saved.RefBillId);
                     return true;
                 case StoIoRequest.ActionType.GET_VO_BY_BILLID:
                     // 单据及其仓库中这些商品的库存
@@ -296,6 +301,17 @@ namespace GARTEDOR.AppServer
                     return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// 采购退货单的相关入库单记下已退数量：每行为引用它的未作废退货单行数量之和，表头为其合计与退货状态（N 未退货、PR 部分退货、AR 全部退货）
+        /// </summary>
+        private void Returned(string billId)
+        {
+            db.Execute("update sto_io_detail set return_qty = (select coalesce(sum(r.qty), 0) from sto_io_detail r join sto_io b on b.bill_id = r.bill_id"
+                + " where r.ref_detail_id = sto_io_detail.detail_id and b.io_type_flag = 'PR' and b.bill_state_flag <> 'CC') where bill_id = @a0", billId);
+            db.Execute("update sto_io set return_qty = (select sum(return_qty) from sto_io_detail where bill_id = @a0), return_state_flag = (select case"
+                + " when sum(return_qty) = 0 then 'N' when sum(return_qty) >= sum(qty) then 'AR' else 'PR' end from sto_io_detail where bill_id = @a0) where bill_id = @a0", billId);
         }
 
         /// <summary>
@@ -403,6 +419,7 @@ namespace GARTEDOR.AppServer
             + " strftime('%Y-%m-%d %H:%M', i.created_time) as created_time_text, strftime('%Y-%m-%d %H:%M', i.audited_time) as audited_time_text,"
             + " strftime('%Y-%m-%d %H:%M', i.updated_time) as updated_time_text,"
             + " " + StateName("i.bill_state_flag") + " as state_name_of_state,"
+            + " case i.return_state_flag when 'PR' then '部分退货' when 'AR' then '全部退货' else '未退货' end as return_state_name_of_rs,"
             + " supplier.supplier_name as supplier_name_of_supplier, warehouse.warehouse_name as warehouse_name_of_warehouse, emp.emp_name as emp_name_of_emp"
             + " from sto_io i left join pub_supplier supplier on supplier.supplier_id = i.supplier_id"
             + " left join pub_warehouse warehouse on warehouse.warehouse_id = i.warehouse_id left join pub_employee emp on emp.emp_id = i.emp_id";

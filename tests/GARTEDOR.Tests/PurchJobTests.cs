@@ -100,6 +100,37 @@ namespace GARTEDOR.Tests
             Assert.Equal(-180d, PayableOf(bill.BillId).EstaMoney);
         }
 
+        // 入库验收单管理 › 退货: the return made from an audited receipt is saved unaudited and the receipt records what
+        // was returned (its lines give the next return's LeftQty, its list row reads 部分退货); cancelling the return frees it.
+        [Fact]
+        public void ReturnFromAReceiptRecordsTheReturnedQuantity()
+        {
+            StoIo receipt = SaveAndAudit("PI", 3);
+            StoIoVO vo = new StoIoVO();
+            vo.StoIo.IoTypeFlag = "PR";
+            vo.StoIo.BillId = Guid.NewGuid().ToString("N");
+            vo.StoIo.BillDate = DateTime.Today;
+            vo.StoIo.SupplierId = "SUP0001";
+            vo.StoIo.WarehouseId = "WH0001";
+            vo.StoIo.EmpId = "administrator";
+            vo.StoIo.BillStateFlag = "NA";
+            vo.StoIo.RefBillId = receipt.BillId;
+            foreach (StoIoDetail line in GARTEDOR.SelectData.StoIoUtil.GetVOByBillIdForOut(receipt.BillId, receipt.Version, true).DetailList)
+            {
+                StoIoDetail d = Line(line.GoodsId, line.Color, line.SizeValue, 2, line.Price);
+                d.RefDetailId = line.DetailId;
+                vo.DetailList.Add(d);
+            }
+            Assert.Empty(MessageBoxes.Closed(delegate { Assert.True(StoIoHandler.Return(vo)); }));
+            Assert.Equal("NA", StoIoHandler.GetOnlyMaster(vo.StoIo.BillId).BillStateFlag);
+            Assert.Equal(new[] { 2d, 2d }, GARTEDOR.SelectData.StoIoUtil.GetVOByBillIdForOut(receipt.BillId, receipt.Version, true).DetailList.Cast<StoIoDetail>().Select(d => d.ReturnQty).ToArray());
+            Func<PurchIn> row = () => Rpc.Call<PurchInList>(new StoIoQueryRequest { Action = StoIoQueryRequest.ActionType.QueryPurchIn, BillNo = receipt.BillNo }).Value.Cast<PurchIn>().Single();
+            Assert.Equal(4d, row().ReturnQty);
+            Assert.Equal("部分退货", row().ReturnStateNameOfRs);
+            Assert.True(StoIoHandler.Cancel(vo.StoIo));
+            Assert.Equal("N", row().ReturnStateFlag);
+        }
+
         // 采购结算单: the audited settlement pays the payable from a prepayment; the tracking report shows it settled,
         // and a payable already paid keeps its receipt from being un-audited.
         [Fact]
