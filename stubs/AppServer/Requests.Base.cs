@@ -23,6 +23,13 @@ namespace GARTEDOR.AppServer
             tables["SupplierTypeDO"] = new DoTable("pub_supplier_type", "s");
             // 公告附件的简表即附件表（不带内容）
             tables["BulletinAttachSimple"] = new DoTable("bulletin_attach", "b");
+            // 尺码横排按商品、属性取的条码：各窗体按条码的尺码找有条码的尺码格，读作 SizeValue、PropertyValue 或 Size
+            Scripts["BarcodeDO.selectWithByProperty1AndProperty2AndProperty3AndGoodsNo"] = (db, a) =>
+            {
+                System.Collections.IList list = (System.Collections.IList)new Proxy(db).Call("BarcodeDO", "selectWithByProperty1AndProperty2AndProperty3AndGoodsNo", a);
+                foreach (Barcode b in list) b.Size = b.PropertyValue = b.SizeValue;
+                return list;
+            };
         }
     }
 

@@ -189,6 +189,40 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // 调出单 with 使用尺码: A002 typed on the size tab's empty row takes its name and its one barcode's colour.
+        [Fact]
+        public void MoveOutSizeTabTakesAGoodsTypedOnItsEmptyRow()
+        {
+            Global.Login(login);
+            Global.User = login.EmpInfo;
+            Global.ExecutingForm = new MainForm();
+            int useSize = Global.BizParamConfig.IsUseSizevalue;
+            Global.BizParamConfig.IsUseSizevalue = 1;
+            try
+            {
+                using (GARTEDOR.StockUI.MoveOutEditForm form = new GARTEDOR.StockUI.MoveOutEditForm())
+                {
+                    BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+                    Type t = typeof(GARTEDOR.StockUI.MoveOutEditForm);
+                    form.Show();
+                    Assert.True(form.InvokeAction("Add", null));
+                    ((StoIoVO)t.GetField("vo", own).GetValue(form)).StoIo.WarehouseId = "WH0000";
+                    DevExpress.XtraTab.XtraTabControl tabs = (DevExpress.XtraTab.XtraTabControl)t.GetField("xtraTabControl1", own).GetValue(form);
+                    tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)t.GetField("xtbSizePage", own).GetValue(form);
+                    GridView sizeView = (GridView)t.GetField("gridViewSize", own).GetValue(form);
+                    sizeView.AddNewRow();
+                    StoIoDetailView row = (StoIoDetailView)sizeView.GetRow(Global.GridViewNewRowHandle);
+                    row.GoodsNoOfGoods = "A002";
+                    Assert.Equal("牛仔裤", row.GoodsNameOfGoods);
+                    Assert.Equal("-", row.Color);
+                }
+            }
+            finally
+            {
+                Global.BizParamConfig.IsUseSizevalue = useSize;
+            }
+        }
+
         // 仓库盘点: a full count of a shop lists its stock; with one goods counted two short, the audit makes a
         // gain/loss bill and the stock then equals the count.
         [Fact]
