@@ -1089,16 +1089,18 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.Handled = true;
                 CancelEditor();
             }
+            // An editor that a handler of the posted value opened (a form putting the cursor where to type next)
+            // stays where it was put: the key moves no further.
             else if (e.KeyCode == Keys.Enter && e.Modifiers == Keys.None && !editor.AcceptsEnter)
             {
                 e.Handled = true;
                 e.SuppressKeyPress = true;
-                if (CloseEditor() && optionsNavigation.EnterMoveNextColumn) MoveNextColumn();
+                if (CloseEditor() && editor == null && optionsNavigation.EnterMoveNextColumn) MoveNextColumn();
             }
             else if (e.KeyCode == Keys.Tab)
             {
                 e.Handled = true;
-                if (CloseEditor()) MoveNextColumn();
+                if (CloseEditor() && editor == null) MoveNextColumn();
             }
         }
 
