@@ -154,44 +154,44 @@ namespace GARTEDOR.Tests
         [Fact]
         public void MoveOutSizeTabTakesAQuantityBackToTheLines()
         {
-            Global.Login(login);
-            Global.User = login.EmpInfo;
-            Global.ExecutingForm = new MainForm();
-            int useSize = Global.BizParamConfig.IsUseSizevalue;
-            Global.BizParamConfig.IsUseSizevalue = 1;
-            try
+            NewMoveOutOnSizeTab(delegate(StoIoVO vo, System.Func<string, object> field)
             {
-                using (GARTEDOR.StockUI.MoveOutEditForm form = new GARTEDOR.StockUI.MoveOutEditForm())
-                {
-                    BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
-                    Type t = typeof(GARTEDOR.StockUI.MoveOutEditForm);
-                    form.Show();
-                    Assert.True(form.InvokeAction("Add", null));
-                    StoIoVO vo = (StoIoVO)t.GetField("vo", own).GetValue(form);
-                    StoIoDetail line = new StoIoDetail();
-                    GARTEDOR.SelectData.StoIoUtil.SetGoods(line, "A001");
-                    line.Color = "白色";
-                    line.SizeValue = "M";
-                    line.Qty = 2;
-                    vo.DetailList.Add(line);
-                    DevExpress.XtraTab.XtraTabControl tabs = (DevExpress.XtraTab.XtraTabControl)t.GetField("xtraTabControl1", own).GetValue(form);
-                    tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)t.GetField("xtbSizePage", own).GetValue(form);
-                    Assert.Same(t.GetField("xtbSizePage", own).GetValue(form), tabs.SelectedTabPage);
-                    StoIoDetailViewList rows = (StoIoDetailViewList)((DevExpress.XtraGrid.GridControl)t.GetField("gridControl2", own).GetValue(form)).DataSource;
-                    rows.Single(r => r.Color == "黑色").Property_2 = "3";
-                    tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)t.GetField("xtraTabPage1", own).GetValue(form);
-                    Assert.Equal(new[] { "白色M2", "黑色L3" }, vo.DetailList.Cast<StoIoDetail>().Select(d => d.Color + d.SizeValue + d.Qty).OrderBy(s => s).ToArray());
-                }
-            }
-            finally
+                StoIoDetail line = new StoIoDetail();
+                GARTEDOR.SelectData.StoIoUtil.SetGoods(line, "A001");
+                line.Color = "白色";
+                line.SizeValue = "M";
+                line.Qty = 2;
+                vo.DetailList.Add(line);
+            }, delegate(StoIoVO vo, System.Func<string, object> field)
             {
-                Global.BizParamConfig.IsUseSizevalue = useSize;
-            }
+                StoIoDetailViewList rows = (StoIoDetailViewList)((DevExpress.XtraGrid.GridControl)field("gridControl2")).DataSource;
+                rows.Single(r => r.Color == "黑色").Property_2 = "3";
+                ((DevExpress.XtraTab.XtraTabControl)field("xtraTabControl1")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)field("xtraTabPage1");
+                Assert.Equal(new[] { "白色M2", "黑色L3" }, vo.DetailList.Cast<StoIoDetail>().Select(d => d.Color + d.SizeValue + d.Qty).OrderBy(s => s).ToArray());
+            });
         }
 
         // 调出单 with 使用尺码: A002 typed on the size tab's empty row takes its name and its one barcode's colour.
         [Fact]
         public void MoveOutSizeTabTakesAGoodsTypedOnItsEmptyRow()
+        {
+            NewMoveOutOnSizeTab(delegate(StoIoVO vo, System.Func<string, object> field)
+            {
+                vo.StoIo.WarehouseId = "WH0000";
+            }, delegate(StoIoVO vo, System.Func<string, object> field)
+            {
+                GridView sizeView = (GridView)field("gridViewSize");
+                sizeView.AddNewRow();
+                StoIoDetailView row = (StoIoDetailView)sizeView.GetRow(Global.GridViewNewRowHandle);
+                row.GoodsNoOfGoods = "A002";
+                Assert.Equal("牛仔裤", row.GoodsNameOfGoods);
+                Assert.Equal("-", row.Color);
+            });
+        }
+
+        // A new 调出单 with 使用尺码 on: before sets up its bill, then the 尺码横排 tab is selected and onSizeTab runs;
+        // field reads the form's own fields by name.
+        void NewMoveOutOnSizeTab(System.Action<StoIoVO, System.Func<string, object>> before, System.Action<StoIoVO, System.Func<string, object>> onSizeTab)
         {
             Global.Login(login);
             Global.User = login.EmpInfo;
@@ -202,19 +202,15 @@ namespace GARTEDOR.Tests
             {
                 using (GARTEDOR.StockUI.MoveOutEditForm form = new GARTEDOR.StockUI.MoveOutEditForm())
                 {
-                    BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
-                    Type t = typeof(GARTEDOR.StockUI.MoveOutEditForm);
+                    System.Func<string, object> field = name => typeof(GARTEDOR.StockUI.MoveOutEditForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                     form.Show();
                     Assert.True(form.InvokeAction("Add", null));
-                    ((StoIoVO)t.GetField("vo", own).GetValue(form)).StoIo.WarehouseId = "WH0000";
-                    DevExpress.XtraTab.XtraTabControl tabs = (DevExpress.XtraTab.XtraTabControl)t.GetField("xtraTabControl1", own).GetValue(form);
-                    tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)t.GetField("xtbSizePage", own).GetValue(form);
-                    GridView sizeView = (GridView)t.GetField("gridViewSize", own).GetValue(form);
-                    sizeView.AddNewRow();
-                    StoIoDetailView row = (StoIoDetailView)sizeView.GetRow(Global.GridViewNewRowHandle);
-                    row.GoodsNoOfGoods = "A002";
-                    Assert.Equal("牛仔裤", row.GoodsNameOfGoods);
-                    Assert.Equal("-", row.Color);
+                    StoIoVO vo = (StoIoVO)field("vo");
+                    before(vo, field);
+                    DevExpress.XtraTab.XtraTabControl tabs = (DevExpress.XtraTab.XtraTabControl)field("xtraTabControl1");
+                    tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)field("xtbSizePage");
+                    Assert.Same(field("xtbSizePage"), tabs.SelectedTabPage);
+                    onSizeTab(vo, field);
                 }
             }
             finally
