@@ -12,14 +12,13 @@ namespace GARTEDOR.MOD
         SizeDispatch,
         Color,
         Multi,
-        Simple,
         General,
         TableList,
         ClubDispatch,
         DIY,
         // 同一显示方式的其他名称：明细方式即 Detail（窗体的初始方式），尺码横排即横排方式 SizeH；窗体的 Size、SizValue 交给 SizCross 转换，即其横排方式 Multi，保存前要转换回明细的 Convertable、
         // 尺码横排中输入商品编号后按条码填入颜色尺码的 乱码编码格式（调出单叫 SinglePropertyWithDynamicCross，
-        // 保存前转换回明细的叫 Default）也是它
+        // 采购退货叫 Simple，保存前转换回明细的叫 Default）也是它
         明细方式 = Detail,
         尺码横排 = SizeH,
         Size = Multi,
@@ -27,6 +26,7 @@ namespace GARTEDOR.MOD
         Convertable = Multi,
         乱码编码格式 = Multi,
         SinglePropertyWithDynamicCross = Multi,
-        Default = Multi
+        Default = Multi,
+        Simple = Multi
     }
 }

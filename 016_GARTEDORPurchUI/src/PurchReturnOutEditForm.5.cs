@@ -414,7 +414,8 @@ namespace GARTEDOR.PurchUI
                                 string[] colors = DB._Instance.GetColor(src.GoodsNoOfGoods);
 
                                 // Colour columns are numbered from 1 ("Color_1"...). An empty
-                                // colour name makes its column read-only and unfocusable.
+                                // colour name makes its column read-only and unfocusable. This size
+                                // grid has none (its colour is a row's field): nothing to set.
                                 colors.ForEach(delegate(string color, int colorIdx)
                                 {
                                     string colorProp = "Color_" + (colorIdx + 1).ToString();
@@ -422,6 +423,7 @@ namespace GARTEDOR.PurchUI
                                     {
                                         return c.FieldName == colorProp;
                                     });
+                                    if (col == null) return;
                                     col.OptionsColumn.AllowEdit = !string.IsNullOrEmpty(color);
                                     col.OptionsColumn.AllowFocus = !string.IsNullOrEmpty(color);
                                     col.OptionsColumn.FixedWidth = !string.IsNullOrEmpty(color);
