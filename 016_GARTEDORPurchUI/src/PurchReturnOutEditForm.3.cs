@@ -402,6 +402,7 @@ namespace GARTEDOR.PurchUI
             returnStoIo.SupplierNoOfSupplier = stoio.SupplierNoOfSupplier;
             returnStoIo.SupplierNameOfSupplier = stoio.SupplierNameOfSupplier;
             returnStoIo.SaleType = stoio.SaleType;
+            returnStoIo.SaleTypeName = SaleType.GetSaleTypeName(returnStoIo.SaleType);
             returnStoIo.RefBillId = stoio.BillId;
             returnStoIo.ReturnBillNo = stoio.BillNo;
             return returnStoIo;

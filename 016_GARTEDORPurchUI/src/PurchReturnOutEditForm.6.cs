@@ -22,19 +22,22 @@ namespace GARTEDOR.PurchUI
         #region 合计
 
         /// <summary>
-        /// 数量、金额由全部明细重新合计
+        /// 数量、金额、吊牌金额（吊牌价 × 数量）由全部明细重新合计
         /// </summary>
         private void Summary()
         {
             double qty = 0;
             double amount = 0;
+            double tag = 0;
             foreach (StoIoDetail row in vo.DetailList)
             {
                 qty += row.Qty;
                 amount += row.Amount;
+                tag += row.HangPriceOfGoods * row.Qty;
             }
             vo.StoIo.Qty = qty;
             vo.StoIo.Amount = amount;
+            vo.StoIo.TagAmt = tag;
             ResetCurrentItem(MasterSource);
         }
 

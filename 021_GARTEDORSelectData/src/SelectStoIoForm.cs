@@ -34,7 +34,8 @@ namespace GARTEDOR.SelectData
         {
             using (SelectStoIoForm form = new SelectStoIoForm(title, ioTypeFlag))
             {
-                bill = form.ShowDialog(owner) == DialogResult.OK ? (StoIo)form.Selected : null;
+                // 列表不带连接：选中的单据再按主键连同供应商、仓库的编号和名称读一次
+                bill = form.ShowDialog(owner) == DialogResult.OK ? StoIoProxy.GetWith(((StoIo)form.Selected).BillId) : null;
             }
             return bill != null;
         }

@@ -345,6 +345,24 @@ namespace GARTEDOR.Tests
             Assert.Equal(new[] { "M2", "L1" }, back.Cast<StoIoDetail>().Select(d => d.SizeValue + d.Qty).ToArray());
         }
 
+        // 采购退货 from a receipt (入库验收单管理's 退货): the return shows the receipt's 经销方式 and its lines' 吊牌金额
+        // (G0002 129 and G0001 59, two of each).
+        [Fact]
+        public void ReturnFromAReceiptShowsItsSaleTypeAndTagAmount()
+        {
+            GARTEDOR.CommonData.Global.ExecutingForm = new MainForm();
+            StoIo receipt = StoIoProxy.GetWith(SaveAndAudit("PI", 2).BillId);
+            receipt.SaleType = 2;
+            using (GARTEDOR.PurchUI.PurchReturnOutEditForm form = new GARTEDOR.PurchUI.PurchReturnOutEditForm())
+            {
+                form.Show();
+                Assert.True(form.InvokeAction("Return", receipt));
+                StoIoVO vo = (StoIoVO)typeof(GARTEDOR.PurchUI.PurchReturnOutEditForm).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal("代销", vo.StoIo.SaleTypeName);
+                Assert.Equal(376d, vo.StoIo.TagAmt);
+            }
+        }
+
         // 采购退货 with 使用尺码: A002 typed on the size tab's empty row takes its name and its one barcode's colour.
         [Fact]
         public void ReturnSizeTabTakesAGoodsTypedOnItsEmptyRow()
