@@ -940,6 +940,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 string field = string.IsNullOrEmpty(item.FieldName) ? column.FieldName : item.FieldName;
                 decimal sum = 0m;
                 for (int h = 0; h < order.Count; h++) sum += ListData.ToDecimal(ListData.GetValue(GetRow(h), field));
+                // The row being added is summed too: what is typed on it shows in the footer before the row is left.
+                if (pendingNew != null) sum += ListData.ToDecimal(ListData.GetValue(pendingNew, field));
                 value = sum;
             }
             string format = string.IsNullOrEmpty(item.DisplayFormat) ? "{0}" : item.DisplayFormat;
