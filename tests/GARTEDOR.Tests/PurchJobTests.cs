@@ -367,32 +367,7 @@ namespace GARTEDOR.Tests
         [Fact]
         public void ReturnSizeTabTakesAGoodsTypedOnItsEmptyRow()
         {
-            GARTEDOR.CommonData.Global.ExecutingForm = new MainForm();
-            int useSize = GARTEDOR.CommonData.Global.BizParamConfig.IsUseSizevalue;
-            GARTEDOR.CommonData.Global.BizParamConfig.IsUseSizevalue = 1;
-            try
-            {
-                using (GARTEDOR.PurchUI.PurchReturnOutEditForm form = new GARTEDOR.PurchUI.PurchReturnOutEditForm())
-                {
-                    BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
-                    Type t = typeof(GARTEDOR.PurchUI.PurchReturnOutEditForm);
-                    form.Show();
-                    Assert.True(form.InvokeAction("Add", null));
-                    ((StoIoVO)t.GetField("vo", own).GetValue(form)).StoIo.WarehouseId = "WH0000";
-                    DevExpress.XtraTab.XtraTabControl tabs = (DevExpress.XtraTab.XtraTabControl)t.GetField("xtraTabControl1", own).GetValue(form);
-                    tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)t.GetField("xtbSizePage", own).GetValue(form);
-                    DevExpress.XtraGrid.Views.Grid.GridView sizeView = (DevExpress.XtraGrid.Views.Grid.GridView)t.GetField("gridViewSize", own).GetValue(form);
-                    sizeView.AddNewRow();
-                    StoIoDetailView row = (StoIoDetailView)sizeView.GetRow(GARTEDOR.CommonData.Global.GridViewNewRowHandle);
-                    row.GoodsNoOfGoods = "A002";
-                    Assert.Equal("牛仔裤", row.GoodsNameOfGoods);
-                    Assert.Equal("-", row.Color);
-                }
-            }
-            finally
-            {
-                GARTEDOR.CommonData.Global.BizParamConfig.IsUseSizevalue = useSize;
-            }
+            StockJobTests.SizeTabTakesA002OnItsEmptyRow(new GARTEDOR.PurchUI.PurchReturnOutEditForm());
         }
     }
 }

@@ -154,7 +154,9 @@ namespace GARTEDOR.Tests
         [Fact]
         public void MoveOutSizeTabTakesAQuantityBackToTheLines()
         {
-            NewMoveOutOnSizeTab(delegate(StoIoVO vo, System.Func<string, object> field)
+            Global.Login(login);
+            Global.User = login.EmpInfo;
+            NewBillOnSizeTab(new GARTEDOR.StockUI.MoveOutEditForm(), delegate(StoIoVO vo, System.Func<string, object> field)
             {
                 StoIoDetail line = new StoIoDetail();
                 GARTEDOR.SelectData.StoIoUtil.SetGoods(line, "A001");
@@ -175,7 +177,16 @@ namespace GARTEDOR.Tests
         [Fact]
         public void MoveOutSizeTabTakesAGoodsTypedOnItsEmptyRow()
         {
-            NewMoveOutOnSizeTab(delegate(StoIoVO vo, System.Func<string, object> field)
+            Global.Login(login);
+            Global.User = login.EmpInfo;
+            SizeTabTakesA002OnItsEmptyRow(new GARTEDOR.StockUI.MoveOutEditForm());
+        }
+
+        // A new bill of the form (调出单, 采购退货) with 使用尺码 on, from warehouse 000: A002 typed on its size tab's empty
+        // row takes its name and its one barcode's colour.
+        internal static void SizeTabTakesA002OnItsEmptyRow(GARTEDOR.BaseUI.BaseForm form)
+        {
+            NewBillOnSizeTab(form, delegate(StoIoVO vo, System.Func<string, object> field)
             {
                 vo.StoIo.WarehouseId = "WH0000";
             }, delegate(StoIoVO vo, System.Func<string, object> field)
@@ -189,20 +200,18 @@ namespace GARTEDOR.Tests
             });
         }
 
-        // A new 调出单 with 使用尺码 on: before sets up its bill, then the 尺码横排 tab is selected and onSizeTab runs;
-        // field reads the form's own fields by name.
-        void NewMoveOutOnSizeTab(System.Action<StoIoVO, System.Func<string, object>> before, System.Action<StoIoVO, System.Func<string, object>> onSizeTab)
+        // A new bill of the form with 使用尺码 on: before sets up its bill, then the 尺码横排 tab is selected and onSizeTab
+        // runs; field reads the form's own fields by name.
+        static void NewBillOnSizeTab(GARTEDOR.BaseUI.BaseForm form, System.Action<StoIoVO, System.Func<string, object>> before, System.Action<StoIoVO, System.Func<string, object>> onSizeTab)
         {
-            Global.Login(login);
-            Global.User = login.EmpInfo;
             Global.ExecutingForm = new MainForm();
             int useSize = Global.BizParamConfig.IsUseSizevalue;
             Global.BizParamConfig.IsUseSizevalue = 1;
             try
             {
-                using (GARTEDOR.StockUI.MoveOutEditForm form = new GARTEDOR.StockUI.MoveOutEditForm())
+                using (form)
                 {
-                    System.Func<string, object> field = name => typeof(GARTEDOR.StockUI.MoveOutEditForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                    System.Func<string, object> field = name => form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                     form.Show();
                     Assert.True(form.InvokeAction("Add", null));
                     StoIoVO vo = (StoIoVO)field("vo");
