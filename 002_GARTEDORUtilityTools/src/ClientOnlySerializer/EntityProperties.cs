@@ -212,7 +212,7 @@ namespace GARTEDOR.UtilityTools.ClientOnlySerializer
         /// <param name="value">设置的属性值</param>
         public void Set<T>(string property, T value)
         {
-            T oldValue = default(T);
+            object oldValue = default(T);
             lock (properties)
             {
                 if (!properties.ContainsKey(property))
@@ -221,7 +221,7 @@ namespace GARTEDOR.UtilityTools.ClientOnlySerializer
                 }
                 else
                 {
-                    oldValue = Get(property, value);
+                    oldValue = Get(property);
                     properties[property] = value;
                 }
             }
