@@ -11,7 +11,7 @@ namespace GARTEDOR.UtilityTools
         /// <returns></returns>
         public static bool IsMobile(string mobile)
         {
-            return Regex.IsMatch(mobile, "^[1]+[35]+\\d{9}$");
+            return Regex.IsMatch(mobile, "^[1]+[34578]+\\d{9}$");
         }
 
         public static string ToSBC(string input)
