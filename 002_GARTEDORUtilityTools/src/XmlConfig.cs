@@ -66,8 +66,8 @@ namespace GARTEDOR.UtilityTools
             // writers dereference xmlDoc without checking it.
             xmlDoc = new XmlDocument();
 
-            //如果传入的xmlFile文件名是带路径的
-            if (_filename[1] == ':')
+            //如果传入的xmlFile文件名是带路径的，或文件不存在
+            if (_filename[1] == ':' || !File.Exists(_filename))
             {
                 FileInfo fi = new FileInfo(_filename);
                 if (fi.Exists)
@@ -229,6 +229,21 @@ namespace GARTEDOR.UtilityTools
         private string GetNodePath(XmlNode node)
         {
             return GetNodePath(node, false);
+        }
+
+        /// <summary>
+        /// 去掉路径结尾的\以及开头的根节点名，与FindNode的处理一致
+        /// </summary>
+        /// <param name="nodePath">节点路径</param>
+        /// <returns>相对于根节点的路径</returns>
+        private string TrimNodePath(string nodePath)
+        {
+            if (nodePath.EndsWith(LevelSymbol.ToString()))
+                nodePath = nodePath.Remove(nodePath.Length - 1, 1);
+            string rootPath = GetNodePath(xmlDoc.DocumentElement, true) + LevelSymbol;
+            if (nodePath.IndexOf(rootPath) == 0)
+                nodePath = nodePath.Substring(rootPath.Length);
+            return nodePath;
         }
 
         /// <summary>
@@ -593,12 +608,13 @@ namespace GARTEDOR.UtilityTools
                     return;
 
                 // The matched prefix is cut from nodePath by length alone, so CreateNode receives
-                // only the levels that are still missing. This assumes nodePath is written
-                // relative to the root and in the same case as the stored node names.
+                // only the levels that are still missing. After the trailing separator and root
+                // prefix are removed as FindNode does, this assumes nodePath is in the same case
+                // as the stored node names.
                 string currPath = GetNodePath(nearestParentNode);
                 if (currPath != "")
                     currPath += LevelSymbol;
-                node = CreateNode(nearestParentNode, nodePath.Substring(currPath.Length));
+                node = CreateNode(nearestParentNode, TrimNodePath(nodePath).Substring(currPath.Length));
             }
             else if (value == null)
             {
@@ -689,7 +705,7 @@ namespace GARTEDOR.UtilityTools
                     currPath += LevelSymbol;
                 // The node is created, and saved if SaveInstantly is set, before the attribute is
                 // applied. With SaveInstantly on, the file is therefore written twice.
-                node = CreateNode(nearestParentNode, nodePath.Substring(currPath.Length));
+                node = CreateNode(nearestParentNode, TrimNodePath(nodePath).Substring(currPath.Length));
             } //找到的情况，则不做任何操作，交给后面的属性操作代码去操作
 
             //属性操作
