@@ -382,13 +382,31 @@ namespace GARTEDOR.UtilityTools
                     xmlText = node.FirstChild as XmlText;
                     if (xmlText != null)
                     {
-                        // Matching is exact on the full assembly-qualified name stored in the type
-                        // list, so a namespace-only name never matches.
+                        // Matching tries the full assembly-qualified name stored in the type
+                        // list first, then the type name with namespace only.
                         if (dctAlias.ContainsKey(xmlText.Data))
                             xmlText.Data = dctAlias[xmlText.Data];
+                        else if (dctAlias.ContainsKey(TypeNameOf(xmlText.Data)))
+                            xmlText.Data = dctAlias[TypeNameOf(xmlText.Data)];
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Returns the part of an assembly-qualified name before the assembly name.
+        /// </summary>
+        private static string TypeNameOf(string assemblyQualifiedName)
+        {
+            int depth = 0;
+            for (int i = 0; i < assemblyQualifiedName.Length; i++)
+            {
+                char c = assemblyQualifiedName[i];
+                if (c == '[') depth++;
+                else if (c == ']') depth--;
+                else if (c == ',' && depth == 0) return assemblyQualifiedName.Substring(0, i);
+            }
+            return assemblyQualifiedName;
         }
 
         /// <summary>
