@@ -90,7 +90,10 @@ namespace AutoUpgrade
             Context.ProjectId = Global.ClientProcessInfo.ProjectId;
             Context.RuningDir = new DirectoryInfo(Application.StartupPath).Parent.FullName;
             Context.StartupDir = Application.StartupPath;
-            Context.DownloadUrl = Global.ClientProcessInfo.ServerUrl;
+            if (args.Length <= 4)
+            {
+                Context.DownloadUrl = Global.ClientProcessInfo.ServerUrl;
+            }
             Context.NewVersion = Global.ClientProcessInfo.NewVersion;
             Context.InstallPath = Global.ClientProcessInfo.InstallPath;
 
