@@ -111,12 +111,14 @@ namespace GARTEDOR.BaseDocumentUI
 
         private void cmbReport_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Selecting a template rebuilds the list with a single copy of each label, whatever
-            // PrintNum shows.
+            // Selecting a template rebuilds the list with PrintNum copies of each label.
             _LIST.Clear();
             foreach (BarcodeQuery query in BARCODE_LIST)
             {
+                for (int i = 0; i < entity.PrintNum; i++)
+                {
                     _LIST.Add(query.Copy());
+                }
             }
             RefreshReport(_LIST, cmbReport.Text);
         }
