@@ -130,7 +130,7 @@ namespace GARTEDOR.BaseDocumentUI
             bq.SeriesOfG = goods.Series;                      //系列
             bq.GoodsTypeNameOfT = goods.GoodsTypeNameOfT;      //大类名称
 
-            bq.RetailPriceOfGp = goods.RetailPriceOfP;          //零售价
+            bq.RetailPriceOfGp = CommonData.BizMathUtil.Round(goods.RetailPriceOfP);          //零售价
 
             //Jewelry
             bq.Certificate1NoOfJ = goods.Certificate1NoOfJ;    //证书编码
