@@ -296,8 +296,8 @@ namespace GARTEDOR.BaseDocumentUI.CallBoard
                 // Modify sends only the attachments added in this session and the ones removed in
                 // this session; unchanged attachments are not resent. The receiver records for the
                 // current user are then cleared, and the caller is only notified and the dialog
-                // only closed when both calls return true. If Update returns false, nothing is
-                // shown to the user.
+                // only closed when both calls return true. If either call returns false, an error
+                // is shown to the user.
                 if (BulletinHandler.Update(this.bulletin, this.newAttachList, this.deletedAttachList))
                 {
                     if (BulletinHandler.DeleteBulletinReceiver(this.bulletin.BulletinId, Global.User.EmpId))
@@ -305,6 +305,14 @@ namespace GARTEDOR.BaseDocumentUI.CallBoard
                         this.refreshData("modify", this.bulletin);
                         this.DialogResult = DialogResult.OK;
                     }
+                    else
+                    {
+                        CommonTools.ShowError("保存失败！");
+                    }
+                }
+                else
+                {
+                    CommonTools.ShowError("保存失败！");
                 }
             }
             catch (Exception exception)
@@ -461,10 +469,26 @@ namespace GARTEDOR.BaseDocumentUI.CallBoard
                 try
                 {
                     // A removed attachment is queued for server deletion on the next Modify save.
-                    // One added in this session stays in newAttachList, and it will still be
-                    // uploaded by that save.
+                    // One added in this session is taken out of newAttachList instead, so it is
+                    // not uploaded by that save.
                     this.simpleAttachList.Remove(simple);
-                    this.deletedAttachList.Add(simple);
+                    BulletinAttach added = null;
+                    foreach (BulletinAttach attach in this.newAttachList)
+                    {
+                        if (attach.BulletinAttachId == simple.BulletinAttachId)
+                        {
+                            added = attach;
+                            break;
+                        }
+                    }
+                    if (added != null)
+                    {
+                        this.newAttachList.Remove(added);
+                    }
+                    else
+                    {
+                        this.deletedAttachList.Add(simple);
+                    }
                 }
                 catch (Exception exception)
                 {
