@@ -89,6 +89,7 @@ namespace GARTEDOR.BaseDocumentUI.CallBoard
             this.simpleButton2.Size = new System.Drawing.Size(75, 23);
             this.simpleButton2.TabIndex = 1;
             this.simpleButton2.Text = "取消";
+            this.simpleButton2.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             // 
             // textEdit1
             // 
