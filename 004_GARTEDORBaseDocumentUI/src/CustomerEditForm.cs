@@ -1719,7 +1719,7 @@ namespace GARTEDOR.BaseDocumentUI
 		{
 			// Only an edited master goes through the base close check. Contact or address edits
 			// alone do not count here.
-			if (vo.Master.IsModified)
+			if (vo != null && vo.Master.IsModified)
 				return base.QueryFormClosing();
 			return false;
 		}

@@ -88,7 +88,7 @@ namespace GARTEDOR.BaseDocumentUI
         /// </summary>
         protected override bool QueryFormClosing()
         {
-            if (vo.Master.IsModified)
+            if (vo != null && vo.Master.IsModified)
                 return base.QueryFormClosing();
             else
                 return false;
