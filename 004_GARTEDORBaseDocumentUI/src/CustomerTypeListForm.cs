@@ -391,6 +391,8 @@ namespace GARTEDOR.BaseDocumentUI
         bool IsCanDrag(TreeListNode dragNode)
         {
             var type = bindingAll[dragNode.Id] as CustomerType;
+            if (type == null || type.CustomerTypeId == null)
+                return false;
             return type.CustomerTypeId.Equals("Franchisee") ? false : true;
         }
         void treeHelper_TreeNodeDragDrop(TreeListNode dragNode, TreeListNode destNode)
@@ -400,15 +402,21 @@ namespace GARTEDOR.BaseDocumentUI
 
             if (dragType != null)
             {
-                // The dragged node is renumbered under its new parent first. Then its direct
-                // children get new codes under it, while deeper levels keep their old codes.
+                // The dragged node is renumbered under its new parent first. Then every
+                // descendant gets a new code under its own parent, level by level.
                 SaveUpdate(dragType, destNode);
 
-                foreach (TreeListNode node in dragNode.Nodes)
-                {
-                    var child = bindingAll[node.Id] as CustomerType;
-                    SaveUpdate(child, dragNode);
-                }
+                SaveChildren(dragNode);
+            }
+        }
+
+        private void SaveChildren(TreeListNode parentNode)
+        {
+            foreach (TreeListNode node in parentNode.Nodes)
+            {
+                var child = bindingAll[node.Id] as CustomerType;
+                SaveUpdate(child, parentNode);
+                SaveChildren(node);
             }
         }
 

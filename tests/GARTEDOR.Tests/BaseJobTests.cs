@@ -346,6 +346,30 @@ namespace GARTEDOR.Tests
             Assert.Equal(0, found("CT0001", "2026-01-04"));
         }
 
+        // 客户类别: a category dragged onto 批发客户 takes its whole subtree along, so its sub-sub-category, recoded under
+        // its recoded parent, still hangs in the tree.
+        [Fact]
+        public void DraggedCustomerTypeTakesItsWholeSubtreeAlong()
+        {
+            Global.Login(login);
+            string[] codes = { "10000091", "100000910001", "1000009100010001" };
+            for (int i = 0; i < codes.Length; i++)
+                Call<CustomerType>(new CustomerTypeRequest { Action = CustomerTypeRequest.ActionType.Insert,
+                    CustomerType = new CustomerType { CustomerTypeId = "CT009" + i, CustomerTypeName = "拖动" + i, InsideId = codes[i] } });
+            using (var form = new GARTEDOR.BaseDocumentUI.CustomerTypeListForm())
+            {
+                Invoke(form, "Query", new object[] { null });
+                BindingSource all = (BindingSource)form.GetType().GetField("bindingAll", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var top = ((DevExpress.XtraTreeList.TreeList)form.GetType().GetField("treeList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Nodes[0].Nodes;
+                System.Func<string, DevExpress.XtraTreeList.Nodes.TreeListNode> node = name => top.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Single(n => ((CustomerType)all[n.Id]).CustomerTypeName == name);
+                Invoke(form, "treeHelper_TreeNodeDragDrop", node("拖动0"), node("批发客户"));
+            }
+            CustomerTypeList types = Call<CustomerTypeList>(new CustomerTypeRequest { Action = CustomerTypeRequest.ActionType.Query });
+            CustomerType child = types.Cast<CustomerType>().Single(t => t.CustomerTypeId == "CT0091"), grandchild = types.Cast<CustomerType>().Single(t => t.CustomerTypeId == "CT0092");
+            Assert.StartsWith("10000001", child.InsideId);
+            Assert.Equal(child.InsideId, grandchild.ParentId);
+        }
+
         // 基础资料.导入商品资料 (录入珠宝售价, 录入珠宝成本): the goods the import saves in one batch are listed with their retail price.
         [Fact]
         public void BatchSavedGoodsKeepTheirRetailPrice()
