@@ -1773,6 +1773,7 @@ namespace GARTEDOR.BaseDocumentUI
         private void picIcon_DeleteImage(PictureBoxEx.ImageDelete e)
         {
             picIcon.IconBytes = e.IconBytes;
+            empIcon.Icon = e.IconBytes;
             empImage.Image = e.ImageBytes;
             isImageModified = true;
         }

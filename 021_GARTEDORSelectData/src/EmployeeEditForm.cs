@@ -715,6 +715,7 @@ namespace GARTEDOR.SelectData
         void picIcon_DeleteImage(PictureBoxEx.ImageDelete e)
         {
             this.picIcon.IconBytes = e.IconBytes;
+            this.empIcon.Icon = e.IconBytes;
             this.empImage.Image = e.ImageBytes;
             this.isImageModified = true;
         }
