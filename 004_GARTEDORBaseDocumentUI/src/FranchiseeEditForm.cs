@@ -65,7 +65,7 @@ namespace GARTEDOR.BaseDocumentUI
             using (FranchiseeEditForm frm = new FranchiseeEditForm())
             {
                 frm.Action = ActionType.Modify;
-                frm.DownLoadData(company.ComId);
+                if (!frm.DownLoadData(company.ComId)) return;
                 frm.SetEditState();
                 frm.lblTitle.Caption = "加盟商资料修改";
                 // Only an add shows the longer message about the automatically generated customer
@@ -321,7 +321,7 @@ namespace GARTEDOR.BaseDocumentUI
             }
 
             //验证客户联系人数据
-            foreach (CustomerContact contact in _CustomerContactList)
+            foreach (CustomerContact contact in _CustomerContactList ?? new CustomerContactList())
             {
                 if (!contact.Verify(out item, out msg))
                 {
