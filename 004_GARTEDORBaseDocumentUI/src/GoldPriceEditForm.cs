@@ -211,9 +211,8 @@ namespace GARTEDOR.BaseDocumentUI
                 CommonTools.ShowWait("正在保存数据...");
                 Response<bool> rsp = Rpc.Call<bool>(req);
                 CommonTools.CloseWait();
-                // Unlike SaveAdd, success here depends only on IsDone; the returned value is not
-                // checked.
-                if (rsp.IsDone)
+                // As in SaveAdd, success needs both IsDone and a true returned value.
+                if (rsp.IsDone && rsp.Value)
                 {
                     CommonTools.ShowMsg("黄金牌价资料保存成功!");
                     try
@@ -234,6 +233,11 @@ namespace GARTEDOR.BaseDocumentUI
                         this.Close();
                     }
                     return true;
+                }
+                else if (rsp.IsDone)
+                {
+                    CommonTools.ShowMsg("保存失败");
+                    return false;
                 }
                 else
                 {
