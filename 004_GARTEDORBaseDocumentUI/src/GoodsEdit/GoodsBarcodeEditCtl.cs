@@ -496,11 +496,11 @@ namespace GARTEDOR.BaseDocumentUI.GoodsEdit
             else
             {
                 SizeValueGroupDetailList colDetailList = SizeValueGroupDetailProxy.SelectWithByGroupId(goods.SizeValueGroupId);
-                // This passes as soon as any one barcode's size is in the group, not only when all
-                // of them are. With no group id it always passes.
-                bool flag = LinQ_VS_05.Any<Barcode>(_barcodeList, delegate(Barcode b)
+                // This passes only when every barcode's size is in the group. With no group id it
+                // always passes.
+                bool flag = !LinQ_VS_05.Any<Barcode>(_barcodeList, delegate(Barcode b)
                 {
-                    return LinQ_VS_05.Any<SizeValueGroupDetail>(colDetailList, delegate(SizeValueGroupDetail detail)
+                    return !LinQ_VS_05.Any<SizeValueGroupDetail>(colDetailList, delegate(SizeValueGroupDetail detail)
                     {
                         return detail.SizeValueOfV == b.SizeValue;
                     });
@@ -1015,10 +1015,10 @@ namespace GARTEDOR.BaseDocumentUI.GoodsEdit
                 Barcode model = this.gvBarcodeList.GetRow(i) as Barcode;
                 // A row that is not a Barcode stops the whole pass, not just that row.
                 if (model == null) { return; }
-                if (!string.IsNullOrEmpty(model.BarcodeOfSize) || !string.IsNullOrEmpty(model.BarcodeOfColor) || !string.IsNullOrEmpty(model.BarcodeOfProperty1))
+                if ((!string.IsNullOrEmpty(model.BarcodeOfSize) || !string.IsNullOrEmpty(model.BarcodeOfColor) || !string.IsNullOrEmpty(model.BarcodeOfProperty1)) && this.ValidIsUse(model) == 0)
                 {
-                    // Rows carrying any segment code are deleted without the usage check. Other
-                    // rows are kept when ValidIsUse finds stock detail rows.
+                    // Rows carrying any segment code, like other rows, are kept when ValidIsUse
+                    // finds stock detail rows.
                     this.gvBarcodeList.DeleteRow(i);
                     continue;
                 }
