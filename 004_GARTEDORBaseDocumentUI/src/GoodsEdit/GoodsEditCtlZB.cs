@@ -24,6 +24,7 @@ namespace GARTEDOR.BaseDocumentUI.GoodsEdit
         private Goods goods_bak = new Goods();
         private GoodsBizProperty bizProperty_bak = new GoodsBizProperty();
         private GoodsJewelry goodsJewelry_bak = new GoodsJewelry();
+        private int jewelryChangedDepth = 0;
         private Goods goods;
         private GoodsBizProperty bizProperty;
         private GoodsJewelry goodsJewelry;
@@ -330,8 +331,11 @@ namespace GARTEDOR.BaseDocumentUI.GoodsEdit
             BizProperty.Changed -= new GoodsBizProperty.ChangedHandler(bizProperty_Changed);
             BizProperty.Changed += new GoodsBizProperty.ChangedHandler(bizProperty_Changed);
 
-            GoodsJewelry.Changed -= new GoodsJewelry.ChangedHandler(GoodsJewelry_Changed);
-            GoodsJewelry.Changed += new GoodsJewelry.ChangedHandler(GoodsJewelry_Changed);
+            if (GoodsJewelry != null)
+            {
+                GoodsJewelry.Changed -= new GoodsJewelry.ChangedHandler(GoodsJewelry_Changed);
+                GoodsJewelry.Changed += new GoodsJewelry.ChangedHandler(GoodsJewelry_Changed);
+            }
 
             // This reads _action, so Action must be set before DistributeData is called.
             SetViewState();
@@ -357,6 +361,7 @@ namespace GARTEDOR.BaseDocumentUI.GoodsEdit
             // driven by calling this method directly with the flag of the field just written, not
             // through the event.
             src.Changed -= new GoodsJewelry.ChangedHandler(GoodsJewelry_Changed);
+            jewelryChangedDepth++;
 
             try
             {
@@ -482,7 +487,11 @@ namespace GARTEDOR.BaseDocumentUI.GoodsEdit
             }
             finally
             {
-                src.Changed += new GoodsJewelry.ChangedHandler(GoodsJewelry_Changed);
+                jewelryChangedDepth--;
+                if (jewelryChangedDepth == 0)
+                {
+                    src.Changed += new GoodsJewelry.ChangedHandler(GoodsJewelry_Changed);
+                }
             }
         }
 
