@@ -82,10 +82,9 @@ namespace GARTEDOR.BaseDocumentUI
                         goodsNo = SplitName(fileName);
                         goodsNoList.Add(goodsNo);
                         imgBs = File.ReadAllBytes(fileName);
-                        // Dictionary.Add throws on a repeated key, so two files whose names give
-                        // the same code (e.g. "A100.jpg" and "A100.png") stop the whole import
-                        // before anything is shown.
-                        imageMap.Add(goodsNo, imgBs);
+                        // Two files whose names give the same code (e.g. "A100.jpg" and
+                        // "A100.png") share one entry; the later file replaces the earlier one.
+                        imageMap[goodsNo] = imgBs;
                     }
 
                     DoImport(imageMap, goodsNoList);
