@@ -538,7 +538,7 @@ namespace GARTEDOR.BaseDocumentUI
                     dialog.Caption = "正在校验导入数据的重复性，请稍候...";
                     // One round trip fetches every existing record sharing a number, name or
                     // barcode with the sheet, instead of a query per row.
-                    DataPack pack = GetImportDataPack(GetStringList(dt, "商品编号"), GetStringList(dt, "商品简称"), GetStringList(dt, "条形码"));
+                    DataPack pack = GetImportDataPack(GetStringList(dt, "商品编号"), GetStringList(dt, "商品简称"), GetStringList(dt, colBarcode.Caption));
 
                     Dictionary<string, Goods> goodsNoDic = GetSamePropetisDic(pack, SameType.相同编号);
                     Dictionary<string, Goods> barCodeDic = GetSamePropetisDic(pack, SameType.相同条码);
@@ -907,7 +907,7 @@ namespace GARTEDOR.BaseDocumentUI
                             if (dt.Columns.Contains(colGoldWastageOfJ.Caption))  //损耗
                                 importGoods.GoldWastageOfJ = DataImportUtil.GetColumnDouble(row, colGoldWastageOfJ.Caption);
                             if (dt.Columns.Contains(colGoldPerPriceOfJ.Caption))  //金单价
-                                importGoods.GoldPerPriceOfJ = DataImportUtil.GetColumnDouble(row, colGoldPerPriceOfJ.Caption);
+                                importGoods.GoldPerCostOfJ = DataImportUtil.GetColumnDouble(row, colGoldPerPriceOfJ.Caption);
                             if (dt.Columns.Contains(colGoldCostOfJ.Caption))  //金料金额
                                 importGoods.GoldCostOfJ = DataImportUtil.GetColumnDouble(row, colGoldCostOfJ.Caption);
 
