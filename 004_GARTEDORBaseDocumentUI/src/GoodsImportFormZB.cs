@@ -188,6 +188,7 @@ namespace GARTEDOR.BaseDocumentUI
                         this.Close();
                     }
 
+                    if (refreshHandler != null) refreshHandler(list);
                     Close();
                 }
                 else
@@ -809,13 +810,13 @@ namespace GARTEDOR.BaseDocumentUI
                                 if (Global.BizParamConfig.GoodsCodeFlag == (int)GoodsCodeFlag.首拼)
                                 {
                                     importGoods.GoodsCode = ChineseCodeUtil.Convert2En(importGoods.GoodsName);
-                                    // The 20 limit is measured in GB18030 bytes but the cut is by
-                                    // characters; for an all-ASCII code of 25 letters, 25 bytes
-                                    // exceed 20 and the code becomes its first 20 letters.
+                                    // The 20 limit is measured in GB18030 bytes; characters are
+                                    // dropped from the end until it fits, so an all-ASCII code of
+                                    // 25 letters becomes its first 20 letters.
                                     Encoding enc = Encoding.GetEncoding("GB18030");
-                                    if (enc.GetByteCount(importGoods.GoodsCode) > 20)
+                                    while (enc.GetByteCount(importGoods.GoodsCode) > 20)
                                     {
-                                        importGoods.GoodsCode = importGoods.GoodsCode.Substring(0, 20);
+                                        importGoods.GoodsCode = importGoods.GoodsCode.Substring(0, importGoods.GoodsCode.Length - 1);
                                     }
                                 }
                             }

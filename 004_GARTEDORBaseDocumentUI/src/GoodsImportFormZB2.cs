@@ -97,6 +97,7 @@ namespace GARTEDOR.BaseDocumentUI
                     {
                         this.DialogResult = DialogResult.OK;
                     }
+                    if (refreshHandler != null) refreshHandler(list);
                     this.Close();
                 }
                 else
@@ -364,6 +365,7 @@ namespace GARTEDOR.BaseDocumentUI
 
                     // 读取所有的商品编号，用于校验是否已有商品存在
                     var dataPack = GetImportDataPack(GetStringList(dt, colGoodsNo.Caption), GetStringList(dt, colGoodsName.Caption), GetStringList(dt, colBarcode.Caption));
+                    if (dataPack == null) return;
 
                     // 以下检索商品编号、商品条码在数据库中已存在的情况
                     Dictionary<string, Goods> goodsMapNo = GetSamePropetisDic(dataPack, SameType.相同编号);//商品编号
@@ -648,9 +650,9 @@ namespace GARTEDOR.BaseDocumentUI
                                         goods.GoodsCode = ChineseCodeUtil.Convert2En(goods.GoodsName);
                                         // 助记码超20字节无法保存
                                         Encoding utf8 = Encoding.GetEncoding("GB18030");
-                                        if (utf8.GetByteCount(goods.GoodsCode) > 20)
+                                        while (utf8.GetByteCount(goods.GoodsCode) > 20)
                                         {
-                                            goods.GoodsCode = goods.GoodsCode.Substring(0, 20);
+                                            goods.GoodsCode = goods.GoodsCode.Substring(0, goods.GoodsCode.Length - 1);
                                         }
                                     }
                                 }

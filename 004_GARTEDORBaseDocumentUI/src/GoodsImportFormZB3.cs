@@ -95,6 +95,7 @@ namespace GARTEDOR.BaseDocumentUI
                     {
                         this.Close();
                     }
+                    if (refreshHandler != null) refreshHandler(this.list);
                     this.Close();
                 }
                 else
@@ -618,18 +619,18 @@ namespace GARTEDOR.BaseDocumentUI
                             }
 
                             // The mnemonic code is generated from the name only when the option is
-                            // set to English and none was supplied, and is then cut to 20
-                            // characters when its GB18030 byte count exceeds 20.
+                            // set to English and none was supplied, and is then cut until its
+                            // GB18030 byte count is 20 or less.
                             if (string.IsNullOrEmpty(goods.GoodsCode) && Global.BizParamConfig.GoodsCodeFlag == (int)GoodsCodeFlag.英文)
                             {
                                 goods.GoodsCode = ChineseCodeUtil.Convert2En(goods.GoodsName);
                                 Encoding toEncoding = Encoding.GetEncoding("GB18030");
                                 //计算指定字符串在指定编码表中的字节数
-                                if (toEncoding.GetByteCount(goods.GoodsCode) > 20)
+                                while (toEncoding.GetByteCount(goods.GoodsCode) > 20)
                                 {
-                                    // Substring counts characters, not bytes; for code that is all
-                                    // ASCII the two counts match, so 25 letters become 20.
-                                    goods.GoodsCode = goods.GoodsCode.Substring(0, 20);
+                                    // Characters are dropped from the end until the code fits in
+                                    // 20 bytes; 25 ASCII letters become 20.
+                                    goods.GoodsCode = goods.GoodsCode.Substring(0, goods.GoodsCode.Length - 1);
                                 }
                             }
                             if (dt.Columns.Contains(this.colSpec.Caption)) goods.Spec = DataImportUtil.GetColumnString(dr, this.colSpec.Caption);

@@ -471,9 +471,9 @@ namespace GARTEDOR.SelectData
                                 {
                                     goods.GoodsCode = ChineseCodeUtil.Convert2En(goods.GoodsName);
                                     Encoding gb = Encoding.GetEncoding("GB18030");
-                                    if (gb.GetByteCount(goods.GoodsCode) > 20)
+                                    while (gb.GetByteCount(goods.GoodsCode) > 20)
                                     {
-                                        goods.GoodsCode = goods.GoodsCode.Substring(0, 20);
+                                        goods.GoodsCode = goods.GoodsCode.Substring(0, goods.GoodsCode.Length - 1);
                                     }
                                 }
 
