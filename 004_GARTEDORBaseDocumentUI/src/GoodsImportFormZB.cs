@@ -540,6 +540,7 @@ namespace GARTEDOR.BaseDocumentUI
                     // One round trip fetches every existing record sharing a number, name or
                     // barcode with the sheet, instead of a query per row.
                     DataPack pack = GetImportDataPack(GetStringList(dt, "商品编号"), GetStringList(dt, "商品简称"), GetStringList(dt, colBarcode.Caption));
+                    if (pack == null) return;
 
                     Dictionary<string, Goods> goodsNoDic = GetSamePropetisDic(pack, SameType.相同编号);
                     Dictionary<string, Goods> barCodeDic = GetSamePropetisDic(pack, SameType.相同条码);

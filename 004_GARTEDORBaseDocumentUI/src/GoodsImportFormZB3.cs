@@ -364,6 +364,7 @@ namespace GARTEDOR.BaseDocumentUI
                     DataPack pack = GetImportDataPack(GetStringList(dt, this.colGoodsNo.Caption),
                         GetStringList(dt, this.colGoodsName.Caption),
                         GetStringList(dt, this.colBarcode.Caption));
+                    if (pack == null) return;
                     Dictionary<string, Goods> codeDic = GetSamePropetisDic(pack, SameType.相同编号);
                     Dictionary<string, Goods> barcodeDic = GetSamePropetisDic(pack, SameType.相同条码);
 
@@ -924,9 +925,10 @@ namespace GARTEDOR.BaseDocumentUI
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
+            // EditValue is null when no pricing method is chosen, and then nothing is changed.
+            if (this.imageComboBoxEdit1.EditValue == null) return;
             foreach (Goods g in this.list)
             {
-                // EditValue is null when no pricing method is chosen, and then ToString throws.
                 g.RetailPriceType = this.imageComboBoxEdit1.EditValue.ToString();
             }
         }

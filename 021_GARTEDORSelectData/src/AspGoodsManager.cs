@@ -154,6 +154,7 @@ namespace GARTEDOR.SelectData
                     frm.Caption = "正在校验导入数据的重复性，请稍候...";
                     // A single round trip checks every ticked row, instead of one query per row.
                     DataPack pack = GetImportDataPack(GetNoStringList(0, aspGoodsList), GetNoStringList(1, aspGoodsList), GetNoStringList(2, aspGoodsList));
+                    if (pack == null) return null;
                     // Only number and barcode matches decide update or reject. Name matches are
                     // requested but not consulted here.
                     Dictionary<string, Goods> goodsDic = GetSamePropetisDic(pack, SameType.相同编号);
