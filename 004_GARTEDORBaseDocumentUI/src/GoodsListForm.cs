@@ -292,8 +292,11 @@ namespace GARTEDOR.BaseDocumentUI
                             selectedSupplier == null ? null : selectedSupplier.SupplierName);
                         // Besides id and name, the supplier number and sale type are copied from
                         // the chosen supplier to the new goods.
-                        goods.SupplierNoOfS = selectedSupplier.SupplierNo;
-                        goods.SaleType = selectedSupplier.SaleType;
+                        if (selectedSupplier != null)
+                        {
+                            goods.SupplierNoOfS = selectedSupplier.SupplierNo;
+                            goods.SaleType = selectedSupplier.SaleType;
+                        }
 
                         break;
                     }

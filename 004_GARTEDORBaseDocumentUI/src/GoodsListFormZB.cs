@@ -1548,8 +1548,11 @@ namespace GARTEDOR.BaseDocumentUI
                         }
                     }
                     goods = CreateGoods(this.treeViewType, supplier == null ? null : supplier.SupplierId, supplier == null ? null : supplier.SupplierName);
-                    goods.SupplierNoOfS = supplier.SupplierNo;
-                    goods.SaleType = supplier.SaleType;
+                    if (supplier != null)
+                    {
+                        goods.SupplierNoOfS = supplier.SupplierNo;
+                        goods.SaleType = supplier.SaleType;
+                    }
                     break;
             }
 
