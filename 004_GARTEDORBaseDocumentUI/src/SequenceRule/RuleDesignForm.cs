@@ -304,10 +304,8 @@ namespace GARTEDOR.BaseDocumentUI.SequenceRule
             request.Action = SeqRuleDesignRequest.ActionEnum.Save;
             request.BillTypeId = bill.TypeId;
             request.RuleList = new SeqRuleList();
-            lstDesignData.Clear();
             foreach (var item in ctlDesign.DesignData)
             {
-                lstDesignData.Add(item);
                 SeqRule rule = new SeqRule();
                 rule.BillType = bill.TypeId;
                 rule.RuleNo = item.No;
@@ -334,6 +332,8 @@ namespace GARTEDOR.BaseDocumentUI.SequenceRule
                     oldSeq.AddRange(request.RuleList);
                     data.SeqRuleList.Clear();
                     data.SeqRuleList.AddRange(oldSeq);
+                    lstDesignData.Clear();
+                    lstDesignData.AddRange(ctlDesign.DesignData);
                     return true;
                 }
                 else
@@ -385,6 +385,10 @@ namespace GARTEDOR.BaseDocumentUI.SequenceRule
             if (e.Node.Level == 0)
             {
                 e.CanFocus = false;
+            }
+            else
+            {
+                e.CanFocus = QuerySave();
             }
         }
     }
