@@ -111,8 +111,10 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
             if (object.ReferenceEquals(view, null))
             {
                 // Adds a row for every colour of the goods, not only the colour of the changed
-                // line; a goods with no colour group gets no row here.
+                // line; a goods with no colour group gets one row under the colour "-".
                 string[] colors = GroupLoader.GetColorGroupByNo(orgSource.GoodsNoOfGoods);
+                if (colors.Length == 0)
+                    colors = new string[] { "-" };
                 List<ICrossEntity> lstOrgSource = new List<ICrossEntity>();
                 lstOrgSource.Add(orgSource);
                 colors.ForEach(eachColor =>
