@@ -206,6 +206,25 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // 店铺申请调货单：尺码横排里 A001 的“-”颜色行没有任何尺码的条码，在它的尺码格上按回车，光标移到下一行
+        [Fact]
+        public void TransferRequestReturnOnAColourRowWithoutSizedBarcodesMovesToTheNextRow()
+        {
+            using (ApplyDeliverGoodsEditForm form = new ApplyDeliverGoodsEditForm())
+            {
+                ApplyDeliverGoodsVO vo = new ApplyDeliverGoodsVO { ApplyDeliverGoods = new ApplyDeliverGoods { Qty = 2 }, ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList { A001("白色", "M", 2) } };
+                GARTEDOR.BaseDocumentUI.SizeCross.ISizeCross sizeCross = SizeGrid(form, vo, "BindUI");
+                BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+                DevExpress.XtraGrid.Views.Grid.GridView grid = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(ApplyDeliverGoodsEditForm).GetField("gridViewSize", own).GetValue(form);
+                int dash = sizeCross.DataSourceForSizeCross.IndexOf(sizeCross.DataSourceForSizeCross.Cast<ApplyDeliverGoodsDetail>().Single(r => r.Color == "-"));
+                grid.FocusedRowHandle = dash;
+                grid.FocusedColumn = grid.Columns["Property_1"];
+                object crossGrid = typeof(ApplyDeliverGoodsEditForm).GetField("gridCrossComponent1", own).GetValue(form);
+                crossGrid.GetType().GetMethod("_SizeCrossGrid_ProcessGridKey", own).Invoke(crossGrid, new object[] { grid.GridControl, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return) });
+                Assert.Equal(dash + 1, grid.FocusedRowHandle);
+            }
+        }
+
         // 店铺申请调货单的一条 A001 明细（吊牌价 59）
         static ApplyDeliverGoodsDetail A001(string color, string size, double qty)
         {

@@ -237,7 +237,7 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
             if (spPropIndex < 0) spPropIndex = 0;            
             // The final barcode's size equal to the current size means no later sized cell exists,
             // so the code leaves this row.
-            if (sizes.Length <= spPropIndex ||(sizes.Length> spPropIndex+1 && barcodesOrdedBySizes[barcodesOrdedBySizes.Count - 1].SizeValue == sizes[spPropIndex]))
+            if (sizes.Length <= spPropIndex ||(sizes.Length> spPropIndex+1 && barcodesOrdedBySizes.Count > 0 && barcodesOrdedBySizes[barcodesOrdedBySizes.Count - 1].SizeValue == sizes[spPropIndex]))
             {
                 if (focusGridView.IsLastRow)
                 {
