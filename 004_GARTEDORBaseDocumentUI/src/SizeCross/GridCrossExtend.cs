@@ -42,6 +42,7 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
                 // Property columns with an index past the longest group are hidden; the index is
                 // 1-based, so index equal to the length is still shown.
                 if (maxSizes == null || colIdx > maxSizes.Length) { col.Visible = false; continue; }
+                if (-1 == col.VisibleIndex) col.VisibleIndex = i;
                 DrawingAnyColumn(col, colIdx, sizes, maxSizes.Length);
                 lastVisibleIdx = Math.Max(lastVisibleIdx, col.VisibleIndex);
                 fieldNamePropIdx = Math.Max(fieldNamePropIdx, col.VisibleIndex);
@@ -69,7 +70,7 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
                 // same header line.
                 if (i.Length < colIdx && i.Length < maxLen)
                 {
-                    col.Caption += "\n ";
+                    col.Caption = idx == 0 ? " " : col.Caption + "\n ";
                 }
                 if (i.Length < colIdx) return;
                 // The first group replaces the caption; later groups are appended, one per line.
