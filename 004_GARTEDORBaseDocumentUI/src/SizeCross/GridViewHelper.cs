@@ -126,7 +126,7 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
             {
                 if (i.Length < colIdx && i.Length < maxLen)
                 {
-                    col.Caption += "\n ";
+                    col.Caption = idx == 0 ? " " : col.Caption + "\n ";
                 }
                 if (i.Length < colIdx)
                 {
@@ -216,15 +216,15 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
         internal static bool IsLatestRow(GridControl hostGrid)
         {
             int currentRowIdx = (hostGrid.DefaultView as GridView).FocusedRowHandle;
-            // Row handles are zero-based, so this holds only when the focused handle is two past
-            // the row count.
-            return ((IBindingList)hostGrid.DataSource).Count == currentRowIdx - 1;
+            // Row handles are zero-based, so the last data row has the handle one below the row
+            // count.
+            return ((IBindingList)hostGrid.DataSource).Count - 1 == currentRowIdx;
         }
 
         internal static bool IsLatestRow(GridControl hostGrid, IBindingList source)
         {
             int currentRowIdx = (hostGrid.DefaultView as GridView).FocusedRowHandle;
-            return source.Count == currentRowIdx - 1;
+            return source.Count - 1 == currentRowIdx;
         }
 
 
