@@ -61,7 +61,7 @@ namespace GARTEDOR.BaseDocumentUI
 
         /// <summary>
         /// Runs each time a contact row leaves edit mode. Before the row's own Verify runs, the row
-        /// is tied to the current supplier and given a key from Sequence.NewKey(); a failing Verify
+        /// is tied to the current supplier and, if it is the new-item row, given a key from Sequence.NewKey(); a failing Verify
         /// keeps the row open with its message.
         /// </summary>
         private void gridView1_ValidateRow(object sender, DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs e)
@@ -71,7 +71,8 @@ namespace GARTEDOR.BaseDocumentUI
 
             SupplierLinkman detail = e.Row as SupplierLinkman;
             ((SupplierLinkman)DetailSource.Current).SupplierId = vo.Master.SupplierId;
-            ((SupplierLinkman)DetailSource.Current).SupplierLinkmanId = Sequence.NewKey();
+            if (gridView1.IsNewItemRow(e.RowHandle))
+                detail.SupplierLinkmanId = Sequence.NewKey();
 
             string errMsg;
             if (!detail.Verify(out errMsg))
