@@ -84,6 +84,8 @@ namespace GARTEDOR.BaseUI.Report
         public static IEnumerable<ReportTemplate> GetReportTemplateList()
         {
             LoadData();
+            if (dictionary == null)
+                return new List<ReportTemplate>();
             return dictionary.Values;
         }
 
@@ -97,7 +99,7 @@ namespace GARTEDOR.BaseUI.Report
         {
             System.Diagnostics.Debug.Assert(REPORT_ASSEMBLY != null);
             LoadData();
-            if (!dictionary.ContainsKey(moduleFullName))
+            if (dictionary == null || !dictionary.ContainsKey(moduleFullName))
                 return null;
             // For example, "A.Rpt|A.RptCS" uses A.RptCS only when both colour and size values are
             // enabled; otherwise it uses A.Rpt.
@@ -110,12 +112,13 @@ namespace GARTEDOR.BaseUI.Report
             try
             {
                 //如果ASSEMBLY与类型字符串的程序集不同需重载对应的程序集
+                System.Reflection.Assembly assembly = REPORT_ASSEMBLY;
                 if ((!String.IsNullOrEmpty(assemblyName)) && (!assemblyName.Equals(REPORT_ASSEMBLY.GetName().Name, StringComparison.CurrentCultureIgnoreCase)))
-                    REPORT_ASSEMBLY = Assembly.Load(assemblyName);
+                    assembly = Assembly.Load(assemblyName);
 
                 // Type lookup ignores case. A type that is missing or is not a BaseReport yields
                 // null.
-                BaseReport report = REPORT_ASSEMBLY.CreateInstance(TypeFullName, true) as BaseReport;
+                BaseReport report = assembly.CreateInstance(TypeFullName, true) as BaseReport;
                 System.Diagnostics.Debug.Assert(report != null);
                 return report;
             }
