@@ -198,6 +198,11 @@ namespace GARTEDOR.BaseUI
         /// </summary>
         private void menu_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            if (tabNav.SelectedTabPage == null)
+            {
+                e.Cancel = true;
+                return;
+            }
             if (tabNav.SelectedTabPage.Text.Equals("模块导航"))
             {
                 ContextMenuStrip menu = sender as ContextMenuStrip;
@@ -330,9 +335,9 @@ namespace GARTEDOR.BaseUI
             {
                 if (page.Tag == mdiChild)
                 {
-                    // The form is closed only if it is still alive and accessible. Its tab is
+                    // The form is closed only if it is still alive. Its tab is
                     // removed either way.
-                    if (mdiChild != null && !mdiChild.IsDisposed && mdiChild.IsAccessible)
+                    if (mdiChild != null && !mdiChild.IsDisposed)
                     {
                         mdiChild.Close();
                     }
