@@ -63,7 +63,7 @@ namespace GARTEDOR.BLL
             {
                 if (!request.IgnoreWarehousePurview)
                 {
-                    builder.Add(SqlBuilder.And(DataPurviewBO.getWarehouseSqlClause("s.WAREHOUSE_ID", Global.User)));
+                    builder.Add(SqlBuilder.And(DataPurviewBO.getWarehouseSqlClause("s.WAREHOUSE_ID", emp)));
                 }
             }
 
