@@ -33,9 +33,10 @@ namespace GARTEDOR.CommonData
             aspModuleEspList.Clear();
             helpMapList.Clear();
             help_url_map.Clear();
-            // On a failed RPC the error is shown and the pack is null, so the indexing below
-            // throws.
+            // On a failed RPC the error is shown and the pack is null, so the collections stay
+            // empty.
             DataPack dataPack = DownLoadData();
+            if (dataPack == null) return;
             aspModuleEspList = dataPack["AspModuleExpList"] as AspModuleExpList;
             helpMapList = dataPack["HelpMapList"] as HelpMapList;
             foreach (HelpMap help in helpMapList)
