@@ -32,7 +32,7 @@ namespace GARTEDOR.CommonData
             // Wraps the warehouse subquery as "column in (...)". The column name is inserted as
             // given, without escaping.
             return string.Format(
-                    "{0} in (" + GetWarehouseSqlClause(Global.User.EmpId) + ")",
+                    "{0} in (" + GetWarehouseSqlClause(empId) + ")",
                     column);
         }
 
