@@ -69,7 +69,7 @@ namespace GARTEDOR.CommonData
 
         private static string NewCode(string parentId)
         {
-            int num;
+            long num;
             if (string.IsNullOrEmpty(parentId))
             {
                 num = 0;
@@ -101,8 +101,8 @@ namespace GARTEDOR.CommonData
                 {
                     foreach (GoodsType item in list)
                     {
-                        int tmpCode;
-                        if (int.TryParse(item.Code, out tmpCode))
+                        long tmpCode;
+                        if (long.TryParse(item.Code, out tmpCode))
                         {
                             num = num > tmpCode ? num : tmpCode;
                         }
