@@ -226,10 +226,11 @@ namespace GARTEDOR.CommonData
                     attribute.ModuleName = attribute.RootModuleName + "." + attribute.ModuleName;
                 }
             }
-            else if (moduleNames[0] != rootModuleName)//加root前缀
+            else
             {
                 attribute.RootModuleName = rootModuleName;
-                attribute.ModuleName = rootModuleName + "." + attribute.ModuleName;
+                if (moduleNames[0] != rootModuleName)//加root前缀
+                    attribute.ModuleName = rootModuleName + "." + attribute.ModuleName;
             }
             if (!string.IsNullOrEmpty(attribute.RootModuleName))
             {
@@ -343,7 +344,7 @@ namespace GARTEDOR.CommonData
             {
                 if (mi.IsDefined(atype, false))
                 {
-                    object[] aa = mi.GetCustomAttributes(false);
+                    object[] aa = mi.GetCustomAttributes(atype, false);
                     if (aa.Length > 0)
                     {
                         MethodPropertyAttribute a = aa[0] as MethodPropertyAttribute;
@@ -406,9 +407,8 @@ namespace GARTEDOR.CommonData
             {
                 if (mi.IsDefined(atype, false))
                 {
-                    // Only the first attribute on the method is used. If it is some other
-                    // attribute type, the cast gives null and the next line throws.
-                    object[] aa = mi.GetCustomAttributes(false);
+                    // Only the first method property attribute on the method is used.
+                    object[] aa = mi.GetCustomAttributes(atype, false);
                     if (aa.Length > 0)
                     {
                         MethodPropertyAttribute a = aa[0] as MethodPropertyAttribute;
@@ -465,7 +465,7 @@ namespace GARTEDOR.CommonData
             {
                 if (mi.IsDefined(atype, false))
                 {
-                    object[] aa = mi.GetCustomAttributes(false);
+                    object[] aa = mi.GetCustomAttributes(atype, false);
                     if (aa.Length > 0)
                     {
                         ViewInfoAttribute a = aa[0] as ViewInfoAttribute;
@@ -510,7 +510,7 @@ namespace GARTEDOR.CommonData
             {
                 if (mi.IsDefined(atype, false))
                 {
-                    object[] aa = mi.GetCustomAttributes(false);
+                    object[] aa = mi.GetCustomAttributes(atype, false);
                     if (aa.Length > 0)
                     {
                         ViewInfoAttribute a = aa[0] as ViewInfoAttribute;
