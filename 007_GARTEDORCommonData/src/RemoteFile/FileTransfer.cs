@@ -19,8 +19,10 @@ namespace GARTEDOR.CommonData.RemoteFile
          */
         public void Download(string file)
         {
-            // GetFileInfo returns null when the call fails, and the next line would then throw.
+            // GetFileInfo returns null when the call fails.
             GARTEDOR.MOD.RemoteFileInfo remoteFile = GetFileInfo(file);
+            if (remoteFile == null)
+                return;
             /*
               * 如果远程文件是个目录
             */
