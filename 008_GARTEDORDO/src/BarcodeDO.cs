@@ -638,9 +638,9 @@ namespace GARTEDOR.DO {	/// <summary>
 		/// <param name="where">查询条件</param>
 		/// <returns>版本日期</returns>
 		public static DateTime maxVersion( string where ) {
-			// The cast to DateTime throws NullReferenceException when the query yields null, such
-			// as when no rows match.
-			return (DateTime)DatasourceContext.getTransaction().QueryForObject("Barcode.maxVersion", where);
+			// Returns DateTime.MinValue when the query yields null, such as when no rows match.
+			object result = DatasourceContext.getTransaction().QueryForObject("Barcode.maxVersion", where);
+			return result == null ? DateTime.MinValue : (DateTime)result;
 		}
 
 	} // end of BarcodeDO

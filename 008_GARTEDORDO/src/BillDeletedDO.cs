@@ -143,8 +143,9 @@ namespace GARTEDOR.DO
 		///一般由两部分组成：fk=fvalue, deletedTime&gt;deletedTime_of_ui，例如：nation='Han' and deletedTime&gt;100。
 		///如果没有记录，返回new Date(0)</summary>
 	public static DateTime maxDeletedTime(string where){
-		// The unboxing cast throws if the query yields null rather than a DateTime.
-		return (DateTime) DatasourceContext.getTransaction().QueryForObject("BillDeleted.maxDeletedTime",where); 
+		// Returns DateTime.MinValue when the query yields null, such as when no rows match.
+		object result = DatasourceContext.getTransaction().QueryForObject("BillDeleted.maxDeletedTime",where);
+		return result == null ? DateTime.MinValue : (DateTime)result;
 	} 
 	
     }

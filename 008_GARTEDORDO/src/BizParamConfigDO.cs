@@ -351,8 +351,9 @@ namespace GARTEDOR.DO
         /// <returns>最大的版本号</returns>
         public static DateTime maxVersionByCompanyId(string companyId)
         {
-            // An unboxing cast: a null result for a company with no rows throws here.
-            return (DateTime)DatasourceContext.getTransaction().QueryForObject("BizParamConfig.maxVersionByCompanyId", companyId); 
+            // Returns DateTime.MinValue when the query yields null, such as for a company with no rows.
+            object result = DatasourceContext.getTransaction().QueryForObject("BizParamConfig.maxVersionByCompanyId", companyId);
+            return result == null ? DateTime.MinValue : (DateTime)result;
         }
         #endregion
     }

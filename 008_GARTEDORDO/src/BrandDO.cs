@@ -194,8 +194,9 @@ namespace GARTEDOR.DO
 		///一般由两部分组成：fk=fvalue, version&gt;version_of_ui，例如：nation='Han' and version&gt;100。
 		///如果没有记录，返回new Date(0)</summary>
 		public static DateTime maxVersion(string where){
-			// The unboxing cast throws if the query returns null instead of a DateTime.
-			return (DateTime) DatasourceContext.getTransaction().QueryForObject("Brand.maxVersion",where); 
+			// Returns DateTime.MinValue when the query yields null, such as when no rows match.
+			object result = DatasourceContext.getTransaction().QueryForObject("Brand.maxVersion",where);
+			return result == null ? DateTime.MinValue : (DateTime)result;
 		} 
 		
 	}

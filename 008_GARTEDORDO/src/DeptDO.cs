@@ -190,8 +190,9 @@ public class DeptDO
      */
 	public static DateTime maxVersionByCompanyId(string companyId)
 	{
-		// A null result, for example when there are no rows, makes this cast throw.
-		return (DateTime) DatasourceContext.getTransaction().QueryForObject("Dept.maxVersionByCompanyId", companyId);
+		// Returns DateTime.MinValue when the query yields null, such as when no rows match.
+		object result = DatasourceContext.getTransaction().QueryForObject("Dept.maxVersionByCompanyId", companyId);
+		return result == null ? DateTime.MinValue : (DateTime)result;
 	}
 }
 }

@@ -622,9 +622,10 @@ namespace GARTEDOR.DO
 		/// <returns>符合条件的记录时间</returns>
 		public static DateTime maxVersionByComId(string comId)
 		{
-			// Unboxing to DateTime throws if the company has no rows and the statement returns
+			// Returns DateTime.MinValue when the company has no rows and the statement returns
 			// null.
-			return (DateTime) DatasourceContext.getTransaction().QueryForObject("Employee.maxVersionByComId", comId);
+			object result = DatasourceContext.getTransaction().QueryForObject("Employee.maxVersionByComId", comId);
+			return result == null ? DateTime.MinValue : (DateTime)result;
 		}
 		
 	}

@@ -325,11 +325,12 @@ namespace GARTEDOR.DO
          }
 
          /// <summary>
-         /// The unboxing cast throws if the query returns null, for example when the company has no
-         /// rows. Callers then get an exception, not a default date.
+         /// Returns DateTime.MinValue when the query returns null, for example when the company has
+         /// no rows.
          /// </summary>
          public static System.DateTime maxVersionByCompanyId(string companyId) {
-            return (System.DateTime) DatasourceContext.getTransaction().QueryForObject("GoodsBizProperty.maxVersionByCompanyId", companyId);
+            object result = DatasourceContext.getTransaction().QueryForObject("GoodsBizProperty.maxVersionByCompanyId", companyId);
+            return result == null ? System.DateTime.MinValue : (System.DateTime)result;
          }
 
     }

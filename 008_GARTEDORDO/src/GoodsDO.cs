@@ -418,9 +418,9 @@ namespace GARTEDOR.DO
 		///</summary>
 		public static DateTime maxVersion(string where)
 		{
-			// Unboxing to DateTime throws NullReferenceException when no rows match and the
-			// statement returns null.
-			return (DateTime)DatasourceContext.getTransaction().QueryForObject("Goods.maxVersion", where);
+			// Returns DateTime.MinValue when the query yields null, such as when no rows match.
+			object result = DatasourceContext.getTransaction().QueryForObject("Goods.maxVersion", where);
+			return result == null ? DateTime.MinValue : (DateTime)result;
 		}
 	}
 }

@@ -520,9 +520,9 @@ namespace GARTEDOR.DO
         /// <returns>最大的版本号</returns>
         public static DateTime maxVersion(string where)
         {
-            // Unboxing a null result, as when no rows match, throws rather than returning a
-            // default date.
-            return (DateTime)DatasourceContext.getTransaction().QueryForObject("GoodsDetail.maxVersion", where); 
+            // Returns DateTime.MinValue when the query yields null, such as when no rows match.
+            object result = DatasourceContext.getTransaction().QueryForObject("GoodsDetail.maxVersion", where);
+            return result == null ? DateTime.MinValue : (DateTime)result;
         }
         #endregion
     }

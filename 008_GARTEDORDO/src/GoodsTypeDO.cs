@@ -404,7 +404,8 @@ namespace GARTEDOR.DO
         {
             // Returns the newest timestamp among rows matching the condition, unboxed as a
             // DateTime.
-            return (DateTime)DatasourceContext.getTransaction().QueryForObject("GoodsType.maxVersion", where);
+            object result = DatasourceContext.getTransaction().QueryForObject("GoodsType.maxVersion", where);
+            return result == null ? DateTime.MinValue : (DateTime)result;
         }
 
         #endregion

@@ -498,9 +498,9 @@ namespace GARTEDOR.DO
 		/// </summary>
 		public static DateTime maxWithVersionByCompanyId(string companyId)
 		{
-			// The result is cast straight to DateTime. A null result from the query cannot be
-			// unboxed and throws.
-			return (DateTime) DatasourceContext.getTransaction().QueryForObject("GroupUser.maxWithVersionByCompanyId", companyId);
+			// Returns DateTime.MinValue when the query yields null, such as when no rows match.
+			object result = DatasourceContext.getTransaction().QueryForObject("GroupUser.maxWithVersionByCompanyId", companyId);
+			return result == null ? DateTime.MinValue : (DateTime)result;
 		}
 
 } 

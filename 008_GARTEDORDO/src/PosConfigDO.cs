@@ -316,16 +316,17 @@ namespace GARTEDOR.DO
 		    return (Int32)DatasourceContext.getTransaction().QueryForObject("PosConfig.countWithByCompanyId", companyId);
 	    }
         /// <summary>
-        /// Casts straight to DateTime, so a null result from the query (for example no matching
-        /// rows) throws instead of returning a default.
+        /// Returns DateTime.MinValue when the query yields null, such as when no rows match.
         /// </summary>
         public static DateTime maxVersion(String where)
 	    {
-		    return (DateTime)DatasourceContext.getTransaction().QueryForObject("PosConfig.maxVersion", where);
+		    object result = DatasourceContext.getTransaction().QueryForObject("PosConfig.maxVersion", where);
+		    return result == null ? DateTime.MinValue : (DateTime)result;
 	    }
         public static DateTime maxWithVersionByCompanyId(String companyId)
 	    {
-		    return (DateTime)DatasourceContext.getTransaction().QueryForObject("PosConfig.maxWithVersionByCompanyId", companyId);
+		    object result = DatasourceContext.getTransaction().QueryForObject("PosConfig.maxWithVersionByCompanyId", companyId);
+		    return result == null ? DateTime.MinValue : (DateTime)result;
 	    }
     }
 }

@@ -221,11 +221,12 @@ namespace GARTEDOR.DO
 		    return (PosGroupActions)DatasourceContext.getTransaction().QueryForObject("PosGroupActions.getByGroupId", groupId);
 	    }
 	    /// <summary>
-	    /// A null result cannot be unboxed to DateTime and throws.
+	    /// Returns DateTime.MinValue when the query yields null, such as when no rows match.
 	    /// </summary>
 	    public static DateTime maxVersionByCompanyId(String companyId)
         {
-		    return (DateTime)DatasourceContext.getTransaction().QueryForObject("PosGroupActions.maxVersionByCompanyId", companyId);
+		    object result = DatasourceContext.getTransaction().QueryForObject("PosGroupActions.maxVersionByCompanyId", companyId);
+		    return result == null ? DateTime.MinValue : (DateTime)result;
 	    }
 	
     }

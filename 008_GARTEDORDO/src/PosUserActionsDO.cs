@@ -233,11 +233,11 @@ namespace GARTEDOR.DO
         return (PosUserActions)DatasourceContext.getTransaction().QueryForObject("PosUserActions.getByUserId",userId);
         }
         /// <summary>
-        /// The result is unboxed to DateTime, so a null result, as from an aggregate over no rows,
-        /// throws instead of returning a default.
+        /// Returns DateTime.MinValue when the query yields null, such as when no rows match.
         /// </summary>
         public static DateTime maxWithVersionByComId(String comId){
-        return (DateTime)DatasourceContext.getTransaction().QueryForObject("PosUserActions.maxWithVersionByComId",comId);
+        object result = DatasourceContext.getTransaction().QueryForObject("PosUserActions.maxWithVersionByComId",comId);
+        return result == null ? DateTime.MinValue : (DateTime)result;
         }
         ///////////////////    自动生成代码结束     /////////////////
     }

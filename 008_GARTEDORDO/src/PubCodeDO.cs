@@ -384,9 +384,9 @@ namespace GARTEDOR.DO
         /// <returns>最大的版本号</returns>
         public static DateTime maxVersion(string where)
         {
-            // An unboxing cast: if no rows match and the query yields null, this throws instead of
-            // returning a default date.
-            return (DateTime)DatasourceContext.getTransaction().QueryForObject("PubCode.maxVersion", where); 
+            // Returns DateTime.MinValue when the query yields null, such as when no rows match.
+            object result = DatasourceContext.getTransaction().QueryForObject("PubCode.maxVersion", where);
+            return result == null ? DateTime.MinValue : (DateTime)result;
         }
         #endregion
     }

@@ -211,9 +211,10 @@ namespace GARTEDOR.DO
         }
         
         public static DateTime maxVersionByCompanyId(string companyId) {
-            // Unboxing to DateTime throws if the query returns null, for example when the company
+            // Returns DateTime.MinValue when the query returns null, for example when the company
             // has no rows.
-            return (DateTime) DatasourceContext.getTransaction().QueryForObject("RetailBillPrint.maxVersionByCompanyId", companyId);
+            object result = DatasourceContext.getTransaction().QueryForObject("RetailBillPrint.maxVersionByCompanyId", companyId);
+            return result == null ? DateTime.MinValue : (DateTime)result;
         }
 
     }

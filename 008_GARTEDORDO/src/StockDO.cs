@@ -316,11 +316,12 @@ namespace GARTEDOR.DO
         return (double)DatasourceContext.getTransaction().QueryForObject("Stock.sumEnRouteQtyByGoodsIdAndSizeValueAndColorAndProperty1AndProperty2AndProperty3AndCompanyId",obj);
         }
         /// <summary>
-        /// Unboxed to DateTime, so a company with no stock rows throws here if the aggregate yields
-        /// null.
+        /// Returns DateTime.MinValue when the aggregate yields null, as for a company with no stock
+        /// rows.
         /// </summary>
         public static DateTime maxVersionByCompanyId(String companyId){
-        return (DateTime)DatasourceContext.getTransaction().QueryForObject("Stock.maxVersionByCompanyId",companyId);
+        object result = DatasourceContext.getTransaction().QueryForObject("Stock.maxVersionByCompanyId",companyId);
+        return result == null ? DateTime.MinValue : (DateTime)result;
         }
         ///////////////////    自动生成代码结束     /////////////////
     }

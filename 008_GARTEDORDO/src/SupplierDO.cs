@@ -397,8 +397,9 @@ public class SupplierDO
      */
 	public static DateTime maxVersionByCompanyId(string companyId)
 	{
-		// The cast to DateTime fails if the company has no rows and the statement returns null.
-		return (DateTime) DatasourceContext.getTransaction().QueryForObject("Supplier.maxVersionByCompanyId", companyId);
+		// Returns DateTime.MinValue when the company has no rows and the statement returns null.
+		object result = DatasourceContext.getTransaction().QueryForObject("Supplier.maxVersionByCompanyId", companyId);
+		return result == null ? DateTime.MinValue : (DateTime)result;
 	}
 }
 }

@@ -268,11 +268,12 @@ namespace GARTEDOR.DO
         }
         
 		/// <summary>
-		/// Casts the result to DateTime, so a null result from the statement throws.
+		/// Returns DateTime.MinValue when the statement yields null.
 		/// </summary>
 		public static DateTime maxWithVersionByComId(String comId)
         {
-            return (DateTime)DatasourceContext.getTransaction().QueryForObject("UserDatas.maxWithVersionByComId", comId);
+            object result = DatasourceContext.getTransaction().QueryForObject("UserDatas.maxWithVersionByComId", comId);
+            return result == null ? DateTime.MinValue : (DateTime)result;
         }
     }
 }

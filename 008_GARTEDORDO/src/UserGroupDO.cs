@@ -222,9 +222,9 @@ namespace GARTEDOR.DO
 		///</summary>
 		public static DateTime maxVersionByCompanyId(string companyId)
 		{
-			// Throws if the company has no groups and the query returns null, because null cannot
-			// unbox to DateTime.
-			return (DateTime)DatasourceContext.getTransaction().QueryForObject("UserGroup.maxVersionByCompanyId", companyId);
+			// Returns DateTime.MinValue when the company has no groups and the query returns null.
+			object result = DatasourceContext.getTransaction().QueryForObject("UserGroup.maxVersionByCompanyId", companyId);
+			return result == null ? DateTime.MinValue : (DateTime)result;
 		}
 	}
 }

@@ -317,12 +317,12 @@ namespace GARTEDOR.DO
         }
         
 		/// <summary>
-		/// Unboxes to DateTime, so a null result from the statement throws rather than returning a
-		/// default date.
+		/// Returns DateTime.MinValue when the statement yields null.
 		/// </summary>
 		public static DateTime maxVersionByCompanyId(String companyId)
         {
-            return (DateTime)DatasourceContext.getTransaction().QueryForObject("Vip.maxVersionByCompanyId", companyId);
+            object result = DatasourceContext.getTransaction().QueryForObject("Vip.maxVersionByCompanyId", companyId);
+            return result == null ? DateTime.MinValue : (DateTime)result;
         }
     }
 }

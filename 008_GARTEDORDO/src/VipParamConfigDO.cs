@@ -195,11 +195,12 @@ namespace GARTEDOR.DO
          }
 
          /// <summary>
-         /// Throws when the query yields null, such as for a company with no rows, because a null
-         /// can't be unboxed to DateTime.
+         /// Returns DateTime.MinValue when the query yields null, such as for a company with no
+         /// rows.
          /// </summary>
          public static System.DateTime maxVersionByCompanyId(string companyId) {
-            return (System.DateTime) DatasourceContext.getTransaction().QueryForObject("VipParamConfig.maxVersionByCompanyId", companyId);
+            object result = DatasourceContext.getTransaction().QueryForObject("VipParamConfig.maxVersionByCompanyId", companyId);
+            return result == null ? System.DateTime.MinValue : (System.DateTime)result;
          }
 
     }

@@ -519,9 +519,10 @@ namespace GARTEDOR.DO {	/// <summary>
 		/// <param name="companyId">品牌</param>
 		/// <returns>版本日期</returns>
 		public static DateTime maxVersionByCompanyId( string companyId ) {
-			// The cast to DateTime throws when the query yields null, such as for a company with
-			// no rows.
-			return (DateTime)DatasourceContext.getTransaction().QueryForObject("VipType.maxVersionByCompanyId", companyId);
+			// Returns DateTime.MinValue when the query yields null, such as for a company with no
+			// rows.
+			object result = DatasourceContext.getTransaction().QueryForObject("VipType.maxVersionByCompanyId", companyId);
+			return result == null ? DateTime.MinValue : (DateTime)result;
 		}
 
 	} // end of VipTypeDO

@@ -700,8 +700,9 @@ namespace GARTEDOR.DO
         {
             // Returns the newest timestamp among rows matching the condition, unboxed as a
             // DateTime.
-            return (DateTime)DatasourceContext.getTransaction().QueryForObject(
+            object result = DatasourceContext.getTransaction().QueryForObject(
               "Warehouse.maxVersion", where);
+            return result == null ? DateTime.MinValue : (DateTime)result;
         }
 
 
