@@ -139,8 +139,7 @@ namespace GARTEDOR.LocalDataAccess
         /// </summary>
         public static void Store(IObjectContainer container, object target, OperateCallBackHandle operateCallBack)
         {
-            // A failed store is rolled back and its exception is swallowed, so the caller is never
-            // told it failed.
+            // A failed store is rolled back and its exception is passed on to the caller.
             ProcessByTransaction(container, obj =>
             {
                 container.Store(target);
@@ -189,7 +188,7 @@ namespace GARTEDOR.LocalDataAccess
             try
             {
                 // The action is called with a single null argument, which the lambdas ignore.
-                action.DynamicInvoke(new object[] { null });
+                action(null);
                 if (!Object.ReferenceEquals(container, null))
                 {
                     container.Commit();
@@ -205,6 +204,7 @@ namespace GARTEDOR.LocalDataAccess
                     }
                     catch { }
                 }
+                throw;
             }
         }
 
