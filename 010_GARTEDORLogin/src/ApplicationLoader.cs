@@ -167,12 +167,12 @@ namespace GARTEDOR.Login
                             // saved credentials.
                             AutoUpgradeEnvironment.LoginInfo = null;
                             //直到后台的委托全部加载完成之后，才启动界面。
-                            if (!SystemLogout)
+                            if (SystemLogout)
                             {
                                 // analyseDone is an AutoResetEvent set once by the background
                                 // analysis; waiting here consumes that signal, so a second wait in
                                 // the same process would block.
-                                analyseDone.WaitOne();//如果是退出系统，则不需要再等待线程完成了。
+                                analyseDone.WaitOne();
                             }
 
                             ClientReporter.Start();
