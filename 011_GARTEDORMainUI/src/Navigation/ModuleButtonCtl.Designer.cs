@@ -169,6 +169,12 @@ namespace GARTEDOR.MainUI
             if (this.cachedImage != null)
             {
                 this.cachedImage.Dispose();
+                this.cachedImage = null;
+            }
+
+            if (this.Width <= 0 || this.Height <= 0)
+            {
+                return;
             }
 
             this.cachedImage = new System.Drawing.Bitmap(this.Width, this.Height);
