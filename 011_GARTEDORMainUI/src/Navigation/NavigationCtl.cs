@@ -227,14 +227,13 @@ namespace GARTEDOR.MainUI.Navigation
                             continue;
                         }
 
-                        // The length check guards the next step, because RemoveFirst shortens s on
-                        // every header button visited. This means each later header button is
-                        // compared with a further part of the name, not with the same part.
+                        // The length check guards the next step. s itself is not shortened, so
+                        // every header button in this pass is compared with the same part of the name.
                         if (s.Length < 2)
                             continue;
 
-                        s = CommonTools.RemoveFirst(s);
-                        if (moduleSmallButton.ModuleName.Equals(s[0].ToString()))
+                        string[] rest = CommonTools.RemoveFirst(s);
+                        if (moduleSmallButton.ModuleName.Equals(rest[i - 1].ToString()))
                         {
                             SafeThreadCall safe = new SafeThreadCall(this);
                             safe.Invoke(new GARTEDOR.UtilityTools.Action<ModuleSmallButton, ModuleInfo>(SetModuleButton), moduleSmallButton, moduleInfo);
