@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using DevExpress.XtraBars;
 using GARTEDOR.CommonData;
 using GARTEDOR.Login.LOGIN;
@@ -64,6 +66,23 @@ namespace GARTEDOR.Tests
             BarSubItem vip = (BarSubItem)bar.LinksPersistInfo[0].Item;
             Assert.Equal("VIP管理", vip.Caption);
             Assert.Contains(vip.LinksPersistInfo.Cast<LinkPersistInfo>(), l => l.Item.Caption == "VIP升级记录" && l.Item.Enabled);
+        }
+
+        // 导航界面: built again on the way back to the standard view, a module button still opens its module once a click.
+        [Fact]
+        public void TheNavigationBuiltAgainOpensAModuleOncePerClick()
+        {
+            SignInAdmin();
+            int opened = 0;
+            List<ModuleInfo> modules = new List<ModuleInfo> { new ModuleInfo { ModuleName = "采购管理.采购订单", IsCanRun = true } };
+            using (GARTEDOR.MainUI.Navigation.NavigationCtl navigation = new GARTEDOR.MainUI.Navigation.NavigationCtl(delegate { opened++; }, null, null))
+            {
+                navigation.BuildNavigation(new List<RootModuleAttribute>(), modules);
+                navigation.BuildNavigation(new List<RootModuleAttribute>(), modules);
+                System.Windows.Forms.Control button = navigation.Controls.Find("moduleButtonCtl1", true)[0];
+                button.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
+            }
+            Assert.Equal(1, opened);
         }
 
         [Fact]

@@ -360,8 +360,9 @@ namespace GARTEDOR.MainUI.Navigation
             bt.IsCanRun = moduleInfo.IsCanRun;
             if (!string.IsNullOrEmpty(moduleInfo.Image))
                 bt.Image = GetButtonImage(moduleInfo.Image);
-            // Unlike CreateModuleButton, this adds the handler without removing it first. If
-            // BuildNavigation runs twice, the same button would raise menuItemClickEvent twice.
+            // As in CreateModuleButton, the handler is removed before it is added, so a button
+            // matched again, or rebuilt when BuildNavigation runs again, keeps a single handler.
+            bt.ButtonClick -= new ModuleButtonCtl.ModuleButtonClickHandler(bt_ButtonClick);
             bt.ButtonClick += new ModuleButtonCtl.ModuleButtonClickHandler(bt_ButtonClick);
         }
 
@@ -376,6 +377,7 @@ namespace GARTEDOR.MainUI.Navigation
             bt.IsCanRun = true;
           
             //定义 ModuleSmall 的点击事件
+            bt.Click -= new EventHandler(ModuleSmallButton_Click);
             bt.Click += new EventHandler(ModuleSmallButton_Click);
         }
 

@@ -174,7 +174,7 @@ namespace GARTEDOR.MainUI.Navigation
         }
 
         /// <summary>
-        /// The click handler is added on every call, while IsCanRun and the image come from the
+        /// The click handler is attached once per button, while IsCanRun and the image come from the
         /// module. The image is kept when the module names none.
         /// </summary>
         private void SetModuleButton(ModuleButtonCtl bt, ModuleInfo moduleInfo)
@@ -188,6 +188,7 @@ namespace GARTEDOR.MainUI.Navigation
             if (!string.IsNullOrEmpty(moduleInfo.Image))
                 bt.Image = GetButtonImage(moduleInfo.Image);
 
+            bt.ButtonClick -= new ModuleButtonCtl.ModuleButtonClickHandler(bt_ButtonClick);
             bt.ButtonClick += new ModuleButtonCtl.ModuleButtonClickHandler(bt_ButtonClick);
         }
 
@@ -202,6 +203,7 @@ namespace GARTEDOR.MainUI.Navigation
             // says.
             bt.IsCanRun = true;
 
+            bt.Click -= new EventHandler(ModuleSmallButton_Click);
             bt.Click += new EventHandler(ModuleSmallButton_Click);
         }
 
