@@ -138,6 +138,10 @@ namespace GARTEDOR.MainUI.Remind
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && Global.User != null)
+			{
+				Global.User.Changed -= User_Changed;
+			}
 			if (disposing && (components != null))
 			{
 				components.Dispose();
