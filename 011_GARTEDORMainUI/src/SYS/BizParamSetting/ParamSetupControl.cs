@@ -265,7 +265,7 @@ namespace GARTEDOR.MainUI.SYS.BizParamSetting
 
             foreach (char c in date)
             {
-                if (char.IsDigit(c) == false)
+                if (c < '0' || c > '9')
                 {
                     CommonTools.ShowWarning("系统初始化年月格式错误!");
                     return false;
