@@ -115,13 +115,13 @@ namespace GARTEDOR.MainUI.SYS
 			}
 			else
 			{
-				// Each remaining segment becomes a sibling under parentNode, and each one gets its
-				// own copy of the action nodes.
+				// Each remaining segment is nested under the one before it, and only the last one
+				// gets the action nodes.
 				for (int j = 0; j < nodeNames.Length; j++)
 				{
-					TreeListNode subNode = AddNode(nodeNames[j], parentNode, null);
-					BuildActionNodeList(moduleInfo, subNode);
+					parentNode = AddNode(nodeNames[j], parentNode, null);
 				}
+				BuildActionNodeList(moduleInfo, parentNode);
 			}
 		}
 
