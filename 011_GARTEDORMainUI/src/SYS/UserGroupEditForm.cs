@@ -93,6 +93,7 @@ namespace GARTEDOR.MainUI.SYS
             userGroup.UpdatedBy = Global.User.EmpName;
             // Rebinding to the given group makes it the current item that Save reads and sends.
             bindingSource.DataSource = userGroup;
+            SetEditState();
         }
 
         /// <summary>
