@@ -105,12 +105,11 @@ namespace GARTEDOR.MainUI.SYS
 			{
 				// New top-level branches always go under Nodes[0], the root added in BuildTree.
 				parentNode = AddNode(nodeNames[0], Nodes[0], null);
-				// Only the first two segments are used here; a single-segment name gets a branch
+				// The remaining segments are nested under it; a single-segment name gets a branch
 				// but no action nodes.
 				if (nodeNames.Length > 1)
 				{
-					TreeListNode subNode = AddNode(nodeNames[1], parentNode, null);
-					BuildActionNodeList(moduleInfo, subNode);
+					BuildModuleNodeList(parentNode, CommonTools.RemoveFirst(nodeNames), moduleInfo);
 				}
 			}
 			else

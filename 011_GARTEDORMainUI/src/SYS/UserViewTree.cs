@@ -82,8 +82,8 @@ namespace GARTEDOR.MainUI.SYS
         }
 
         /// <summary>
-        /// With no parent, it creates the top node under Nodes[0], plus the second segment if
-        /// present. Views are attached only under that second-level node.
+        /// With no parent, it creates the top node under Nodes[0], plus the remaining segments if
+        /// present. Views are attached only under the last segment's node.
         /// </summary>
         private void BuildModuleNodeList(TreeListNode parentNode, string[] nodeNames, ModuleInfo moduleInfo)
         {
@@ -92,19 +92,18 @@ namespace GARTEDOR.MainUI.SYS
                 parentNode = AddNode(nodeNames[0], Nodes[0]);
                 if (nodeNames.Length > 1)
                 {
-                    TreeListNode subNode = AddNode(nodeNames[1], parentNode);
-                    BuildViewNodeList(moduleInfo, subNode);
+                    BuildModuleNodeList(parentNode, CommonTools.RemoveFirst(nodeNames), moduleInfo);
                 }
             }
             else
             {
-                // With a parent, each remaining segment becomes a sibling under parentNode, and
-                // each one gets the module's view leaves.
+                // With a parent, each remaining segment is nested under the previous one, and
+                // the last one gets the module's view leaves.
                 for (int i = 0; i < nodeNames.Length; i++)
                 {
-                    TreeListNode subNode = AddNode(nodeNames[i], parentNode);
-                    BuildViewNodeList(moduleInfo, subNode);
+                    parentNode = AddNode(nodeNames[i], parentNode);
                 }
+                BuildViewNodeList(moduleInfo, parentNode);
             }
         }
 
