@@ -121,7 +121,11 @@ namespace GARTEDOR.MainUI.SYS.Wizard
             //打开当前控件
             WizardInfo info = current.Value;
             HookWindowControl hookControl = GetHookWindowControl(info) as HookWindowControl;
-            if (!pnlMain.Controls.Contains(hookControl))
+            if (hookControl == null)
+            {
+                //该步骤没有可显示的界面
+            }
+            else if (!pnlMain.Controls.Contains(hookControl))
             {
                 if (!hookControl.Initialize())
                 {
@@ -142,7 +146,10 @@ namespace GARTEDOR.MainUI.SYS.Wizard
                 }
             }
 
-            hookControl.BringToFront();
+            if (hookControl != null)
+            {
+                hookControl.BringToFront();
+            }
 
             this.Text = String.Format("系统初始化向导 - 第{0}步 (共{1}步)", GetCurrentIndex() + 1, stepList.Count);
             // Back and Next are enabled only when a neighbouring step exists; Finish and Cancel
