@@ -538,7 +538,10 @@ namespace GARTEDOR.MainUI.Stock
                     catch (Exception)
                     {
                         CommonTools.ShowWarning("导入库存错误，可能是由于系统中存在重复辅助条形码引起的。\r\n请核实条形码{0}。", barcodeNo);
-                        stockList.Clear();
+                        msg = string.Format("导入库存错误，可能是由于系统中存在重复辅助条形码引起的。请核实条形码{0}。", barcodeNo);
+                        failedDt.Rows.Add(entity.ItemArray)["错误描述"] = msg;
+                        f.Caption = string.Format("已导入{0}条，错误{1}条...", list.Count, failedDt.Rows.Count);
+                        continue;
                     }
                     //代发情况下允许导入经销商品
                     if (queryEntity.SaleType != stock.SaleTypeOfG)
