@@ -64,8 +64,13 @@ namespace GARTEDOR.MainUI.Stock
                 }
                 set
                 {
-                    // Linear scan by id. If no warehouse has this id, including a cleared lookup,
-                    // WarehouseNo keeps its previous value.
+                    // Linear scan by id. A cleared lookup clears WarehouseNo; if no warehouse has
+                    // this id, WarehouseNo keeps its previous value.
+                    if (string.IsNullOrEmpty(value))
+                    {
+                        WarehouseNo = null;
+                        return;
+                    }
                     foreach (var pair in warehouseMap)
                     {
                         if (string.Equals(pair.Value.WarehouseId, value))
