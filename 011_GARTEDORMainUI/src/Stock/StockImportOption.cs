@@ -269,6 +269,10 @@ namespace GARTEDOR.MainUI.Stock
             {
                 CommonTools.ShowMsg("没有读取到数据。");
             }
+            else if (importMessage.SelectedBarcodeColumn < 1)
+            {
+                CommonTools.ShowError("请指定条码列。");
+            }
             else if (importMessage.SelectedBarcodeColumn == importMessage.SelectedCountColumn)
             {
                 CommonTools.ShowError("条码列和数量列不可能是同一列。");
