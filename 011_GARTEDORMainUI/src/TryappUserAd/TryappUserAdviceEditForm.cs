@@ -69,7 +69,7 @@ namespace GARTEDOR.MainUI.TryappUserAd
             TryappUserAdviceDetail detail = new TryappUserAdviceDetail();
             // Each row carries the master's PkId, so vo must already hold the copied master when
             // this runs.
-            detail.PkId = ((TryappUserAdvice)vo).PkId;
+            detail.PkId = vo.Master.PkId;
             detail.TypeId = t.TypeId;
             detail.TypeNameOfU = t.TypeName;
             detail.DetailId = Sequence.NewKey();
@@ -188,7 +188,8 @@ namespace GARTEDOR.MainUI.TryappUserAd
 		public static bool ShowAdd(TryappUserAdvice obj)
         {
             TryappUserAdviceVO vo = new TryappUserAdviceVO();
-            obj = NewMaster(GetTryappUserInfo());
+            if (obj == null) obj = new TryappUserAdvice();
+            obj.Copy(NewMaster(GetTryappUserInfo()));
             vo.Master.Copy(obj);
             return Show(obj, true, "Save");
         }
@@ -200,7 +201,7 @@ namespace GARTEDOR.MainUI.TryappUserAd
         		if (_isNew)
 				{
 					form.vo = new TryappUserAdviceVO();
-					((TryappUserAdvice)form.vo).Copy(obj);
+					form.vo.Master.Copy(obj);
 					
 					TryappUserAdviceTypeList types = GetTryappUserAdviceTypeList();
 					// If the categories cannot be loaded, the dialog opens with no rating rows.
