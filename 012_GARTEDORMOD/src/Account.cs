@@ -525,7 +525,7 @@ namespace GARTEDOR.MOD
 
 				base.IsModified = true;
 
-				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
 			}
 		}
 		#endregion
