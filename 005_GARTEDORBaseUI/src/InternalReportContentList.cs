@@ -159,7 +159,7 @@ namespace GARTEDOR.BaseUI
                 IsModified = true;
                 OnListChanged(
                     new ListChangedEventArgs(
-                    ListChangedType.ItemAdded, index)
+                    ListChangedType.ItemChanged, index)
                     );
             }
         }

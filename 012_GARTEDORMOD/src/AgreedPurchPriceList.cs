@@ -108,7 +108,7 @@ namespace GARTEDOR.MOD
 					item.Changed += this.Item_Changed;
 				}
 				IsModified = true;
-				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
 			}
 		}
 		#endregion

@@ -126,7 +126,7 @@ namespace GARTEDOR.MOD
 					newItem.Changed += new GARTEDOR.MOD.PosConfig.ChangedHandler(Item_Changed);
 				}
 				IsModified = true;
-				OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemAdded, index));
+				OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemChanged, index));
 			}
 		}
 		#endregion

@@ -376,7 +376,7 @@ namespace GARTEDOR.MOD {
 					newItem.Changed += new PosUserShop.ChangedHandler(Item_Changed);
 				}
 				IsModified = true;
-				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded,index));
+				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged,index));
 			}
 		}
 	}

@@ -55,8 +55,7 @@ namespace GARTEDOR.MOD {
 				var item = newValue as ReportContentSimple;
 				if (item0!=null)item0.Changed-=Item_Changed;
 				if (item!=null)item.Changed+=Item_Changed;
-				// A replacement is reported as ItemAdded at the same index.
-				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded,index));
+				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged,index));
 			}
 		}
 	}

@@ -300,7 +300,7 @@ namespace GARTEDOR.MOD
                     newItem.Changed += new VPubGoodsJewelryColor.ChangedHandler(Item_Changed);
                 }
                 IsModified = true;
-                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
         #endregion AbstractList overrides
