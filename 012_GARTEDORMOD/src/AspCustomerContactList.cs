@@ -111,7 +111,7 @@ namespace GARTEDOR.MOD
                     newSrc.Changed += Item_Changed;
                 }
                 base.IsModified = true;
-                OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemAdded, index));
+                OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemChanged, index));
             }
         }
     }
