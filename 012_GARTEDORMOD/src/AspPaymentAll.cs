@@ -333,7 +333,27 @@ namespace GARTEDOR.MOD
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int h = 17;
+                h = h * 31 + (_incomeType == null ? 0 : _incomeType.GetHashCode());
+                h = h * 31 + (_customerId == null ? 0 : _customerId.GetHashCode());
+                h = h * 31 + _qty.GetHashCode();
+                h = h * 31 + HashOf(_price);
+                h = h * 31 + HashOf(_amount);
+                h = h * 31 + _billDate.GetHashCode();
+                h = h * 31 + (_customerName == null ? 0 : _customerName.GetHashCode());
+                h = h * 31 + (_customerCode == null ? 0 : _customerCode.GetHashCode());
+                h = h * 31 + (_agentName == null ? 0 : _agentName.GetHashCode());
+                return h;
+            }
+        }
+
+        private static int HashOf(double d)
+        {
+            if (double.IsNaN(d))
+                return double.NaN.GetHashCode();
+            return d == 0 ? 0 : d.GetHashCode();
         }
     }
 }

@@ -1072,7 +1072,7 @@ namespace GARTEDOR.MOD
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return barcodeNo == null ? 0 : barcodeNo.GetHashCode();
         }
 
     }

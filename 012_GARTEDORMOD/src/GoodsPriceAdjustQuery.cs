@@ -273,7 +273,7 @@ namespace GARTEDOR.MOD
 		}
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return billNo == null ? 0 : billNo.GetHashCode();
 		}
 	}
 }

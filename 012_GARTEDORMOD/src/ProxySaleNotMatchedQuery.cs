@@ -499,7 +499,7 @@ namespace GARTEDOR.MOD {
 				&& object.Equals(unSettledQty,other.unSettledQty);
 		}
 		public override int GetHashCode() {
-			return base.GetHashCode();
+			return flowId;
 		}
 	}
 

@@ -296,7 +296,7 @@ namespace GARTEDOR.MOD
 			
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return goodsId == null ? 0 : goodsId.GetHashCode();
 		}
 	}
 }

@@ -905,7 +905,7 @@ namespace GARTEDOR.MOD
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return billNo == null ? 0 : billNo.GetHashCode();
         }
 
         #region Event Object

@@ -178,7 +178,7 @@ namespace GARTEDOR.MOD
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return color == null ? 0 : color.GetHashCode();
         }
         #endregion object override
 

@@ -179,7 +179,7 @@ namespace GARTEDOR.MOD
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return purity == null ? 0 : purity.GetHashCode();
         }
         #endregion object override
 
