@@ -90,7 +90,7 @@ namespace GARTEDOR.MOD
                 if (y != null)
                     y.Changed += new AspPaymentAll.ChangedHandler(Item_Changed);
 
-                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
     }
