@@ -98,7 +98,7 @@ public class AspSysLogList : AbstractList<AspSysLog>
 		}
 		base.IsModified = true;
 		OnListChanged(new System.ComponentModel.ListChangedEventArgs(
-			System.ComponentModel.ListChangedType.ItemAdded, index));
+			System.ComponentModel.ListChangedType.ItemChanged, index));
 	}
 	#endregion Event Handlers
 }
