@@ -366,7 +366,20 @@ namespace GARTEDOR.MOD
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int h = 17;
+                h = h * 31 + (this.comName == null ? 0 : this.comName.GetHashCode());
+                h = h * 31 + (this.orderNo == null ? 0 : this.orderNo.GetHashCode());
+                h = h * 31 + this.orderDate.GetHashCode();
+                h = h * 31 + (this.orderId == null ? 0 : this.orderId.GetHashCode());
+                h = h * 31 + (this.goodsNo == null ? 0 : this.goodsNo.GetHashCode());
+                h = h * 31 + (this.goodsName == null ? 0 : this.goodsName.GetHashCode());
+                h = h * 31 + (this.color == null ? 0 : this.color.GetHashCode());
+                h = h * 31 + (this.sizeValue == null ? 0 : this.sizeValue.GetHashCode());
+                h = h * 31 + (this.property1 == null ? 0 : this.property1.GetHashCode());
+                return h;
+            }
         }
         #endregion
     }
