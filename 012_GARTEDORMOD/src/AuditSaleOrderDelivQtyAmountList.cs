@@ -66,7 +66,7 @@ namespace GARTEDOR.MOD
                 AuditSaleOrderDelivQtyAmount newSrc = newValue as AuditSaleOrderDelivQtyAmount;
                 if (oldSrc != null) oldSrc.Changed -= Item_Changed;
                 if (newSrc != null) newSrc.Changed += Item_Changed;
-                OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemAdded, index));
+                OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemChanged, index));
             }
         }
     }
