@@ -117,7 +117,7 @@ namespace GARTEDOR.MOD
                 if (b2 != null)
                     b2.Changed += this.Item_Changed;
                 OnListChanged(
-                    new ListChangedEventArgs(ListChangedType.ItemAdded, index)
+                    new ListChangedEventArgs(ListChangedType.ItemChanged, index)
                 );
             }
         }
