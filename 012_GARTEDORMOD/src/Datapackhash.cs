@@ -140,8 +140,8 @@ namespace GARTEDOR.MOD
 				if(ownerHash.ContainsKey(item.Key))
 				{
 					TValue v=(TValue)ownerHash[item.Key];
-					// Matches only when the stored value is the same instance, not merely equal.
-					return object.ReferenceEquals(v,item.Value);
+					// Matches when the stored value equals the given value.
+					return System.Collections.Generic.EqualityComparer<TValue>.Default.Equals(v,item.Value);
 				}
 				return false;
 			}
