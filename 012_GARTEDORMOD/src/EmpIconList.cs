@@ -80,7 +80,7 @@ namespace GARTEDOR.MOD
 					nv.Changed += Item_Changed;
 				}
 				IsModified = true;
-				OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemAdded, index));
+				OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemChanged, index));
 			}
 		}
 	}
