@@ -77,7 +77,7 @@ namespace GARTEDOR.MOD
 					newitm.Changed+=new EmployeeProject.ChangedHandler(Item_Changed);
 				}
 				this.IsModified=true;
-				OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemAdded,index));
+				OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemChanged,index));
 			}
 		}
 	}
