@@ -64,7 +64,7 @@ namespace GARTEDOR.MOD
 			GoodsPriceAdjustQuery newItem = newValue as GoodsPriceAdjustQuery;
 			if (oldItem != null) oldItem.Changed -= Item_Changed;
 			if (newItem != null) newItem.Changed += Item_Changed;
-			OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+			OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
 		}
 	}
 }
