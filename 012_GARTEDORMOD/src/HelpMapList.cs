@@ -91,7 +91,7 @@ namespace GARTEDOR.MOD
 			}
 
 			this.IsModified = true;
-			OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+			OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
 		}
 	}
 }
