@@ -550,7 +550,18 @@ namespace GARTEDOR.MOD
 		
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			// Only string fields that Equals compares are hashed, so equal objects hash alike.
+			unchecked
+			{
+				int h = 17;
+				h = h * 31 + (goodsId == null ? 0 : goodsId.GetHashCode());
+				h = h * 31 + (goodsNo == null ? 0 : goodsNo.GetHashCode());
+				h = h * 31 + (sizeValue == null ? 0 : sizeValue.GetHashCode());
+				h = h * 31 + (color == null ? 0 : color.GetHashCode());
+				h = h * 31 + (warehouseId == null ? 0 : warehouseId.GetHashCode());
+				h = h * 31 + (warehouseNo == null ? 0 : warehouseNo.GetHashCode());
+				return h;
+			}
 		}
 		#endregion
 		public InventoryTurnoverQuery()
