@@ -79,7 +79,7 @@ namespace GARTEDOR.MOD
 					oldItem.Changed -= new GARTEDOR.MOD.InventoryTurnoverQuery.ChangedHandler(Item_Changed);
 				if (newItem != null)
 					newItem.Changed += new GARTEDOR.MOD.InventoryTurnoverQuery.ChangedHandler(Item_Changed);
-				OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemAdded, index));
+				OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemChanged, index));
 			}
 		}
 	}
