@@ -105,7 +105,7 @@ namespace GARTEDOR.MOD
 					newItem.Changed += new GARTEDOR.MOD.ModCollection.ChangedHandler(Item_Changed);
 				}
 				IsModified = true;
-				OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemAdded, index));
+				OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemChanged, index));
 			}
 		}
 		#endregion
