@@ -198,7 +198,13 @@ namespace GARTEDOR.MOD
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int h = this.item == null ? 0 : this.item.GetHashCode();
+                h = h * 31 + this.quantity;
+                h = h * 31 + this.sequenceNo;
+                return h;
+            }
         }
     }
     /// <summary>
@@ -273,7 +279,7 @@ namespace GARTEDOR.MOD
                     oldEntity.Changed -= new OperationQuery.ChangedHandler(this.Item_Changed);
                 if (newEntity != null)
                     newEntity.Changed += new OperationQuery.ChangedHandler(this.Item_Changed);
-                this.OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                this.OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
     }
