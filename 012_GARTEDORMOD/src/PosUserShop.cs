@@ -199,10 +199,6 @@ namespace GARTEDOR.MOD {
 				property = "WarehoueId";
 				err = "请输入 店铺";
 				return false;
-			} else if(canManage == 0) {
-				property = "CanManage";
-				err = "请输入 能否管理";
-				return false;
 			} else {
 				// Limits count GB18030 bytes, not characters. ASCII takes 1 byte and common
 				// Chinese characters take 2, so 36 ASCII or 18 such characters pass and 19 fail.
