@@ -133,7 +133,7 @@ namespace GARTEDOR.MOD
                 }
 
                 this.IsModified = true;
-                OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemAdded, index));
+                OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemChanged, index));
             }
         }
     }
