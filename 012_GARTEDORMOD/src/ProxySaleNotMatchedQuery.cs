@@ -560,7 +560,7 @@ namespace GARTEDOR.MOD {
 				ProxySaleNotMatchedQuery newItem=newValue as ProxySaleNotMatchedQuery;
 				if(oldItem!=null) oldItem.Changed -= new ProxySaleNotMatchedQuery.ChangedHandler(Item_Changed);
 				if(newItem!=null) newItem.Changed += new ProxySaleNotMatchedQuery.ChangedHandler(Item_Changed);
-				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded,index));
+				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged,index));
 			}
 		}
 	}
