@@ -201,7 +201,7 @@ namespace GARTEDOR.MOD
 
         private static void Remove(IDictionary<CombineKey, List<PurchOrderDetailView>> source)
         {
-            source.Keys.ForEach(Key =>
+            new List<CombineKey>(source.Keys).ForEach(Key =>
             {
                 if (Key.GoodNo == @".")
                 {

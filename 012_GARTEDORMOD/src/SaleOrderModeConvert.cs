@@ -190,7 +190,7 @@ namespace GARTEDOR.MOD
         /// <param name="source"></param>
         private static void Remove(IDictionary<CombineKey, List<SaleOrderDetailView>> source)
         {
-            QUERY.ForEach(source.Keys, Key =>
+            QUERY.ForEach(new List<CombineKey>(source.Keys), Key =>
             {
                 if (Key.GoodNo == CONST_SEPERATOR)
                 {

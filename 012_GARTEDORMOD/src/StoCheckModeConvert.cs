@@ -236,10 +236,10 @@ namespace GARTEDOR.MOD
 
         private static void Remove(IDictionary<CombineKey, List<StoCheckDetailView>> source)
         {
-            source.Keys.ForEach(delegate(CombineKey Key)
+            new List<CombineKey>(source.Keys).ForEach(delegate(CombineKey Key)
             {
-                // Drops groups whose goods number is a bare "."; this removes entries from the
-                // dictionary while walking its key collection.
+                // Drops groups whose goods number is a bare "."; the keys are copied first, so
+                // entries can be removed from the dictionary on the way.
                 if (Key.GoodNo == ".")
                 {
                     source.Remove(Key);

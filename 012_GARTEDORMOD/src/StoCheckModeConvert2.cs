@@ -240,7 +240,7 @@ namespace GARTEDOR.MOD  {
 		private static void Remove(IDictionary<CombineKey, List<StoCheckDetailView>> source)
 		{
 			//删除非配色项 
-			QUERY.ForEach(source.Keys, Key =>
+			QUERY.ForEach(new List<CombineKey>(source.Keys), Key =>
 			{
 				if (Key.GoodNo == CONST_SEPERATOR)
 				{

@@ -219,11 +219,10 @@ namespace GARTEDOR.MOD
 
         private static void Remove(IDictionary<CombineKey, List<StoIoDetailView>> source)
         {
-            source.Keys.ForEach(Key =>
+            new List<CombineKey>(source.Keys).ForEach(Key =>
                 {
-                    // Only the exact goods number "." is removed. The keys are enumerated while
-                    // entries are removed, so this only works if ForEach walks over a copy of the
-                    // keys.
+                    // Only the exact goods number "." is removed. The keys are copied first,
+                    // because removing from a dictionary while enumerating its Keys throws.
                     if (Key.GoodNo == ".")
                     {
                         source.Remove(Key);

@@ -231,10 +231,10 @@ namespace GARTEDOR.SelectData.SizCross {
 
         /// <summary>
         /// Drops groups whose goods number is exactly ".". Keys are removed while the key
-        /// collection is being walked, so ForEach must iterate over a copy of the keys.
+        /// collection is being walked, so they are copied first.
         /// </summary>
         private static void Remove(IDictionary<CombineKey, List<StoCheckDetailView>> source) {
-            source.Keys.ForEach(delegate(CombineKey Key) {
+            new List<CombineKey>(source.Keys).ForEach(delegate(CombineKey Key) {
                                     if (Key.GoodNo == ".") {
                                         source.Remove(Key);
                                     }

@@ -255,10 +255,10 @@ namespace GARTEDOR.SelectData.SizCross
 
         private static void Remove(IDictionary<CombineKey, List<StoIoDetailView>> source)
         {
-            source.Keys.ForEach(Key =>
+            new List<CombineKey>(source.Keys).ForEach(Key =>
             {
-                // Removal happens while iterating Keys; this relies on the ForEach helper
-                // tolerating a changing dictionary.
+                // The keys are copied first, because removing from a dictionary while
+                // enumerating its Keys throws.
                 if (Key.GoodNo == ".")
                 {
                     source.Remove(Key);
