@@ -154,7 +154,7 @@ namespace GARTEDOR.MOD
                     added.Changed += new ReportContent.ChangedHandler(Item_Changed);
                 }
                 IsModified = true;
-                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
 
