@@ -204,7 +204,19 @@ namespace GARTEDOR.MOD {
 				;
 		}
 		public override int GetHashCode() {
-			return base.GetHashCode();
+			unchecked {
+				int h=17;
+				h=h*31+(pkId==null?0:pkId.GetHashCode());
+				h=h*31+(templateId==null?0:templateId.GetHashCode());
+				h=h*31+(title==null?0:title.GetHashCode());
+				h=h*31+isDefault.GetHashCode();
+				h=h*31+(modifyUser==null?0:modifyUser.GetHashCode());
+				h=h*31+modifyTime.GetHashCode();
+				h=h*31+(companyId==null?0:companyId.GetHashCode());
+				h=h*31+version.GetHashCode();
+				h=h*31+(moduleWithButtonNameOfT==null?0:moduleWithButtonNameOfT.GetHashCode());
+				return h;
+			}
 		}
 	}
 }
