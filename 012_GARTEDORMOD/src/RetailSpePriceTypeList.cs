@@ -64,7 +64,7 @@ namespace GARTEDOR.MOD
 			        newVal.Changed +=new RetailSpePriceType.ChangedHandler(Item_Changed); 
 		        }
 		        base.IsModified=true;  
-		        OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded,index));	
+		        OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged,index));	
 	        }
         }
     }
