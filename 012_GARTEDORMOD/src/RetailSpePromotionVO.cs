@@ -28,6 +28,9 @@ namespace GARTEDOR.MOD
 			detailList.Clear();
 			foreach( RetailSpePromotionDetail val in source.detailList)
 			{   detailList.Add(val.Copy());    }
+			warehouseList.Clear();
+			foreach( RetailPromotionWarehouse val in source.warehouseList)
+			{   warehouseList.Add(val.Copy());    }
 		}
 	}
 }
