@@ -102,7 +102,7 @@ namespace GARTEDOR.MOD
                 if (oldItem != null) oldItem.Changed -= Item_Changed;
                 if (newItem != null) { newItem.Changed -= Item_Changed; newItem.Changed += Item_Changed; }
                 IsModified = true;
-                OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemAdded, index));
+                OnListChanged(new System.ComponentModel.ListChangedEventArgs(System.ComponentModel.ListChangedType.ItemChanged, index));
             }
         }
     }
