@@ -100,6 +100,7 @@ namespace GARTEDOR.MOD
                 {
                     SaleOrderDetail detail = new SaleOrderDetail();
                     detail.Copy(view);
+                    list.Add(detail);
                 }
             }
             return list;
