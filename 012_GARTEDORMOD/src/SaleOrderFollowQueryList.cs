@@ -59,7 +59,7 @@ namespace GARTEDOR.MOD {
                 dst = newValue as SaleOrderFollowQuery;
                 if (src != null) src.Changed -= Item_Changed;
                 if (dst != null) dst.Changed += Item_Changed;
-                OnListChanged(new global::System.ComponentModel.ListChangedEventArgs(global::System.ComponentModel.ListChangedType.ItemAdded, index));
+                OnListChanged(new global::System.ComponentModel.ListChangedEventArgs(global::System.ComponentModel.ListChangedType.ItemChanged, index));
             }
         }
     }
