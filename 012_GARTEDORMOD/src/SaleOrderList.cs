@@ -106,7 +106,7 @@ namespace GARTEDOR.MOD {
                     dst.Changed += Item_Changed;
                 }
                 IsModified = true;
-                OnListChanged(new global::System.ComponentModel.ListChangedEventArgs(global::System.ComponentModel.ListChangedType.ItemAdded, index));
+                OnListChanged(new global::System.ComponentModel.ListChangedEventArgs(global::System.ComponentModel.ListChangedType.ItemChanged, index));
             }
         }
     }
