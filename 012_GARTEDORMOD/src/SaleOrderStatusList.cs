@@ -92,7 +92,7 @@ namespace GARTEDOR.MOD
                 valNew.Changed += new SaleOrderStatus.ChangedHandler(Item_Changed);
             }
             IsModified = true;
-            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
         }
     }
 }
