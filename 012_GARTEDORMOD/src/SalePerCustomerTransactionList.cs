@@ -79,7 +79,7 @@ namespace GARTEDOR.MOD
             if (itemOld != null) itemOld.Changed -= new SalePerCustomerTransaction.ChangedHandler(Item_Changed);
             if (itemNew != null) itemNew.Changed += new SalePerCustomerTransaction.ChangedHandler(Item_Changed);
 
-            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
         }
 
     }
