@@ -70,7 +70,7 @@ namespace GARTEDOR.MOD
 				if (oldItem != null) oldItem.Changed -= Item_Changed;
 				if (newItem != null) newItem.Changed += Item_Changed;
 
-				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
 			}
 		}
 	}
