@@ -105,7 +105,7 @@ namespace GARTEDOR.MOD {
                     newItem.Changed += new ShopPrice.ChangedHandler(Item_Changed);
                 }
                 IsModified = true;
-                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
 
