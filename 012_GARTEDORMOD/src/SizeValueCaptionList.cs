@@ -108,7 +108,7 @@ namespace GARTEDOR.MOD
 					sizeValueCaption2.Changed += new SizeValueCaption.ChangedHandler( Item_Changed);
 				}
 				IsModified = true;
-				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
 			}
 		}
 	}
