@@ -132,7 +132,7 @@ namespace GARTEDOR.MOD
 				}
 
 				IsModified = true;
-				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
 			}
 		}
 	}
