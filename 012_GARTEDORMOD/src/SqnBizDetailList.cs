@@ -123,7 +123,7 @@ namespace GARTEDOR.MOD
                     target.Changed += this.Item_Changed;
                 }
 
-                this.OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                this.OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
         #endregion
