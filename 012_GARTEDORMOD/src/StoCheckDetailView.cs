@@ -390,6 +390,7 @@ namespace GARTEDOR.MOD
                         {
                             StoCheckDetail newItem = new StoCheckDetail();
                             newItem.Copy(pdoView as StoCheckDetail);
+                            list.Add(newItem);
                         }
                         break;
                     }
@@ -448,9 +449,9 @@ namespace GARTEDOR.MOD
                             // the fields breaks this lookup without a compile error.
                             object amt = Reflect.GetValue(eachView, "_Property_" + (sizeIndex + 1));
                             // A null quantity counts as 0. Any other text goes through
-                            // double.Parse, unlike ReCalSubtotal's TryParse.
+                            // double.TryParse, like ReCalSubtotal, so non-numeric text counts as 0.
                             if (amt == null) return 0;
-                            else return double.Parse(amt.ToString());
+                            else { double qty; double.TryParse(amt.ToString(), out qty); return qty; }
                         });
                         // Writing the field directly bypasses the setter, so the summary row
                         // raises no change event and its SubTotal is not recalculated here.
