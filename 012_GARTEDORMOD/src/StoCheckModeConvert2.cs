@@ -191,7 +191,10 @@ namespace GARTEDOR.MOD  {
 				#region 读取尺码组数
 				var eachMember = groupedByKey[eachKey];
 				if (eachMember.Count == 0) return;
-				string[] group = null; 
+				var colors = new List<string>();
+				foreach (var eachDetail in eachMember)
+					if (!colors.Contains(eachDetail.Color)) colors.Add(eachDetail.Color);
+				string[] group = colors.ToArray(); 
 				QUERY.ForEach(group, eachColor =>
 				{
 					//显示view
@@ -266,7 +269,7 @@ namespace GARTEDOR.MOD  {
 					switch (style)
 					{
 						case DisplayStyle.尺码横排:
-							string[] sizeTypes = null;
+							IList<string> sizeTypes = QUERY.Unique(groupByBei[eachClub], eachDetail => eachDetail.Color);
 							//按颜色分组
 							QUERY.ForEach(sizeTypes, eachColor =>
 							{
