@@ -65,7 +65,7 @@ namespace GARTEDOR.MOD {
                 StoIoDetailReportZB item = newValue as StoIoDetailReportZB;
                 if (old != null) old.Changed -= new StoIoDetailReportZB.ChangedHandler(Item_Changed);
                 if (item != null) item.Changed += new StoIoDetailReportZB.ChangedHandler(Item_Changed);
-                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
     }
