@@ -92,7 +92,7 @@ namespace GARTEDOR.MOD {
                     nw.Changed += Item_Changed;
                 }
                 IsModified = true;
-                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
 
