@@ -116,7 +116,7 @@ namespace GARTEDOR.MOD
                 {
                     stockBizDetail2.Changed += this.Item_Changed;
                 }
-                this.OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                this.OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
     }
