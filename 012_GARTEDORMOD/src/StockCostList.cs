@@ -87,7 +87,7 @@ namespace GARTEDOR.MOD {
                     newItem.Changed += new StockCost.ChangedHandler(Item_Changed);
                 }
                 IsModified = true;
-                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
 
