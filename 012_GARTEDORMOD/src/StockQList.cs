@@ -91,7 +91,7 @@ namespace GARTEDOR.MOD {
                     oldItem.Changed -= new StockQ.ChangedHandler(Item_Changed);
                 if(newItem != null)
                     newItem.Changed += new StockQ.ChangedHandler(Item_Changed);
-                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
 
