@@ -1129,7 +1129,14 @@ namespace GARTEDOR.MOD {
         }
 
         public override int GetHashCode() {
-            return base.GetHashCode();
+            // Built from the text fields only, so rows that Equals treats as equal always hash alike.
+            unchecked {
+                int h = 17;
+                foreach (var s in new string[] { warehouseName, goodsTypeName, brandName, goodsNo, goodsName, series, years, color, sizeValue, property1, property2, property3 }) {
+                    h = h * 31 + (s == null ? 0 : s.GetHashCode());
+                }
+                return h;
+            }
         }
     }
 }
