@@ -71,7 +71,7 @@ namespace GARTEDOR.MOD {
                 var n = newValue as StockQuery;
                 if (o != null) o.Changed -= Item_Changed;
                 if (n != null) n.Changed += Item_Changed;
-                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
             }
         }
 
