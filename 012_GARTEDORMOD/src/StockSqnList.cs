@@ -150,7 +150,7 @@ namespace GARTEDOR.MOD
 					newi.Changed += Item_Changed;
 				}
 				IsModified = true;
-				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
 			}
 		}
 
