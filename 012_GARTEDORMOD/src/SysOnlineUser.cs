@@ -637,7 +637,10 @@ namespace GARTEDOR.MOD {
             // is not touched, on this object or the source.
             this.pkId = src.pkId;
             this.customerId = src.customerId;
+            this.customerCode = src.customerCode;
+            this.customerName = src.customerName;
             this.companyName = src.companyName;
+            this.shopName = src.shopName;
             this.userId = src.userId;
             this.userName = src.userName;
             this.loginTime = src.loginTime;
@@ -711,7 +714,10 @@ namespace GARTEDOR.MOD {
             return (
                 object.Equals(this.pkId, that.pkId) && 
                 object.Equals(this.customerId, that.customerId) && 
+                object.Equals(this.customerCode, that.customerCode) && 
+                object.Equals(this.customerName, that.customerName) && 
                 object.Equals(this.companyName, that.companyName) && 
+                object.Equals(this.shopName, that.shopName) && 
                 object.Equals(this.userId, that.userId) && 
                 object.Equals(this.userName, that.userName) && 
                 object.Equals(this.loginTime, that.loginTime) && 
