@@ -78,7 +78,7 @@ namespace GARTEDOR.MOD {
                     newItem.Changed += new SysOnlineUser.ChangedHandler(Item_Changed);
                 }
                 IsModified = true;
-                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+                OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
 			}
 		}
     }
