@@ -79,7 +79,7 @@ namespace GARTEDOR.MOD
                 oldItem.Changed -= new UnMatchedCompletePurOrderQuery.ChangedHandler( Item_Changed );
             if ( newItem != null )
                 newItem.Changed += new UnMatchedCompletePurOrderQuery.ChangedHandler( Item_Changed );
-            this.OnListChanged( new System.ComponentModel.ListChangedEventArgs( System.ComponentModel.ListChangedType.ItemAdded, index ) );
+            this.OnListChanged( new System.ComponentModel.ListChangedEventArgs( System.ComponentModel.ListChangedType.ItemChanged, index ) );
         }
     }
 }
