@@ -121,7 +121,7 @@ namespace GARTEDOR.MOD
                 newItem.Changed += new Vip.ChangedHandler( Item_Changed );
             }
             IsModified = true;
-            this.OnListChanged( new System.ComponentModel.ListChangedEventArgs( System.ComponentModel.ListChangedType.ItemAdded, index ) );
+            this.OnListChanged( new System.ComponentModel.ListChangedEventArgs( System.ComponentModel.ListChangedType.ItemChanged, index ) );
         }
     }
 }
