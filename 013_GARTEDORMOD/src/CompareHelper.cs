@@ -67,7 +67,7 @@ namespace GARTEDOR.MOD
         /// </summary>
         public static bool IsSame(string left, string right)
         {
-            return left.CompareTo(right.ToString()) == 0;
+            return left.CompareTo(right) == 0;
         }
         public static bool IsSame(string left, int right)
         {
