@@ -1182,9 +1182,9 @@ namespace GARTEDOR.MOD.LinQ
                 {
                     var key = readKey(item);
 
-                    // Only a CompareTo result of exactly 1 replaces the current maximum. On ties
+                    // Any positive CompareTo result replaces the current maximum. On ties
                     // the earliest item is kept: for keys 5, 7, 7 the first 7 wins.
-                    if (key.CompareTo(maxKey) == 1)
+                    if (key.CompareTo(maxKey) > 0)
                     {
                         maxKey = key;
                         maxKeyItem = item;
@@ -1229,7 +1229,7 @@ namespace GARTEDOR.MOD.LinQ
                 {
                     var key = readKey(item);
 
-                    if (key.CompareTo(maxKey) == 1)
+                    if (key.CompareTo(maxKey) > 0)
                     {
                         maxKey = key;
                         maxKeyItem = item;
@@ -1261,9 +1261,9 @@ namespace GARTEDOR.MOD.LinQ
                 {
                     var key = readKey(item);
 
-                    // Only a CompareTo result of exactly -1 replaces the current minimum. On ties
+                    // Any negative CompareTo result replaces the current minimum. On ties
                     // the earliest item is kept.
-                    if (key.CompareTo(minKey) == -1)
+                    if (key.CompareTo(minKey) < 0)
                     {
                         minKey = key;
                         minKeyItem = item;
