@@ -55,10 +55,12 @@ namespace GARTEDOR.MOD
         /// </summary>
         public static int Max<T>(IEnumerable<T> source, Func<T, int> func) {
             int max = 0;
+            var hasValue = false;
             foreach (var item in source) {
                 if (item == null) return 0;
                 var current = func(item);
-                if (max == 0) {
+                if (!hasValue) {
+                    hasValue = true;
                     max = current;
                 }
                 if (max < current) {
