@@ -212,8 +212,8 @@ namespace GARTEDOR.PosUI.Cash
         /// </summary>
         public int BillNum
         {
-            // This throws while voList is null.
-            get { return voList.Count; }
+            // This is zero while voList is null.
+            get { return voList == null ? 0 : voList.Count; }
         }
 
         /// <summary>
