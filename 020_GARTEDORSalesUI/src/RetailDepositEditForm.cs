@@ -535,7 +535,7 @@ namespace GARTEDOR.SalesUI
             pos = cardNo.IndexOf('=');
             if (pos >= 0)
             {
-                return cardNo.Substring(0, pos - 1);
+                return cardNo.Substring(0, pos);
             }
             return cardNo;
         }

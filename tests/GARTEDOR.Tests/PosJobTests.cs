@@ -2,6 +2,7 @@ using GARTEDOR.AppServer;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.PosUI;
+using GARTEDOR.PosUI.Cash;
 using GARTEDOR.PosUI.Pos;
 using GARTEDOR.PosUI.Pos.INPUT.INPUTCTL;
 using GARTEDOR.PosUI.Pos.OnLineHandler.SaveHandler;
@@ -10,6 +11,8 @@ using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
 using GARTEDOR.RPC.SYS;
 using GARTEDOR.UtilityTools;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -301,6 +304,34 @@ namespace GARTEDOR.Tests
             finally
             {
                 form.Close();
+            }
+        }
+
+        // A deposit typed above what it has left is cut back to that and counts as paid at it, as the cash form shows.
+        [Fact]
+        public void DepositTypedAboveItsBalanceCountsAtTheBalance()
+        {
+            PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", ctx);
+            ctx.VO.retailDeposit.Amount = 50;
+            VipParamConfig vip = Global.VipParamConfig;
+            Global.VipParamConfig = fixture.Login("admin", "123").VipParamConfig;
+            BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+            try
+            {
+                using (CashForm form = new CashForm())
+                {
+                    typeof(CashForm).GetField("vo", own).SetValue(form, ctx.VO);
+                    typeof(CashForm).GetMethod("InitUI", own).Invoke(form, null);
+                    RetailCashDetail deposit = ((RetailCashDetailList)typeof(CashForm).GetField("detailList", own).GetValue(form)).First(d => d.PayTypeId == "定金");
+                    deposit.ReceivedAmount = 20;
+                    MessageBoxes.Closed(delegate { deposit.ReceivedAmount = 80; });
+                    Assert.Equal(50, deposit.ReceivedAmount);
+                    Assert.Equal(50, deposit.FactAmount);
+                }
+            }
+            finally
+            {
+                Global.VipParamConfig = vip;
             }
         }
 

@@ -1639,13 +1639,14 @@ namespace GARTEDOR.PosUI.Cash
                         // The usable deposit is the deposit's amount less what earlier bills have
                         // already matched against it.
                         double balance = vo.retailDeposit.Amount - vo.retailDeposit.MatchedAmount;    //可使用余额
-                        txtDepositBalance.Text = (balance - src.ReceivedAmount).ToString();
                         if (src.ReceivedAmount > balance)
                         {
                             CommonTools.ShowWarning("定金使用金额不能大于定金的剩余可用金额：[{0}]元。", balance);
                             // An excess is cut back to the smaller of the usable deposit and what
                             // this bill still owes.
                             src.ReceivedAmount = balance > src.LeftAmount ? src.LeftAmount : balance;
+                            src.DibsAmount = 0;
+                            src.FactAmount = src.ReceivedAmount;
                             txtReceivableAmount.Focus();
                         }
                         else
@@ -1653,6 +1654,7 @@ namespace GARTEDOR.PosUI.Cash
                             src.DibsAmount = 0;
                             src.FactAmount = src.ReceivedAmount;
                         }
+                        txtDepositBalance.Text = (balance - src.ReceivedAmount).ToString();
                     }
                     break;
             }
@@ -1684,7 +1686,7 @@ namespace GARTEDOR.PosUI.Cash
                     {
                         // The points cap in money is the VIP's points divided by the conversion
                         // rate, rounded to the money precision.
-                        double integralToCash = Math.Round(vo.vip.VipIntegral / Global.VipParamConfig.Integral2cashRate, Global.BizParamConfig.FormatMoneyPoint);
+                        double integralToCash = vo.vip == null ? 0 : Math.Round(vo.vip.VipIntegral / Global.VipParamConfig.Integral2cashRate, Global.BizParamConfig.FormatMoneyPoint);
                         if (src.ReceivedAmount > integralToCash)
                         {
                             CommonTools.ShowWarning("VIP积分抵现金的使用金额不能大于VIP的剩余可用积分抵现金金额：[{0}]元。", integralToCash);
@@ -1821,7 +1823,7 @@ namespace GARTEDOR.PosUI.Cash
                                     {
                                         CommonTools.ShowWarning("积分的收款金额不能大于未收金额：{0}！", src.ReceivedAmount - (cash.DibsAmount - cash.ReceivedAmount));
                                         src.ReceivedAmount = 0;
-                                        txtCharge.Text = "0";
+                                        txtIntegralToCash.Text = "0";
                                         Detail_Changed(src, RetailCashDetail.EventFlag.CHANGED_VALUE);
                                         return;
                                     }
@@ -2012,7 +2014,7 @@ namespace GARTEDOR.PosUI.Cash
             pos = cardNo.IndexOf('=');
             if (pos >= 0)
             {
-                return cardNo.Substring(0, pos - 1);
+                return cardNo.Substring(0, pos);
             }
             return cardNo;
         }
@@ -2055,7 +2057,7 @@ namespace GARTEDOR.PosUI.Cash
                 {
                     // The 0.0001 margin lets an amount equal to the balance pass despite float
                     // error.
-                    if (detail.ReceivedAmount > vo.vip.MoneyNow + 0.0001)
+                    if (detail.ReceivedAmount > (vo.vip == null ? 0 : vo.vip.MoneyNow) + 0.0001)
                     {
                         CommonTools.ShowWarning("充值卡余额不足，请重新输入！");
                         txtVipMoneyNow.Focus();
