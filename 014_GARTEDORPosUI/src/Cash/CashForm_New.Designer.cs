@@ -124,7 +124,7 @@ namespace GARTEDOR.PosUI.Cash
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(120, 52);
             this.btnCancel.TabIndex = 3;
-            this.btnCancel.Text = "取消(&X)";
+            this.btnCancel.Text = "取消(&C)";
             // 
             // cmbPaytype
             // 
