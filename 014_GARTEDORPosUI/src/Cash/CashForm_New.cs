@@ -140,11 +140,11 @@ namespace GARTEDOR.PosUI.Cash
                         {
                             return detail.FactAmount;
                         });
-                        vo.PaymentAmount = amount;
-                        vo.MatchedAmount = vo.PaymentAmount;
-                        // Copying the form's working copy back last keeps the flags set inside the
+                        // Copying the form's working copy back keeps the flags set inside the
                         // dialog, such as IsHang, and the scraped amount from ScrapeZero.
                         vo.Copy(frm.vo);
+                        vo.PaymentAmount = amount;
+                        vo.MatchedAmount = vo.PaymentAmount;
 
                         return true;
                     }
@@ -707,14 +707,7 @@ namespace GARTEDOR.PosUI.Cash
         {
             if (ValidateInput())
             {
-                foreach (RetailCashDetail detail in detailList)
-                {
-                    // Points rows get their used points from the final FactAmount.
-                    if (detail.PayTypeId.Equals("积分转现金") && !string.IsNullOrEmpty(detail.VipId))
-                    {
-                        detail.UseIntegral = (int)(detail.FactAmount * Global.VipParamConfig.Integral2cashRate);
-                    }
-                }
+                UpdateUseIntegral();
                 if (this.Modal)
                 {
                     this.DialogResult = DialogResult.OK;
@@ -730,6 +723,18 @@ namespace GARTEDOR.PosUI.Cash
         private void btnCancel_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;
+        }
+
+        private void UpdateUseIntegral()
+        {
+            foreach (RetailCashDetail detail in detailList)
+            {
+                // Points rows get their used points from the final FactAmount.
+                if (detail.PayTypeId.Equals("积分转现金") && !string.IsNullOrEmpty(detail.VipId))
+                {
+                    detail.UseIntegral = (int)(detail.FactAmount * Global.VipParamConfig.Integral2cashRate);
+                }
+            }
         }
 
         #endregion
@@ -759,7 +764,7 @@ namespace GARTEDOR.PosUI.Cash
                 index = cardNo.IndexOf('=');
                 if (index >= 0)
                 {
-                    return cardNo.Substring(0, index - 1);
+                    return cardNo.Substring(0, index);
                 }
                 return cardNo;
 
@@ -777,6 +782,7 @@ namespace GARTEDOR.PosUI.Cash
                 case Keys.Return:
                     if (ValidateInput())
                     {
+                        UpdateUseIntegral();
                         if (this.Modal)
                         {
                             this.DialogResult = DialogResult.OK;
@@ -911,6 +917,7 @@ namespace GARTEDOR.PosUI.Cash
                     {
                         if (ValidateInput())
                         {
+                            UpdateUseIntegral();
                             if (this.Modal)
                             {
                                 this.DialogResult = DialogResult.OK;
