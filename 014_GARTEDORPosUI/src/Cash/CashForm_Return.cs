@@ -216,10 +216,10 @@ namespace GARTEDOR.PosUI.Cash
                         // change.
                         double Amount = lst.SumThat(detail => detail.FactAmount);
 
+                        vo.Copy(form.vo);
+
                         vo.PaymentAmount = Amount;
                         vo.MatchedAmount = vo.PaymentAmount;
-
-                        vo.Copy(form.vo);
 
                         return true;
                     }
@@ -760,7 +760,7 @@ namespace GARTEDOR.PosUI.Cash
 
                         if (integral > this.curIntegral)
                         {
-                            double cash = Math.Round((double)integral / Global.VipParamConfig.Integral2cashRate, Global.BizParamConfig.FormatMoneyPoint);
+                            double cash = Math.Round((double)this.curIntegral / Global.VipParamConfig.Integral2cashRate, Global.BizParamConfig.FormatMoneyPoint);
 
                             CommonTools.ShowWarning("VIP积分抵现金的使用金额不能大于VIP的剩余可用积分抵现金金额：[{0}]元。", this.curAmount);
 
@@ -914,9 +914,9 @@ namespace GARTEDOR.PosUI.Cash
             }
             else
             {
-                double factAmout = this.detailList.SumThat(detail => { return detail.UseIntegral > 0 ? detail.UseIntegral * Global.VipParamConfig.Integral2cashRate : detail.FactAmount; });
+                double factAmout = this.detailList.SumThat(detail => { return detail.UseIntegral > 0 ? (double)detail.UseIntegral / Global.VipParamConfig.Integral2cashRate : detail.FactAmount; });
 
-                if (factAmout < this.detailList[0].ReceivableAmount)
+                if (factAmout < this.vo.Amount)
                 {
                     CommonTools.ShowWarning("实收金额不能小于应收金额！");
                     this.Focus("ReceivedAmount");
@@ -1005,7 +1005,7 @@ namespace GARTEDOR.PosUI.Cash
 
             if (index >= 0)
             {
-                return cardNo.Substring(0, index - 1);
+                return cardNo.Substring(0, index);
             }
 
             return cardNo;
