@@ -382,10 +382,9 @@ namespace GARTEDOR.PosUI.Cash
                     detail.ReceivedAmount = cash > detail.LeftAmount ? detail.LeftAmount : cash;
                     detail.FactAmount = detail.ReceivedAmount;
                     detail.VipId = vo.vip.VipId;
-                    // The cast applies to ReceivedAmount before the multiplication, so the
-                    // fractional part of the cash is dropped. Example: 3.5 at a rate of 100 gives
-                    // 300. OK later recomputes the points from FactAmount.
-                    detail.UseIntegral = (int)detail.ReceivedAmount * Global.VipParamConfig.Integral2cashRate;
+                    // Points used are the cash times the rate, truncated to an integer. Example: 3.5
+                    // at a rate of 100 gives 350. OK later recomputes the points from FactAmount.
+                    detail.UseIntegral = (int)(detail.ReceivedAmount * Global.VipParamConfig.Integral2cashRate);
                     // Adds the points pay type to the combo box so the row can show its type,
                     // since the configured list does not hold it.
                     ImageComboBoxItem item = new ImageComboBoxItem();

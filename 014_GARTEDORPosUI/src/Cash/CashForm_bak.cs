@@ -43,11 +43,11 @@ namespace GARTEDOR.PosUI.Cash
                     if (form.ShowDialog(owner) == DialogResult.OK)
                     {
                         // Payment and matched amounts are the sum of the rows' fact amounts. The
-                        // form's copy, which carries the rounded Amount and ScrapeAmount, is then
+                        // form's copy, which carries the rounded Amount and ScrapeAmount, is first
                         // copied back to the caller.
+                        vo.Copy(form.vo);
                         vo.PaymentAmount = form.detailList.SumThat(detail => detail.FactAmount);
                         vo.MatchedAmount = vo.PaymentAmount;
-                        vo.Copy(form.vo);
                         lst = form.detailList;
                         return true;
                     }
@@ -320,7 +320,7 @@ namespace GARTEDOR.PosUI.Cash
                     detail.VipId = vo.vip.VipId;
                     // This records the points consumed for this row, from the amount received and
                     // the configured rate.
-                    detail.UseIntegral = (int)detail.ReceivedAmount * Global.VipParamConfig.Integral2cashRate;
+                    detail.UseIntegral = (int)(detail.ReceivedAmount * Global.VipParamConfig.Integral2cashRate);
 
                     // "积分转现金" is added to the pay-type list only when such a row exists, so the
                     // combo can show the row's value.
@@ -626,7 +626,7 @@ namespace GARTEDOR.PosUI.Cash
                 foreach (RetailCashDetail detail in detailList)
                 {
                     if (!string.IsNullOrEmpty(detail.VipId))
-                        detail.UseIntegral = (int)detail.ReceivedAmount * Global.VipParamConfig.Integral2cashRate;
+                        detail.UseIntegral = (int)(detail.ReceivedAmount * Global.VipParamConfig.Integral2cashRate);
                 }
                 this.DialogResult = DialogResult.OK;
             }
