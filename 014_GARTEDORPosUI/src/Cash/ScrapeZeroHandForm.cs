@@ -225,8 +225,7 @@ namespace GARTEDOR.PosUI.Cash
 		public double FactAmount
 		{
 			// Amount actually paid is the bill minus the knocked-off change, e.g. bill 103.45 with
-			// change 3.45 gives 100.00. Nothing here keeps change below the bill, so a large
-			// change can make this negative.
+			// change 3.45 gives 100.00. OK refuses a change below zero or above the bill.
 			get { return billAmount - change; }
 		} 
 		
@@ -244,9 +243,13 @@ namespace GARTEDOR.PosUI.Cash
 		private void btnOK_Click(object sender, EventArgs e)
 		{
 			double pri = Privilege.Instance.PosMaxScrapeZero();
-			// Only an upper limit is checked, against the cashier's privilege; the amount is
-			// compared as entered, with no rounding.
-			if (change > pri)
+			// The amount must lie between zero and the bill and within the cashier's privilege;
+			// it is compared as entered, with no rounding.
+			if (change < 0 || change > billAmount)
+			{
+				CommonTools.ShowWarning(string.Format("抹零金额：{0}，必须在0到应收金额{1}之间", change, billAmount));
+			}
+			else if (change > pri)
 			{
 				CommonTools.ShowWarning(string.Format("抹零金额：{0}，超过了您抹零的权限：{1}", change, pri));
 			}
