@@ -503,8 +503,8 @@ namespace GARTEDOR.PosUI.DailyBiz
                 DateTime beginTime = GetFirstDay(date2);
                 DateTime endTime = GetLastDay(date2);
 
-                // A false result means unfinished or unapproved documents were found, or the stock
-                // count query failed. In either case the close request is never sent.
+                // A false result means unfinished or unapproved documents were found, or one of the
+                // check queries failed. In either case the close request is never sent.
                 if (!CheckBizBill(Global.Shop.WarehouseId, beginTime, endTime)) return;
 
                 StoDailyCloseRequest req = new StoDailyCloseRequest();
@@ -678,8 +678,8 @@ namespace GARTEDOR.PosUI.DailyBiz
             if (ioRsp.IsDone)
             {
                 // Unfinished bills are gathered, not returned at once, so that one dialog can list
-                // them together with the unapproved counts. A failed call here only shows the
-                // error and the check goes on.
+                // them together with the unapproved counts. A failed call here shows the error and
+                // blocks the close.
                 if (ioRsp.Value.Count > 0)
                 {
                     stoIoList.AddRange(ioRsp.Value);
@@ -688,6 +688,7 @@ namespace GARTEDOR.PosUI.DailyBiz
             else
             {
                 CommonTools.ShowError(ioRsp.Exception);
+                return false;
             }
             //2.检查是否有未审核的盘点单
             Response<StoCheckList> chRsp = Rpc.Call<StoCheckList>(new StoCheckQueryRequest()
@@ -699,7 +700,7 @@ namespace GARTEDOR.PosUI.DailyBiz
             });
             if (chRsp.IsDone)
             {
-                // Unlike the bill query, a failed or null stock-count result blocks the close.
+                // As with the bill query, a failed or null stock-count result blocks the close.
                 if (chRsp.Value != null)
                 {
                     if (chRsp.Value.Count > 0)
