@@ -234,7 +234,7 @@ namespace GARTEDOR.PosUI
                     parentMenu = new ModuleBarItem();
                     parentMenu.Caption = menuNames[0];
                     mainMenu.Manager.Items.Add(parentMenu);
-                    parentMenu.LinksPersistInfo.Add(new LinkPersistInfo(parentMenu));
+                    mainMenu.LinksPersistInfo.Add(new LinkPersistInfo(parentMenu));
                     continue;
                 }
                 // Every name except the last becomes a submenu, and an existing one with the same
