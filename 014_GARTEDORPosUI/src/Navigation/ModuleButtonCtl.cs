@@ -233,6 +233,7 @@ namespace GARTEDOR.PosUI.Navigation
             // nothing is drawn then.
             if (imRect.IsEmpty)
             {
+                font.Dispose();
                 return;
             }
 
@@ -245,12 +246,14 @@ namespace GARTEDOR.PosUI.Navigation
             txtRect.Height -= imRect.Height;
             if (txtRect.IsEmpty)
             {
+                font.Dispose();
                 return;
             }
             if (Image != null)
             {
                 g.DrawImage(Image, imRect);
             }
+            using (font)
             using (Brush brush = new SolidBrush(color))
             {
                 StringFormat format = new StringFormat();
