@@ -143,7 +143,7 @@ namespace GARTEDOR.PosUI.Navigation
 
         void form_HasPosShopPrivilegeChanged(bool hasPrivilege)
         {
-            foreach (Control c in this.Controls)
+            foreach (Control c in GetAllControls(this))
             {
                 if (!(c is ModuleButtonCtl)) continue;
                 ModuleButtonCtl bt = c as ModuleButtonCtl;
@@ -151,6 +151,17 @@ namespace GARTEDOR.PosUI.Navigation
                 if (bt.ModuleName.Equals("零售设置")) continue;
                 bt.HasPrivilege = hasPrivilege;
             }
+        }
+
+        private List<Control> GetAllControls(Control parent)
+        {
+            List<Control> list = new List<Control>();
+            foreach (Control c in parent.Controls)
+            {
+                list.Add(c);
+                if (!(c is ModuleButtonCtl)) list.AddRange(GetAllControls(c));
+            }
+            return list;
         }
 
         private void btClose_ButtonClick(ModuleButtonCtl sender, EventArgs e)
@@ -331,6 +342,7 @@ namespace GARTEDOR.PosUI.Navigation
             bt.IsCanRun = moduleInfo.IsCanRun;
             if (!string.IsNullOrEmpty(moduleInfo.Image))
                 bt.Image = GetButtonImage(moduleInfo.Image);
+            bt.ButtonClick -= new ModuleButtonCtl.ModuleButtonClickHandler(bt_ButtonClick);
             bt.ButtonClick += new ModuleButtonCtl.ModuleButtonClickHandler(bt_ButtonClick);
         }
 
