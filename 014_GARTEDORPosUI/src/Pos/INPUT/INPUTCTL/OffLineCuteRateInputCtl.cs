@@ -278,9 +278,9 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
             this.txtCuteRate.Properties.Appearance.Options.UseForeColor = true;
             this.txtCuteRate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
-            this.txtCuteRate.Properties.DisplayFormat.FormatString = "{0:p}";
+            this.txtCuteRate.Properties.DisplayFormat.FormatString = "{0:0.##} %";
             this.txtCuteRate.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtCuteRate.Properties.EditFormat.FormatString = "{0:p}";
+            this.txtCuteRate.Properties.EditFormat.FormatString = "{0:0.##}";
             this.txtCuteRate.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txtCuteRate.Properties.MaxValue = new decimal(new int[] {
             100,
