@@ -136,7 +136,7 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL {
                         else
                         {
                             Singleton<PosContext>.Instance.MsgVO.CountlimiteEnqueue = "请输入正确的密码；";
-                            Singleton<PosContext>.Instance.IsVip = false;
+                            Singleton<PosContext>.Instance.IsVip = !string.IsNullOrEmpty(Singleton<PosContext>.Instance.VO.vip.VipNo);
                         }
                     break;
 
@@ -176,7 +176,7 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL {
                     Singleton<PosContext>.Instance.MsgVO.CountlimiteEnqueue = "您刷的VIP卡尚未生效，请确认；";
 
                     Singleton<PosContext>.Instance.VO.VipNoOfV = Singleton<PosContext>.Instance.VO.vip.VipNo;
-                    Singleton<PosContext>.Instance.IsVip = false;
+                    Singleton<PosContext>.Instance.IsVip = !string.IsNullOrEmpty(Singleton<PosContext>.Instance.VO.vip.VipNo);
                     break;
                 }
 
@@ -185,7 +185,7 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL {
                         Singleton<PosContext>.Instance.MsgVO.CountlimiteEnqueue = "该VIP卡已经失效，不能进行打折；";
 
                         Singleton<PosContext>.Instance.VO.VipNoOfV = Singleton<PosContext>.Instance.VO.vip.VipNo;
-                        Singleton<PosContext>.Instance.IsVip = false;
+                        Singleton<PosContext>.Instance.IsVip = !string.IsNullOrEmpty(Singleton<PosContext>.Instance.VO.vip.VipNo);
                         return;
                     }
                 }
@@ -196,7 +196,7 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL {
                     Singleton<PosContext>.Instance.MsgVO.CountlimiteEnqueue = string.Format("该VIP卡使用次数已经超过系统设定的{0}次；", num);
 
                     Singleton<PosContext>.Instance.VO.VipNoOfV = Singleton<PosContext>.Instance.VO.vip.VipNo;
-                    Singleton<PosContext>.Instance.IsVip = false;
+                    Singleton<PosContext>.Instance.IsVip = !string.IsNullOrEmpty(Singleton<PosContext>.Instance.VO.vip.VipNo);
                     break;
                 }
 

@@ -128,7 +128,7 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
                         // The card is rejected, and the number shown goes back to the card already
                         // on the bill, which stays in VO.vip.
                         Singleton<PosContext>.Instance.VO.VipNoOfV = Singleton<PosContext>.Instance.VO.vip.VipNo;
-                        Singleton<PosContext>.Instance.IsVip = false;  
+                        Singleton<PosContext>.Instance.IsVip = !string.IsNullOrEmpty(Singleton<PosContext>.Instance.VO.vip.VipNo);
                     }
                     else
                     {
@@ -140,7 +140,7 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
                             {
                                 Singleton<PosContext>.Instance.MsgVO.CountlimiteEnqueue = "该VIP卡已经失效，不能进行打折；";
                                 Singleton<PosContext>.Instance.VO.VipNoOfV = Singleton<PosContext>.Instance.VO.vip.VipNo;
-                                Singleton<PosContext>.Instance.IsVip = false;  
+                                Singleton<PosContext>.Instance.IsVip = !string.IsNullOrEmpty(Singleton<PosContext>.Instance.VO.vip.VipNo);
                                 return;                        
                             }
                         }
