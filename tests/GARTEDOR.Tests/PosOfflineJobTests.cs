@@ -96,6 +96,23 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // A VIP's bill paid two ways (cash and card, no points used) earns the bill's points once, in one row.
+        [Fact]
+        public void VipBillPaidTwoWaysEarnsItsPointsOnce()
+        {
+            StoIoVO vo = OffLineBill("LX0010", -1, null);
+            vo.vip = new Vip { VipId = "V0004", ConversionIntegralOfT = 10 };
+            vo.retailCashDetailList[0].FactAmount = 98;
+            vo.retailCashDetailList.Add(new RetailCashDetail { PayTypeId = "CARD", Amount = 100, FactAmount = 100 });
+            PosOffLineSave save = new PosOffLineSave();
+            MethodInfo earn = typeof(PosOffLineSave).GetMethod("NewVipIntegralDetail", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (RetailCashDetail cash in vo.retailCashDetailList)
+                earn.Invoke(save, new object[] { vo, cash, 198d });
+            RetailVipintegralDetail row = Assert.Single(vo.vipintegralDetailList);
+            Assert.Equal(198, row.Amount);
+            Assert.Equal(19, row.Integral);
+        }
+
         // 退货 online: a return of an earlier sale saved at the till becomes an audited RR bill with its refund, and the
         // goods go back into the shop's stock.
         [Fact]

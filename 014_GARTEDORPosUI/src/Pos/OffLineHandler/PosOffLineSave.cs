@@ -79,10 +79,6 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
             {
                 return;
             }
-            // Stock is reduced here, before payment is taken.
-            context.IsStock = true;
-            //减库存
-            PosExecuteHandler.NewGsDetailOffLine(context.VO.retaildetaillist);
             #region 收银
             RetailCashDetailList cashDetailList = null;
             if (isMinusPriceOp)
@@ -123,6 +119,10 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
                 }
             }
             #endregion
+            // Stock is reduced here, after payment is taken.
+            context.IsStock = true;
+            //减库存
+            PosExecuteHandler.NewGsDetailOffLine(context.VO.retaildetaillist);
 
             #region 更新单据状态
             //更新单据的状态         
@@ -311,8 +311,8 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
         /// <param name="integralAmt"></param>
         private void NewVipIntegralDetail(StoIoVO vo, RetailCashDetail cashDetail, double integralAmt)
         {
-            // A payment that used no points adds an earning row (IoFlag 1); a payment that used
-            // points adds a spending row (IoFlag -1).
+            // A payment that used no points yields one earning row (IoFlag 1); a payment that used
+            // points adds to the single spending row (IoFlag -1).
             if (cashDetail.UseIntegral == 0)
             {
                 //增加积分
@@ -320,9 +320,8 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
                 {
                     if (item.IoFlag == 1)
                     {
-                        item.Amount += cashDetail.FactAmount;
-                        if (item.ConversionRate != 0)
-                            item.Integral = (int)(item.Amount / item.ConversionRate);
+                        // The earning row already holds the whole bill's integralAmt.
+                        return;
                     }
                 }
                 RetailVipintegralDetail voDetail = new RetailVipintegralDetail();
@@ -345,6 +344,7 @@ namespace GARTEDOR.PosUI.Pos.OffLineHandler
                     {
                         item.Amount += cashDetail.FactAmount;
                         item.Integral = (int)(item.Amount * Global.VipParamConfig.Integral2cashRate);
+                        return;
                     }
                 }
                 RetailVipintegralDetail voDetail = new RetailVipintegralDetail();
