@@ -185,7 +185,7 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
                                             }
                                             else
                                             {
-                                                rs = GoodsPriceManager.GetRetailPrice(context.VO.StoIo.WarehouseId, context.VO.vip.VipTypeId, context.VO.vip.DiscountOfT, src.GoodsNoOfG, context.VO.StoIo.BillDate, PosExecuteHandler.SumQty(src.GoodsId));
+                                                rs = GoodsPriceManager.GetRetailPrice(context.VO.StoIo.WarehouseId, context.VO.vip == null ? String.Empty : context.VO.vip.VipTypeId, context.VO.vip == null ? 0 : context.VO.vip.DiscountOfT, src.GoodsNoOfG, context.VO.StoIo.BillDate, PosExecuteHandler.SumQty(src.GoodsId));
                                             }
 
                                             // The price is looked up for the total quantity of
@@ -256,12 +256,16 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
                                 }
 
                                 // Example: sale 80 on original 100 gives 0.2. An original price of
-                                // zero divides by zero here.
-                                double tempRate = Math.Round(1 - (src.SalePrice / src.OriginalSalePrice), 4);
+                                // zero gives a rate of 0.
+                                double tempRate = src.OriginalSalePrice == 0 ? 0 : Math.Round(1 - (src.SalePrice / src.OriginalSalePrice), 4);
 
                                 if (ValidDiscount(tempRate, context.VO.vip))
                                 {
                                     src.Discount = tempRate;
+                                }
+                                else if (src.SalePrice == src.OriginalSalePrice)
+                                {
+                                    src.Discount = 0;
                                 }
                                 else
                                 {
