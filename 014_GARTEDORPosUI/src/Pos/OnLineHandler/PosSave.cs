@@ -124,10 +124,14 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
                 return;
             }
 
-            // A failed save that carries a message is shown here, but the steps below still run.
-            if (!resultValue.IsSuccess && !string.IsNullOrEmpty(resultValue.Message))
+            // A failed save shows its message, if any, and returns before the bill is copied back or reset.
+            if (!resultValue.IsSuccess)
             {
-                CommonTools.ShowMsg(resultValue.Message);
+                if (!string.IsNullOrEmpty(resultValue.Message))
+                {
+                    CommonTools.ShowMsg(resultValue.Message);
+                }
+                return;
             }
 
             Global.RtlShiftRecord = resultValue.RtlShiftRecord;
