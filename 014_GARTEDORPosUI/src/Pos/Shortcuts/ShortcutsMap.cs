@@ -84,8 +84,7 @@ namespace GARTEDOR.PosUI.Pos.Shortcuts
             {
                 // The order matters: the pairs list and the maps are rebuilt before subscribers
                 // are told, so handlers see the new bindings. Setting null or an empty list turns
-                // the custom maps off; InitCustomShortcoutsActionPairs would throw on null before
-                // that point, though.
+                // the custom maps off.
                 _CustomShortcutsList = value;
                 InitCustomShortcoutsActionPairs(_CustomShortcutsList);
                 InitCustomMap(_CustomShortcutsList);
@@ -167,6 +166,7 @@ namespace GARTEDOR.PosUI.Pos.Shortcuts
         private void InitCustomShortcoutsActionPairs(CustomShortcutsList lst)
         {
             _CustomShortcoutsActionPairs.Clear();
+            if (lst == null) return;
             foreach (CustomShortcuts cs in lst)
             {
                 _CustomShortcoutsActionPairs.Add(new ShortcoutsActionPair(cs.Shortcuts, GetActionByActionString(cs.Action)));
@@ -322,7 +322,7 @@ namespace GARTEDOR.PosUI.Pos.Shortcuts
             {
                 sb.Append("+");
             }
-            else if (e.KeyCode == Keys.OemMinus)
+            else if (e.KeyCode == Keys.OemMinus || e.KeyCode == Keys.Subtract)
             {
                 sb.Append("-");
             }

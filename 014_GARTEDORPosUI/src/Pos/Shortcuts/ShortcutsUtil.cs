@@ -50,8 +50,7 @@ namespace GARTEDOR.PosUI.Pos.Shortcuts
                 return _CustomShortcutsList; 
             }
             // Setting the list rebuilds the pairs and both custom maps before raising the event,
-            // so handlers see the new mapping. Setting null throws in
-            // InitCustomShortcoutsActionPairs before the maps are touched.
+            // so handlers see the new mapping. Setting null turns the custom maps off.
             set 
             {
                 _CustomShortcutsList = value;
@@ -74,6 +73,7 @@ namespace GARTEDOR.PosUI.Pos.Shortcuts
         private void InitCustomShortcoutsActionPairs(CustomShortcutsList lst)
         {
             _CustomShortcoutsActionPairs.Clear();
+            if (lst == null) return;
             foreach (CustomShortcuts cs in lst)
             {
                 // Unknown action names become 无 here instead of being dropped, so the pairs list
