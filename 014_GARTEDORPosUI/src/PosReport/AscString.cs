@@ -67,7 +67,7 @@ namespace GARTEDOR.PosUI.PosReport
                 }
                 else if (tempLength == count)
                 {
-                    return text;
+                    return text.Substring(0, i + 1);
                 }
             }
             return text;
