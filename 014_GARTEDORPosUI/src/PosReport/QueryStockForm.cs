@@ -109,9 +109,9 @@ namespace GARTEDOR.PosUI.PosReport
                 }
                 else
                 {
-                    // Global.Shop is read without a null check, although the form's Load event
-                    // guards it. With the vague setting on and no shop set, this line throws.
-                    if (Global.Shop.WarehouseNo.Equals(this.txtShopNo.Text))
+                    // With no shop set, every shop counts as another shop and the capped
+                    // layout is used.
+                    if (Global.Shop != null && Global.Shop.WarehouseNo.Equals(this.txtShopNo.Text))
                     {
                         this.colQty.Visible = true;
                         this.colVagueQty.Visible = false;
@@ -131,6 +131,7 @@ namespace GARTEDOR.PosUI.PosReport
                 this.colVagueQty.Visible = false;
                 this.colHangPriceAount.Visible = true;
             }
+            this.pivotGridField23.Visible = this.colHangPriceAount.Visible;
         }
 
         /// <summary>
@@ -146,7 +147,7 @@ namespace GARTEDOR.PosUI.PosReport
                 {
                     // Only rows from other shops above VagueCount are capped. The own shop's rows
                     // always keep their exact quantity.
-                    if (item.Qty > Global.BizParamConfig.VagueCount && Global.Shop.WarehouseId != item.WarehouseId)
+                    if (item.Qty > Global.BizParamConfig.VagueCount && (Global.Shop == null || Global.Shop.WarehouseId != item.WarehouseId))
                     {
                         // Example: with VagueCount 5, a row at another shop holding 12 shows ">5"
                         // in the text column.
