@@ -70,6 +70,8 @@ namespace GARTEDOR.PosUI.PosReport.RetailBillReport
             if (noWidth > noBegin)
                 RowNum++;
             Draw(priceQty, RowNum, realPriceQtyBegin);
+            if (!GARTEDOR.CommonData.Global.Offline)
+                Draw(amount, RowNum, realAmountBegin);
             // The name always gets its own row below the code and price.
             Draw(name, ++RowNum);
             if (GARTEDOR.CommonData.Global.RetailBillPrint.PrintOrgPrice == 1)
