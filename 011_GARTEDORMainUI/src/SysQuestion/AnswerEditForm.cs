@@ -99,11 +99,15 @@ namespace GARTEDOR.MainUI.SysQuestion
 
         private bool InsertAnswer()
         {
-            // This checks the read-only question box, not the answer box, so an empty answer is
-            // still submitted.
+            // This checks the read-only question box first, then the answer box.
             if (this.rtbQuestion.Text.Trim() == "")
             {
                 GARTEDOR.UtilityTools.CommonTools.ShowMsg("请录入问题内容！");
+                return false;
+            }
+            if (this.rtbAnswer.Text.Trim() == "")
+            {
+                GARTEDOR.UtilityTools.CommonTools.ShowMsg("请录入回答内容！");
                 return false;
             }
             GARTEDOR.MOD.Question question = this.rtbQuestion.Tag as GARTEDOR.MOD.Question;
@@ -133,6 +137,11 @@ namespace GARTEDOR.MainUI.SysQuestion
             if (this.rtbQuestion.Text.Trim() == "")
             {
                 GARTEDOR.UtilityTools.CommonTools.ShowMsg("请录入问题内容！");
+                return false;
+            }
+            if (this.rtbAnswer.Text.Trim() == "")
+            {
+                GARTEDOR.UtilityTools.CommonTools.ShowMsg("请录入回答内容！");
                 return false;
             }
             GARTEDOR.MOD.Question question = this.rtbQuestion.Tag as GARTEDOR.MOD.Question;

@@ -149,11 +149,15 @@ namespace GARTEDOR.PosUI.SysQuestion
         /// <returns></returns>
         private bool InsertAnswer()
         {
-            // This checks the read-only question box, not the answer box. An empty answer can
-            // therefore still be saved.
+            // This checks the read-only question box first, then the answer box.
             if (rtbQuestion.Text.Trim() == "")
             {
                 GARTEDOR.UtilityTools.CommonTools.ShowMsg("请录入问题内容！");
+                return false;
+            }
+            if (rtbAnswer.Text.Trim() == "")
+            {
+                GARTEDOR.UtilityTools.CommonTools.ShowMsg("请录入回答内容！");
                 return false;
             }
 
@@ -183,10 +187,15 @@ namespace GARTEDOR.PosUI.SysQuestion
         /// <returns></returns>
         private bool UpdateAnswer()
         {
-            // As in InsertAnswer, only the question text is checked, not the answer.
+            // As in InsertAnswer, the question text and the answer text are both checked.
             if (rtbQuestion.Text.Trim() == "")
             {
                 GARTEDOR.UtilityTools.CommonTools.ShowMsg("请录入问题内容！");
+                return false;
+            }
+            if (rtbAnswer.Text.Trim() == "")
+            {
+                GARTEDOR.UtilityTools.CommonTools.ShowMsg("请录入回答内容！");
                 return false;
             }
 
