@@ -118,7 +118,7 @@ namespace GARTEDOR.PosUI.VIP
                     CommonTools.ShowError(result.Exception);
                 }
 
-                 if(result.Value.Count == 0)
+                 if(result.IsDone && result.Value.Count == 0)
                      CommonTools.ShowMsg("查询无结果，请核实查询条件是否正确");
             }
         }
