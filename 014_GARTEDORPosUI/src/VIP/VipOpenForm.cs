@@ -292,7 +292,7 @@ namespace GARTEDOR.PosUI.VIP
         {
             try
             {
-                vipInfo.PassWord = _password;
+                if (!string.IsNullOrEmpty(_password)) vipInfo.PassWord = _password;
                 CommonTools.ShowWait("正在保存数据，请稍候...");
                 var response = Rpc.Call<Vip>(new VipCardListRequest() { ActionMode = VipCardListRequest.ActionType.Save, Vip = vipInfo });
                 CommonTools.CloseWait();
@@ -309,6 +309,10 @@ namespace GARTEDOR.PosUI.VIP
                     {
                         this.Close();
                     }
+                }
+                else
+                {
+                    CommonTools.ShowError(response.Exception);
                 }
             }
             finally
@@ -344,6 +348,11 @@ namespace GARTEDOR.PosUI.VIP
                     {
                         this.Close();
                     }
+                }
+                else
+                {
+                    vipInfo.VipTypeId = vipUpgrade.OrgVipTypeId;
+                    CommonTools.ShowError(response.Exception);
                 }
 
             }
@@ -459,6 +468,8 @@ namespace GARTEDOR.PosUI.VIP
                         if (!string.IsNullOrEmpty(frm.vipInfo.Sex)) frm.vipInfo.Sex = frm.vipInfo.Sex.Trim();//增加去空格
                         break;
                     default:
+                        frm.vipInfo = frm.GetVIP(obj.VipId);
+                        if (frm.vipInfo == null) return false;
                         break;
                 }
                 
@@ -601,13 +612,15 @@ namespace GARTEDOR.PosUI.VIP
         #endregion
             private void txtPassWord_Validated(object sender, EventArgs e)
             {
+                if (string.Equals(this.txtPassWord.Text, Security.MD5(_password ?? string.Empty))) return;
                 _password = this.txtPassWord.Text;
                 this.txtPassWord.Text = Security.MD5(this.txtPassWord.Text);
             }
 
             private void txtPassWord1_Validated(object sender, EventArgs e)
             {
-                this.txtPassWord1.Text = Security.MD5(this.txtPassWord1.Text);
+                if (!string.Equals(this.txtPassWord1.Text, Security.MD5(_password ?? string.Empty)))
+                    this.txtPassWord1.Text = Security.MD5(this.txtPassWord1.Text);
                 if (!string.Equals(this.txtPassWord.Text, this.txtPassWord1.Text))
                 {
                     CommonTools.ShowMsg("两次输入的密码不相符！");
