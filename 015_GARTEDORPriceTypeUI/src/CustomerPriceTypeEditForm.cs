@@ -312,8 +312,12 @@ namespace GARTEDOR.PriceTypeUI
             if (adjust != null && adjust.StateFlag == "NA")
             {
                 GoodsPriceAdjustEditForm.ShowAudit(this, adjust, PriceTypePropsEnu.WholeSale);
-                vo = GetVO(vo.PriceType.PriceTypeId, vo.PriceType.Version);
-                BindUI();
+                PriceTypeVO reloaded = GetVO(vo.PriceType.PriceTypeId, vo.PriceType.Version);
+                if (reloaded != null)
+                {
+                    vo = reloaded;
+                    BindUI();
+                }
                 vo.PriceType.IsModified = false;
                 vo.CustomerList.IsModified = false;
             }
@@ -382,8 +386,12 @@ namespace GARTEDOR.PriceTypeUI
                     vo.PriceType.Copy(resp.Value);
                     // The reload uses the Version just returned by the save. The old Version would
                     // no longer match.
-                    vo = GetVO(vo.PriceType.PriceTypeId, vo.PriceType.Version);
-                    BindUI();
+                    PriceTypeVO reloaded = GetVO(vo.PriceType.PriceTypeId, vo.PriceType.Version);
+                    if (reloaded != null)
+                    {
+                        vo = reloaded;
+                        BindUI();
+                    }
                     vo.PriceType.IsModified = false;
                     vo.CustomerList.IsModified = false;
                     // The list form is asked to refresh the edited row.
@@ -499,7 +507,8 @@ namespace GARTEDOR.PriceTypeUI
             {
                 curRow.Copy(vo.PriceAdjust);
                 curRow.GoodsPriceAdjustDetailList = vo.PriceAdjustDetailList;
-                gvPriceAdjust.ExpandMasterRow(e.RowHandle);
+                if (curRow.GoodsPriceAdjustDetailList != null && curRow.GoodsPriceAdjustDetailList.Count > 0)
+                    gvPriceAdjust.ExpandMasterRow(e.RowHandle);
             }
         }
     }

@@ -305,8 +305,10 @@ namespace GARTEDOR.WholesaleUI
                         row.Copy(vo.StoIo);
                         row.StoIoDetail = vo.DetailList;
                         // The expand is started again here after StoIoDetail is filled, so the
-                        // detail level is built from the loaded lines.
-                        this.gridView1.ExpandMasterRow(e.RowHandle);
+                        // detail level is built from the loaded lines. A note with no lines is not
+                        // expanded, as that would start the fetch again.
+                        if ((row.StoIoDetail != null) && (row.StoIoDetail.Count > 0))
+                            this.gridView1.ExpandMasterRow(e.RowHandle);
                     }
                     // Runs even when Get returns null. The freshly copied header may change the
                     // state flags that drive the toolbar.

@@ -351,9 +351,10 @@ namespace GARTEDOR.WholesaleUI
 				// shows the latest state while its details are loaded.
 				bill.Copy(vo.SaleQuote);
 				bill.SaleQuoteDetailList = vo.SaleQuoteDetailList;
-				// Expanding again here shows the rows just loaded; if the fetch fails the row
-				// stays collapsed and the error has already been shown.
-				grvList.ExpandMasterRow(e.RowHandle);
+				// Expanding again here shows the rows just loaded; if the fetch fails or returns no
+				// lines the row stays collapsed, so the expand does not start the fetch again.
+				if (bill.SaleQuoteDetailList != null && bill.SaleQuoteDetailList.Count > 0)
+					grvList.ExpandMasterRow(e.RowHandle);
 			}
 			SetActionButton();
 		}
