@@ -450,6 +450,8 @@ namespace GARTEDOR.PriceTypeUI
 
                 // When the number is unknown, it is cleared and the goods-number cell is reopened
                 // for editing.
+                goodsPriceAdjustDetail.OriginalPrice = 0;
+                goodsPriceAdjustDetail.GoodsId = "";
                 goodsPriceAdjustDetail.GoodsNoOfG = "";
                 this.gvDetailList.FocusedColumn = this.colGoodsNoOfG;
                 this.gvDetailList.FocusedRowHandle = gvDetailList.FocusedRowHandle;
@@ -1001,6 +1003,9 @@ namespace GARTEDOR.PriceTypeUI
 
                             // This is one price call per imported row.
                             detail.OriginalPrice = GetPrice(detail.GoodsId, this.vo.PriceAdjust.PriceTypeId);
+
+                            detail.Changed -= this.Detail_Changed;
+                            detail.Changed += this.Detail_Changed;
 
                             vo.PriceAdjustDetailList.Add(detail);
                         }
