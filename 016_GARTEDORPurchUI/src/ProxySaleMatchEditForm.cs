@@ -65,6 +65,7 @@ namespace GARTEDOR.PurchUI
                 form.Toolbar.ShowOnly("全额结算", "重新结算", "保存");
                 form.action = ActionMode.Modify;
                 form.vo = form.GetPurPayVO(purPayMatch.BillId);
+                if (form.vo == null) return;
                 form.list = purPayMatchList;
                 form.BindUI();
                 form.ShowDialog(owner);
@@ -82,8 +83,9 @@ namespace GARTEDOR.PurchUI
                 // SetViewState runs before the bill is loaded; it hides the supplier button and
                 // makes the grid and the base panel read-only.
                 form.SetViewState();
-                form.Toolbar.HideButton("保存", "作废", "审核");
+                form.Toolbar.HideButton("保存", "作废", "审核", "弃审");
                 form.vo = form.GetPurPayVO(purPayMatch.BillId);
+                if (form.vo == null) return;
                 form.BindUI();
                 form.ShowDialog(owner);
             }
@@ -101,6 +103,7 @@ namespace GARTEDOR.PurchUI
                 form.SetViewState();
                 form.Toolbar.ShowOnly("作废");
                 form.vo = form.GetPurPayVO(purPayMatch.BillId);
+                if (form.vo == null) return;
                 form.list = purPayMatchList;
                 form.BindUI();
                 form.ShowDialog(owner);
@@ -119,6 +122,7 @@ namespace GARTEDOR.PurchUI
                 form.SetViewState();
                 form.Toolbar.ShowOnly("审核");
                 form.vo = form.GetPurPayVO(purPayMatch.BillId);
+                if (form.vo == null) return;
                 form.list = purPayMatchList;
                 form.BindUI();
                 form.ShowDialog(owner);
@@ -137,6 +141,7 @@ namespace GARTEDOR.PurchUI
                 form.SetViewState();
                 form.Toolbar.ShowOnly("弃审");
                 form.vo = form.GetPurPayVO(purPayMatch.BillId);
+                if (form.vo == null) return;
                 form.list = purPayMatchList;
                 form.BindUI();
                 form.ShowDialog(owner);
@@ -170,9 +175,9 @@ namespace GARTEDOR.PurchUI
                     value = obj.PaymentTypeFlag;
                     text = obj.PaymentTypeName;
                 });
-                // The default is set on every load, including for existing bills, so a saved
-                // PaymentTypeFlag on vo is replaced by the first type.
-                if (rps.Value.Count > 0)
+                // The default is set only for a new bill, so a saved PaymentTypeFlag on an
+                // existing bill is kept.
+                if (action == ActionMode.Add && rps.Value.Count > 0)
                     vo.ProxySaleMatch.PaymentTypeFlag = rps.Value[0].PaymentTypeFlag;
             }
             else
@@ -314,8 +319,35 @@ namespace GARTEDOR.PurchUI
             }
             else
             {
-                // A zero or negative amount uses no payments at all.
-                if (vo.DetailList2 != null)
+                // A negative amount is taken from payments whose unmatched part is negative, in
+                // list order, reusing a row for the same PaymentId. A zero amount uses no
+                // payments at all.
+                if (amount < 0)
+                {
+                    foreach (Payment payment in paymentList)
+                    {
+                        double d = payment.PaymentAmount - payment.MatchedAmount;
+                        if (d < 0 && amount < 0)
+                        {
+                            double a = d < amount ? amount : d;
+                            ProxySaleMatchDetail2 used = null;
+                            foreach (ProxySaleMatchDetail2 item2 in vo.DetailList2)
+                            {
+                                if (string.Equals(item2.PaymentId, payment.PaymentId))
+                                {
+                                    used = item2;
+                                    break;
+                                }
+                            }
+                            if (used == null)
+                                vo.DetailList2.Add(NewDetail2(a, payment));
+                            else
+                                used.UsedAmount = a;
+                            amount -= a;
+                        }
+                    }
+                }
+                else if (vo.DetailList2 != null)
                     vo.DetailList2.Clear();
             }
             // Walks backwards so that removing an item does not skip the next one.
@@ -405,6 +437,9 @@ namespace GARTEDOR.PurchUI
             if (pvo != null && string.Equals(vo.ProxySaleMatch.BillId, pvo.ProxySaleMatch.BillId))
             {
                 vo = pvo;
+                vo.ProxySaleMatch.SupplierId = supplier.SupplierId;
+                vo.ProxySaleMatch.SupplierNoOfSupplier = supplier.SupplierNo;
+                vo.ProxySaleMatch.SupplierNameOfSupplier = supplier.SupplierName;
                 BindUI();
             }
             GetFifoInBySupplier(supplier.SupplierId);
@@ -807,7 +842,10 @@ namespace GARTEDOR.PurchUI
                 return rps.Value;
             }
             else
+            {
+                CommonTools.ShowError(rps.Exception);
                 return null;
+            }
         }
 
         /// <summary>

@@ -1081,6 +1081,31 @@ namespace GARTEDOR.WholesaleUI
                     }
                 }
             }
+            else if (useAmount2 < 0)
+            {
+                // A negative amount is taken from receipts whose unmatched part is negative, in
+                // list order, reusing a row for the same receipt.
+                foreach (Received receivableItem in receivableList)
+                {
+                    double restAmount = receivableItem.ReceivedAmt - receivableItem.MatchedAmt;
+                    if (restAmount < 0 && useAmount2 < 0)
+                    {
+                        double useAmount1 = restAmount < useAmount2 ? useAmount2 : restAmount;
+                        ReceiveMatchDetail2 used = null;
+                        foreach (ReceiveMatchDetail2 item in vo.DetailList2)
+                        {
+                            if (string.Equals(item.PaymentId, receivableItem.ReceivedId))
+                            {
+                                used = item;
+                                break;
+                            }
+                        }
+                        if (used == null) AddDetail2(useAmount1, receivableItem);
+                        else used.UsedAmount = useAmount1;
+                        useAmount2 -= useAmount1;
+                    }
+                }
+            }
             else
             {
                 if (vo.DetailList2 != null) vo.DetailList2.Clear();

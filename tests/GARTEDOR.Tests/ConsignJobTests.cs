@@ -148,5 +148,29 @@ namespace GARTEDOR.Tests
             Call(ProxySaleMatchRequest.Action.UnAudit, vo);
             Assert.Equal(0d, matched());
         }
+
+        // 代销结算单 for a return (-80 to settle) with a supplier's negative payment of -50: the summary takes -50 from it,
+        // and the save's usage rows record that -50 against the payment.
+        [Fact]
+        public void ReturnSettlementRecordsTheNegativePaymentItUses()
+        {
+            ProxySaleMatchEditForm form = (ProxySaleMatchEditForm)Activator.CreateInstance(typeof(ProxySaleMatchEditForm), true);
+            using (form)
+            {
+                FieldInfo action = typeof(ProxySaleMatchEditForm).GetField("action", BindingFlags.Instance | BindingFlags.NonPublic);
+                action.SetValue(form, Enum.ToObject(action.FieldType, 1));
+                Run(form, "NewMaster");
+                ProxySaleMatchVO vo = (ProxySaleMatchVO)typeof(ProxySaleMatchEditForm).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                vo.PaymentList.Add(new Payment { PaymentId = "P-RET", PaymentAmount = -50 });
+                vo.DetailList.Add(new ProxySaleMatchDetail { CurrentPayableAmount = -80, CurrentPaymentAmount = -80 });
+                Run(form, "SummaryDetail");
+                Assert.Equal(-50d, vo.ProxySaleMatch.PaymentAmount);
+                typeof(ProxySaleMatchEditForm).GetMethod("AnalysPaymatchDetail2", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { vo.ProxySaleMatch.PaymentAmount, vo.PaymentList });
+                ProxySaleMatchDetail2 used = vo.DetailList2.Cast<ProxySaleMatchDetail2>().Single();
+                Assert.Equal("P-RET", used.PaymentId);
+                Assert.Equal(-50d, used.UsedAmount);
+            }
+        }
     }
 }
