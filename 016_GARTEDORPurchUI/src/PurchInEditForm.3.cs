@@ -191,8 +191,8 @@ namespace GARTEDOR.PurchUI
 				// TaxAmount = 117 / 1.17 * 0.17 = 17.00, rounded to 2 decimals.
 				detail.TaxAmount = Math.Round(detail.Amount / (1.0 + detail.TaxRate) * detail.TaxRate, 2);
 
-				detail.HangPriceOfGoods = detail.HangPriceOfGoods;
-				detail.TagPrice = detail.TagPrice;
+				detail.HangPriceOfGoods = itemOfStock.HangPriceOfGoods;
+				detail.TagPrice = itemOfStock.TagPrice;
 
 				vo.DetailList.Add(detail);
 			}
@@ -534,6 +534,8 @@ namespace GARTEDOR.PurchUI
 			vo.StoIo.SaleType = purchOrderVO.PurchOrder.SaleType;
 
 			vo.DetailList.Clear();
+			ReceiveList.Clear();
+			dicReceveGoods.Clear();
 			foreach (GARTEDOR.MOD.PurchOrderDetail detail in purchOrderVO.PurchOrderDetail)
 			{
 				StoIoDetail d = new StoIoDetail();
