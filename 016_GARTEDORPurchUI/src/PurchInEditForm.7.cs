@@ -121,9 +121,8 @@ namespace GARTEDOR.PurchUI
                         // item is not made in.
                         if (LinQ_VS_05.Any<Barcode>(lstBarcodes, nv => nv.PropertyValue == sizeValue))
                         {
-                            // This match reads only the last character of the field name, so it
-                            // assumes single-digit size indices (Property_1 to Property_9).
-                            var idx = LinQ_VS_05.Find<GridColumn>(gridViewSize.Columns, gc => gc.FieldName.IndexOf("Property_") > -1 && int.Parse(gc.FieldName.Substring(gc.FieldName.Length - 1, 1)) == propIdx);
+                            // This match reads the whole index after the last "_" of the field name.
+                            var idx = LinQ_VS_05.Find<GridColumn>(gridViewSize.Columns, gc => gc.FieldName.IndexOf("Property_") > -1 && int.Parse(gc.FieldName.Substring(gc.FieldName.LastIndexOf("_") + 1)) == propIdx);
 
                             gridViewSize.FocusedRowHandle = gridViewSize.FocusedRowHandle;
                             gridViewSize.FocusedRowHandle = gridViewSize.FocusedRowHandle;
@@ -461,7 +460,7 @@ namespace GARTEDOR.PurchUI
                         {
                             // When receiving, a scanned item must match a line in ReceiveList on
                             // every property and size, or the row is rolled back.
-                            if (!LinQ_VS_05.Any<StoIoDetail>(ReceiveList, nv => nv.GoodsNoOfGoods == src.GoodsNoOfGoods && nv.Color == src.Color && nv.Property1 == src.Property1 && nv.Property2 == src.Property2 && nv.Property3 == src.Property3 && nv.SizeValue == src.SizeValue))
+                            if (!LinQ_VS_05.Any<StoIoDetail>(ReceiveList, nv => nv.GoodsNoOfGoods == src.GoodsNoOfGoods && nv.Color == barcode.Color && nv.Property1 == barcode.Property1 && nv.Property2 == barcode.Property2 && nv.Property3 == barcode.Property3 && nv.SizeValue == barcode.SizeValue))
                             {
                                 Rollback(src);
                                 return;
@@ -471,10 +470,10 @@ namespace GARTEDOR.PurchUI
 
 
                         var lst = gridControl2.DataSource as StoIoDetailViewList;
-                        // Count above 1 because the row being edited is already in the list;
+                        // The row being edited is left out of the count;
                         // another row with the same barcode makes this one a duplicate.
-                        if (QUERY.Count<StoIoDetailView>(lst, p => p.GoodsNoOfGoods == barcode.GoodsNo && p.Color == barcode.Color
-                        && p.Property1 == barcode.Property1 && p.Property2 == barcode.Property2 && p.Property3 == barcode.Property3 && p.SizeValue == barcode.SizeValue) > 1)
+                        if (QUERY.Count<StoIoDetailView>(lst, p => !object.ReferenceEquals(p, src) && p.GoodsNoOfGoods == barcode.GoodsNo && p.Color == barcode.Color
+                        && p.Property1 == barcode.Property1 && p.Property2 == barcode.Property2 && p.Property3 == barcode.Property3 && p.SizeValue == barcode.SizeValue) > 0)
                         {
                             Rollback(src);
                             return;
@@ -587,8 +586,8 @@ namespace GARTEDOR.PurchUI
                 if (col.FieldName.IndexOf("Property_") == -1)
                     continue;
 
-                // Only the last digit of the field name is read, as in the Enter navigation.
-                var propIdx = int.Parse(col.FieldName.Substring(col.FieldName.Length - 1, 1));
+                // The whole index after the last "_" is read, as in the Enter navigation.
+                var propIdx = int.Parse(col.FieldName.Substring(col.FieldName.LastIndexOf("_") + 1));
                 if (propIdx == idx + 1)
                 {
                     tocusedColumn = col;
