@@ -135,12 +135,16 @@ namespace GARTEDOR.PurchUI
         private void Init(bool editAble, PurInquiry obj)
         {
             // If the load fails, vo stays null and no binding or toolbar setup happens. The error
-            // text is collected but not shown.
+            // text is shown to the user.
             string msg = "";
             vo = GetBillAndStock(obj.BillId, out msg);
             if (vo != null)
             {
                 Init(editAble, vo);
+            }
+            else
+            {
+                CommonTools.ShowWarning(msg);
             }
         }
 
@@ -352,8 +356,8 @@ namespace GARTEDOR.PurchUI
             {
                 ((PurInquiryDetail)DetailSource.Current).Changed -= detail_Changed;
                 ((PurInquiryDetail)DetailSource.Current).Changed += detail_Changed;
+                RaiseNewGoodsIdEvent();
             }
-            RaiseNewGoodsIdEvent();
         }
 
         #endregion

@@ -555,7 +555,8 @@ namespace GARTEDOR.SalesUI
 
         private void DetailSource_PositionChanged(object sender, EventArgs e)
         {
-            RaiseNewGoodsIdEvent();
+            if (DetailSource.Current != null)
+                RaiseNewGoodsIdEvent();
         }
 
         /// <summary>

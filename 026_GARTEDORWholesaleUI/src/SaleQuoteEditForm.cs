@@ -356,8 +356,8 @@ namespace GARTEDOR.WholesaleUI
             {
                 ((SaleQuoteDetail)DetailSource.Current).Changed -= detail_Changed;
                 ((SaleQuoteDetail)DetailSource.Current).Changed += detail_Changed;
+                RaiseNewGoodsIdEvent();
             }
-            RaiseNewGoodsIdEvent();
         }
 
         #endregion
@@ -897,7 +897,7 @@ namespace GARTEDOR.WholesaleUI
         private void RaiseNewGoodsIdEvent()
         {
             // Listeners receive the goods id and detail id of the current line, and it is cast
-            // without a null check.
+            // without a null check, so callers raise this only while a line is current.
             if (NewGoodsIdEvent != null)
                 NewGoodsIdEvent.Invoke(((SaleQuoteDetail)DetailSource.Current).GoodsId);
             if (NewOrderDetailIdEvent != null)
