@@ -312,15 +312,24 @@ namespace GARTEDOR.PriceTypeUI
             if (adjust != null && adjust.StateFlag == "NA")
             {
                 GoodsPriceAdjustEditForm.ShowAudit(this, adjust, PriceTypePropsEnu.WholeSale);
-                PriceTypeVO reloaded = GetVO(vo.PriceType.PriceTypeId, vo.PriceType.Version);
-                if (reloaded != null)
-                {
-                    vo = reloaded;
-                    BindUI();
-                }
-                vo.PriceType.IsModified = false;
-                vo.CustomerList.IsModified = false;
+                Reload();
             }
+        }
+
+        /// <summary>
+        /// Reloads the scheme at vo's Version and binds it; if the load fails, the form keeps the
+        /// scheme it shows. Either way the scheme counts as unchanged.
+        /// </summary>
+        private void Reload()
+        {
+            PriceTypeVO reloaded = GetVO(vo.PriceType.PriceTypeId, vo.PriceType.Version);
+            if (reloaded != null)
+            {
+                vo = reloaded;
+                BindUI();
+            }
+            vo.PriceType.IsModified = false;
+            vo.CustomerList.IsModified = false;
         }
         /// <summary>
         /// 商品信息的导出Excel；
@@ -386,14 +395,7 @@ namespace GARTEDOR.PriceTypeUI
                     vo.PriceType.Copy(resp.Value);
                     // The reload uses the Version just returned by the save. The old Version would
                     // no longer match.
-                    PriceTypeVO reloaded = GetVO(vo.PriceType.PriceTypeId, vo.PriceType.Version);
-                    if (reloaded != null)
-                    {
-                        vo = reloaded;
-                        BindUI();
-                    }
-                    vo.PriceType.IsModified = false;
-                    vo.CustomerList.IsModified = false;
+                    Reload();
                     // The list form is asked to refresh the edited row.
                     LoadForm(typeof(CustomerPriceTypeListForm), "RefreshData", vo.PriceType);
                     
