@@ -894,7 +894,7 @@ namespace GARTEDOR.PurchUI
             // colAmount
             // 
             this.colAmount.Caption = "成本金额";
-            this.colAmount.FieldName = "CostAmt";
+            this.colAmount.FieldName = "Amount";
             this.colAmount.Name = "colAmount";
             this.colAmount.OptionsColumn.ReadOnly = true;
             this.colAmount.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
