@@ -112,6 +112,18 @@ namespace GARTEDOR.PurchUI
             // A grid line matches an existing line on goods number, GoodsClue, color and size; a
             // match gets its quantity overwritten, otherwise the line is added as new with a fresh
             // id.
+            QUERY.ForEach(_View.DataSource,
+                eachOrigin =>
+                {
+                    return eachOrigin.GoodsNoOfGoods == _View.GoodsNo
+                        && eachOrigin.Property1 == _View.GoodsClue
+                        && _View.ColorGroup.Contains(eachOrigin.Color)
+                        && _View.SizeGroup.Contains(eachOrigin.SizeValue)
+                        && QUERY.FirstOrDefault(this._cache, eachDetail => eachDetail.Color == eachOrigin.Color && eachDetail.SizeValue == eachOrigin.SizeValue) == null;
+                }, eachOrigin =>
+                {
+                    eachOrigin.Qty = 0.0;
+                });
             QUERY.ForEach(this._cache, eachDetail =>
             {
                 PurchOrderDetail originDetail;
