@@ -175,7 +175,7 @@ namespace GARTEDOR.Report.Combined
         {
             try
             {
-                if (xtraTabControl1.SelectedTabPageIndex == 0)
+                if (xtraTabControl1.SelectedTabPageIndex == 2)
                 {
                     DevExpress.XtraGrid.GridControl gc = gridStyleController.Grid;
                     if (gc == null)
