@@ -87,7 +87,7 @@ namespace GARTEDOR.MOD
 
         public override bool Equals(object o)
         {
-            return false;
+            return ReferenceEquals(this, o);
         }
 
         public override int GetHashCode()
