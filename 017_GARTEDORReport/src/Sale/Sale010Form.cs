@@ -32,7 +32,7 @@ namespace GARTEDOR.Report.Sale
         public Sale010Form(object formParm)
         {
             InitializeComponent();
-            this.FormParam = base.FormParam;
+            this.FormParam = formParm as FormParam;
             ResetControl();
         }
 
