@@ -55,6 +55,8 @@ namespace GARTEDOR.Report
             this.btSubmit.Click += new EventHandler(this.btSubmit_Click);
             this.btPrint.Click -= new EventHandler(this.btPrint_Click);
             this.btPrint.Click += new EventHandler(this.btPrint_Click);
+            this.btCancle.Click -= new EventHandler(this.btCancle_Click);
+            this.btCancle.Click += new EventHandler(this.btCancle_Click);
         }
         private void btCancle_Click(object sender, EventArgs e)
         {
