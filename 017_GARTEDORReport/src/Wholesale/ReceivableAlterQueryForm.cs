@@ -35,9 +35,13 @@ namespace GARTEDOR.Report.Wholesale
         {
             if (e.IsGetData)
             {
-                // The cast yields null if the row is not a ReceivableAlterQuery, and the property
-                // reads that follow assume it is.
+                // The cast yields null if the row is not a ReceivableAlterQuery, and such a row
+                // gets no image.
                 ReceivableAlterQuery row = this.gvList.GetRow(e.RowHandle) as ReceivableAlterQuery;
+                if (row == null)
+                {
+                    return;
+                }
                 bool isHigh = false;
                 // A row is urgent when fewer than 3 days remain and the booked amount exceeds the
                 // settled amount, compared by absolute value so negative amounts rank the same
