@@ -275,18 +275,17 @@ namespace GARTEDOR.RPC.OffLine
             mainThread = new Thread(new ThreadStart(()=>
                 {
 
-                    // The background thread signals this event once its loop ends, but completion
-                    // is decided by every item's LoadingResult, so the wait keeps polling every
-                    // 100 ms rather than trusting the signal alone.
+                    // The wait polls every 100 ms and ends when every item's LoadingResult is true
+                    // or when the background thread signals that its loop has ended.
                     AutoResetEvent are = new AutoResetEvent(false);
                     backthread.Start(are);
 
                     // If any item never reports a true LoadingResult, for example because
-                    // DoLoading threw and the exception was swallowed, this loop does not exit,
-                    // CompletedLoad is never raised and IsCompleted stays false.
+                    // DoLoading threw and the exception was swallowed, the loop still exits once
+                    // the background loop has ended.
                     while (LinQ_VS_05.Count<ILoadingItem>(_ItemEntitys, c => { return c.LoadingResult; }) != _ItemEntitys.Count)
                     {
-                        are.WaitOne(100, false);
+                        if (are.WaitOne(100, false)) break;
                     }
 
                     // The completion event is raised before IsCompleted is set, so a handler that
@@ -364,10 +363,9 @@ namespace GARTEDOR.RPC.OffLine
 
             employee.RequestByMax += (DateTime maxTime) => 
             {
-                // One second is added to the last known change time, so a row changed at 10:00:05
-                // is fetched as version > '10:00:06'; the comparison is on the text with second
-                // precision.
-                EmployeeList _listValue = GARTEDOR.RPC.PROXY.EmployeeProxy.SelectWith("e.version > '" + maxTime.AddSeconds(1).ToString("yyyy-MM-dd HH:mm:ss") + "'");
+                // Rows whose version sorts after the last known change time are fetched; the
+                // comparison is on the text with second precision.
+                EmployeeList _listValue = GARTEDOR.RPC.PROXY.EmployeeProxy.SelectWith("e.version > '" + maxTime.ToString("yyyy-MM-dd HH:mm:ss") + "'");
                 // An empty or null result always yields an empty list, never null.
                 if (_listValue == null || _listValue.Count == 0) return new List<Employee>();
                 return new List<Employee>(_listValue.ToArray());
@@ -402,7 +400,7 @@ namespace GARTEDOR.RPC.OffLine
             };
             goods.RequestByMax += (DateTime maxTime) =>
             {
-                GoodsList _listValue = GARTEDOR.RPC.PROXY.GoodsProxy.SelectWith("g.version>'" + maxTime.AddSeconds(1).ToString("yyyy-MM-dd HH:mm:ss") + "'");
+                GoodsList _listValue = GARTEDOR.RPC.PROXY.GoodsProxy.SelectWith("g.version>'" + maxTime.ToString("yyyy-MM-dd HH:mm:ss") + "'");
 
                 if (_listValue == null || _listValue.Count == 0) return new List<Goods>();
                 return new List<Goods>(_listValue.ToArray());
@@ -438,7 +436,7 @@ namespace GARTEDOR.RPC.OffLine
 
             gd.RequestByMax += (DateTime maxTime) =>
                 {
-                    GoodsDetailList _listValue = GARTEDOR.RPC.PROXY.GoodsDetailProxy.SelectWith("g.version > '" + maxTime.AddSeconds(1).ToString("yyyy-MM-dd HH:mm:ss") + "'");
+                    GoodsDetailList _listValue = GARTEDOR.RPC.PROXY.GoodsDetailProxy.SelectWith("g.version > '" + maxTime.ToString("yyyy-MM-dd HH:mm:ss") + "'");
                     if (_listValue == null || _listValue.Count == 0) return new List<GoodsDetail>();
                     return new List<GoodsDetail>(_listValue.ToArray());
                 };
@@ -478,7 +476,7 @@ namespace GARTEDOR.RPC.OffLine
             {
                 System.Console.WriteLine("-------------条码 增量 加载...");
 
-                string querystr = "b.version > '" + maxTime.AddSeconds(1).ToString("yyyy-MM-dd HH:mm:ss") + "'";
+                string querystr = "b.version > '" + maxTime.ToString("yyyy-MM-dd HH:mm:ss") + "'";
 
                 System.Console.WriteLine("-------------条码 增量 加载条件：" + querystr);
 
@@ -523,7 +521,7 @@ namespace GARTEDOR.RPC.OffLine
 
             pconfig.RequestByMax += (DateTime maxTime) =>
             {
-                PosConfigList _listValue = GARTEDOR.RPC.PROXY.PosConfigProxy.SelectWith("p.version > '" + maxTime.AddSeconds(1).ToString("yyyy-MM-dd HH:mm:ss") + "'");
+                PosConfigList _listValue = GARTEDOR.RPC.PROXY.PosConfigProxy.SelectWith("p.version > '" + maxTime.ToString("yyyy-MM-dd HH:mm:ss") + "'");
 
                 if (_listValue == null || _listValue.Count == 0) return new List<PosConfig>();
                 return new List<PosConfig>(_listValue.ToArray());
@@ -647,7 +645,7 @@ namespace GARTEDOR.RPC.OffLine
             {
                 // Unlike most other incremental queries, this one also keeps the company filter
                 // and the named-member filter.
-                VipList _listValue = GARTEDOR.RPC.PROXY.VipProxy.SelectWith("v.company_id='" + EscapeSql(CompanyId) + "' and v.vip_name is not null and v.version > '" + maxTime.AddSeconds(1).ToString("yyyy-MM-dd HH:mm:ss") + "'");
+                VipList _listValue = GARTEDOR.RPC.PROXY.VipProxy.SelectWith("v.company_id='" + EscapeSql(CompanyId) + "' and v.vip_name is not null and v.version > '" + maxTime.ToString("yyyy-MM-dd HH:mm:ss") + "'");
                 if (_listValue == null || _listValue.Count == 0) return new List<Vip>();
                 return new List<Vip>(_listValue.ToArray());
             };
@@ -682,7 +680,7 @@ namespace GARTEDOR.RPC.OffLine
             {
                 // The incremental query has no company filter, while the full request is limited
                 // to the current company.
-                WarehouseList _listValue = GARTEDOR.RPC.PROXY.WarehouseProxy.SelectWith("W.version >'" + maxTime.AddSeconds(1).ToString("yyyy-MM-dd HH:mm:ss") + "'");
+                WarehouseList _listValue = GARTEDOR.RPC.PROXY.WarehouseProxy.SelectWith("W.version >'" + maxTime.ToString("yyyy-MM-dd HH:mm:ss") + "'");
                 if (_listValue == null || _listValue.Count == 0) return new List<Warehouse>();
                 return new List<Warehouse>(_listValue.ToArray());
             };
@@ -735,7 +733,7 @@ namespace GARTEDOR.RPC.OffLine
             {
                 // The incremental condition uses an unqualified version column, unlike the aliased
                 // conditions elsewhere.
-                BizParamConfigList _listValue = GARTEDOR.RPC.PROXY.BizParamConfigProxy.Select("version > '" + maxTime.AddSeconds(1).ToString("yyyy-MM-dd HH:mm:ss") + "'");
+                BizParamConfigList _listValue = GARTEDOR.RPC.PROXY.BizParamConfigProxy.Select("version > '" + maxTime.ToString("yyyy-MM-dd HH:mm:ss") + "'");
                 if (_listValue == null || _listValue.Count == 0) return new List<BizParamConfig>();
                 return new List<BizParamConfig>(_listValue.ToArray());
             };
@@ -771,7 +769,7 @@ namespace GARTEDOR.RPC.OffLine
 
             company.RequestByMax += (DateTime maxTime) =>
             {
-                CompanyList _listValue = GARTEDOR.RPC.PROXY.CompanyProxy.SelectWith("c.version > '" + maxTime.AddSeconds(1).ToString("yyyy-MM-dd HH:mm:ss") + "'");
+                CompanyList _listValue = GARTEDOR.RPC.PROXY.CompanyProxy.SelectWith("c.version > '" + maxTime.ToString("yyyy-MM-dd HH:mm:ss") + "'");
                 if (_listValue == null || _listValue.Count == 0) return new List<Company>();
                 return new List<Company>(_listValue.ToArray());
             };
