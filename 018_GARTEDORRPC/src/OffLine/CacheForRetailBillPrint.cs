@@ -23,9 +23,8 @@ namespace GARTEDOR.RPC.OffLine
             {
                 throw new CacheException("");
             }
-            // Throws when the cache holds no print record, because index 0 is read without a
-            // check.
-            return queryResult[0];
+            // Returns null when the cache holds no print record.
+            return queryResult.Count == 0 ? null : queryResult[0];
         }
 
         /// <summary>
