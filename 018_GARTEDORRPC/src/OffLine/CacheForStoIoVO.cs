@@ -74,21 +74,25 @@ namespace GARTEDOR.RPC.OffLine
                 if (each.ReturnBillNo == null)
                 {
                     if (each.BillNo == null) return 0;
-                    // Takes the text from the last '0' onward, so "S0012" gives "02", ranked as 2;
-                    // a number with no '0' or with non-digits after it makes int.Parse or
-                    // Substring throw.
-                    string billNo = each.BillNo.Substring(each.BillNo.LastIndexOf('0'));
-                    return int.Parse(billNo);
+                    // Ranks by the trailing run of digits, so "S0012" is ranked as 12; a number
+                    // with no trailing digits ranks as 0.
+                    return TrailingNumber(each.BillNo);
                 }
                 else
                 {
-                    string returnBillNoT = each.ReturnBillNo.Substring(each.ReturnBillNo.LastIndexOf('0'));
-                    return int.Parse(returnBillNoT);
+                    return TrailingNumber(each.ReturnBillNo);
                 }
             });
             // Empty string when there are no bills; otherwise the BillNo of the highest-ranked
             // row, even if its rank came from the return bill number.
             return stoIoVOMaxBillNo == null ? string.Empty : stoIoVOMaxBillNo.BillNo;
+        }
+
+        private static int TrailingNumber(string no)
+        {
+            int start = no.Length;
+            while (start > 0 && no[start - 1] >= '0' && no[start - 1] <= '9') start--;
+            return start == no.Length ? 0 : int.Parse(no.Substring(start));
         }
     }
 }
