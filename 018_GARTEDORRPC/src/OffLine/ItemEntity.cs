@@ -121,22 +121,18 @@ namespace GARTEDOR.RPC.OffLine
                             var time = ReadMaxTime((item));
                             ////通过时间点获取在线的增量
                             var destItems = RequestByMax(time);
-                            // The list is stored only when Join reports that a local item was
-                            // replaced; records that are only new are added to dest but not
-                            // stored.
-                            if (ListHelper.Join<T>(dest, destItems, (orgItem, oldItem) => EqualItem(orgItem, oldItem)))
-                            {
-                                Single<OffLineDBForBase>.Instance.Store((object)dest);
-                            }
+                            // The list is stored after Join, so replaced records and records that
+                            // are only new are both kept.
+                            ListHelper.Join<T>(dest, destItems, (orgItem, oldItem) => EqualItem(orgItem, oldItem));
+                            Single<OffLineDBForBase>.Instance.Store((object)dest);
                         }
                     }
                 }
                 else
                 {
-                    // Request is unwrapped before the null check, so a null result fails on Count
-                    // in the next line.
-                    var destaaa = (List<T>)Request();
-                    Console.WriteLine("加载类型:" + typeof(T).Name + "\t数量:" + destaaa.Count + ".个");
+                    // A null or non-List result from Request is treated as no data.
+                    var destaaa = Request() as List<T>;
+                    Console.WriteLine("加载类型:" + typeof(T).Name + "\t数量:" + (destaaa == null ? 0 : destaaa.Count) + ".个");
                     if (destaaa != null && destaaa.Count > 0)
                     {
                         Single<OffLineDBForBase>.Instance.Store((object)destaaa);
