@@ -269,7 +269,7 @@ namespace GARTEDOR.RPC.PROXY {
 
         public static GARTEDOR.MOD.PurchInList SelectWithByUser(string userId, string where, int record1)
         {
-            return Call<GARTEDOR.MOD.PurchInList>("PurchInDO.selectWithByUser", userId, where);
+            return Call<GARTEDOR.MOD.PurchInList>("PurchInDO.selectWithByUser", userId, where, record1);
         }
 
 
@@ -278,7 +278,7 @@ namespace GARTEDOR.RPC.PROXY {
         /// </summary>
         public static GARTEDOR.MOD.PurchInList SelectWithByUser(string userId, string where, int record0, int record1)
         {
-            return Call<GARTEDOR.MOD.PurchInList>("PurchInDO.selectWithByUser", userId, where);
+            return Call<GARTEDOR.MOD.PurchInList>("PurchInDO.selectWithByUser", userId, where, record0, record1);
         }
 
 
