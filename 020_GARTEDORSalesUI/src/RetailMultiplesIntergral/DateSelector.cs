@@ -47,12 +47,15 @@ namespace GARTEDOR.SalesUI.RetailMultiplesIntergral
                 // Dates is set before the list is rebuilt and unticked, so the ticks shown always
                 // come from the new value and not from leftover state.
                 Init(selectMode==SelectType.Week?7:31);
+                checkedListBox.ItemCheck -= new DevExpress.XtraEditors.Controls.ItemCheckEventHandler(checkedListBox_ItemCheck);
                 foreach (var item in _map.Values)
                     item.CheckState = CheckState.Unchecked;
-                if (string.IsNullOrEmpty(dates))
-                    return;
-                var data = dates.Split(',');
-                Bind(data);
+                if (!string.IsNullOrEmpty(dates))
+                {
+                    var data = dates.Split(',');
+                    Bind(data);
+                }
+                checkedListBox.ItemCheck += new DevExpress.XtraEditors.Controls.ItemCheckEventHandler(checkedListBox_ItemCheck);
             }
         }
         private Dictionary<string, CheckedListBoxItem> _map = new Dictionary<string, CheckedListBoxItem>();
@@ -77,6 +80,8 @@ namespace GARTEDOR.SalesUI.RetailMultiplesIntergral
         {
             if (dates == null)
                 return; 
+            foreach (var item in _map.Values)
+                item.CheckState = CheckState.Unchecked;
             foreach (string date in dates)
             {
                 // Only keys "1" to the current item count are in the map, so values like "0", " 3"
