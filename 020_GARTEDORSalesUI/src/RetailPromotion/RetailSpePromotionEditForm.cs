@@ -321,9 +321,9 @@ namespace GARTEDOR.SalesUI.RetailPromotion
             vo.RetailSpePromotion.UpdatedBy = Global.User.EmpName;
             vo.RetailSpePromotion.UpdatedTime = Global.Now;
             vo.RetailSpePromotion.StatusFlag = "NA";
-            // The status flag goes back to NA, but the state name is set to the same text Audit
-            // uses.
-            vo.RetailSpePromotion.StateNameOfO = "已审核";
+            // The status flag goes back to NA, and the state name is set to the same text a new
+            // bill uses.
+            vo.RetailSpePromotion.StateNameOfO = "未审核";
             DoSave();
         }
 
