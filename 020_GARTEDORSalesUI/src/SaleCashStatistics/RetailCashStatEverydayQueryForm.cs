@@ -472,9 +472,9 @@ namespace GARTEDOR.SalesUI.SaleCashStatistics
             }
             else
             {
-                // A null Tag means no single shop is chosen, so the form-level shop list is sent
-                // instead.
-                if (warehouseId != null)
+                // A null or empty Tag means no single shop is chosen, so the form-level shop list
+                // is sent instead.
+                if (!string.IsNullOrEmpty(warehouseId))
                 {
                     request.WarehouseIdList.Add(warehouseId);
                 }
