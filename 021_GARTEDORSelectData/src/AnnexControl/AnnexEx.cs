@@ -250,6 +250,7 @@ namespace GARTEDOR.SelectData.AnnexControl
         private void CreateAnnexPerformanceCtl(Annex annex)
         {
             AnnexPerformanceCtl annexPerformanceCtl = new AnnexPerformanceCtl(annex, new AnnexDeleted(AnnexDeleted));
+            annexPerformanceCtl.ReadOnly(readOnly);
             // The position is taken before the control is added to the list, because GetLocation
             // counts the list to find the next slot.
             annexPerformanceCtl.Location = GetLocation();
