@@ -31,6 +31,9 @@ namespace GARTEDOR.SelectData.AnnexControl
         [DllImport("shell32.dll ", EntryPoint = "SHGetFileInfo")]
         public static extern int GetFileInfo(string pszPath, int dwFileAttributes, ref FileInfoStruct psfi, int cbFileInfo, int uFlags);
 
+        [DllImport("user32.dll", EntryPoint = "DestroyIcon")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
+
         /// <summary>
         /// 获取文件的大图标。（返回值为null时表示异常）
         /// </summary>
@@ -46,13 +49,17 @@ namespace GARTEDOR.SelectData.AnnexControl
             try
             {
                 // A zero or invalid handle throws here. The error is then shown and null returned.
-                Icon smallicon = Icon.FromHandle(info.hIcon);
+                Icon smallicon = (Icon)Icon.FromHandle(info.hIcon).Clone();
                 return smallicon;
             }
             catch (Exception ex)
             {
                 CommonTools.ShowError(ex);
                 return null;
+            }
+            finally
+            {
+                if (info.hIcon != IntPtr.Zero) DestroyIcon(info.hIcon);
             }
         }
 
@@ -68,13 +75,17 @@ namespace GARTEDOR.SelectData.AnnexControl
 
             try
             {
-                Icon smallicon = Icon.FromHandle(info.hIcon);
+                Icon smallicon = (Icon)Icon.FromHandle(info.hIcon).Clone();
                 return smallicon;
             }
             catch (Exception ex)
             {
                 CommonTools.ShowError(ex);
                 return null;
+            }
+            finally
+            {
+                if (info.hIcon != IntPtr.Zero) DestroyIcon(info.hIcon);
             }
         }
 
