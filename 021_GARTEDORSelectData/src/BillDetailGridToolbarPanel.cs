@@ -179,6 +179,7 @@ namespace GARTEDOR.SelectData
             menulist[1].Checked = false;
             menulist[2].Checked = false;
             menulist[1].Checked = true;
+            imageComboBoxEdit1.EditValue = 1;
             Sort(1);
         }
 
