@@ -116,5 +116,25 @@ namespace GARTEDOR.Tests
                 Assert.Equal(1, changed);
             }
         }
+
+        // 用户权限管理's department tree: a third-level department is listed under its parent, not under the root.
+        [Fact]
+        public void DeptUserTreeListsAGrandchildDepartmentUnderItsParent()
+        {
+            db.Execute("insert or ignore into pub_dept (dept_id, dept_no, dept_name, dept_code, is_stop, company_id) values"
+                + " ('DEPT0091', '91', '华东区', '801', 0, 'COM0001'), ('DEPT0092', '92', '上海', '801001', 0, 'COM0001'),"
+                + " ('DEPT0093', '93', '浦东店', '801001001', 0, 'COM0001')");
+            using (GARTEDOR.SelectData.BizSelectControl.DeptUserTree tree = new GARTEDOR.SelectData.BizSelectControl.DeptUserTree())
+            {
+                tree.BuildTree();
+                DevExpress.XtraTreeList.Nodes.TreeListNode node = null;
+                foreach (DevExpress.XtraTreeList.Nodes.TreeListNode n in tree.Nodes[0].Nodes)
+                    foreach (DevExpress.XtraTreeList.Nodes.TreeListNode c in n.Nodes)
+                        foreach (DevExpress.XtraTreeList.Nodes.TreeListNode g in c.Nodes)
+                            if (g.Tag is Dept && ((Dept)g.Tag).DeptId == "DEPT0093") node = g;
+                Assert.NotNull(node);
+                Assert.Equal("DEPT0092", ((Dept)node.ParentNode.Tag).DeptId);
+            }
+        }
     }
 }

@@ -28,6 +28,11 @@ namespace GARTEDOR.SelectData.BizSelectControl
         /// <param name="employee"></param>
         public delegate void SelectedEmployeeChangedHandler(object sender, Employee employee);
 
+        /// <summary>
+        /// 全部部门列表
+        /// </summary>
+        private DeptList allDeptList;
+
 
         /// <summary>
         /// 选中的用户
@@ -143,6 +148,7 @@ namespace GARTEDOR.SelectData.BizSelectControl
                     List<string> list = new List<string>();
                     // The list tracks DeptIds already placed, so a department is not added again
                     // under the root after it has been placed under its parent.
+                    allDeptList = deptList;
                     DoBuildTree(Nodes[0], deptList, list, empList);
                 }
 
@@ -155,6 +161,7 @@ namespace GARTEDOR.SelectData.BizSelectControl
             }
             catch (Exception ex)
             {
+                EndUpdate();
                 CommonTools.ShowError(ex);
             }
         }
@@ -199,7 +206,7 @@ namespace GARTEDOR.SelectData.BizSelectControl
 
 
                 //继续创建子部门节点
-                DoBuildTree(deptNode, FindChildDeptList(deptList, dept.DeptCode), createdDeptList, empList);
+                DoBuildTree(deptNode, FindChildDeptList(allDeptList, dept.DeptCode), createdDeptList, empList);
             }
         }
 
