@@ -137,11 +137,12 @@ namespace GARTEDOR.SelectData.BizSelectControl
         {
             base.SelectData();
 
-            // The form fills the employee field directly; if nothing is picked the field is null
-            // and the old text stays.
-            SelectEmployeeForm.Get(out employee);
-            if (this.employee != null)
+            // The form fills a local first; if nothing is picked the field and the old text stay.
+            GARTEDOR.MOD.Employee selected;
+            SelectEmployeeForm.Get(out selected);
+            if (selected != null)
             {
+                this.employee = selected;
                 SetText(employee);
             }
         }
@@ -155,6 +156,7 @@ namespace GARTEDOR.SelectData.BizSelectControl
             // An empty box is valid and clears the selected employee.
             if (string.IsNullOrEmpty(txtNo.Text.Trim()))
             {
+                this.employee = null;
                 SetText(null);
                 return true;
             }
@@ -171,6 +173,7 @@ namespace GARTEDOR.SelectData.BizSelectControl
             GARTEDOR.MOD.Employee temp_Employee = GetEmployee(empNo);
 
             // The boxes are refreshed before the check, so an unknown number leaves them blank.
+            this.employee = temp_Employee;
             SetText(temp_Employee);
 
             //根据业务需求，如果在后台找不到NO，则对应显示空白
