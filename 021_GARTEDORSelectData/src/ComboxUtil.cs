@@ -9,7 +9,7 @@ namespace GARTEDOR.SelectData
 {
     /// <summary>
     /// Fills dropdowns from static lists shared by every combo box in the process. Each list is
-    /// refetched only when it is missing or older than cacheLife.
+    /// refetched only when it is missing, older than cacheLife, or built with a different addEmpty.
     /// </summary>
     public class ComboxUtil
     {
@@ -21,30 +21,35 @@ namespace GARTEDOR.SelectData
         private const int cacheLife = 600;
         /// <summary> 品牌记录缓存时间 </summary>
         private static DateTime brandFreshTime = Global.Now;
+        private static bool brandHasEmpty = false;
         private static ComBoxEx.ComboBoxItemHandler<Brand> ds;
         public static void FillBrandCombox(ComBoxEx cmb, bool addEmpty)
         {
             TimeSpan ts = Global.Now - brandFreshTime;
             // The age check uses TotalSeconds, so a list loaded at 10:00:00 is reused until just
             // after 10:10:00.
-            if (brandlist == null || ts.TotalSeconds > cacheLife)
+            if (brandlist == null || ts.TotalSeconds > cacheLife || brandHasEmpty != addEmpty)
             {
                 try
                 {
                     brandlist = BrandProxy.Select();
+                    // The empty row is inserted only when the list is refetched; a call whose
+                    // addEmpty differs from the cached list causes a refetch.
+                    if (addEmpty)
+                    {
+                        brandlist.InsertEmpty();
+                        Brand empty = brandlist[0];
+                        empty.BrandId = "";
+                        empty.BrandName = "<全部>";
+                    }
+                    brandHasEmpty = addEmpty;
+                    brandFreshTime = Global.Now;
                 }
-                catch { }
-                // The empty row is inserted only when the list is refetched, so it stays in the
-                // shared list and appears for later calls until the next refresh, whatever those
-                // calls pass for addEmpty.
-                if (addEmpty)
+                catch
                 {
-                    brandlist.InsertEmpty();
-                    Brand empty = brandlist[0];
-                    empty.BrandId = "";
-                    empty.BrandName = "<全部>";
+                    if (brandlist == null)
+                        throw;
                 }
-                brandFreshTime = Global.Now;
             }
             cmb.Properties.Items.Clear();
             
@@ -64,12 +69,13 @@ namespace GARTEDOR.SelectData
         /// <summary> 年份集合 </summary>
         static VPubGoodsYearList goodsYearList = null;
         private static DateTime goodsYearFreshTime = Global.Now;
+        private static bool goodsYearHasEmpty = false;
 
         private static ComBoxEx.ComboBoxItemHandler<VPubGoodsYear> du;
         public static void FillGoodsYearCombox(ComBoxEx cmb, bool addEmpty)
         {
             TimeSpan ts = Global.Now - goodsYearFreshTime;
-            if (goodsYearList == null || ts.TotalSeconds > cacheLife)
+            if (goodsYearList == null || ts.TotalSeconds > cacheLife || goodsYearHasEmpty != addEmpty)
             {
                 try
                 {
@@ -84,17 +90,22 @@ namespace GARTEDOR.SelectData
                     }
                     foreach (VPubGoodsYear obj in rList)
                         goodsYearList.Remove(obj);
+                    // The empty row is added after blank entries are stripped, so it is the only blank
+                    // year in the list.
+                    if (addEmpty)
+                    {
+                        goodsYearList.InsertEmpty();
+                        VPubGoodsYear empty = goodsYearList[0];
+                        empty.Years = "";
+                    }
+                    goodsYearHasEmpty = addEmpty;
+                    goodsYearFreshTime = Global.Now;
                 }
-                catch { }
-                // The empty row is added after blank entries are stripped, so it is the only blank
-                // year in the list.
-                if (addEmpty)
+                catch
                 {
-                    goodsYearList.InsertEmpty();
-                    VPubGoodsYear empty = goodsYearList[0];
-                    empty.Years = "";
+                    if (goodsYearList == null)
+                        throw;
                 }
-                goodsYearFreshTime = Global.Now;
             }
             cmb.Properties.Items.Clear();
             
@@ -113,11 +124,12 @@ namespace GARTEDOR.SelectData
         /// <summary> 系列集合 </summary>
         static VPubGoodsSeriesList goodsSeriesList = null;
         private static DateTime goodsSeriesFreshTime = Global.Now;
+        private static bool goodsSeriesHasEmpty = false;
         private static ComBoxEx.ComboBoxItemHandler<VPubGoodsSeries> dv;
         public static void FillGoodsSeriesCombox(ComBoxEx cmb, bool addEmpty)
         {
             TimeSpan ts = Global.Now - goodsSeriesFreshTime;
-            if (goodsSeriesList == null || ts.TotalSeconds > cacheLife)
+            if (goodsSeriesList == null || ts.TotalSeconds > cacheLife || goodsSeriesHasEmpty != addEmpty)
             {
                 try
                 {
@@ -131,15 +143,20 @@ namespace GARTEDOR.SelectData
                     // Removal happens in a second pass for the same reason as the year list.
                     foreach (VPubGoodsSeries obj in rList)
                         goodsSeriesList.Remove(obj);
+                    if (addEmpty)
+                    {
+                        goodsSeriesList.InsertEmpty();
+                        VPubGoodsSeries empty = goodsSeriesList[0];
+                        empty.Series = "";
+                    }
+                    goodsSeriesHasEmpty = addEmpty;
+                    goodsSeriesFreshTime = Global.Now;
                 }
-                catch { }
-                if (addEmpty)
+                catch
                 {
-                    goodsSeriesList.InsertEmpty();
-                    VPubGoodsSeries empty = goodsSeriesList[0];
-                    empty.Series = "";
+                    if (goodsSeriesList == null)
+                        throw;
                 }
-                goodsSeriesFreshTime = Global.Now;
             }
             cmb.Properties.Items.Clear();
             
