@@ -224,8 +224,6 @@ namespace GARTEDOR.SelectData
                     else
                     {
                         this.SaveFranchisee();
-
-                        CommonTools.ShowMsg("保存成功");
                     }
                 }
             }
@@ -244,7 +242,13 @@ namespace GARTEDOR.SelectData
                 _company.InsideId = NewCode(Global.LoginInfo.CompInfo, _company);
             }
             // This requires _Customer to be set. New and DownLoadData set it, and the Delete
-            // button replaces it with a new customer instead of clearing it.
+            // button replaces it with a new customer instead of clearing it. When the download
+            // left it unset, the save stops here.
+            if (_Customer == null)
+            {
+                CommonTools.ShowWarning("获取加盟商数据失败，请与系统管理员联系。");
+                return;
+            }
             _company.RefCustomerId = _Customer.CustomerId;
 
             // Ties the operator employee, if there is one, to this company.
@@ -271,7 +275,9 @@ namespace GARTEDOR.SelectData
 
                 if (res.IsDone)
                 {
-                    _company = res.Value;
+                    this.Company = res.Value;
+
+                    CommonTools.ShowMsg("保存成功");
                 }
                 else
                 {
