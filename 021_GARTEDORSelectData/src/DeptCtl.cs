@@ -97,17 +97,18 @@ namespace GARTEDOR.SelectData
                 lblDepNo.Focus();
                 if (IsDeptValid(this.Dept))
                 {
-                    CommonTools.ShowMsg("保存成功");
                     if (Action == ActionType.Insert)
                     {
                         Dept d = OrgManager.SaveDept(this.Dept, OrgManager.ActionType.Insert);
                         // After the first insert, later saves update that record instead of
                         // inserting it again.
                         Action = ActionType.Update;
+                        if (d == null) { return false; }
                         // Copies the server result into the bound instance rather than replacing
                         // it, so the binding keeps the same object; ResetCurrentItem then shows
                         // the server values.
                         this._dept.Copy(d);
+                        CommonTools.ShowMsg("保存成功");
                         this.bindSourceDeptEdit.ResetCurrentItem();
                         newDept = d;
                         return true;
@@ -115,7 +116,9 @@ namespace GARTEDOR.SelectData
                     else 
                     {
                         Dept d = OrgManager.SaveDept(this.Dept, OrgManager.ActionType.Update);
+                        if (d == null) { return false; }
                         this._dept.Copy(d);
+                        CommonTools.ShowMsg("保存成功");
                         this.bindSourceDeptEdit.ResetCurrentItem();
                         newDept = d;
                         return true;
