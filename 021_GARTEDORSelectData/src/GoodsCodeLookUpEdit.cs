@@ -18,8 +18,8 @@ namespace GARTEDOR.SelectData
     {
         /// <summary>
         /// The three designer buttons are kept in fields so the Show*Button setters can remove and
-        /// add them again later. Button order after this depends on which ones are shown, while the
-        /// click handler tests positions 1 and 2.
+        /// add them again later. Button order after this depends on which ones are shown, so the
+        /// click handler tests the button itself.
         /// </summary>
         public GoodsCodeLookUpEdit()
         {
@@ -270,7 +270,9 @@ namespace GARTEDOR.SelectData
             if (readOnly)
                 return;
 
+            Color restoreColor = backColor;
             lookUpEdit1.BackColor = ControlCommonDefine.FocusColor;
+            backColor = restoreColor;
         }
 
         private Color backColor;
@@ -295,12 +297,12 @@ namespace GARTEDOR.SelectData
         }
 
         /// <summary>
-        /// Position 1 opens the pop-up search; position 2 switches between code and number lookup
+        /// The pop-up button opens the pop-up search; the mode button switches between code and number lookup
         /// and swaps the first two columns, so repeated clicks alternate the column order.
         /// </summary>
         private void lookUpEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Index == 1)
+            if (e.Button == button1)
             {                
                 Goods goods;
                 if (SelectGoodsForm.Get(out goods))
@@ -308,7 +310,7 @@ namespace GARTEDOR.SelectData
                     SetGoods(goods);
                 }
             }
-            else if (e.Button.Index == 2)
+            else if (e.Button == button2)
             {
                 e.Button.Kind = e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus
                                 ? DevExpress.XtraEditors.Controls.ButtonPredefines.Delete :
