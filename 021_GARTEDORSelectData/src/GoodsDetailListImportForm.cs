@@ -53,8 +53,8 @@ namespace GARTEDOR.SelectData
         /// </summary>
         public IoType Action;
         /// <summary>
-        /// Price date for supplier prices in the PI and PR branches. Only ShowPurchIn sets it;
-        /// elsewhere it stays at the DateTime default.
+        /// Price date for supplier prices in the PI and PR branches. Only ShowPurchIn and
+        /// ShowPurchReturn set it; elsewhere it stays at the DateTime default.
         /// </summary>
         DateTime BillDate;
 
@@ -806,6 +806,7 @@ namespace GARTEDOR.SelectData
                 if (f.ShowDialog() == DialogResult.OK)
                 {
                     f.Action = IoType.PR;
+                    f.BillDate = billDate;
                     detailList = f.ConvertToStoIoDetailList(f.List, warehouseId, supplierId, null, billId);
 
                     return true;
@@ -981,6 +982,8 @@ namespace GARTEDOR.SelectData
                         price = obj == null ? 0 : (double)obj;
                         newDetailTemp.OrgPrice = price;
                         newDetailTemp.Price = BizMathUtil.Round((1 - newDetailTemp.CutRate) * newDetailTemp.OrgPrice);
+                        newDetailTemp.Amount = newDetailTemp.Price * newDetailTemp.Qty;
+                        newDetailTemp.TaxAmount = Math.Round(newDetailTemp.Amount / (1 + newDetailTemp.TaxRate) * newDetailTemp.TaxRate, 2);
                     }
                     else
                     {
