@@ -40,6 +40,7 @@ namespace GARTEDOR.SelectData.GoodsRefInfo
             if (string.IsNullOrEmpty(goodsId))
             {
                 goods = new Goods();
+                bindingSource.DataSource = goods;
             }
             else
             {
