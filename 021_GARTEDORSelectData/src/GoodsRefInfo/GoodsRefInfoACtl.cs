@@ -45,7 +45,7 @@ namespace GARTEDOR.SelectData.GoodsRefInfo
             req.GoodsId = goodsId;
             req.BeginDate = now.AddMonths(-1);
             req.EndDate = endDate;
-            req.Days = req.EndDate.Day;
+            req.Days = (endDate - now.AddMonths(-1)).Days;
             Response<GoodsRefInfoQueryA> rsp = Rpc.Call<GoodsRefInfoQueryA>(req);            
             if (rsp.IsDone)
             {
