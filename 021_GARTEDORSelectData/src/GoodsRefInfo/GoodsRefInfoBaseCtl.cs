@@ -85,7 +85,7 @@ namespace GARTEDOR.SelectData.GoodsRefInfo
             if (Closed != null)
                 Closed(this);
 
-            this.Dispose(false);
+            this.Dispose();
         }
 
         [System.ComponentModel.Browsable(true)]
