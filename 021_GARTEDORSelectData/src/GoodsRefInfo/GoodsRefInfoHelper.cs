@@ -332,6 +332,9 @@ namespace GARTEDOR.SelectData.GoodsRefInfo
         {
             ContainerForm container = ((sender as Control).Parent) as ContainerForm;
             container.Controls.Remove(sender as Control);
+            _list.Remove(sender as IGoodsRefInfo);
+            _stockList.Remove(sender as IStockRefInfo);
+            _PerformList.Remove(sender as IGoodsOrderPerForm);
             ResetSize(container);
         }
 
@@ -420,10 +423,9 @@ namespace GARTEDOR.SelectData.GoodsRefInfo
                     }
                     else
                     {
-                        // The restacking uses container.Controls[i + 1] and not list[i + 1], so it
-                        // assumes the container holds only these panels, in the same order as the
-                        // list.
-                        Point p = new Point { X = 0, Y = container.Controls[i + 1].Location.Y + container.Controls[i + 1].Height };
+                        // The restacking uses list[i + 1], so other child controls in the
+                        // container do not affect the order.
+                        Point p = new Point { X = 0, Y = list[i + 1].Location.Y + list[i + 1].Height };
                         ctl.Location = p;
                     }
 
