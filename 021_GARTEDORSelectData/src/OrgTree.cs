@@ -141,10 +141,11 @@ namespace GARTEDOR.SelectData
 		{
 			if (data == null) return;
 
-			// Only the DataSet is cleared. nodeDict and nodeDataDict keep their entries, so on a
-			// rebuild an id already in nodeDict only has its name updated and is not added back to
-			// the cleared table.
+			// The DataSet, nodeDict and nodeDataDict are all cleared, so on a rebuild every id is
+			// added back to the table.
 			treeDS.Clear(); //这个就不管了。
+			nodeDict.Clear();
+			nodeDataDict.Clear();
 
 			OrgNodeDS.NodeRow node;
 
@@ -1070,7 +1071,7 @@ namespace GARTEDOR.SelectData
 		/// <summary>
 		/// Runs after the tree has already moved the node, so the new parent is read from
 		/// draggedNode.ParentNode and only then saved. A node dropped at the top level has no
-		/// ParentNode, so destNode.Id would throw before the null checks below are reached.
+		/// ParentNode, so it has no target row and nothing is saved.
 		/// </summary>
 		private void OrgTree_AfterDragNode(object sender, NodeEventArgs e)
 		{
@@ -1082,7 +1083,7 @@ namespace GARTEDOR.SelectData
 			//get its node
 			destNode = draggedNode.ParentNode;
 
-			OrgNodeDS.NodeRow destNodeRow = (OrgNodeDS.NodeRow)(treeDS.Node[destNode.Id]);
+			OrgNodeDS.NodeRow destNodeRow = destNode == null ? null : (OrgNodeDS.NodeRow)(treeDS.Node[destNode.Id]);
 
 			if (draggedNodeRow != null)
 			{
