@@ -219,6 +219,11 @@ namespace GARTEDOR.SelectData
 		{
 			// Blocks closing with OK while the amount exceeds the balance; the focus returns to
 			// the amount field with its text selected for re-entry.
+			if (!(this.bsSelectPayment.Current is SelectPayment))
+			{
+				base.DialogResult = DialogResult.Cancel;
+				return;
+			}
 			if ((this.bsSelectPayment.Current as SelectPayment).PaymentAmount > (this.bsSelectPayment.Current as SelectPayment).LeftAmount)
 			{
 				CommonTools.ShowWarning("本次 使用金额 不能大于 可用预付款金额 。");
