@@ -102,9 +102,13 @@ namespace GARTEDOR.SelectData
 
         }
 
+        private ModuleProxy addProxy;
+
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            ModuleProxy moudleProxy = new ModuleProxy(Global.ExecutingForm);
+            if (addProxy == null)
+                addProxy = new ModuleProxy(Global.ExecutingForm);
+            ModuleProxy moudleProxy = addProxy;
          
             if (!Privilege.Instance.HasPrivilege("基础资料.供应商类别", "运行"))
             {
