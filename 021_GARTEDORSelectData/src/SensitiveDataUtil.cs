@@ -108,10 +108,15 @@ namespace GARTEDOR.SelectData
             // an existing mask.
             if (visible == false)
             {
-                // The foreach casts each item to TextEdit, so a non-TextEdit editor throws
-                // InvalidCastException here.
-                foreach (TextEdit textEdit in textEdits)
+                // Editors that are not TextEdit are skipped silently.
+                foreach (BaseEdit edit in textEdits)
                 {
+                    TextEdit textEdit = edit as TextEdit;
+                    if (textEdit == null)
+                    {
+                        continue;
+                    }
+
                     textEdit.Properties.PasswordChar = '*';
 
                     if (string.IsNullOrEmpty(textEdit.ToolTip))
