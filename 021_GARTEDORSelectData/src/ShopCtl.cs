@@ -45,8 +45,10 @@ namespace GARTEDOR.SelectData
                 if (value == null || value.Warehouse == null)
                 {
                     _shop = new MOD.WarehouseVO();
-                    bindSourceShopEdit.DataSource = new MOD.Warehouse();
-                    this.annexEx1.AnnexList = new AnnexList();
+                    _shop.Warehouse = new MOD.Warehouse();
+                    _shop.AnnexList = new AnnexList();
+                    bindSourceShopEdit.DataSource = _shop.Warehouse;
+                    this.annexEx1.AnnexList = _shop.AnnexList;
                 }
                 else
                 {
