@@ -17,10 +17,11 @@ namespace GARTEDOR.SelectData.SizCross {
 
            //(属性，颜色，尺码)在条码表中已唯一确定，直接使用属性和尺码在条码表中查询颜色，毋须通过服务器端
            string columnName = currentGridView.FocusedColumn.FieldName;
-           // The focused column name is expected to end in a single digit, a 1-based colour slot.
-           // Only the last character is parsed, so slots from 10 upward are read wrongly, and a
-           // non-digit throws FormatException.
-           int clickColorIndex = int.Parse(columnName.Substring(columnName.Length - 1, 1));
+           // The focused column name is expected to end in digits, a 1-based colour slot.
+           // All trailing digits are parsed; a name without trailing digits throws FormatException.
+           int digitStart = columnName.Length;
+           while (digitStart > 0 && char.IsDigit(columnName[digitStart - 1])) digitStart--;
+           int clickColorIndex = int.Parse(columnName.Substring(digitStart));
            BarcodeList codes = GetBarCodeWithSize(goodsNo, property1, size);
            // True when some barcode for this size has its colour at the clicked slot in colorList.
            // Colours that are not in the list give index -1 and never match.
@@ -76,6 +77,7 @@ namespace GARTEDOR.SelectData.SizCross {
                IDictionary<KeyValuePair<string, string>, BarcodeList> dic = new Dictionary<KeyValuePair<string, string>, BarcodeList>();
 
                foreach (Barcode bcode in lst) {
+                   if (bcode.Property2 != "-" || bcode.Property3 != "-") continue;
                    // Results are grouped under (goods number, Property1), which is the same key
                    // that GetBarCodeByGoods looks up.
                    KeyValuePair<string, string> key = new KeyValuePair<string, string>(bcode.GoodsNoOfG, bcode.Property1);
