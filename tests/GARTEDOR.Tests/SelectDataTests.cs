@@ -136,5 +136,15 @@ namespace GARTEDOR.Tests
                 Assert.Equal("DEPT0092", ((Dept)node.ParentNode.Tag).DeptId);
             }
         }
+
+        // 尺码横排's print header: with eighteen size columns, the seventeenth keeps its own caption.
+        [Fact]
+        public void SeventeenthSizeCaptionIsNotOverwrittenByTheEighteenth()
+        {
+            string[] sizes = new string[18];
+            for (int i = 0; i < sizes.Length; i++) sizes[i] = "S" + (i + 1);
+            SizeValueCaption caption = GARTEDOR.SelectData.SizCross.SizeValueCaptionUtil.GetCaption(new List<string[]> { sizes });
+            Assert.Equal("S17", caption.Caption17);
+        }
     }
 }

@@ -90,10 +90,6 @@ namespace GARTEDOR.SelectData.SizCross
                     case 16:
                         sizeValueCaption.Caption17 = GetString(i, drawSize);
                         break;
-
-                    case 17:
-                        sizeValueCaption.Caption17 = GetString(i, drawSize);
-                        break;
                 }
             }
             return sizeValueCaption;
