@@ -145,9 +145,9 @@ namespace GARTEDOR.SelectData.SizeCross
                     request.GoodsNo = goodsNo;
                     request.ActionMode = SizeValueGroupRequest.ActionType.getByGoodsNo;
                     Response<SizeValueGroupDetailList> response = Rpc.Call<SizeValueGroupDetailList>(request);
-                    // Unlike the other overloads, a done response with a null value is not checked
+                    // As in the other overloads, a done response with a null value is skipped
                     // here.
-                    if (response.IsDone && response.Value.Count > 0)
+                    if (response.IsDone && response.Value != null && response.Value.Count > 0)
                     {
                         if (dic.ContainsKey(response.Value[0].GroupId))
                         {
