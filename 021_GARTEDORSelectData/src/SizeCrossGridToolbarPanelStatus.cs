@@ -110,7 +110,11 @@ namespace GARTEDOR.SelectData
         /// </summary>
         public void Copy(SizeCrossGridToolbarPanelStatus src)
         {
-            this.allowCellMerge = src.allowCellMerge;
+            this.allowCellMerge = src.gridView != null ? src.gridView.OptionsView.AllowCellMerge : src.allowCellMerge;
+            if (this.gridView != null)
+            {
+                this.gridView.OptionsView.AllowCellMerge = this.allowCellMerge;
+            }
             this.billStatusName = src.billStatusName;
         }
 
