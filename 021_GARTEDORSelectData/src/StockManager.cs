@@ -18,6 +18,7 @@ namespace GARTEDOR.SelectData {
         /// </summary>
         public static void BatchGetStock(string warehouseId, GARTEDOR.MOD.StoIoDetailList detailList, GetStockQtyHandler handler) {
             GARTEDOR.MOD.StockList stockList = LoadStockList(warehouseId, GetGoodsIdList(detailList));
+            if (stockList == null) return;
             foreach (StoIoDetail detail in detailList) {
                 bool find = false;
                 foreach (Stock stock in stockList) {
@@ -38,7 +39,7 @@ namespace GARTEDOR.SelectData {
                 if (!find) {
                     // Unlike the matched branch, this call has no null check on handler, so a null
                     // handler throws here for any unmatched detail. If LoadStockList failed and
-                    // returned null, the inner foreach has already thrown before this point.
+                    // returned null, the method has already returned before this point.
                     handler(detail, null);
                 }
             }
@@ -331,6 +332,7 @@ namespace GARTEDOR.SelectData {
 
         public static void AnalyseCostPrice(string warehouseId, MOD.StoIoDetailList detailList, string ioTypeFlag) {
             MOD.StockList stockList = LoadStockList(warehouseId, GetGoodsIdList(detailList));
+            if (stockList == null) return;
             AnalyseCostPrice(stockList, detailList, ioTypeFlag);
         }
 
