@@ -36,8 +36,10 @@ namespace GARTEDOR.SelectData
                 if(value == null || value.Warehouse == null)
                 {
                     warehouseVO = new WarehouseVO();
-                    this.bindSourceWareEdit.DataSource = new Warehouse();
-                    annexEx1.AnnexList = new AnnexList();
+                    warehouseVO.Warehouse = new Warehouse();
+                    warehouseVO.AnnexList = new AnnexList();
+                    this.bindSourceWareEdit.DataSource = warehouseVO.Warehouse;
+                    annexEx1.AnnexList = warehouseVO.AnnexList;
                 }
                 else
                 {
