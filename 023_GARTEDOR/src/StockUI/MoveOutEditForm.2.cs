@@ -213,6 +213,7 @@ namespace GARTEDOR.StockUI {
                 // The request bill is looked up by RefBillId only when DeliverNo is set. If that
                 // lookup fails, an error is shown and null comes back.
                 ApplyDeliverGoodsVO applyVO = this.GetApplyDeliverGoodsVO(newVO.RefBillId);
+                if (applyVO != null)
                 foreach (var detail in newVO.DetailList) {
                     // Lines are matched on RefDetailId against the request's DetailId. The first
                     // match wins, and a line with no match keeps its LeftQty as loaded.
