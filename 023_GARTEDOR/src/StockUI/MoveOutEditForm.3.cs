@@ -346,10 +346,10 @@ namespace GARTEDOR.StockUI
 									}
 									else
 									{
-										// Choosing No removes the row that is focused now, which
-										// is the one just entered, and then moves focus to the
+										// Choosing No removes the row just entered when it is
+										// already in the list, and then moves focus to the
 										// earlier matching row found by FindDuplicate.
-										this.gridViewDetail.DeleteRow(this.gridViewDetail.FocusedRowHandle);
+										if (index >= 0) this.gridViewDetail.DeleteRow(this.gridViewDetail.GetRowHandle(index));
 
 										// The list index of the earlier row is turned into a grid
 										// row handle, because the two can differ when the grid is
@@ -666,6 +666,7 @@ namespace GARTEDOR.StockUI
 				}
 				waitDialogForm.Close();
 			}
+			Summary();
 		}
 		#endregion
 		#endregion
