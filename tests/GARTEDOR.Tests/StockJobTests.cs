@@ -182,6 +182,27 @@ namespace GARTEDOR.Tests
             SizeTabTakesA002OnItsEmptyRow(new GARTEDOR.StockUI.MoveOutEditForm());
         }
 
+        // 调出单 with 使用尺码: A002 typed again on the size tab's empty row, below a row of A002, is turned away.
+        [Fact]
+        public void MoveOutSizeTabTurnsAwayAGoodsAlreadyOnIt()
+        {
+            Global.Login(login);
+            Global.User = login.EmpInfo;
+            NewBillOnSizeTab(new GARTEDOR.StockUI.MoveOutEditForm(), delegate(StoIoVO vo, System.Func<string, object> field)
+            {
+                vo.StoIo.WarehouseId = "WH0000";
+            }, delegate(StoIoVO vo, System.Func<string, object> field)
+            {
+                GridView sizeView = (GridView)field("gridViewSize");
+                sizeView.AddNewRow();
+                ((StoIoDetailView)sizeView.GetRow(Global.GridViewNewRowHandle)).GoodsNoOfGoods = "A002";
+                sizeView.AddNewRow();
+                StoIoDetailView again = (StoIoDetailView)sizeView.GetRow(Global.GridViewNewRowHandle);
+                again.GoodsNoOfGoods = "A002";
+                Assert.Equal("", again.GoodsNoOfGoods);
+            });
+        }
+
         // A new bill of the form (调出单, 采购退货) with 使用尺码 on, from warehouse 000: A002 typed on its size tab's empty
         // row takes its name and its one barcode's colour.
         internal static void SizeTabTakesA002OnItsEmptyRow(GARTEDOR.BaseUI.BaseForm form)

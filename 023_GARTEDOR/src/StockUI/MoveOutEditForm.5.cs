@@ -151,7 +151,7 @@ namespace GARTEDOR.StockUI
                 var detail = gridViewSize.GetRow(gridViewSize.FocusedRowHandle) as StoIoDetailView;
                 BarcodeList codeList = GridPrivilage.GetBarCodeWithColor(detail.GoodsNoOfGoods, detail.Property1, detail.Color);
 
-                if (isPressEnter)
+                if (isPressEnter && gridViewSize.FocusedColumn.FieldName.IndexOf("Property_") != -1)
                 {
 
 
@@ -223,11 +223,11 @@ namespace GARTEDOR.StockUI
 
                         })))
                         {
-                            // Columns are matched by caption; a caption holding several sizes
-                            // joined by line breaks does not equal a single size.
+                            // Columns are matched by field name, since a caption may hold several
+                            // sizes joined by line breaks.
                             int idx = MOD.LinQ.LinQ_VS_05.Find<DevExpress.XtraGrid.Columns.GridColumn>(gridViewSize.Columns, (item => {
 
-                                return item.Caption.Equals(sizeValue);
+                                return item.FieldName == "Property_" + propIdx;
 
                             }));
                             gridViewSize.FocusedRowHandle = gridViewSize.FocusedRowHandle;
@@ -470,7 +470,7 @@ namespace GARTEDOR.StockUI
 
                                     return false;
 
-                                })) > 1)
+                                })) > 0)
                                 {
                                     Rollback(src);
                                     return;
