@@ -630,7 +630,6 @@ namespace GARTEDOR.StockUI
                 else
                 {
                     CommonTools.CloseWait();
-                    CloseForm();
                     string msg = "盘点单保存失败！";
                     if (ex != null)
                     {
