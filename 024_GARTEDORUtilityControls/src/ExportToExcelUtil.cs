@@ -102,7 +102,7 @@ namespace GARTEDOR.UtilityControls
                     StringBuilder sqlInsertHead = GetInsertHeadSql(replaceString);
                     // With includeData false, the sheets are still counted from the row count and
                     // created, each holding only the column headers.
-                    int totalSheet = GetCreateSheetNumber(view.RowCount);
+                    int totalSheet = GetCreateSheetNumber(view.DataRowCount);
 
                     for (int i = 0; i < totalSheet; i++)
                     {
@@ -116,7 +116,7 @@ namespace GARTEDOR.UtilityControls
                         {
                             // Sheet i takes rows from i*65534 up to the lesser of (i+1)*65534 and
                             // the row count; for 130000 rows, sheet 1 gets rows 65534 to 129999.
-                            for (int r = i * SHEET_MAX_ROW; r < ((i + 1) * SHEET_MAX_ROW > view.RowCount ? view.RowCount : (i + 1) * SHEET_MAX_ROW); r++)
+                            for (int r = i * SHEET_MAX_ROW; r < ((i + 1) * SHEET_MAX_ROW > view.DataRowCount ? view.DataRowCount : (i + 1) * SHEET_MAX_ROW); r++)
                             {
                                 List<object> values = new List<object>();
                                 string currentSqlInsertHead = GetInsertSql(sqlInsertHead.ToString(), r, view, columnList, values).Replace(replaceString, tableName);
