@@ -381,8 +381,8 @@ namespace GARTEDOR.UtilityControls
             string sortorder;
             GridColumn column;
 
-            // Cleared so positions from an earlier Load do not collide. SortedList.Add throws if
-            // two saved columns share one pos.
+            // Cleared so positions from an earlier Load do not collide. When a saved pos repeats
+            // (another grid), the pending columns are placed first and the list starts again.
             this.sortedColumnList.Clear();
 
             XmlNodeList gridNodeList = document.SelectNodes(this.gridSselectPath);
@@ -421,6 +421,17 @@ namespace GARTEDOR.UtilityControls
                         // ascending order lets each column land at its saved index.
                         column.VisibleIndex = -1;
                         column.Tag = pos;
+                        if (this.sortedColumnList.ContainsKey(pos))
+                        {
+                            foreach (GridColumn pending in this.sortedColumnList.Values)
+                            {
+                                pending.VisibleIndex = (int)pending.Tag;
+                                pending.Tag = null;
+                            }
+
+                            this.sortedColumnList.Clear();
+                        }
+
                         this.sortedColumnList.Add(pos, column);
                     }
                 }
