@@ -83,7 +83,9 @@ namespace GARTEDOR.UtilityControls
             // stays.
             if (!this.readOnly)
             {
+                Color normalColor = backColor;
                 this.BackColor = ControlCommonDefine.FocusColor;
+                this.backColor = normalColor;
             }
         }
         #endregion

@@ -97,7 +97,9 @@ namespace GARTEDOR.UtilityControls
         {
             if (!readOnly)
             {
+                Color normalColor = backColor;
                 this.BackColor = ControlCommonDefine.FocusColor;
+                this.backColor = normalColor;
             }
         }
         #endregion

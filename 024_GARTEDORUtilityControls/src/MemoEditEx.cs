@@ -15,6 +15,7 @@ namespace GARTEDOR.UtilityControls
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Color FoucusColor;
         Color focusColor;
+        private Color foreColor;
         private bool readOnly;
 
         public MemoEditEx()
@@ -48,7 +49,9 @@ namespace GARTEDOR.UtilityControls
         {
             if (!readOnly)
             { 
+                Color normalColor = backColor;
                 this.BackColor = ControlCommonDefine.FocusColor;
+                this.backColor = normalColor;
             }
         }
 
@@ -74,12 +77,20 @@ namespace GARTEDOR.UtilityControls
             if (readOnly)
             {
                 this.BackColor = ControlCommonDefine.ReadOnlyBackColor;
+                if (this.ForeColor != ControlCommonDefine.ReadOnlyForeColor)
+                {
+                    this.foreColor = this.ForeColor;
+                }
                 this.ForeColor = ControlCommonDefine.ReadOnlyForeColor;
             }
             else
             {
-                // The foreground colour is left as it is here.
+                // The foreground colour saved on locking is restored here.
                 this.BackColor = backColor;
+                if (this.ForeColor == ControlCommonDefine.ReadOnlyForeColor)
+                {
+                    this.ForeColor = foreColor;
+                }
             }
         }
 

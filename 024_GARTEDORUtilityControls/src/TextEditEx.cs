@@ -153,7 +153,9 @@ namespace GARTEDOR.UtilityControls
         {
             if (!readOnly)
             {
+                Color normalColor = backColor;
                 this.BackColor = ControlCommonDefine.FocusColor;
+                this.backColor = normalColor;
             }
         }
         #endregion

@@ -128,5 +128,19 @@ namespace GARTEDOR.Tests
                 Assert.False(remark.ReadOnly);
             }
         }
+
+        // 员工资料 › 新增: the 备注 box is entered and left for the next field; it loses the focus colour again.
+        [Fact]
+        public void RemarkBoxLosesFocusColourOnLeave()
+        {
+            using (MemoEditEx memo = new MemoEditEx())
+            {
+                System.Drawing.Color normal = memo.BackColor;
+                typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(memo, new object[] { EventArgs.Empty });
+                Assert.Equal(ControlCommonDefine.FocusColor, memo.BackColor);
+                typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(memo, new object[] { EventArgs.Empty });
+                Assert.Equal(normal, memo.BackColor);
+            }
+        }
     }
 }
