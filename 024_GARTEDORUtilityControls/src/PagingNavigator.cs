@@ -59,8 +59,15 @@ namespace GARTEDOR.UtilityControls
             get { return (int)edtPageNumber.Value; }
             set
             {
-                isInitialization = false;
-                SetPageNumber(value);
+                isInitialization = true;
+                try
+                {
+                    SetPageNumber(value);
+                }
+                finally
+                {
+                    isInitialization = false;
+                }
             }
         }
 
