@@ -188,9 +188,18 @@ namespace GARTEDOR.UtilityControls
                     // The whole file is read into memory. Image.FromStream in GetIcon throws if
                     // the file is not a readable image.
                     byte[] image = File.ReadAllBytes(dialog.FileName);
+                    byte[] icon;
+                    try
+                    {
+                        icon = GetIcon(image);
+                    }
+                    catch (ArgumentException)
+                    {
+                        return;
+                    }
                     // The thumbnail is shown before the handler runs, so it appears even when
                     // nobody subscribes.
-                    this.IconBytes = GetIcon(image);
+                    this.IconBytes = icon;
                     eFrm = new PictureBoxEx.ImageUploadArgs();
                     eFrm.Sender = this;
                     eFrm.FullFileName = dialog.FileName;
@@ -290,7 +299,7 @@ namespace GARTEDOR.UtilityControls
                 if (value != this.isAllowUpload)
                 {
                     this.isAllowUpload = value;
-                    this.lblUpload.Visible = value;
+                    this.lblUpload.Visible = value && !this.readOnly;
                     if (!this.isAllowUpload && !this.isAllowViewLarge)
                     {
                         this.pnlControl.Hide();
@@ -352,7 +361,7 @@ namespace GARTEDOR.UtilityControls
                 // Hides the delete and upload links without changing IsAllowUpload.
                 this.readOnly = value;
                 this.lblDelete.Visible = !value;
-                this.lblUpload.Visible = !value;
+                this.lblUpload.Visible = !value && this.isAllowUpload;
             }
         }
 
