@@ -743,7 +743,7 @@ namespace GARTEDOR.VIPManageUI
                     Dictionary<string, Vip> dicMachineKey = new Dictionary<string, Vip>();  //临时保存已导入的卡号
                     #region Vip类型
                     Dictionary<string, VipType> dev = new Dictionary<string, VipType>();    //按级别名称保存的VIP级别
-                    VipTypeList tvtl = VipTypeProxy.SelectWith();
+                    VipTypeList tvtl = VipTypeProxy.SelectWithByCompanyId(Global.LoginInfo.CompInfo.ComId);
                     foreach (VipType s in tvtl)
                     {
                         // Only the first level with a given name is kept, so a sheet level name
