@@ -1403,8 +1403,16 @@ namespace GARTEDOR.VIPManageUI {
             .Add(SqlBuilder.BetweenTime("v.APPLY_DATE", request.BillDate0, request.BillDate1))
             .Add(SqlBuilder.Left("v.VIP_NAME", request.VipName))
             .Add(SqlBuilder.BetweenTime("v.CREATED_TIME", request.CreateTime0, request.CreateTime1))
-            .Add(SqlBuilder.And().Add(SqlBuilder.Equal("v.oc_warehose_id", request.OpenCardShopId)).Add(SqlBuilder.OrEqual("w.warehouse_no", request.OpenCardShopId)))
-            .Add(SqlBuilder.BetweenTime("v.birthday_map", request.BirthdayBegin, request.BirthdayEnd));
+            .Add(SqlBuilder.And().Add(SqlBuilder.Equal("v.oc_warehose_id", request.OpenCardShopId)).Add(SqlBuilder.OrEqual("w.warehouse_no", request.OpenCardShopId)));
+            if (!string.IsNullOrEmpty(request.BirthdayBegin) && !string.IsNullOrEmpty(request.BirthdayEnd)
+                && request.BirthdayBegin.Substring(0, 4) != request.BirthdayEnd.Substring(0, 4)) {
+                string birthdayBegin = "2000" + request.BirthdayBegin.Substring(4);
+                string birthdayEnd = "2000" + request.BirthdayEnd.Substring(4);
+                sb.Add(SqlBuilder.And("(" + SqlBuilder.BetweenTime("v.birthday_map", birthdayBegin, "2000-12-31 23:59:59").ToString()
+                    + " or " + SqlBuilder.BetweenTime("v.birthday_map", "2000-01-01 00:00:00", birthdayEnd).ToString() + ")"));
+            } else {
+                sb.Add(SqlBuilder.BetweenTime("v.birthday_map", request.BirthdayBegin, request.BirthdayEnd));
+            }
 
             sb.Add(SqlBuilder.Equal("v.company_id", company.ComId));
             if (request.CumulativeAmount != 0) {
