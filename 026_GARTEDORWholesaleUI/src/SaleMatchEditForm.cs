@@ -983,6 +983,10 @@ namespace GARTEDOR.WholesaleUI
 
             // Credits are offset again before the received amount is spread, so the amount only
             // covers what credits leave unpaid.
+            foreach (ReceiveMatchDetail detail in vo.DetailList)
+            {
+                detail.CurrentReceivedAmount = 0;
+            }
             NegativeMatchPositive(vo.DetailList);
 
             foreach (ReceiveMatchDetail detail in vo.DetailList)

@@ -361,6 +361,24 @@ namespace GARTEDOR.Tests
             { ActionMode = ReceiveMatchRequest.Action.GetReceivableByCustomer, CustomerId = "CUS0002" }).Value);
         }
 
+        // 销售结算单: picking receipts a second time (50, then 30) spreads only the new 30 after the credit, not 80.
+        [Fact]
+        public void SettlementPickedAgainSpreadsOnlyTheNewAmount()
+        {
+            using (SaleMatchEditForm form = new SaleMatchEditForm())
+            {
+                Type t = typeof(SaleMatchEditForm);
+                System.Func<string, object[], object> call = (name, args) => t.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+                call("NewMaster", null);
+                ReceiveMatchVO vo = (ReceiveMatchVO)t.GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                vo.DetailList.Add(new ReceiveMatchDetail { BizAmount = 198, CurrentReceivableAmount = 198 });
+                vo.DetailList.Add(new ReceiveMatchDetail { BizAmount = -99, CurrentReceivableAmount = -99 });
+                call("MatchDetailAmount", new object[] { 50d });
+                call("MatchDetailAmount", new object[] { 30d });
+                Assert.Equal(new[] { 129d, -99d }, vo.DetailList.Cast<ReceiveMatchDetail>().Select(d => d.CurrentReceivedAmount).ToArray());
+            }
+        }
+
         [Fact]
         public void HandAccountIsNumberedListedAndOpenForSettlement()
         {
