@@ -114,6 +114,10 @@ namespace GARTEDOR.WholesaleUI
             {
                 Init(editAble, vo);
             }
+            else
+            {
+                CommonTools.ShowWarning(msg);
+            }
         }
 
         private void Init(bool editAble, SaleQuoteVO vo)
@@ -757,6 +761,7 @@ namespace GARTEDOR.WholesaleUI
         private bool ValidateDetail(out string msg)
         {
             msg = null;
+            string zeroPrice = null;
             // Rows are walked in grid order, which is sorted by goods number, so the row number in
             // the message is the row as displayed.
             for (int i = 0; i < gridView1.RowCount; i++)
@@ -781,9 +786,10 @@ namespace GARTEDOR.WholesaleUI
                     gridView1.FocusedRowHandle = i;
                     return false;
                 }
+                if (d.Price == 0) zeroPrice += string.Format("第{0}行：{1}\r\n", i + 1, d.GoodsNoOfG);
             }
 
-            msg = null;
+            msg = zeroPrice;
             return true;
         }
 
