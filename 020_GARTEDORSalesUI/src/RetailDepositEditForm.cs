@@ -355,7 +355,7 @@ namespace GARTEDOR.SalesUI
             if (!string.IsNullOrEmpty(vo.BillNo))
             {
                 //检查单据编号
-                SqlBuilder filter = SqlBuilder.Equal("bill_no", vo.BillNo);
+                SqlBuilder filter = SqlBuilder.Equal("bill_no", vo.BillNo).Add(SqlBuilder.NotEqual("bill_id", vo.BillId));
                 if (RetailDepositProxy.Count(filter.ToString()) > 0)
                 {
                     CommonTools.ShowWarning("单据编号已被其它零售定金单据使用，请重新输入。");
