@@ -144,7 +144,7 @@ namespace GARTEDOR.SelectData
         /// </summary>
         public static GoodsList ImportDataTable(bool updateExist, GoodsWarehouseList aspGoodsList)
         {
-            // Counts only rows that reach the final check with a non-empty comment.
+            // Counts every rejected row, each of which gets a non-empty comment.
             int errCount = 0;
             try
             {
@@ -197,6 +197,8 @@ namespace GARTEDOR.SelectData
                         if (string.IsNullOrEmpty(goodsNo) && string.IsNullOrEmpty(goodsName))
                         {
                             comment += ",商品信息不完全";
+                            errCount++;
+                            row.Remark = comment;
                         }
                         else
                         {
@@ -210,12 +212,14 @@ namespace GARTEDOR.SelectData
                                 if (updateExist)//修改已存在的
                                 {
                                     // The existing database object is edited in place. If the
-                                    // barcode also matches, the barcode's goods replaces it below.
+                                    // barcode also matches the same goods, the barcode's goods replaces it below.
                                     goods = goodsDic[goodsNo];
                                 }
                                 else
                                 {
                                     comment += "|数据库已存在相同的商品编号";
+                                    errCount++;
+                                    row.Remark = comment;
                                     continue;
                                 }
                             }
@@ -227,11 +231,16 @@ namespace GARTEDOR.SelectData
                                     isAdd = false;
                                     if (updateExist)//修改已存在的
                                     {
-                                        goods = barcodeDic[barcode];
+                                        if (!string.IsNullOrEmpty(goodsNo) && goodsDic.ContainsKey(goodsNo) && goodsDic[goodsNo].GoodsId != barcodeDic[barcode].GoodsId)
+                                            comment += "|商品编号与条形码分属不同的商品";
+                                        else
+                                            goods = barcodeDic[barcode];
                                     }
                                     else
                                     {
                                         comment += "|数据库已存在相同的条形码";
+                                        errCount++;
+                                        row.Remark = comment;
                                         continue;
                                     }
                                 }
@@ -239,6 +248,8 @@ namespace GARTEDOR.SelectData
                                 if (barcodeList.Contains(barcode))
                                 {
                                     comment += "|导入的条形码有重复";
+                                    errCount++;
+                                    row.Remark = comment;
                                     continue;
                                 }
                             }
@@ -536,6 +547,7 @@ namespace GARTEDOR.SelectData
                             else
                             {
                                 errCount++;
+                                row.Remark = comment;
                             }
                             frm.Caption = string.Format("已导入{0}条，错误{1}条...", okGoodsList.Count, errCount);
 
