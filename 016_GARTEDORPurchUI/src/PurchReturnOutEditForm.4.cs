@@ -377,7 +377,8 @@ namespace GARTEDOR.PurchUI
                             // list. NewSelected fills goods, stock and price, and QtyChanged then
                             // runs the stock check and money calculation.
                             this.Detail_Changed(preparedDetail, StoIoDetail.EventFlag.NewSelected);
-                            // The source row's variant is kept, and stock and cost are taken for that variant.
+                            // The source row's variant is kept, and stock and cost are taken for that variant;
+                            // the return price stays the source row's.
                             if (!string.IsNullOrEmpty(preparedDetail.GoodsId))
                             {
                                 preparedDetail.Color = detail.Color;
@@ -385,17 +386,9 @@ namespace GARTEDOR.PurchUI
                                 preparedDetail.Property1 = detail.Property1;
                                 preparedDetail.Property2 = detail.Property2;
                                 preparedDetail.Property3 = detail.Property3;
-                                Stock variantStock;
-                                if (StockManager.GetStockByIdColorSize(preparedDetail.GoodsNoOfGoods, vo.WarehouseId, out variantStock, preparedDetail.Color, preparedDetail.SizeValue, preparedDetail.Property1, preparedDetail.Property2, preparedDetail.Property3))
-                                {
-                                    preparedDetail.StockQty = variantStock.SupplyQty;
-                                    preparedDetail.Price = BizMathUtil.Round(variantStock.Price);
-                                }
-                                else
-                                {
-                                    preparedDetail.StockQty = 0d;
-                                    preparedDetail.Price = 0d;
-                                }
+                                double salePrice = preparedDetail.SalePrice;
+                                SetPropertyStock(preparedDetail);
+                                preparedDetail.SalePrice = salePrice;
                             }
                             this.Detail_Changed(preparedDetail, StoIoDetail.EventFlag.QtyChanged);
                             preparedDetailList.Add(preparedDetail);
