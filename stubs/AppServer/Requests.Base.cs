@@ -1,4 +1,4 @@
-// Stand-in for the application server (stubs/AppServer): the requests of master data and prices (004 BaseDocumentUI, 015 PriceTypeUI, their 021 SelectData dialogs).
+// Stand-in for the application server (stubs/AppServer): the requests of master data and prices (GARTEDOR.BaseDocumentUI, GARTEDOR.PriceTypeUI, their GARTEDOR.SelectData dialogs).
 using System;
 using System.Collections.Generic;
 using GARTEDOR.MOD;

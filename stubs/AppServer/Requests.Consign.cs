@@ -1,4 +1,4 @@
-// Stand-in for the application server (stubs/AppServer): the consignment settlement (代销结算单, 016 ProxySaleMatchListForm and
+// Stand-in for the application server (stubs/AppServer): the consignment settlement (代销结算单, GARTEDOR.PurchUI's ProxySaleMatchListForm and
 // ProxySaleMatchEditForm). Consignment stock comes in through the opening-stock import with sale type 代销 and a supplier
 // (stock_import rows, FlowId = their order); what the warehouse has sold of it (audited retail and wholesale bills less their
 // returns) is laid first-in-first-out over those rows when the screen asks (FindFifoIn), and a line's settled money is what

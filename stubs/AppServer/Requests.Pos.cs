@@ -1,4 +1,4 @@
-// Stand-in for the application server (stubs/AppServer): the till's requests (014 PosUI): the till's settings of the
+// Stand-in for the application server (stubs/AppServer): the till's requests (GARTEDOR.PosUI): the till's settings of the
 // signed-in employee (PosConfigRequest.Get), whether the employee may work in a shop (SpecialAuditRequest.HasPrivilege),
 // a supervisor's sign-in at the till and his till rights (SpecialAuditRequest.PosQuery);
 // selling (RetailRequest): goods by number or barcode, the retail price pack, the shop's stock, saving a retail bill

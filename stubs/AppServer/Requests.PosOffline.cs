@@ -1,5 +1,5 @@
 // Stand-in for the application server (stubs/AppServer): the till's requests of offline selling, returns, the daily
-// close and receiving goods (014 PosUI): the offline bills uploaded (OffLineRetailDataUploadRequest: sales as the till's
+// close and receiving goods (GARTEDOR.PosUI): the offline bills uploaded (OffLineRetailDataUploadRequest: sales as the till's
 // save, returns (io mode 1) as RR bills that put the goods back, as the till's online returns do (SaveReturnBill)), the
 // shop's daily close (StoDailyCloseRequest: list, close, cancel, last closed day; a closed day takes no more bills), the
 // bills and stock counts that keep a day open; the employee's skin (变换风格, EmployeeRequest.UpdateSkin).

@@ -1,4 +1,4 @@
-// Stand-in for the application server (stubs/AppServer): the requests of purchasing and payables (016 PurchUI, 017's payables report).
+// Stand-in for the application server (stubs/AppServer): the requests of purchasing and payables (GARTEDOR.PurchUI, GARTEDOR.Report's payables report).
 // A goods receipt (PI) raises the warehouse's stock when audited and makes the supplier's payable; a purchase return (PR)
 // lowers both; un-auditing takes them back. A settlement (PurPayMatch) pays payables from the supplier's payments when audited.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the application server (stubs/AppServer): the requests of the reports (017 Report). Every figure is worked
+// Stand-in for the application server (stubs/AppServer): the requests of the reports (GARTEDOR.Report). Every figure is worked
 // out from the bills at the time of the query: retail from the retail bills (sto_io RO, returns RR) and their retail lines
 // (retail_detail), wholesale from the sale-out bills (SO, returns SR), stock from the stock table.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the application server (stubs/AppServer): the requests of the retail back office and promotions (020 SalesUI).
+// Stand-in for the application server (stubs/AppServer): the requests of the retail back office and promotions (GARTEDOR.SalesUI).
 // The retail bills are the till's: sto_io rows of io type RO (sale) / RR (return) with their lines (retail_detail,
 // sto_io_detail) and pays (retail_cash_detail, ref_bill_id = the bill). Reports and queries are computed from them;
 // a deposit's used amount is the sum of the till's 定金 pays that name it (src_bill_id).

@@ -1,4 +1,4 @@
-// Stand-in for the application server (stubs/AppServer): the requests of stock queries, moves and counts (023 StockUI).
+// Stand-in for the application server (stubs/AppServer): the requests of stock queries, moves and counts (GARTEDOR.StockUI).
 // A move out (MO) takes its goods out of the sending warehouse when audited and leaves a move in (MI) for the receiving
 // one, whose audit puts them in; a stock count's audit brings the stock to the counted figures. Stock changes only
 // through store.AddStock.

@@ -1,4 +1,4 @@
-// Stand-in for the application server (stubs/AppServer): the requests of system administration and initialisation (011 MainUI).
+// Stand-in for the application server (stubs/AppServer): the requests of system administration and initialisation (GARTEDOR.MainUI).
 // Rights: a user's (and a user group's) actions are rows of sys_user_privilege, its sensitive fields of sys_user_views, its
 // data of sys_user_datas, keyed by the user's or the group's id, each saved as a whole; the group members are sys_group_user.
 // Password change, the company's business parameters, questions and answers, and the opening stock (through AddStock).

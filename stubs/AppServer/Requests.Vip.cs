@@ -1,4 +1,4 @@
-// Stand-in for the application server (stubs/AppServer): the requests of VIP members (025 VIPManageUI): the VIP
+// Stand-in for the application server (stubs/AppServer): the requests of VIP members (GARTEDOR.VIPManageUI): the VIP
 // list and types, opening, changing and deleting a VIP, cards made and imported in batches, upgrades (by hand, to the
 // next level, and the batch up/down by cumulative integral against the levels' apply standard), batch edits, top-ups
 // that raise the VIP's balance.

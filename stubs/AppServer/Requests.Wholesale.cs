@@ -1,4 +1,4 @@
-// Stand-in for the application server (stubs/AppServer): the requests of wholesale and receivables (026 WholesaleUI, 017's receivables report).
+// Stand-in for the application server (stubs/AppServer): the requests of wholesale and receivables (GARTEDOR.WholesaleUI, GARTEDOR.Report's receivables report).
 // Quotes change state and answer the quote read back; a sale out (SO) or sales return (SR) lowers or raises the stock on
 // audit and makes the customer's receivable (a return's is negative); receivables made by hand (其他立账, type OR) are saved
 // with the state the screen set; receipts (Received) are saved as they come; a settlement (ReceiveMatch) on audit adds its

@@ -1,6 +1,6 @@
 -- Stand-in for the application server (stubs/AppServer): its own tables (tenant, trial, logs, sign-in lists, VIP
 -- upgrade records, the employee's programs). The tables the client's local copy also has come from the client's own
--- SQL: Db runs 009 SQLiteUpgrade.CreateSQL and its upgrade scripts before this file.
+-- SQL: Db runs GARTEDOR.LocalDataAccess's SQLiteUpgrade.CreateSQL and its upgrade scripts before this file.
 
 CREATE TABLE asp_customer
 (

@@ -1,4 +1,4 @@
--- Stand-in for the application server (stubs/AppServer): seed of the consignment settlement (代销结算单, 016 PurchUI).
+-- Stand-in for the application server (stubs/AppServer): seed of the consignment settlement (代销结算单, GARTEDOR.PurchUI).
 
 -- A settlement's lines: one row per line (detaile_id), several to a bill.
 DROP TABLE proxy_sale_match_detail;

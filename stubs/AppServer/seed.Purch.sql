@@ -1,4 +1,4 @@
--- Stand-in for the application server (stubs/AppServer): the seed rows of purchasing and payables (016 PurchUI, 017's payables report).
+-- Stand-in for the application server (stubs/AppServer): the seed rows of purchasing and payables (GARTEDOR.PurchUI, GARTEDOR.Report's payables report).
 
 -- 应付账单的业务类型、状态，预付款的单据类型、付款方式，结算单状态
 INSERT INTO account_bill_type (row_id, biz_bill_type_flag, biz_bill_type_name) VALUES

@@ -1,4 +1,4 @@
--- Retail back office and promotions (020 SalesUI): the promotion types, special-price kinds and ranges the promotion
+-- Retail back office and promotions (GARTEDOR.SalesUI): the promotion types, special-price kinds and ranges the promotion
 -- screens offer, and two retail bills of today as the till saves them (sto_io RO with what it took, its lines and pays), timed in the first hours
 -- of the day, before the till is started (a 结单 counts the bills after the last one).
 INSERT INTO retail_promotion_type (promotion_type_id, promotion_type_name, priority, version) VALUES

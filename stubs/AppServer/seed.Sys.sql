@@ -1,4 +1,4 @@
--- Stand-in for the application server (stubs/AppServer): seed of system administration and initialisation (011 MainUI).
+-- Stand-in for the application server (stubs/AppServer): seed of system administration and initialisation (GARTEDOR.MainUI).
 -- The opening-stock import records carry their warehouse, goods, sale type and supplier; an answer is one row of its
 -- question's answers.
 ALTER TABLE stock_import ADD COLUMN warehouse_id varchar(36);

@@ -18,7 +18,7 @@ using Xunit;
 namespace GARTEDOR.Tests
 {
     /// <summary>
-    /// 零售后台（020）的各项工作，对着进程内的替身服务器：种子里的两张零售单（RO.SEED1 一号店 0 点 118 元现金，
+    /// 零售后台（GARTEDOR.SalesUI）的各项工作，对着进程内的替身服务器：种子里的两张零售单（RO.SEED1 一号店 0 点 118 元现金，
     /// RO.SEED2 二号店 1 点 120 元，现金 100、刷卡 20）
     /// </summary>
     public class RetailJobTests : IClassFixture<AppServerFixture>

@@ -17,7 +17,7 @@ using Xunit;
 namespace GARTEDOR.Tests
 {
     /// <summary>
-    /// 库存管理 (023 StockUI) against the in-process stand-in: moves and counts change the one set of stock figures.
+    /// 库存管理 (GARTEDOR.StockUI) against the in-process stand-in: moves and counts change the one set of stock figures.
     /// </summary>
     public class StockJobTests : IClassFixture<AppServerFixture>, IDisposable
     {

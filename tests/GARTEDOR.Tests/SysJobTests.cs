@@ -26,7 +26,7 @@ using Xunit;
 namespace GARTEDOR.Tests
 {
     /// <summary>
-    /// System administration and initialisation (011): the screens' own code against the application server stand-in.
+    /// System administration and initialisation (GARTEDOR.MainUI): the screens' own code against the application server stand-in.
     /// </summary>
     public class SysJobTests : IClassFixture<AppServerFixture>
     {

@@ -16,7 +16,7 @@ using Xunit;
 namespace GARTEDOR.Tests
 {
     /// <summary>
-    /// The VIP screens (025) as the back office runs them, against the application server stand-in.
+    /// The VIP screens (GARTEDOR.VIPManageUI) as the back office runs them, against the application server stand-in.
     /// </summary>
     public class VipJobTests : IClassFixture<AppServerFixture>
     {
