@@ -1,4 +1,4 @@
--- Stand-in for the application server (stubs/AppServer): the seed rows of master data and prices (issue 13).
+-- Stand-in for the application server (stubs/AppServer): the seed rows of master data and prices.
 -- Two brands for the goods tree by brand and the goods-code rule; brands and suppliers hang under the tree's root (001).
 INSERT INTO pub_brand (brand_id, brand_no, brand_name, code, pid, company_id, is_valid, version) VALUES
   ('BR0001', 'B01', '春风', 'B01', '001', 'COM0001', 1, '2024-01-01 00:00:00'), ('BR0002', 'B02', '秋实', 'B02', '001', 'COM0001', 1, '2024-01-01 00:00:00');

@@ -15,7 +15,7 @@ using Xunit;
 namespace GARTEDOR.Tests
 {
     /// <summary>
-    /// 基础资料与价格体系（issue 13）：商品资料的保存与检查、助记码规则、调价单审核，及弹出窗体关闭后重新创建
+    /// 基础资料与价格体系：商品资料的保存与检查、助记码规则、调价单审核，及弹出窗体关闭后重新创建
     /// </summary>
     public class BaseJobTests : IClassFixture<AppServerFixture>
     {

@@ -19,7 +19,7 @@ using Xunit;
 namespace GARTEDOR.Tests
 {
     /// <summary>
-    /// The till selling online (issue 21): goods entry through PosExecuteHandler and the save the cashier screen sends,
+    /// The till selling online: goods entry through PosExecuteHandler and the save the cashier screen sends,
     /// against the in-process stand-in.
     /// </summary>
     public class PosJobTests : IClassFixture<AppServerFixture>

@@ -17,7 +17,7 @@ using Xunit;
 namespace GARTEDOR.Tests
 {
     /// <summary>
-    /// The till offline (issue 22): bills kept in the local db4o file are uploaded through the till's uploader, a return
+    /// The till offline: bills kept in the local db4o file are uploaded through the till's uploader, a return
     /// puts the goods back; the shop's daily close against the in-process stand-in.
     /// </summary>
     public class PosOfflineJobTests : IClassFixture<AppServerFixture>

@@ -16,7 +16,7 @@ using Xunit;
 namespace GARTEDOR.Tests
 {
     /// <summary>
-    /// Wholesale (issue 15) against the in-process stand-in: quotes, sales out and returns through StoIoHandler, receipts
+    /// Wholesale against the in-process stand-in: quotes, sales out and returns through StoIoHandler, receipts
     /// and settlements, the receivables tracking report. Each test makes its own bills for the wholesale customer C001
     /// (CUS0001, wholesale price type) from the central warehouse WH0000.
     /// </summary>
