@@ -685,7 +685,7 @@ namespace GARTEDOR.MOD
 		/// hashed collection makes it unreachable there.
 		/// </summary>
 		public override int GetHashCode() {
-			return (this.goodsId == null ? 0 : (int) this.goodsId.GetHashCode());
+			return (this.goodsId == null ? 0 : this.goodsId.GetHashCode());
 		}
 		#endregion
 	}

@@ -54,7 +54,7 @@ namespace GARTEDOR.MOD
 					}
 					break;
 				default:
-					OnItemChange((InventoryTurnoverQuery)src);
+					OnItemChange(src);
 					break;
 			}
 		}

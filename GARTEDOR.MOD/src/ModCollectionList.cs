@@ -75,7 +75,7 @@ namespace GARTEDOR.MOD
 					break;
 				default:
 					IsModified = true;
-					OnItemChange((ModCollection)src);
+					OnItemChange(src);
 					break;
 			}
 		}

@@ -98,7 +98,7 @@ namespace GARTEDOR.MOD
 					break;
 				default:
 					IsModified = true;
-					OnItemChange((PosConfig)src);
+					OnItemChange(src);
 					break;
 			}
 		}
