@@ -202,8 +202,7 @@ namespace GARTEDOR.MOD
                 // as "IsValidText".
                 if (!String.IsNullOrEmpty(value))
                 {
-                    string key = value;
-                    switch (key)
+                    switch (value)
                     {
                         case "有效": IsValid = 1; break;
                         case "无效": IsValid = 0; break;
