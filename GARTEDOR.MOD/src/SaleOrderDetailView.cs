@@ -440,49 +440,49 @@ namespace GARTEDOR.MOD
         {
             // Each accumulator starts at 0. TryParse also writes 0 when it fails, so null, empty
             // or non-numeric cells add nothing and never throw.
-            double num = 0.0;
-            double num2 = 0.0;
-            double num3 = 0.0;
-            double num4 = 0.0;
-            double num5 = 0.0;
-            double num6 = 0.0;
-            double num7 = 0.0;
-            double num8 = 0.0;
-            double num9 = 0.0;
-            double num10 = 0.0;
-            double num11 = 0.0;
-            double num12 = 0.0;
-            double num13 = 0.0;
-            double num14 = 0.0;
-            double num15 = 0.0;
-            double num16 = 0.0;
-            double num17 = 0.0;
-            double num18 = 0.0;
-            double num19 = 0.0;
-            double num20 = 0.0;
-            double.TryParse(this._Property_1, out num);
-            double.TryParse(this._Property_2, out num2);
-            double.TryParse(this._Property_3, out num3);
-            double.TryParse(this._Property_4, out num4);
-            double.TryParse(this._Property_5, out num5);
-            double.TryParse(this._Property_6, out num6);
-            double.TryParse(this._Property_7, out num7);
-            double.TryParse(this._Property_8, out num8);
-            double.TryParse(this._Property_9, out num9);
-            double.TryParse(this._Property_10, out num10);
-            double.TryParse(this._Property_11, out num11);
-            double.TryParse(this._Property_12, out num12);
-            double.TryParse(this._Property_13, out num13);
-            double.TryParse(this._Property_14, out num14);
-            double.TryParse(this._Property_15, out num15);
-            double.TryParse(this._Property_16, out num16);
-            double.TryParse(this._Property_17, out num17);
-            double.TryParse(this._Property_18, out num18);
-            double.TryParse(this._Property_19, out num19);
-            double.TryParse(this._Property_20, out num20);
+            double cell1 = 0.0;
+            double cell2 = 0.0;
+            double cell3 = 0.0;
+            double cell4 = 0.0;
+            double cell5 = 0.0;
+            double cell6 = 0.0;
+            double cell7 = 0.0;
+            double cell8 = 0.0;
+            double cell9 = 0.0;
+            double cell10 = 0.0;
+            double cell11 = 0.0;
+            double cell12 = 0.0;
+            double cell13 = 0.0;
+            double cell14 = 0.0;
+            double cell15 = 0.0;
+            double cell16 = 0.0;
+            double cell17 = 0.0;
+            double cell18 = 0.0;
+            double cell19 = 0.0;
+            double cell20 = 0.0;
+            double.TryParse(this._Property_1, out cell1);
+            double.TryParse(this._Property_2, out cell2);
+            double.TryParse(this._Property_3, out cell3);
+            double.TryParse(this._Property_4, out cell4);
+            double.TryParse(this._Property_5, out cell5);
+            double.TryParse(this._Property_6, out cell6);
+            double.TryParse(this._Property_7, out cell7);
+            double.TryParse(this._Property_8, out cell8);
+            double.TryParse(this._Property_9, out cell9);
+            double.TryParse(this._Property_10, out cell10);
+            double.TryParse(this._Property_11, out cell11);
+            double.TryParse(this._Property_12, out cell12);
+            double.TryParse(this._Property_13, out cell13);
+            double.TryParse(this._Property_14, out cell14);
+            double.TryParse(this._Property_15, out cell15);
+            double.TryParse(this._Property_16, out cell16);
+            double.TryParse(this._Property_17, out cell17);
+            double.TryParse(this._Property_18, out cell18);
+            double.TryParse(this._Property_19, out cell19);
+            double.TryParse(this._Property_20, out cell20);
             // The cells are added in order from 1 to 20. For example, "3", "" and "2.5" in cells 1
             // to 3 with the rest null give 5.5.
-            this._SubTotal = ((((((((((((((((((num + num2) + num3) + num4) + num5) + num6) + num7) + num8) + num9) + num10) + num11) + num12) + num13) + num14) + num15) + num16) + num17) + num18) + num19) + num20;
+            this._SubTotal = ((((((((((((((((((cell1 + cell2) + cell3) + cell4) + cell5) + cell6) + cell7) + cell8) + cell9) + cell10) + cell11) + cell12) + cell13) + cell14) + cell15) + cell16) + cell17) + cell18) + cell19) + cell20;
         }
 
         /// <summary>
