@@ -361,8 +361,8 @@ namespace GARTEDOR.MOD {
         /// </summary>
         /// <returns></returns>
         public bool IsPurposeNameDuplicate() {
-            StoIoPurpose __tmp;
-            return IsPurposeNameDuplicate(out __tmp);
+            StoIoPurpose obj;
+            return IsPurposeNameDuplicate(out obj);
         }
 
         /// <summary>
