@@ -231,7 +231,7 @@ namespace GARTEDOR.MOD
                             colorGroup[eachKey].ForEach(eachColor =>
                             {
                                 double price = 0.0;
-                                double txtRate = 0.0;
+                                double taxRate = 0.0;
                                 bool isValid = true;
                                 groupByBei[eachClub].While(eachDetail => eachDetail.Color.Equals(eachColor), eachDetail =>
                                 {
@@ -240,13 +240,13 @@ namespace GARTEDOR.MOD
                                     if (price == 0.0)
                                     {
                                         price = eachDetail.Price;
-                                        txtRate = eachDetail.TaxRate;
+                                        taxRate = eachDetail.TaxRate;
 
                                     }
                                     else
                                     {
                                         isValid &= price == eachDetail.Price;
-                                        isValid &= txtRate == eachDetail.TaxRate;
+                                        isValid &= taxRate == eachDetail.TaxRate;
                                     }
                                 });
                             });

@@ -222,7 +222,7 @@ namespace GARTEDOR.MOD
                                     delegate(string eachColor)
                                     {
                                         double price = 0;
-                                        double txtRate = 0;
+                                        double taxRate = 0;
                                         bool isValid = true;
                                         QUERY.While(groupByBei[eachClub], (eachDetail => eachDetail.Color.Equals(eachColor)), (eachDetail) =>
                                         {
@@ -231,12 +231,12 @@ namespace GARTEDOR.MOD
                                             if (price == 0)
                                             {
                                                 price = eachDetail.Price;
-                                                txtRate = eachDetail.TaxRate;
+                                                taxRate = eachDetail.TaxRate;
                                             }
                                             else
                                             {
                                                 isValid &= price == eachDetail.Price;
-                                                isValid &= txtRate == eachDetail.TaxRate;
+                                                isValid &= taxRate == eachDetail.TaxRate;
                                             }
                                         });
                                     });
