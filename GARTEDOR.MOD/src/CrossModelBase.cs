@@ -406,11 +406,10 @@ namespace GARTEDOR.MOD
                 double.TryParse(this._Property_20, out view20);
 
 
-                var total = view1 + view2 + view3 + view4 + view5
+                return view1 + view2 + view3 + view4 + view5
                     + view6 + view7 + view8 + view9 + view10
                     + view11 + view12 + view13 + view14 + view15
                     + view16 + view17 + view18 + view19 + view20;
-                return total;
             }
         }
 
