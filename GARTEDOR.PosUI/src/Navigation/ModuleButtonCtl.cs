@@ -87,7 +87,7 @@ namespace GARTEDOR.PosUI.Navigation
             set { posModule = value; }
         }
 
-        ModuleButtonClickHandler hh;
+        ModuleButtonClickHandler clickHandler;
         string moduleName;
         PosModuleEnu posModule;
 
@@ -97,17 +97,17 @@ namespace GARTEDOR.PosUI.Navigation
         public event ModuleButtonClickHandler ButtonClick
         { 
 
-            // Lock-free add: if another thread replaced hh between the read and the swap,
+            // Lock-free add: if another thread replaced clickHandler between the read and the swap,
             // CompareExchange returns that newer value and the loop combines again from it, so no
             // concurrent subscription is lost.
             add{
-              ModuleButtonClickHandler temp = hh;
+              ModuleButtonClickHandler temp = clickHandler;
               ModuleButtonClickHandler prev;
               do
               {
                   prev = temp;
                   ModuleButtonClickHandler n = (ModuleButtonClickHandler)Delegate.Combine(prev, value);
-                  temp = System.Threading.Interlocked.CompareExchange(ref hh, n, prev);
+                  temp = System.Threading.Interlocked.CompareExchange(ref clickHandler, n, prev);
               }
               while((object)temp!=(object)prev);
 
@@ -115,13 +115,13 @@ namespace GARTEDOR.PosUI.Navigation
             // Same retry loop as add, but it removes the handler from whatever list is current at
             // the moment of the swap.
             remove{
-              ModuleButtonClickHandler temp = hh;
+              ModuleButtonClickHandler temp = clickHandler;
               ModuleButtonClickHandler prev;
               do
               {
                   prev = temp;
                   ModuleButtonClickHandler n = (ModuleButtonClickHandler)Delegate.Remove(prev, value);
-                  temp = System.Threading.Interlocked.CompareExchange(ref hh, n, prev);
+                  temp = System.Threading.Interlocked.CompareExchange(ref clickHandler, n, prev);
               }
               while((object)temp!=(object)prev);
             }
@@ -164,9 +164,9 @@ namespace GARTEDOR.PosUI.Navigation
         {
             //激发外部事件
  
-            if (hh != null)
+            if (clickHandler != null)
             {
-                hh(this, new EventArgs());
+                clickHandler(this, new EventArgs());
             }
         }
 

@@ -10,7 +10,7 @@ namespace GARTEDOR.PosUI.Pos.Shortcuts
     public class ShortcutsMap
     {
         public delegate void CustomShortcutsChangedHandler(List<ActionButtonProperty> list);
-        event CustomShortcutsChangedHandler eh;
+        event CustomShortcutsChangedHandler changedHandler;
 
         private static ShortcutsMap _map = new ShortcutsMap();
 
@@ -49,31 +49,31 @@ namespace GARTEDOR.PosUI.Pos.Shortcuts
         {
             add
             {
-                CustomShortcutsChangedHandler handler = eh;
-                CustomShortcutsChangedHandler handler2 = null;
+                CustomShortcutsChangedHandler handler = changedHandler;
+                CustomShortcutsChangedHandler comparand = null;
                 do
                 {
-                    handler2 = handler;
+                    comparand = handler;
                     // Lock-free subscribe: the handler list is rebuilt and swapped in only if no
                     // other thread changed it in the meantime, otherwise it retries.
-                    CustomShortcutsChangedHandler value2 = (CustomShortcutsChangedHandler)Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<CustomShortcutsChangedHandler>(ref eh, value2, handler2);
+                    CustomShortcutsChangedHandler combined = (CustomShortcutsChangedHandler)Delegate.Combine(comparand, value);
+                    handler = System.Threading.Interlocked.CompareExchange<CustomShortcutsChangedHandler>(ref changedHandler, combined, comparand);
                 }
-                while (handler != handler2);
+                while (handler != comparand);
             }
             remove
             {
-                CustomShortcutsChangedHandler handler = eh;
-                CustomShortcutsChangedHandler handler2 = null;
+                CustomShortcutsChangedHandler handler = changedHandler;
+                CustomShortcutsChangedHandler comparand = null;
                 do
                 {
-                    handler2 = handler;
+                    comparand = handler;
                     // Same compare-and-retry loop as add, used so that concurrent unsubscribes do
                     // not lose each other's changes.
-                    CustomShortcutsChangedHandler value2 = (CustomShortcutsChangedHandler)Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<CustomShortcutsChangedHandler>(ref eh, value2, handler2);
+                    CustomShortcutsChangedHandler remaining = (CustomShortcutsChangedHandler)Delegate.Remove(comparand, value);
+                    handler = System.Threading.Interlocked.CompareExchange<CustomShortcutsChangedHandler>(ref changedHandler, remaining, comparand);
                 }
-                while (handler != handler2);
+                while (handler != comparand);
             }
         }
 
@@ -89,7 +89,7 @@ namespace GARTEDOR.PosUI.Pos.Shortcuts
                 InitCustomShortcoutsActionPairs(_CustomShortcutsList);
                 InitCustomMap(_CustomShortcutsList);
                 // Subscribers get the action button info list, not the new shortcut list.
-                if (eh != null) eh(ActionButtonConfig.Instance.GetActionInfoList());
+                if (changedHandler != null) changedHandler(ActionButtonConfig.Instance.GetActionInfoList());
             }
         }
         public Dictionary<string, PosActionEnu> CustomKeyActionMap

@@ -65,7 +65,7 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
             return true;
         }
 
-        InputerClosedHandler hn;
+        InputerClosedHandler closedHandler;
 
 
         /// <summary>
@@ -73,29 +73,29 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
         /// </summary>
         public event InputerClosedHandler InputerClosed
         {
-            // Lock-free subscribe: retries whenever another thread replaced hn between the read
+            // Lock-free subscribe: retries whenever another thread replaced closedHandler between the read
             // and the CompareExchange swap.
             add
             {
-                InputerClosedHandler handler = hn;
+                InputerClosedHandler handler = closedHandler;
                 InputerClosedHandler comparand;
                 do
                 {
                     comparand = handler;
                     InputerClosedHandler combined = (InputerClosedHandler)Delegate.Combine(comparand, value);
-                    handler = System.Threading.Interlocked.CompareExchange<InputerClosedHandler>(ref hn, combined, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange<InputerClosedHandler>(ref closedHandler, combined, comparand);
                 }
                 while (handler != comparand);
             }
             remove
             {
-                InputerClosedHandler handler = hn;
+                InputerClosedHandler handler = closedHandler;
                 InputerClosedHandler comparand;
                 do
                 {
                     comparand = handler;
                     InputerClosedHandler remaining = (InputerClosedHandler)Delegate.Remove(comparand, value);
-                    handler = System.Threading.Interlocked.CompareExchange<InputerClosedHandler>(ref hn, remaining, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange<InputerClosedHandler>(ref closedHandler, remaining, comparand);
                 }
                 while (handler != comparand);
             }
@@ -110,9 +110,9 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
             // alive, then dispose.
             FloatingControlHelper.Instance.Remove(Singleton<PosContext>.Instance.RetailPosForm);
 
-            if (this.hn != null)
+            if (this.closedHandler != null)
             {
-                hn(this);
+                closedHandler(this);
             }
 
             this.Dispose();

@@ -13,7 +13,7 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
     {
                  #region 字段
             //输入框的句柄，用于主动关闭控件
-         private InputerClosedHandler hk;
+         private InputerClosedHandler closedHandler;
          #endregion 
 
          #region 构造函数
@@ -45,7 +45,7 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
              // Detach from the floating host first, then notify subscribers while the control is
              // still alive, and only then dispose.
              FloatingControlHelper.Instance.Remove(Singleton<PosContext>.Instance.RetailPosForm);
-             if (null != hk) hk(this);
+             if (null != closedHandler) closedHandler(this);
              base.Dispose();
          }
          #endregion
@@ -56,30 +56,30 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
          {
              add
              {
-                 InputerClosedHandler locker;
-                 InputerClosedHandler locker2 = hk;
+                 InputerClosedHandler expected;
+                 InputerClosedHandler actual = closedHandler;
                  do
                  {
-                     locker = locker2;
-                     InputerClosedHandler miao = (InputerClosedHandler)Delegate.Combine(locker, value);
+                     expected = actual;
+                     InputerClosedHandler combined = (InputerClosedHandler)Delegate.Combine(expected, value);
                      // Lock-free subscribe: retries the combine until no other thread swapped the
                      // handler list between the read and the CompareExchange, so no subscription
                      // is lost.
-                     locker2 = System.Threading.Interlocked.CompareExchange(ref hk, miao, locker);
-                 } while ((object)locker != (object)locker2);
+                     actual = System.Threading.Interlocked.CompareExchange(ref closedHandler, combined, expected);
+                 } while ((object)expected != (object)actual);
              }
              remove
              {
-                 InputerClosedHandler locker;
-                 InputerClosedHandler locker2 = hk;
+                 InputerClosedHandler expected;
+                 InputerClosedHandler actual = closedHandler;
                  do
                  {
-                     locker = locker2;
+                     expected = actual;
                      // Same retry loop as add; removing a handler that is not subscribed leaves
                      // the list unchanged.
-                     InputerClosedHandler miao = (InputerClosedHandler)Delegate.Remove(locker, value);
-                     locker2 = System.Threading.Interlocked.CompareExchange(ref hk, miao, locker);
-                 } while ((object)locker != (object)locker2);
+                     InputerClosedHandler removed = (InputerClosedHandler)Delegate.Remove(expected, value);
+                     actual = System.Threading.Interlocked.CompareExchange(ref closedHandler, removed, expected);
+                 } while ((object)expected != (object)actual);
              }
          }     
 

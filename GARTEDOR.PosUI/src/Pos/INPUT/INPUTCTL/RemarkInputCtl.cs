@@ -13,7 +13,7 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
         /// <summary>
         /// 关闭事件
         /// </summary>
-        private event InputerClosedHandler ei;
+        private event InputerClosedHandler closedHandler;
         /// <summary>
         /// 是否固定位置
         /// </summary>
@@ -52,8 +52,8 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
             // disposed last, so it must not be used after Remove.
             FloatingControlHelper.Instance.Remove(GARTEDOR.UtilityTools.Singleton<GARTEDOR.PosUI.Pos.PosContext>.Instance.RetailPosForm);
 
-            if (ei != null)
-                ei(this);
+            if (closedHandler != null)
+                closedHandler(this);
 
             base.Dispose();
         }
@@ -71,9 +71,9 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
                 InputerClosedHandler newHandler;
                 do
                 {
-                    oldHandler = this.ei;
+                    oldHandler = this.closedHandler;
                     newHandler = (InputerClosedHandler)Delegate.Combine(oldHandler, value);
-                } while (System.Threading.Interlocked.CompareExchange<InputerClosedHandler>(ref this.ei, newHandler, oldHandler) != oldHandler);
+                } while (System.Threading.Interlocked.CompareExchange<InputerClosedHandler>(ref this.closedHandler, newHandler, oldHandler) != oldHandler);
             }
             remove
             {
@@ -81,9 +81,9 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
                 InputerClosedHandler newHandler;
                 do
                 {
-                    oldHandler = this.ei;
+                    oldHandler = this.closedHandler;
                     newHandler = (InputerClosedHandler)Delegate.Remove(oldHandler, value);
-                } while (System.Threading.Interlocked.CompareExchange<InputerClosedHandler>(ref this.ei, newHandler, oldHandler) != oldHandler);
+                } while (System.Threading.Interlocked.CompareExchange<InputerClosedHandler>(ref this.closedHandler, newHandler, oldHandler) != oldHandler);
             }
         }
 

@@ -45,33 +45,33 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
 
         #region IPosInfoInputer 成员
 
-        private InputerClosedHandler ic;
+        private InputerClosedHandler closedHandler;
         /// <summary>
         /// Handlers are added and removed without a lock. CompareExchange is retried until no other
-        /// thread has replaced ic between the read and the write.
+        /// thread has replaced closedHandler between the read and the write.
         /// </summary>
         public event InputerClosedHandler InputerClosed
         {
             add
             {
-                InputerClosedHandler old = ic;
+                InputerClosedHandler old = closedHandler;
                 InputerClosedHandler assumed;
                 do
                 {
                     assumed = old;
                     InputerClosedHandler newCallback = (InputerClosedHandler)Delegate.Combine(assumed, value);
-                    old = System.Threading.Interlocked.CompareExchange<InputerClosedHandler>(ref ic, newCallback, assumed);
+                    old = System.Threading.Interlocked.CompareExchange<InputerClosedHandler>(ref closedHandler, newCallback, assumed);
                 } while (old != assumed);
             }
             remove
             {
-                InputerClosedHandler old = ic;
+                InputerClosedHandler old = closedHandler;
                 InputerClosedHandler assumed;
                 do
                 {
                     assumed = old;
                     InputerClosedHandler newCallback = (InputerClosedHandler)Delegate.Remove(assumed, value);
-                    old = System.Threading.Interlocked.CompareExchange<InputerClosedHandler>(ref ic, newCallback, assumed);
+                    old = System.Threading.Interlocked.CompareExchange<InputerClosedHandler>(ref closedHandler, newCallback, assumed);
                 } while (old != assumed);
             }
         }
@@ -83,7 +83,7 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
         public void Remove()
         {
             FloatingControlHelper.Instance.Remove(Singleton<PosContext>.Instance.RetailPosForm);
-            if (ic != null) ic(this);
+            if (closedHandler != null) closedHandler(this);
             this.Dispose();
         }
         #endregion

@@ -10,7 +10,7 @@ using GARTEDOR.UtilityTools;
 
 namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL {
     public class VipInputCtl : DevExpress.XtraEditors.XtraUserControl, IPosInfoInputer, IPosFloatingControl {
-        private InputerClosedHandler hs;
+        private InputerClosedHandler closedHandler;
 
         private DevExpress.XtraEditors.PanelControl panel1;
         private GARTEDOR.UtilityControls.ButtonEx btnClose;
@@ -86,8 +86,8 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL {
         public void Remove() {
             FloatingControlHelper.Instance.Remove(Singleton<PosContext>.Instance.RetailPosForm);
 
-            if(hs != null)
-                hs(this);
+            if(closedHandler != null)
+                closedHandler(this);
 
             base.Dispose();
         }
@@ -97,17 +97,17 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL {
                 InputerClosedHandler oldHandler;
                 InputerClosedHandler newHandler;
                 do {
-                    oldHandler = hs;
+                    oldHandler = closedHandler;
                     newHandler = (InputerClosedHandler)Delegate.Combine(oldHandler, value);
-                } while(System.Threading.Interlocked.CompareExchange(ref hs, newHandler, oldHandler) != oldHandler);
+                } while(System.Threading.Interlocked.CompareExchange(ref closedHandler, newHandler, oldHandler) != oldHandler);
             }
             remove {
                 InputerClosedHandler oldHandler;
                 InputerClosedHandler newHandler;
                 do {
-                    oldHandler = hs;
+                    oldHandler = closedHandler;
                     newHandler = (InputerClosedHandler)Delegate.Remove(oldHandler, value);
-                } while(System.Threading.Interlocked.CompareExchange(ref hs, newHandler, oldHandler) != oldHandler);
+                } while(System.Threading.Interlocked.CompareExchange(ref closedHandler, newHandler, oldHandler) != oldHandler);
             }
         }
         #endregion

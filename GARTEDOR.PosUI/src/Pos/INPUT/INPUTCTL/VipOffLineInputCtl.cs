@@ -16,7 +16,7 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
     {
         #region 字段
         //输入框的句柄，用于主动关闭控件
-        private InputerClosedHandler hl;
+        private InputerClosedHandler closedHandler;
         #endregion
 
         #region 构造函数
@@ -70,7 +70,7 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
         public void Remove()
         {
             FloatingControlHelper.Instance.Remove(Singleton<PosContext>.Instance.RetailPosForm);
-            if (null != hl) hl(this);
+            if (null != closedHandler) closedHandler(this);
             base.Dispose();
         }        
         #endregion
@@ -85,25 +85,25 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
         {
             add
             {
-                InputerClosedHandler locker;
-                InputerClosedHandler locker2 = hl;
+                InputerClosedHandler expected;
+                InputerClosedHandler actual = closedHandler;
                 do
                 {
-                    locker = locker2;
-                    InputerClosedHandler miao = (InputerClosedHandler)Delegate.Combine(locker, value);
-                    locker2 = System.Threading.Interlocked.CompareExchange(ref hl, miao, locker);
-                } while ((object)locker != (object)locker2);
+                    expected = actual;
+                    InputerClosedHandler combined = (InputerClosedHandler)Delegate.Combine(expected, value);
+                    actual = System.Threading.Interlocked.CompareExchange(ref closedHandler, combined, expected);
+                } while ((object)expected != (object)actual);
             }
             remove
             {
-                InputerClosedHandler locker;
-                InputerClosedHandler locker2 = hl;
+                InputerClosedHandler expected;
+                InputerClosedHandler actual = closedHandler;
                 do
                 {
-                    locker = locker2;
-                    InputerClosedHandler miao = (InputerClosedHandler)Delegate.Remove(locker, value);
-                    locker2 = System.Threading.Interlocked.CompareExchange(ref hl, miao, locker);
-                } while ((object)locker != (object)locker2);
+                    expected = actual;
+                    InputerClosedHandler removed = (InputerClosedHandler)Delegate.Remove(expected, value);
+                    actual = System.Threading.Interlocked.CompareExchange(ref closedHandler, removed, expected);
+                } while ((object)expected != (object)actual);
             }
         }     
 
