@@ -458,7 +458,7 @@ namespace GARTEDOR.PosUI.Cash
             detail.ReceivableAmount = vo.Amount;
             // The new line's CashedAmount is the total of all lines so far. LeftAmount is the bill
             // amount minus that total.
-            detail.CashedAmount = this.detailList.SumThat(obj => { return (double)obj.FactAmount; });
+            detail.CashedAmount = this.detailList.SumThat(obj => { return obj.FactAmount; });
             detail.LeftAmount = vo.Amount - detail.CashedAmount;
             detail.CashTime = Global.Now;
             detail.CashTypeFlag = 1;
@@ -492,7 +492,7 @@ namespace GARTEDOR.PosUI.Cash
                     detail.RefBillId = vo.BillId;
                     detail.PayTypeId = "积分转现金";
                     detail.ReceivableAmount = vo.Amount;
-                    detail.CashedAmount = this.detailList.SumThat(obj => { return (double)obj.FactAmount; });
+                    detail.CashedAmount = this.detailList.SumThat(obj => { return obj.FactAmount; });
                     detail.LeftAmount = vo.Amount - detail.CashedAmount;
                     detail.CashTime = Global.Now;
                     detail.CashTypeFlag = 1;
@@ -544,7 +544,7 @@ namespace GARTEDOR.PosUI.Cash
                     detail.RefBillId = vo.BillId;
                     detail.PayTypeId = "积分转现金";
                     detail.ReceivableAmount = vo.Amount;
-                    detail.CashedAmount = this.detailList.SumThat(obj => { return (double)obj.FactAmount; });
+                    detail.CashedAmount = this.detailList.SumThat(obj => { return obj.FactAmount; });
                     detail.LeftAmount = vo.Amount - detail.CashedAmount;
                     detail.CashTime = Global.Now;
                     detail.CashTypeFlag = 1;
@@ -859,7 +859,7 @@ namespace GARTEDOR.PosUI.Cash
 
                     foreach (RetailCashDetail detail in this.detailList)
                     {
-                        detail.CashedAmount = this.detailList.SumThat(obj => { return (double)obj.FactAmount; });
+                        detail.CashedAmount = this.detailList.SumThat(obj => { return obj.FactAmount; });
                         detail.LeftAmount = this.vo.Amount - detail.CashedAmount;
                     }
 

@@ -240,14 +240,14 @@ namespace GARTEDOR.PosUI.StoIoUI
                 return;
             }
 
-            if (StoIoHandler.Audit((StoIo)vo))
+            if (StoIoHandler.Audit(vo))
             {
                 CommonTools.ShowMsg("审核成功");
                 SetViewState();
                 // After a successful audit, the master is reloaded so that the audit fields and
                 // state are shown. The list form that opened the bill then reloads too; the till
                 // opens it from its navigation, where there is no list.
-                RefreshView(StoIoHandler.GetOnlyMaster(((StoIo)vo).BillId));
+                RefreshView(StoIoHandler.GetOnlyMaster(vo.BillId));
                 Toolbar.DisableButton("Audit");
                 if (formParam.SourceForm is ListBaseForm) LoadForm("库存管理.调出单管理", "RefreshData", new object[] { vo.StoIo });
             }
@@ -268,11 +268,11 @@ namespace GARTEDOR.PosUI.StoIoUI
                 return;
             }
 
-            if (StoIoHandler.UnAudit((StoIo)vo))
+            if (StoIoHandler.UnAudit(vo))
             {
                 CommonTools.ShowMsg("保存成功");
                 SetViewState();
-                StoIo c = StoIoHandler.GetOnlyMaster(((StoIo)vo).BillId);
+                StoIo c = StoIoHandler.GetOnlyMaster(vo.BillId);
                 RefreshView(c);
                 LoadForm("库存管理.调出单管理", "RefreshData", new object[] { vo.StoIo });
             }
@@ -295,11 +295,11 @@ namespace GARTEDOR.PosUI.StoIoUI
                 return;
             }
 
-            if (StoIoHandler.Cancel((StoIo)vo))
+            if (StoIoHandler.Cancel(vo))
             {
                 CommonTools.ShowMsg("作废成功");
                 SetViewState();
-                StoIo c = StoIoHandler.GetOnlyMaster(((StoIo)vo).BillId);
+                StoIo c = StoIoHandler.GetOnlyMaster(vo.BillId);
                 RefreshView(c);
                 LoadForm("库存管理.调出单管理", "RefreshData", new object[] { vo.StoIo });
             }

@@ -72,9 +72,9 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
                         // above read ctx.
                         Singleton<PosContext>.Instance.VO.vip = vip;
                         Singleton<PosContext>.Instance.IsVip = true;
-                        ((StoIo)Singleton<PosContext>.Instance.VO).VipId = vip.VipId;
-                        ((StoIo)Singleton<PosContext>.Instance.VO).VipNoOfV = vip.VipNo;
-                        ((StoIo)Singleton<PosContext>.Instance.VO).VipNameOfV = vip.VipName;
+                        Singleton<PosContext>.Instance.VO.VipId = vip.VipId;
+                        Singleton<PosContext>.Instance.VO.VipNoOfV = vip.VipNo;
+                        Singleton<PosContext>.Instance.VO.VipNameOfV = vip.VipName;
                         //是否实时更新VIP价格
                         if (Global.VipParamConfig.IsNewVipDiscount)
                         {
@@ -105,7 +105,7 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
                         {
                             if (Global.VipParamConfig.IsUseRecommedType)
                             {
-                                ((StoIo)ctx.VO).RvipId = rvip.VipId;
+                                ctx.VO.RvipId = rvip.VipId;
                                 ctx.VO.RecommenderVIP = rvip;
                                 Singleton<PosContext>.Instance.MsgVO.CountlimiteEnqueue = "推荐人也能同时获取本单消费所得积分；";
                             }

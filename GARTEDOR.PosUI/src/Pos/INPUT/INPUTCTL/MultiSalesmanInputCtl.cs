@@ -217,7 +217,7 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
 
         private void EmpInputCtl_KeyDown(object sender, KeyEventArgs e)
         {
-            Keys kd = (Keys)e.KeyData;
+            Keys kd = e.KeyData;
 
             switch (kd)
             {
@@ -240,7 +240,7 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
 
         private void panel1_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            Keys kd = (Keys)e.KeyData;
+            Keys kd = e.KeyData;
 
             switch (kd)
             {
