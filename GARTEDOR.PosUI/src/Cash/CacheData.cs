@@ -103,8 +103,7 @@ namespace GARTEDOR.PosUI.Cash
                 // The next number is the highest plus one, padded to five digits. For example,
                 // TP00007 and TP00012 give TP00013.
                 int i = int.Parse(voList[0].StoIo.BillNo.Substring(voList[0].StoIo.BillNo.Length - 3, 3)) + 1;//取得第一位序列
-                string tempStr = "TP" + i.ToString().PadLeft(5, '0');
-                return tempStr;
+                return "TP" + i.ToString().PadLeft(5, '0');
             }
         }
 

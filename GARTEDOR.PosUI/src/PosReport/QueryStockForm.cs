@@ -294,8 +294,7 @@ namespace GARTEDOR.PosUI.PosReport
 
                 foreach (var item in sizeGroupDic.Values)
                 {
-                    SizeValueGroupDetailList dtls = item;
-                    foreach (var dtl in dtls)
+                    foreach (var dtl in item)
                     {
                         if (sizeCaptionDic.ContainsKey(dtl.SortId))
                         {
