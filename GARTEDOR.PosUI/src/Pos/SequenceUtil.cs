@@ -28,7 +28,7 @@ namespace GARTEDOR.PosUI.Pos
             else
             {
                 //获取月份后4位的值（表示当月录入记录的序号）
-                int result = int.Parse(billNo.Substring(8, 4));
+                int result = int.Parse(billNo.Substring(8, _LENGTH));
                 // The new number is the cached maximum plus one, for example ...0041 gives
                 // ...0042.
                 sb.Append(GetTail(result + 1));
@@ -40,10 +40,10 @@ namespace GARTEDOR.PosUI.Pos
         private static string GetTail(int no)
         {
             string temp = no.ToString();
-            temp.PadLeft(4, '0');
+            temp.PadLeft(_LENGTH, '0');
             // PadLeft only widens the string, so values of 10000 and above come out with five or
             // more digits.
-            return temp.PadLeft(4, '0');  //在字符左边添加0到4位
+            return temp.PadLeft(_LENGTH, '0');  //在字符左边添加0到4位
         }
 
     }

@@ -175,7 +175,7 @@ namespace GARTEDOR.PosUI.SysQuestion
             answer.AnswerTitle = GetAnswerTitle(rtbAnswer.Text);
             answer.Answerer = GARTEDOR.CommonData.Global.User.EmpName;
             // New answers always start with AnswerState 0.
-            answer.AnswerState = 0;
+            answer.AnswerState = AnswerState.Unvalued;
 
             GARTEDOR.RPC.AnswerRequest request = new GARTEDOR.RPC.AnswerRequest() { Action = GARTEDOR.RPC.AnswerRequest.ActionType.Insert, Answer = answer };
             return Submit(request);
