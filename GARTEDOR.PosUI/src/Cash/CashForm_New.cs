@@ -808,11 +808,11 @@ namespace GARTEDOR.PosUI.Cash
         {
             // The amount is scraped by the configured rule, and the part taken off is kept in
             // ScrapeAmount. Example: 123.45 scraped to 123.00 gives 0.45.
-            double si = vo.Amount;
+            double oldAmount = vo.Amount;
             IScrape scrape = PosScrapeManager.Get();
             beScrapeType.Text = scrape.Name;
             vo.Amount = scrape.ScrapeAmount(vo.Amount);
-            vo.ScrapeAmount = si - vo.Amount;
+            vo.ScrapeAmount = oldAmount - vo.Amount;
         }
         #endregion
 

@@ -252,13 +252,13 @@ namespace GARTEDOR.PosUI.Pos.INPUT.INPUTCTL
 
         private Employee GetEmpByNo(string empNo)
         {
-            Employee bn = null;
+            Employee emp = null;
 
-            bn = EmployeeProxy.GetByComIdAndEmpNo(Global.LoginInfo.CompInfo.ComId, empNo);
-            if (bn == null)
-                bn = EmployeeProxy.GetByComIdAndInsideCardNo(Global.LoginInfo.CompInfo.ComId, empNo);
+            emp = EmployeeProxy.GetByComIdAndEmpNo(Global.LoginInfo.CompInfo.ComId, empNo);
+            if (emp == null)
+                emp = EmployeeProxy.GetByComIdAndInsideCardNo(Global.LoginInfo.CompInfo.ComId, empNo);
 
-            return bn;
+            return emp;
         }
 
         private void buttonEx1_Click(object sender, EventArgs e)
