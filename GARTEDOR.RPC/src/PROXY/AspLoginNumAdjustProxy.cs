@@ -11,14 +11,14 @@ namespace GARTEDOR.RPC.PROXY {
     public abstract class AspLoginNumAdjustProxy:ProxyBase {
 
         public static AspLoginNumAdjust Get(String billId) {
-            return (AspLoginNumAdjust)Call<AspLoginNumAdjust>("AspLoginNumAdjustDO.get",billId);
+            return Call<AspLoginNumAdjust>("AspLoginNumAdjustDO.get",billId);
         }
 
         /// <summary>
         /// The version argument is not forwarded, so this returns the same as Get(billId).
         /// </summary>
         public static AspLoginNumAdjust Get(String billId,DateTime version) {
-            return (AspLoginNumAdjust)Call<AspLoginNumAdjust>("AspLoginNumAdjustDO.get",billId);
+            return Call<AspLoginNumAdjust>("AspLoginNumAdjustDO.get",billId);
         }
 
         public static int Count() {
@@ -32,7 +32,7 @@ namespace GARTEDOR.RPC.PROXY {
         }
 
         public static AspLoginNumAdjustList Select() {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.select");
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.select");
         }
 
         public static AspLoginNumAdjustList Select(String where) {
@@ -40,38 +40,38 @@ namespace GARTEDOR.RPC.PROXY {
             // where unchanged.
             if(string.IsNullOrEmpty(where)) return Select();	
 
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.select",where);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.select",where);
         }
 
         public static AspLoginNumAdjustList Select(String where,int record1) {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.select",where,record1);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.select",where,record1);
         }
 
         public static AspLoginNumAdjustList Select(String where,int record0,int record1) {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.select",where,record0,record1);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.select",where,record0,record1);
         }
 
         public static AspLoginNumAdjustList Select(String where, String orderBy) {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.select",where,orderBy);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.select",where,orderBy);
         }
 
         public static AspLoginNumAdjustList Select(String where, String orderBy,int record1) {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.select",where,orderBy,record1);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.select",where,orderBy,record1);
         }
 
         public static AspLoginNumAdjustList Select(String where, String orderBy,int record0,int record1) {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.select",where,orderBy,record0,record1);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.select",where,orderBy,record0,record1);
         }
 
         public static AspLoginNumAdjust GetWith(String billId) {
-            return (AspLoginNumAdjust)Call<AspLoginNumAdjust>("AspLoginNumAdjustDO.getWith",billId);
+            return Call<AspLoginNumAdjust>("AspLoginNumAdjustDO.getWith",billId);
         }
 
         /// <summary>
         /// Unlike Get(billId, version), this sends version on to getWith.
         /// </summary>
         public static AspLoginNumAdjust GetWith(String billId,DateTime version) {
-            return (AspLoginNumAdjust)Call<AspLoginNumAdjust>("AspLoginNumAdjustDO.getWith",billId,version);
+            return Call<AspLoginNumAdjust>("AspLoginNumAdjustDO.getWith",billId,version);
         }
 
         /// <summary>
@@ -82,31 +82,31 @@ namespace GARTEDOR.RPC.PROXY {
         }
 
         public static AspLoginNumAdjustList SelectWith() {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWith");
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWith");
         }
 
         public static AspLoginNumAdjustList SelectWith(String where) {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWith",where);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWith",where);
         }
 
         public static AspLoginNumAdjustList SelectWith(String where,int record1) {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWith",where,record1);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWith",where,record1);
         }
 
         public static AspLoginNumAdjustList SelectWith(String where,int record0,int record1) {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWith",where,record0,record1);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWith",where,record0,record1);
         }
 
         public static AspLoginNumAdjustList SelectWith(String where, String orderBy) {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWith",where,orderBy);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWith",where,orderBy);
         }
 
         public static AspLoginNumAdjustList SelectWith(String where, String orderBy,int record1) {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWith",where,orderBy,record1);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWith",where,orderBy,record1);
         }
 
         public static AspLoginNumAdjustList SelectWith(String where, String orderBy,int record0,int record1) {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWith",where,orderBy,record0,record1);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWith",where,orderBy,record0,record1);
         }
 
         /// <summary>
@@ -114,12 +114,12 @@ namespace GARTEDOR.RPC.PROXY {
         /// the remote side.
         /// </summary>
         public static AspLoginNumAdjustList SelectWithByCustomerId(String customerId) {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWithByCustomerId",customerId);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWithByCustomerId",customerId);
         }
 
 
         public static AspLoginNumAdjustList SelectWithByCustomerId(String customerId, String orderBy) {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWithByCustomerId",customerId,orderBy);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWithByCustomerId",customerId,orderBy);
         }
 
         /// <summary>
@@ -134,11 +134,11 @@ namespace GARTEDOR.RPC.PROXY {
         /// billStatusFlag is a string here. Its value must match the stored flag text exactly.
         /// </summary>
         public static AspLoginNumAdjustList SelectWithByCustomerIdAndBillStatusFlag(String customerId,String billStatusFlag) {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWithByCustomerIdAndBillStatusFlag",customerId,billStatusFlag);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWithByCustomerIdAndBillStatusFlag",customerId,billStatusFlag);
         }
 
         public static AspLoginNumAdjustList SelectWithByCustomerIdAndBillStatusFlag(String customerId,String billStatusFlag, String orderBy) {
-            return (AspLoginNumAdjustList)Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWithByCustomerIdAndBillStatusFlag",customerId,billStatusFlag,orderBy);
+            return Call<AspLoginNumAdjustList>("AspLoginNumAdjustDO.selectWithByCustomerIdAndBillStatusFlag",customerId,billStatusFlag,orderBy);
         }
         protected AspLoginNumAdjustProxy() {}
     }

@@ -12,14 +12,14 @@ namespace GARTEDOR.RPC.PROXY {
     public abstract class DailyCloseProxy:ProxyBase {
 
         public static DailyClose Get(String closeId) {
-            return (DailyClose)Call<DailyClose>("DailyCloseDO.get",closeId);
+            return Call<DailyClose>("DailyCloseDO.get",closeId);
         }
 
         /// <summary>
         /// The version argument is ignored and only closeId is sent, so this matches Get(closeId).
         /// </summary>
         public static DailyClose Get(String closeId,DateTime version) {
-            return (DailyClose)Call<DailyClose>("DailyCloseDO.get",closeId);
+            return Call<DailyClose>("DailyCloseDO.get",closeId);
         }
 
         public static int Count() {
@@ -33,7 +33,7 @@ namespace GARTEDOR.RPC.PROXY {
         }
 
         public static DailyCloseList Select() {
-            return (DailyCloseList)Call<DailyCloseList>("DailyCloseDO.select");
+            return Call<DailyCloseList>("DailyCloseDO.select");
         }
 
         public static DailyCloseList Select(String where) {
@@ -41,38 +41,38 @@ namespace GARTEDOR.RPC.PROXY {
             // overloads send where as given.
             if(string.IsNullOrEmpty(where)) return Select();	
 
-            return (DailyCloseList)Call<DailyCloseList>("DailyCloseDO.select",where);
+            return Call<DailyCloseList>("DailyCloseDO.select",where);
         }
 
         public static DailyCloseList Select(String where,int record1) {
-            return (DailyCloseList)Call<DailyCloseList>("DailyCloseDO.select",where,record1);
+            return Call<DailyCloseList>("DailyCloseDO.select",where,record1);
         }
 
         public static DailyCloseList Select(String where,int record0,int record1) {
-            return (DailyCloseList)Call<DailyCloseList>("DailyCloseDO.select",where,record0,record1);
+            return Call<DailyCloseList>("DailyCloseDO.select",where,record0,record1);
         }
 
         public static DailyCloseList Select(String where, String orderBy) {
-            return (DailyCloseList)Call<DailyCloseList>("DailyCloseDO.select",where,orderBy);
+            return Call<DailyCloseList>("DailyCloseDO.select",where,orderBy);
         }
 
         public static DailyCloseList Select(String where, String orderBy,int record1) {
-            return (DailyCloseList)Call<DailyCloseList>("DailyCloseDO.select",where,orderBy,record1);
+            return Call<DailyCloseList>("DailyCloseDO.select",where,orderBy,record1);
         }
 
         public static DailyCloseList Select(String where, String orderBy,int record0,int record1) {
-            return (DailyCloseList)Call<DailyCloseList>("DailyCloseDO.select",where,orderBy,record0,record1);
+            return Call<DailyCloseList>("DailyCloseDO.select",where,orderBy,record0,record1);
         }
 
         public static DailyClose GetWith(String closeId) {
-            return (DailyClose)Call<DailyClose>("DailyCloseDO.getWith",closeId);
+            return Call<DailyClose>("DailyCloseDO.getWith",closeId);
         }
 
         /// <summary>
         /// This overload does send version to getWith, unlike Get(closeId, version).
         /// </summary>
         public static DailyClose GetWith(String closeId,DateTime version) {
-            return (DailyClose)Call<DailyClose>("DailyCloseDO.getWith",closeId,version);
+            return Call<DailyClose>("DailyCloseDO.getWith",closeId,version);
         }
 
         public static int CountWith(String where) {
@@ -80,31 +80,31 @@ namespace GARTEDOR.RPC.PROXY {
         }
 
         public static DailyCloseList SelectWith() {
-            return (DailyCloseList)Call<DailyCloseList>("DailyCloseDO.selectWith");
+            return Call<DailyCloseList>("DailyCloseDO.selectWith");
         }
 
         public static DailyCloseList SelectWith(String where) {
-            return (DailyCloseList)Call<DailyCloseList>("DailyCloseDO.selectWith",where);
+            return Call<DailyCloseList>("DailyCloseDO.selectWith",where);
         }
 
         public static DailyCloseList SelectWith(String where,int record1) {
-            return (DailyCloseList)Call<DailyCloseList>("DailyCloseDO.selectWith",where,record1);
+            return Call<DailyCloseList>("DailyCloseDO.selectWith",where,record1);
         }
 
         public static DailyCloseList SelectWith(String where,int record0,int record1) {
-            return (DailyCloseList)Call<DailyCloseList>("DailyCloseDO.selectWith",where,record0,record1);
+            return Call<DailyCloseList>("DailyCloseDO.selectWith",where,record0,record1);
         }
 
         public static DailyCloseList SelectWith(String where, String orderBy) {
-            return (DailyCloseList)Call<DailyCloseList>("DailyCloseDO.selectWith",where,orderBy);
+            return Call<DailyCloseList>("DailyCloseDO.selectWith",where,orderBy);
         }
 
         public static DailyCloseList SelectWith(String where, String orderBy,int record1) {
-            return (DailyCloseList)Call<DailyCloseList>("DailyCloseDO.selectWith",where,orderBy,record1);
+            return Call<DailyCloseList>("DailyCloseDO.selectWith",where,orderBy,record1);
         }
 
         public static DailyCloseList SelectWith(String where, String orderBy,int record0,int record1) {
-            return (DailyCloseList)Call<DailyCloseList>("DailyCloseDO.selectWith",where,orderBy,record0,record1);
+            return Call<DailyCloseList>("DailyCloseDO.selectWith",where,orderBy,record0,record1);
         }
 
         /// <summary>
@@ -112,11 +112,11 @@ namespace GARTEDOR.RPC.PROXY {
         /// remote side stores.
         /// </summary>
         public static DailyClose GetByWarehouseIdAndDate(String warehouseId,int date) {
-            return (DailyClose)Call<DailyClose>("DailyCloseDO.getByWarehouseIdAndDate",warehouseId,date);
+            return Call<DailyClose>("DailyCloseDO.getByWarehouseIdAndDate",warehouseId,date);
         }
 
         public static DailyClose GetWithByWarehouseIdAndDate(String warehouseId,int date) {
-            return (DailyClose)Call<DailyClose>("DailyCloseDO.getWithByWarehouseIdAndDate",warehouseId,date);
+            return Call<DailyClose>("DailyCloseDO.getWithByWarehouseIdAndDate",warehouseId,date);
         }
 
         /// <summary>

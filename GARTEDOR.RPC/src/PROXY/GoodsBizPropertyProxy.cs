@@ -12,7 +12,7 @@ namespace GARTEDOR.RPC.PROXY {
     public abstract class GoodsBizPropertyProxy:ProxyBase {
 
         public static GoodsBizProperty Get(String propertyId) {
-            return (GoodsBizProperty)Call<GoodsBizProperty>("GoodsBizPropertyDO.get",propertyId);
+            return Call<GoodsBizProperty>("GoodsBizPropertyDO.get",propertyId);
         }
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace GARTEDOR.RPC.PROXY {
         /// Get(propertyId).
         /// </summary>
         public static GoodsBizProperty Get(String propertyId,DateTime version) {
-            return (GoodsBizProperty)Call<GoodsBizProperty>("GoodsBizPropertyDO.get",propertyId);
+            return Call<GoodsBizProperty>("GoodsBizPropertyDO.get",propertyId);
         }
 
         public static int Count() {
@@ -34,7 +34,7 @@ namespace GARTEDOR.RPC.PROXY {
         }
 
         public static GoodsBizPropertyList Select() {
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.select");
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.select");
         }
 
         public static GoodsBizPropertyList Select(String where) {
@@ -42,38 +42,38 @@ namespace GARTEDOR.RPC.PROXY {
             // overloads pass where through unchanged.
             if(string.IsNullOrEmpty(where)) return Select();	
 
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.select",where);
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.select",where);
         }
 
         public static GoodsBizPropertyList Select(String where,int record1) {
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.select",where,record1);
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.select",where,record1);
         }
 
         public static GoodsBizPropertyList Select(String where,int record0,int record1) {
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.select",where,record0,record1);
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.select",where,record0,record1);
         }
 
         public static GoodsBizPropertyList Select(String where, String orderBy) {
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.select",where,orderBy);
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.select",where,orderBy);
         }
 
         public static GoodsBizPropertyList Select(String where, String orderBy,int record1) {
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.select",where,orderBy,record1);
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.select",where,orderBy,record1);
         }
 
         public static GoodsBizPropertyList Select(String where, String orderBy,int record0,int record1) {
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.select",where,orderBy,record0,record1);
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.select",where,orderBy,record0,record1);
         }
 
         public static GoodsBizProperty GetWith(String propertyId) {
-            return (GoodsBizProperty)Call<GoodsBizProperty>("GoodsBizPropertyDO.getWith",propertyId);
+            return Call<GoodsBizProperty>("GoodsBizPropertyDO.getWith",propertyId);
         }
 
         /// <summary>
         /// Unlike Get(propertyId, version), this overload does forward version to getWith.
         /// </summary>
         public static GoodsBizProperty GetWith(String propertyId,DateTime version) {
-            return (GoodsBizProperty)Call<GoodsBizProperty>("GoodsBizPropertyDO.getWith",propertyId,version);
+            return Call<GoodsBizProperty>("GoodsBizPropertyDO.getWith",propertyId,version);
         }
 
         /// <summary>
@@ -84,31 +84,31 @@ namespace GARTEDOR.RPC.PROXY {
         }
 
         public static GoodsBizPropertyList SelectWith() {
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWith");
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWith");
         }
 
         public static GoodsBizPropertyList SelectWith(String where) {
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWith",where);
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWith",where);
         }
 
         public static GoodsBizPropertyList SelectWith(String where,int record1) {
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWith",where,record1);
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWith",where,record1);
         }
 
         public static GoodsBizPropertyList SelectWith(String where,int record0,int record1) {
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWith",where,record0,record1);
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWith",where,record0,record1);
         }
 
         public static GoodsBizPropertyList SelectWith(String where, String orderBy) {
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWith",where,orderBy);
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWith",where,orderBy);
         }
 
         public static GoodsBizPropertyList SelectWith(String where, String orderBy,int record1) {
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWith",where,orderBy,record1);
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWith",where,orderBy,record1);
         }
 
         public static GoodsBizPropertyList SelectWith(String where, String orderBy,int record0,int record1) {
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWith",where,orderBy,record0,record1);
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWith",where,orderBy,record0,record1);
         }
 
         /// <summary>
@@ -116,12 +116,12 @@ namespace GARTEDOR.RPC.PROXY {
         /// order is needed.
         /// </summary>
         public static GoodsBizPropertyList SelectWithByCompanyId(String companyId) {
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWithByCompanyId",companyId);
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWithByCompanyId",companyId);
         }
 
 
         public static GoodsBizPropertyList SelectWithByCompanyId(String companyId, String orderBy) {
-            return (GoodsBizPropertyList)Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWithByCompanyId",companyId,orderBy);
+            return Call<GoodsBizPropertyList>("GoodsBizPropertyDO.selectWithByCompanyId",companyId,orderBy);
         }
 
         /// <summary>
@@ -129,15 +129,15 @@ namespace GARTEDOR.RPC.PROXY {
         /// same lookup by goods number and by barcode.
         /// </summary>
         public static GoodsBizProperty GetWithByCompanyIdAndGoodsId(String companyId,String goodsId) {
-            return (GoodsBizProperty)Call<GoodsBizProperty>("GoodsBizPropertyDO.getWithByCompanyIdAndGoodsId",companyId,goodsId);
+            return Call<GoodsBizProperty>("GoodsBizPropertyDO.getWithByCompanyIdAndGoodsId",companyId,goodsId);
         }
 
         public static GoodsBizProperty GetWithByCompanyIdAndGoodsNo(String companyId,String goodsNo) {
-            return (GoodsBizProperty)Call<GoodsBizProperty>("GoodsBizPropertyDO.getWithByCompanyIdAndGoodsNo",companyId,goodsNo);
+            return Call<GoodsBizProperty>("GoodsBizPropertyDO.getWithByCompanyIdAndGoodsNo",companyId,goodsNo);
         }
 
         public static GoodsBizProperty GetWithByCompanyIdAndBarcode(String companyId,String barcode) {
-            return (GoodsBizProperty)Call<GoodsBizProperty>("GoodsBizPropertyDO.getWithByCompanyIdAndBarcode",companyId,barcode);
+            return Call<GoodsBizProperty>("GoodsBizPropertyDO.getWithByCompanyIdAndBarcode",companyId,barcode);
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace GARTEDOR.RPC.PROXY {
     public abstract class GoodsIconProxy:ProxyBase {
 
         public static GoodsIcon Get(String goodsId) {
-            return (GoodsIcon)Call<GoodsIcon>("GoodsIconDO.get",goodsId);
+            return Call<GoodsIcon>("GoodsIconDO.get",goodsId);
         }
 
         public static int Count() {
@@ -28,7 +28,7 @@ namespace GARTEDOR.RPC.PROXY {
         }
 
         public static GoodsIconList Select() {
-            return (GoodsIconList)Call<GoodsIconList>("GoodsIconDO.select");
+            return Call<GoodsIconList>("GoodsIconDO.select");
         }
 
         public static GoodsIconList Select(String where) {
@@ -36,14 +36,14 @@ namespace GARTEDOR.RPC.PROXY {
             // overloads below send where unchanged, even when it is empty.
             if(string.IsNullOrEmpty(where)) return Select();	
 
-            return (GoodsIconList)Call<GoodsIconList>("GoodsIconDO.select",where);
+            return Call<GoodsIconList>("GoodsIconDO.select",where);
         }
 
         /// <summary>
         /// With a single int, only record1 is sent, and its meaning is left to the remote select.
         /// </summary>
         public static GoodsIconList Select(String where,int record1) {
-            return (GoodsIconList)Call<GoodsIconList>("GoodsIconDO.select",where,record1);
+            return Call<GoodsIconList>("GoodsIconDO.select",where,record1);
         }
 
         /// <summary>
@@ -51,19 +51,19 @@ namespace GARTEDOR.RPC.PROXY {
         /// overload parameters they bind to.
         /// </summary>
         public static GoodsIconList Select(String where,int record0,int record1) {
-            return (GoodsIconList)Call<GoodsIconList>("GoodsIconDO.select",where,record0,record1);
+            return Call<GoodsIconList>("GoodsIconDO.select",where,record0,record1);
         }
 
         public static GoodsIconList Select(String where, String orderBy) {
-            return (GoodsIconList)Call<GoodsIconList>("GoodsIconDO.select",where,orderBy);
+            return Call<GoodsIconList>("GoodsIconDO.select",where,orderBy);
         }
 
         public static GoodsIconList Select(String where, String orderBy,int record1) {
-            return (GoodsIconList)Call<GoodsIconList>("GoodsIconDO.select",where,orderBy,record1);
+            return Call<GoodsIconList>("GoodsIconDO.select",where,orderBy,record1);
         }
 
         public static GoodsIconList Select(String where, String orderBy,int record0,int record1) {
-            return (GoodsIconList)Call<GoodsIconList>("GoodsIconDO.select",where,orderBy,record0,record1);
+            return Call<GoodsIconList>("GoodsIconDO.select",where,orderBy,record0,record1);
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace GARTEDOR.RPC.PROXY {
         /// than the plain ones.
         /// </summary>
         public static GoodsIcon GetWith(String goodsId) {
-            return (GoodsIcon)Call<GoodsIcon>("GoodsIconDO.getWith",goodsId);
+            return Call<GoodsIcon>("GoodsIconDO.getWith",goodsId);
         }
 
         /// <summary>
@@ -82,31 +82,31 @@ namespace GARTEDOR.RPC.PROXY {
         }
 
         public static GoodsIconList SelectWith() {
-            return (GoodsIconList)Call<GoodsIconList>("GoodsIconDO.selectWith");
+            return Call<GoodsIconList>("GoodsIconDO.selectWith");
         }
 
         public static GoodsIconList SelectWith(String where) {
-            return (GoodsIconList)Call<GoodsIconList>("GoodsIconDO.selectWith",where);
+            return Call<GoodsIconList>("GoodsIconDO.selectWith",where);
         }
 
         public static GoodsIconList SelectWith(String where,int record1) {
-            return (GoodsIconList)Call<GoodsIconList>("GoodsIconDO.selectWith",where,record1);
+            return Call<GoodsIconList>("GoodsIconDO.selectWith",where,record1);
         }
 
         public static GoodsIconList SelectWith(String where,int record0,int record1) {
-            return (GoodsIconList)Call<GoodsIconList>("GoodsIconDO.selectWith",where,record0,record1);
+            return Call<GoodsIconList>("GoodsIconDO.selectWith",where,record0,record1);
         }
 
         public static GoodsIconList SelectWith(String where, String orderBy) {
-            return (GoodsIconList)Call<GoodsIconList>("GoodsIconDO.selectWith",where,orderBy);
+            return Call<GoodsIconList>("GoodsIconDO.selectWith",where,orderBy);
         }
 
         public static GoodsIconList SelectWith(String where, String orderBy,int record1) {
-            return (GoodsIconList)Call<GoodsIconList>("GoodsIconDO.selectWith",where,orderBy,record1);
+            return Call<GoodsIconList>("GoodsIconDO.selectWith",where,orderBy,record1);
         }
 
         public static GoodsIconList SelectWith(String where, String orderBy,int record0,int record1) {
-            return (GoodsIconList)Call<GoodsIconList>("GoodsIconDO.selectWith",where,orderBy,record0,record1);
+            return Call<GoodsIconList>("GoodsIconDO.selectWith",where,orderBy,record0,record1);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace GARTEDOR.RPC.PROXY {
     public abstract class GoodsWarehouseProxy:ProxyBase {
 
         public static GoodsWarehouse Get(String goodsId) {
-            return (GoodsWarehouse)Call<GoodsWarehouse>("GoodsWarehouseDO.get",goodsId);
+            return Call<GoodsWarehouse>("GoodsWarehouseDO.get",goodsId);
         }
 
         public static int Count() {
@@ -26,7 +26,7 @@ namespace GARTEDOR.RPC.PROXY {
         }
 
         public static GoodsWarehouseList Select() {
-            return (GoodsWarehouseList)Call<GoodsWarehouseList>("GoodsWarehouseDO.select");
+            return Call<GoodsWarehouseList>("GoodsWarehouseDO.select");
         }
 
         public static GoodsWarehouseList Select(String where) {
@@ -34,27 +34,27 @@ namespace GARTEDOR.RPC.PROXY {
             // overloads below send where unchanged.
             if(string.IsNullOrEmpty(where)) return Select();	
 
-            return (GoodsWarehouseList)Call<GoodsWarehouseList>("GoodsWarehouseDO.select",where);
+            return Call<GoodsWarehouseList>("GoodsWarehouseDO.select",where);
         }
 
         public static GoodsWarehouseList Select(String where,int record1) {
-            return (GoodsWarehouseList)Call<GoodsWarehouseList>("GoodsWarehouseDO.select",where,record1);
+            return Call<GoodsWarehouseList>("GoodsWarehouseDO.select",where,record1);
         }
 
         public static GoodsWarehouseList Select(String where,int record0,int record1) {
-            return (GoodsWarehouseList)Call<GoodsWarehouseList>("GoodsWarehouseDO.select",where,record0,record1);
+            return Call<GoodsWarehouseList>("GoodsWarehouseDO.select",where,record0,record1);
         }
 
         public static GoodsWarehouseList Select(String where, String orderBy) {
-            return (GoodsWarehouseList)Call<GoodsWarehouseList>("GoodsWarehouseDO.select",where,orderBy);
+            return Call<GoodsWarehouseList>("GoodsWarehouseDO.select",where,orderBy);
         }
 
         public static GoodsWarehouseList Select(String where, String orderBy,int record1) {
-            return (GoodsWarehouseList)Call<GoodsWarehouseList>("GoodsWarehouseDO.select",where,orderBy,record1);
+            return Call<GoodsWarehouseList>("GoodsWarehouseDO.select",where,orderBy,record1);
         }
 
         public static GoodsWarehouseList Select(String where, String orderBy,int record0,int record1) {
-            return (GoodsWarehouseList)Call<GoodsWarehouseList>("GoodsWarehouseDO.select",where,orderBy,record0,record1);
+            return Call<GoodsWarehouseList>("GoodsWarehouseDO.select",where,orderBy,record0,record1);
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace GARTEDOR.RPC.PROXY {
         /// to the remote side.
         /// </summary>
         public static GoodsWarehouse GetByBarcode(String barcode) {
-            return (GoodsWarehouse)Call<GoodsWarehouse>("GoodsWarehouseDO.getByBarcode",barcode);
+            return Call<GoodsWarehouse>("GoodsWarehouseDO.getByBarcode",barcode);
         }
         protected GoodsWarehouseProxy() {}
     }

@@ -9,7 +9,7 @@ namespace GARTEDOR.RPC.PROXY {
     /// </summary>
     public abstract class LoginLogMacQueryProxy : ProxyBase {
         public static LoginLogMacQueryList Select(String varAnd) {
-            return (LoginLogMacQueryList)Call<LoginLogMacQueryList>("LoginLogMacQuery.select", varAnd);
+            return Call<LoginLogMacQueryList>("LoginLogMacQuery.select", varAnd);
         }
         protected LoginLogMacQueryProxy() { }
     }

@@ -28,7 +28,7 @@ namespace GARTEDOR.RPC.PROXY
 
     public static int Count()
         {
-            return (int)Call<int>("MonthlyStockDetailDO.count");
+            return Call<int>("MonthlyStockDetailDO.count");
         }
 
      /// <summary>

@@ -28,7 +28,7 @@ namespace GARTEDOR.RPC.PROXY
 
     public static int Count()
         {
-            return (int)Call<int>("PosConfigDO.count");
+            return Call<int>("PosConfigDO.count");
         }
 
      /// <summary>

@@ -18,7 +18,7 @@ namespace GARTEDOR.RPC.PROXY
 
     public static int Count()
         {
-            return (int)Call<int>("Property1GroupDO.count");
+            return Call<int>("Property1GroupDO.count");
         }
 
      /// <summary>

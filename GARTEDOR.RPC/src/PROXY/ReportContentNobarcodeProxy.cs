@@ -25,7 +25,7 @@ namespace GARTEDOR.RPC.PROXY {
 				
 		public static Int32 Count()
         {
-			return (Int32) Call<Int32>("ReportContentNobarcodeDO.count",new object[] {} );		
+			return Call<Int32>("ReportContentNobarcodeDO.count",new object[] {} );		
 		}
 		/// <summary>
 		/// A null or empty filter falls back to counting all rows rather than sending an empty
@@ -35,7 +35,7 @@ namespace GARTEDOR.RPC.PROXY {
         {
 			if (string.IsNullOrEmpty(where))
 				return Count();
-			return (Int32) Call<Int32>("ReportContentNobarcodeDO.count",new object[] { where } );
+			return Call<Int32>("ReportContentNobarcodeDO.count",new object[] { where } );
 		}	
 		
 		public static ReportContentNobarcodeList Select()
@@ -108,7 +108,7 @@ namespace GARTEDOR.RPC.PROXY {
 		/// </summary>
 		public static Int32 CountWith(String where)
 		{	
-			return (Int32) Call<Int32>("ReportContentNobarcodeDO.countWith",new object[] { where } );
+			return Call<Int32>("ReportContentNobarcodeDO.countWith",new object[] { where } );
 		}
 		
 		public static ReportContentNobarcodeList SelectWith()

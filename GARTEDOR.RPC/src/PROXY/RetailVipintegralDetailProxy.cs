@@ -27,7 +27,7 @@ namespace GARTEDOR.RPC.PROXY
 
     public static int Count()
         {
-            return (int)Call<int>("RetailVipintegralDetailDO.count");
+            return Call<int>("RetailVipintegralDetailDO.count");
         }
 
      /// <summary>

@@ -30,7 +30,7 @@ namespace GARTEDOR.RPC.PROXY
     /// </summary>
     public static int Count()
         {
-            return (int)Call<int>("RtlShiftRecordDO.count");
+            return Call<int>("RtlShiftRecordDO.count");
         }
 
      /// <summary>

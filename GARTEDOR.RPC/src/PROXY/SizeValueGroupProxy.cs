@@ -32,7 +32,7 @@ namespace GARTEDOR.RPC.PROXY
     /// </summary>
     public static int Count()
         {
-            return (int)Call<int>("SizeValueGroupDO.count");
+            return Call<int>("SizeValueGroupDO.count");
         }
 
      /// <summary>

@@ -10,7 +10,7 @@ namespace GARTEDOR.RPC.PROXY {
     /// </summary>
     public abstract class StoIoJmReturnProxy:ProxyBase {
         public static StoIoJmReturnList Select(String varAnd) {
-            return (StoIoJmReturnList)Call<StoIoJmReturnList>("StoIoJmReturn.select",varAnd);
+            return Call<StoIoJmReturnList>("StoIoJmReturn.select",varAnd);
         }
         protected StoIoJmReturnProxy() {}
     }
