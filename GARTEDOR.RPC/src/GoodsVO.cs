@@ -27,8 +27,7 @@ namespace GARTEDOR.RPC
 
             if (rep.IsDone)
             {
-                Goods goods = rep.Value;
-                return goods;
+                return rep.Value;
             }
             else
                 throw rep.Exception;
