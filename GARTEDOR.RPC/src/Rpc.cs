@@ -49,8 +49,8 @@ namespace GARTEDOR.RPC
 			}
 		}
 
-		private static Dictionary<string, string> dct0 = new Dictionary<string, string>();
-		private static Dictionary<string, string> dct1 = new Dictionary<string, string>();
+		private static Dictionary<string, string> javaTypeByCSharpType = new Dictionary<string, string>();
+		private static Dictionary<string, string> cSharpTypeByJavaType = new Dictionary<string, string>();
 
 		static Rpc()
 		{
@@ -83,8 +83,8 @@ namespace GARTEDOR.RPC
 
 		public static void RegisterType(string typeOfCSharp, string typeOfJava)
 		{
-			dct0[typeOfCSharp] = typeOfJava;
-			dct1[typeOfJava] = typeOfCSharp;
+			javaTypeByCSharpType[typeOfCSharp] = typeOfJava;
+			cSharpTypeByJavaType[typeOfJava] = typeOfCSharp;
 		}
 
 		public static void Call(Request request)
@@ -102,7 +102,7 @@ namespace GARTEDOR.RPC
 			{
 				string clazz = x.AssemblyQualifiedName;
 				string alias;
-				if(dct0.TryGetValue(clazz, out alias))
+				if(javaTypeByCSharpType.TryGetValue(clazz, out alias))
 					serializer.Alias(clazz, alias);
 			}
 
@@ -264,7 +264,7 @@ namespace GARTEDOR.RPC
 				foreach (string x in xmlDeserializer.EnvolvedTypes)
 				{
 					string alias;
-					if (dct1.TryGetValue(x, out alias))
+					if (cSharpTypeByJavaType.TryGetValue(x, out alias))
 						xmlDeserializer.Alias(x, alias);
 				}
 				return ((List<object>)xmlDeserializer.Deserialize())[0];
@@ -286,7 +286,7 @@ namespace GARTEDOR.RPC
 			foreach(string x in x2o.EnvolvedTypes)
 			{
 				string alias;
-				if(dct1.TryGetValue(x, out alias))
+				if(cSharpTypeByJavaType.TryGetValue(x, out alias))
 					x2o.Alias(x, alias);
 			}
 
