@@ -245,14 +245,12 @@ namespace GARTEDOR.DO
 		List<GroupUser> common=new List<GroupUser>();
 		List<GroupUser> deletes=new List<GroupUser>();
 		Dictionary<string,GroupUser> oldHT=new Dictionary<string,GroupUser>();
-		GroupUser obj;
 		
 		// A null old list turns every new row into an insert. A null new list deletes every old
 		// row.
 		if (oldList != null)
 		{
-			foreach (GroupUser obj_loopVariable in oldList) {
-				obj = obj_loopVariable;
+			foreach (GroupUser obj in oldList) {
 				// Dictionary.Add throws on a duplicate PkId, so the sync aborts before any write.
 				oldHT.Add(_pk(obj),obj);
 			}
@@ -260,8 +258,7 @@ namespace GARTEDOR.DO
 		Dictionary<string,GroupUser> newHT=new Dictionary<string,GroupUser>();
 		if (newList != null)
 		{
-			foreach (GroupUser obj_loopVariable in newList) {
-				obj = obj_loopVariable;
+			foreach (GroupUser obj in newList) {
 				// A repeated key in the new list throws here too.
 				newHT.Add(_pk(obj),obj);
 				if (oldHT.ContainsKey(_pk(obj))) {
@@ -274,8 +271,7 @@ namespace GARTEDOR.DO
 		
 		if (oldList != null)
 		{
-			foreach (GroupUser obj_loopVariable in oldList) {
-				obj = obj_loopVariable;
+			foreach (GroupUser obj in oldList) {
 				if (!newHT.ContainsKey(_pk(obj))) {
 					deletes.Add(obj);
 				}
@@ -285,15 +281,13 @@ namespace GARTEDOR.DO
 		// Deletes, then versioned updates, then inserts. A version conflict on any delete or
 		// update throws and stops the remaining steps, so earlier writes stand unless the
 		// surrounding transaction is rolled back.
-		foreach (GroupUser obj_loopVariable in deletes) {
-			obj = obj_loopVariable;
+		foreach (GroupUser obj in deletes) {
 			// Each delete carries the old row's Version. If another writer has touched the row
 			// since it was read, the delete fails with the conflict exception.
 			deleteOne(obj.PkId,obj.Version);
 		}
 		if (common.Count > 0) {
-			foreach (GroupUser obj_loopVariable in common) {
-				obj = obj_loopVariable;
+			foreach (GroupUser obj in common) {
 				if (!oldHT[_pk(obj)].Equals(obj)) {
 					// Only rows that differ from their old copy by Equals are written. The Version
 					// sent is the one on the new object, so it must still hold the value read from
@@ -302,8 +296,7 @@ namespace GARTEDOR.DO
 				}
 			}
 		}
-		foreach (GroupUser obj_loopVariable in inserts) {
-			obj = obj_loopVariable;
+		foreach (GroupUser obj in inserts) {
 			insert(obj);
 		}
 		

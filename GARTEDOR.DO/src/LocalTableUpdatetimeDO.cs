@@ -184,14 +184,12 @@ namespace GARTEDOR.DO
 		List<LocalTableUpdatetime> common=new List<LocalTableUpdatetime>();
 		List<LocalTableUpdatetime> deletes=new List<LocalTableUpdatetime>();
 		Dictionary<string,LocalTableUpdatetime> oldHT=new Dictionary<string,LocalTableUpdatetime>();
-		LocalTableUpdatetime obj;
 		
 		// A null old list makes every new row an insert. A null new list makes every old row a
 		// delete.
 		if (oldList != null)
 		{
-			foreach (LocalTableUpdatetime obj_loopVariable in oldList) {
-				obj = obj_loopVariable;
+			foreach (LocalTableUpdatetime obj in oldList) {
 				// Dictionary.Add throws on a repeated TableName, stopping the sync before any
 				// database write.
 				oldHT.Add(_pk(obj),obj);
@@ -200,8 +198,7 @@ namespace GARTEDOR.DO
 		Dictionary<string,LocalTableUpdatetime> newHT=new Dictionary<string,LocalTableUpdatetime>();
 		if (newList != null)
 		{
-			foreach (LocalTableUpdatetime obj_loopVariable in newList) {
-				obj = obj_loopVariable;
+			foreach (LocalTableUpdatetime obj in newList) {
 				// A repeated key in the new list throws here in the same way.
 				newHT.Add(_pk(obj),obj);
 				if (oldHT.ContainsKey(_pk(obj))) {
@@ -214,8 +211,7 @@ namespace GARTEDOR.DO
 		
 		if (oldList != null)
 		{
-			foreach (LocalTableUpdatetime obj_loopVariable in oldList) {
-				obj = obj_loopVariable;
+			foreach (LocalTableUpdatetime obj in oldList) {
 				if (!newHT.ContainsKey(_pk(obj))) {
 					deletes.Add(obj);
 				}
@@ -224,13 +220,11 @@ namespace GARTEDOR.DO
 		
 		// Deletes go by key alone, so a row changed elsewhere since the old list was read is still
 		// removed.
-		foreach (LocalTableUpdatetime obj_loopVariable in deletes) {
-			obj = obj_loopVariable;
+		foreach (LocalTableUpdatetime obj in deletes) {
 			deleteOne(obj.TableName);
 		}
 		if (common.Count > 0) {
-			foreach (LocalTableUpdatetime obj_loopVariable in common) {
-				obj = obj_loopVariable;
+			foreach (LocalTableUpdatetime obj in common) {
 				// Changed rows are written with the plain update. This table has no version
 				// argument, so no concurrency check applies and the return count is not inspected.
 				if (!oldHT[_pk(obj)].Equals(obj)) {
@@ -238,8 +232,7 @@ namespace GARTEDOR.DO
 				}
 			}
 		}
-		foreach (LocalTableUpdatetime obj_loopVariable in inserts) {
-			obj = obj_loopVariable;
+		foreach (LocalTableUpdatetime obj in inserts) {
 			insert(obj);
 		}
 		

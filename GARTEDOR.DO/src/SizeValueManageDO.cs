@@ -249,14 +249,12 @@ namespace GARTEDOR.DO
 		List<SizeValueManage> common=new List<SizeValueManage>();
 		List<SizeValueManage> deletes=new List<SizeValueManage>();
 		Dictionary<string,SizeValueManage> oldHT=new Dictionary<string,SizeValueManage>();
-		SizeValueManage obj;
 		
 		// A null old list means every new row is inserted. A null new list means every old row is
 		// deleted.
 		if (oldList != null)
 		{
-			foreach (SizeValueManage obj_loopVariable in oldList) {
-				obj = obj_loopVariable;
+			foreach (SizeValueManage obj in oldList) {
 				// Dictionary.Add throws on a duplicate primary key, so an old list with two rows
 				// of the same SizeValueId aborts the sync before anything is written.
 				oldHT.Add(_pk(obj),obj);
@@ -265,8 +263,7 @@ namespace GARTEDOR.DO
 		Dictionary<string,SizeValueManage> newHT=new Dictionary<string,SizeValueManage>();
 		if (newList != null)
 		{
-			foreach (SizeValueManage obj_loopVariable in newList) {
-				obj = obj_loopVariable;
+			foreach (SizeValueManage obj in newList) {
 				// A repeated key in the new list also throws here, still before any write.
 				newHT.Add(_pk(obj),obj);
 				if (oldHT.ContainsKey(_pk(obj))) {
@@ -279,8 +276,7 @@ namespace GARTEDOR.DO
 		
 		if (oldList != null)
 		{
-			foreach (SizeValueManage obj_loopVariable in oldList) {
-				obj = obj_loopVariable;
+			foreach (SizeValueManage obj in oldList) {
 				if (!newHT.ContainsKey(_pk(obj))) {
 					deletes.Add(obj);
 				}
@@ -290,13 +286,11 @@ namespace GARTEDOR.DO
 		// Deletes run first, then updates, then inserts. A key that leaves and a different row
 		// that takes its place never sit in the table at once. Any conflict throws before later
 		// steps run.
-		foreach (SizeValueManage obj_loopVariable in deletes) {
-			obj = obj_loopVariable;
+		foreach (SizeValueManage obj in deletes) {
 			deleteOne(obj.SizeValueId,obj.Version);
 		}
 		if (common.Count > 0) {
-			foreach (SizeValueManage obj_loopVariable in common) {
-				obj = obj_loopVariable;
+			foreach (SizeValueManage obj in common) {
 				// Rows whose new copy differs from the old one by Equals are written with the
 				// optimistic-lock update, keyed on the Version the new object carries. Unchanged
 				// rows cause no write.
@@ -305,8 +299,7 @@ namespace GARTEDOR.DO
 				}
 			}
 		}
-		foreach (SizeValueManage obj_loopVariable in inserts) {
-			obj = obj_loopVariable;
+		foreach (SizeValueManage obj in inserts) {
 			insert(obj);
 		}
 		
