@@ -170,12 +170,12 @@ namespace GARTEDOR.DO
 
             System.Collections.Generic.List<GoodsBizProperty> insertList = new System.Collections.Generic.List<GoodsBizProperty>();
             System.Collections.Generic.List<GoodsBizProperty> updateList = new System.Collections.Generic.List<GoodsBizProperty>();
-            System.Collections.Generic.List<GoodsBizProperty> delete0List = new System.Collections.Generic.List<GoodsBizProperty>();
-            System.Collections.Generic.Dictionary<string, GoodsBizProperty> delete1Dict = new System.Collections.Generic.Dictionary<string, GoodsBizProperty>();
+            System.Collections.Generic.List<GoodsBizProperty> deleteList = new System.Collections.Generic.List<GoodsBizProperty>();
+            System.Collections.Generic.Dictionary<string, GoodsBizProperty> oldDict = new System.Collections.Generic.Dictionary<string, GoodsBizProperty>();
 
             if (oldList != null) {
                 foreach (GoodsBizProperty obj in oldList) {
-                    delete1Dict.Add(_pk(obj), obj);
+                    oldDict.Add(_pk(obj), obj);
                 }
             }
 
@@ -186,7 +186,7 @@ namespace GARTEDOR.DO
 
                     // Membership is judged by key alone. The contents are compared later, when the
                     // updates run.
-                    if (delete1Dict.ContainsKey(_pk(obj))) {
+                    if (oldDict.ContainsKey(_pk(obj))) {
                         updateList.Add(obj);
                     }else {
                         insertList.Add(obj);
@@ -197,7 +197,7 @@ namespace GARTEDOR.DO
             if (oldList != null) {
                 foreach (GoodsBizProperty obj in oldList) {
                     if (!newDict.ContainsKey(_pk(obj))) {
-                        delete0List.Add(obj);
+                        deleteList.Add(obj);
                     }
                 }
             }
@@ -205,7 +205,7 @@ namespace GARTEDOR.DO
             // Deletes run first, then updates, then inserts. Each delete and update checks the
             // version, so any stale row aborts with an exception. Earlier writes stay pending in
             // the shared transaction.
-            foreach (GoodsBizProperty obj in delete0List) {
+            foreach (GoodsBizProperty obj in deleteList) {
                 GoodsBizPropertyDO.deleteOne(obj.PropertyId, obj.Version);
             }
 
@@ -214,7 +214,7 @@ namespace GARTEDOR.DO
                     // Skips rows whose new object Equals the old one, which avoids an update and a
                     // version bump. This only saves work if Equals compares field values rather
                     // than references.
-                    if (!delete1Dict[_pk(obj)].Equals(obj)) {
+                    if (!oldDict[_pk(obj)].Equals(obj)) {
                         // Passes the new object's own Version as the expected stamp. It must still
                         // hold the stamp that was read, or the update fails as a conflict.
                         GoodsBizPropertyDO.update(obj, obj.Version);

@@ -134,12 +134,12 @@ namespace GARTEDOR.DO
 
             System.Collections.Generic.List<VipParamConfig> insertList = new System.Collections.Generic.List<VipParamConfig>();
             System.Collections.Generic.List<VipParamConfig> updateList = new System.Collections.Generic.List<VipParamConfig>();
-            System.Collections.Generic.List<VipParamConfig> delete0List = new System.Collections.Generic.List<VipParamConfig>();
-            System.Collections.Generic.Dictionary<string, VipParamConfig> delete1Dict = new System.Collections.Generic.Dictionary<string, VipParamConfig>();
+            System.Collections.Generic.List<VipParamConfig> deleteList = new System.Collections.Generic.List<VipParamConfig>();
+            System.Collections.Generic.Dictionary<string, VipParamConfig> oldDict = new System.Collections.Generic.Dictionary<string, VipParamConfig>();
 
             if (oldList != null) {
                 foreach (VipParamConfig obj in oldList) {
-                    delete1Dict.Add(_pk(obj), obj);
+                    oldDict.Add(_pk(obj), obj);
                 }
             }
 
@@ -148,7 +148,7 @@ namespace GARTEDOR.DO
                 foreach (VipParamConfig obj in newList) {
                     newDict.Add(_pk(obj), obj);
 
-                    if (delete1Dict.ContainsKey(_pk(obj))) {
+                    if (oldDict.ContainsKey(_pk(obj))) {
                         updateList.Add(obj);
                     }else {
                         insertList.Add(obj);
@@ -159,19 +159,19 @@ namespace GARTEDOR.DO
             if (oldList != null) {
                 foreach (VipParamConfig obj in oldList) {
                     if (!newDict.ContainsKey(_pk(obj))) {
-                        delete0List.Add(obj);
+                        deleteList.Add(obj);
                     }
                 }
             }
 
-            foreach (VipParamConfig obj in delete0List) {
+            foreach (VipParamConfig obj in deleteList) {
                 VipParamConfigDO.deleteOne(obj.PkId, obj.Version);
             }
 
             if (updateList.Count > 0) {
                 foreach (VipParamConfig obj in updateList) {
                     // Unchanged objects by Equals are skipped, so their version stays as it is.
-                    if (!delete1Dict[_pk(obj)].Equals(obj)) {
+                    if (!oldDict[_pk(obj)].Equals(obj)) {
                         VipParamConfigDO.update(obj, obj.Version);
                     }
                 }
