@@ -158,8 +158,8 @@ namespace GARTEDOR.DO
         List<PosUserActions> eit = new List<PosUserActions>();
         List<PosUserActions> rem = new List<PosUserActions>();
         Dictionary<String, PosUserActions> oldMap = new Dictionary<String, PosUserActions>();
-        if (oldList != null) foreach (PosUserActions newObj in oldList)
-        oldMap.Add(_pk(newObj), newObj);
+        if (oldList != null) foreach (PosUserActions oldObj in oldList)
+        oldMap.Add(_pk(oldObj), oldObj);
         Dictionary<String, PosUserActions> newMap = new Dictionary<String, PosUserActions>();
         if (newList != null)foreach (PosUserActions newObj in newList) {
         newMap.Add(_pk(newObj),newObj);

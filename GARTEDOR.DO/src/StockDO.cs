@@ -137,8 +137,8 @@ namespace GARTEDOR.DO
         List<Stock> eit = new List<Stock>();
         List<Stock> rem = new List<Stock>();
         Dictionary<String, Stock> oldMap = new Dictionary<String, Stock>();
-        if (oldList != null) foreach (Stock newObj in oldList)
-        oldMap.Add(_pk(newObj), newObj);
+        if (oldList != null) foreach (Stock oldObj in oldList)
+        oldMap.Add(_pk(oldObj), oldObj);
         Dictionary<String, Stock> newMap = new Dictionary<String, Stock>();
         if (newList != null)foreach (Stock newObj in newList) {
         newMap.Add(_pk(newObj),newObj);
