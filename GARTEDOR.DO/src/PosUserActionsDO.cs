@@ -155,7 +155,7 @@ namespace GARTEDOR.DO
         public static void batch(PosUserActionsList oldList, PosUserActionsList newList)
         {
         List<PosUserActions> add = new List<PosUserActions>();
-        List<PosUserActions> eit = new List<PosUserActions>();
+        List<PosUserActions> edit = new List<PosUserActions>();
         List<PosUserActions> rem = new List<PosUserActions>();
         Dictionary<String, PosUserActions> oldMap = new Dictionary<String, PosUserActions>();
         if (oldList != null) foreach (PosUserActions oldObj in oldList)
@@ -163,7 +163,7 @@ namespace GARTEDOR.DO
         Dictionary<String, PosUserActions> newMap = new Dictionary<String, PosUserActions>();
         if (newList != null)foreach (PosUserActions newObj in newList) {
         newMap.Add(_pk(newObj),newObj);
-        if(oldMap.ContainsKey(_pk(newObj))) eit.Add(newObj);
+        if(oldMap.ContainsKey(_pk(newObj))) edit.Add(newObj);
         else add.Add(newObj);
         }
         if(oldList!=null)foreach(PosUserActions oldObj in oldList){
@@ -172,7 +172,7 @@ namespace GARTEDOR.DO
         // Deletes run first, then updates, then inserts. A version conflict in any of them throws
         // and leaves the remaining steps undone.
         foreach (PosUserActions oldObj in rem) deleteOne(oldObj.PkId, oldObj.Version);
-        if (eit.Count > 0) foreach (PosUserActions obj in eit)
+        if (edit.Count > 0) foreach (PosUserActions obj in edit)
           if (!oldMap[_pk(obj)].Equals(obj)) update(obj, obj.Version);
         foreach (PosUserActions obj in add) insert(obj);
         }

@@ -134,7 +134,7 @@ namespace GARTEDOR.DO
         public static void batch(StockList oldList, StockList newList)
         {
         List<Stock> add = new List<Stock>();
-        List<Stock> eit = new List<Stock>();
+        List<Stock> edit = new List<Stock>();
         List<Stock> rem = new List<Stock>();
         Dictionary<String, Stock> oldMap = new Dictionary<String, Stock>();
         if (oldList != null) foreach (Stock oldObj in oldList)
@@ -142,7 +142,7 @@ namespace GARTEDOR.DO
         Dictionary<String, Stock> newMap = new Dictionary<String, Stock>();
         if (newList != null)foreach (Stock newObj in newList) {
         newMap.Add(_pk(newObj),newObj);
-        if(oldMap.ContainsKey(_pk(newObj))) eit.Add(newObj);
+        if(oldMap.ContainsKey(_pk(newObj))) edit.Add(newObj);
         else add.Add(newObj);
         }
         if(oldList!=null)foreach(Stock oldObj in oldList){
@@ -151,7 +151,7 @@ namespace GARTEDOR.DO
         // The order is delete, update, insert. The first conflict exception stops the loop, and
         // later rows are not touched.
         foreach (Stock oldObj in rem) deleteOne(oldObj.StockId, oldObj.Version);
-        if (eit.Count > 0) foreach (Stock obj in eit)
+        if (edit.Count > 0) foreach (Stock obj in edit)
           if (!oldMap[_pk(obj)].Equals(obj)) update(obj, obj.Version);
         foreach (Stock obj in add) insert(obj);
         }
