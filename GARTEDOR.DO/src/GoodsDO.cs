@@ -180,7 +180,7 @@ namespace GARTEDOR.DO
 		/// </summary>
 		public static void batch(GoodsList oldList, GoodsList newList)
 		{
-			List<Goods> identity = new List<Goods>(); //需要插入的新对象
+			List<Goods> inserts = new List<Goods>(); //需要插入的新对象
 			List<Goods> modify = new List<Goods>(); //可能需要修改的相同对象
 			List<Goods> delete = new List<Goods>();
 			Dictionary<string, Goods> oldmap = new Dictionary<string, Goods>();
@@ -198,7 +198,7 @@ namespace GARTEDOR.DO
 					if (oldmap.ContainsKey(_pk(n)))
 						modify.Add(n);
 					else
-						identity.Add(n);
+						inserts.Add(n);
 				}
 
 			if (oldList != null)
@@ -219,7 +219,7 @@ namespace GARTEDOR.DO
 						update(o, o.Version);
 
 			// insert overwrites Version on each new object.
-			foreach (Goods o in identity)
+			foreach (Goods o in inserts)
 				insert(o);
 		}
 

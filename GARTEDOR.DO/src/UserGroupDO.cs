@@ -161,7 +161,7 @@ namespace GARTEDOR.DO
 		/// </summary>
 		public static void batch(UserGroupList oldList, UserGroupList newList)
 		{
-			List<UserGroup> identity = new List<UserGroup>(); //需要插入的新对象
+			List<UserGroup> inserts = new List<UserGroup>(); //需要插入的新对象
 			List<UserGroup> modify = new List<UserGroup>(); //可能需要修改的相同对象
 			List<UserGroup> delete = new List<UserGroup>();
 			Dictionary<string, UserGroup> oldmap = new Dictionary<string, UserGroup>();
@@ -179,7 +179,7 @@ namespace GARTEDOR.DO
 					if (oldmap.ContainsKey(_pk(n)))
 						modify.Add(n);
 					else
-						identity.Add(n);
+						inserts.Add(n);
 				}
 
 			if (oldList != null)
@@ -195,7 +195,7 @@ namespace GARTEDOR.DO
 					if (!oldmap[_pk(o)].Equals(o))
 						update(o, o.Version);
 
-			foreach (UserGroup o in identity)
+			foreach (UserGroup o in inserts)
 				insert(o);
 		}
 
