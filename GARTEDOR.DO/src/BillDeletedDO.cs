@@ -92,28 +92,28 @@ namespace GARTEDOR.DO
             List<BillDeleted> toInsert = new List<BillDeleted>();
             List<BillDeleted> toUpdate = new List<BillDeleted>(); 
             List<BillDeleted> toDelete = new List<BillDeleted>(); 
-            Dictionary<String,BillDeleted> map = new Dictionary<String,BillDeleted>();
+            Dictionary<String,BillDeleted> oldMap = new Dictionary<String,BillDeleted>();
             if (oldList != null){ 
                 foreach(BillDeleted obj in oldList) {
-                    map.Add(_pk(obj),obj); 
+                    oldMap.Add(_pk(obj),obj); 
                 }
             }            
-            Dictionary<String,BillDeleted> map2 = new Dictionary<String,BillDeleted>();
+            Dictionary<String,BillDeleted> newMap = new Dictionary<String,BillDeleted>();
             if (newList != null){
                 foreach(BillDeleted obj in newList) {
-                    map2.Add(_pk(obj),obj); 
-                    if (map.ContainsKey(_pk(obj))){
+                    newMap.Add(_pk(obj),obj); 
+                    if (oldMap.ContainsKey(_pk(obj))){
                         toUpdate.Add(obj);
                     } else {
                         toInsert.Add(obj); 
                     }
                 }
             }
-            // Run after newList is fully loaded into map2, so every new key is known before
+            // Run after newList is fully loaded into newMap, so every new key is known before
             // deletions are chosen.
             if (oldList != null){
                 foreach(BillDeleted obj in  oldList) {
-                    if ( ! map2.ContainsKey(_pk(obj))){
+                    if ( ! newMap.ContainsKey(_pk(obj))){
                         toDelete.Add(obj); 
                     }
                 }
@@ -127,7 +127,7 @@ namespace GARTEDOR.DO
                 foreach(BillDeleted obj in toUpdate){
                     // Only records that Equals reports as changed are written, and that write goes
                     // through the unchecked update.
-                    if ( ! map[_pk(obj)].Equals(obj)){
+                    if ( ! oldMap[_pk(obj)].Equals(obj)){
                         update(obj);
                     }
                 }

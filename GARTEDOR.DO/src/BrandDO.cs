@@ -115,17 +115,17 @@ namespace GARTEDOR.DO
 			List<Brand> toInsert = new List<Brand>();
 			List<Brand> toUpdate = new List<Brand>(); 
 			List<Brand> toDelete = new List<Brand>(); 
-			Dictionary<String,Brand> map = new Dictionary<String,Brand>();
+			Dictionary<String,Brand> oldMap = new Dictionary<String,Brand>();
 			if (oldList != null){
 				foreach(Brand obj in oldList) {
-					map.Add(_pk(obj),obj); 
+					oldMap.Add(_pk(obj),obj); 
 				}
 			}			
-			Dictionary<String,Brand> map2 = new Dictionary<String,Brand>();
+			Dictionary<String,Brand> newMap = new Dictionary<String,Brand>();
 			if (newList != null){
 				foreach(Brand obj in newList) {
-					map2.Add(_pk(obj),obj); 
-					if (map.ContainsKey(_pk(obj))){
+					newMap.Add(_pk(obj),obj); 
+					if (oldMap.ContainsKey(_pk(obj))){
 						toUpdate.Add(obj);
 					} else {
 						toInsert.Add(obj);
@@ -134,7 +134,7 @@ namespace GARTEDOR.DO
 			}
 			if (oldList != null){
 				foreach(Brand obj in  oldList) {
-					if ( ! map2.ContainsKey(_pk(obj))){
+					if ( ! newMap.ContainsKey(_pk(obj))){
 						toDelete.Add(obj); 
 					}
 				}
@@ -148,7 +148,7 @@ namespace GARTEDOR.DO
 				foreach(Brand obj in toUpdate){
 					// Records that Equals reports as unchanged are not written and keep their old
 					// Version.
-					if ( ! map[_pk(obj)].Equals(obj)){
+					if ( ! oldMap[_pk(obj)].Equals(obj)){
 						// obj.Version is evaluated as the argument before update overwrites it, so
 						// the check runs against the loaded version.
 						update(obj,obj.Version);

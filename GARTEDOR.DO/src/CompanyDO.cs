@@ -118,32 +118,32 @@ namespace GARTEDOR.DO
 			List<Company> toInsert = new List<Company>();
 			List<Company> toUpdate = new List<Company>(); 
 			List<Company> toDelete = new List<Company>(); 
-			Dictionary<String,Company> map = new Dictionary<String,Company>();
+			Dictionary<String,Company> oldMap = new Dictionary<String,Company>();
 			if (oldList != null){
 				foreach(Company obj in oldList) {
 					// Dictionary.Add throws on a duplicate or null ComId, so a bad oldList fails
 					// here before any database write.
-					map.Add(_pk(obj),obj); 
+					oldMap.Add(_pk(obj),obj); 
 				}
 			}			
-			Dictionary<String,Company> map2 = new Dictionary<String,Company>();
+			Dictionary<String,Company> newMap = new Dictionary<String,Company>();
 			if (newList != null){
 				foreach(Company obj in newList) {
 					// A ComId repeated in newList also throws here, still before anything is
 					// written.
-					map2.Add(_pk(obj),obj); 
-					if (map.ContainsKey(_pk(obj))){
+					newMap.Add(_pk(obj),obj); 
+					if (oldMap.ContainsKey(_pk(obj))){
 						toUpdate.Add(obj);
 					} else {
 						toInsert.Add(obj);
 					}
 				}
 			}
-			// A second pass is needed because map2 holds every new key only after the loop above
+			// A second pass is needed because newMap holds every new key only after the loop above
 			// has finished.
 			if (oldList != null){
 				foreach(Company obj in  oldList) {
-					if ( ! map2.ContainsKey(_pk(obj))){
+					if ( ! newMap.ContainsKey(_pk(obj))){
 						toDelete.Add(obj); 
 					}
 				}
@@ -159,7 +159,7 @@ namespace GARTEDOR.DO
 				foreach(Company obj in toUpdate){
 					// Records that Equals reports as unchanged are skipped, so they get no new
 					// Version and no conflict check.
-					if ( ! map[_pk(obj)].Equals(obj)){
+					if ( ! oldMap[_pk(obj)].Equals(obj)){
 						// obj.Version is read as the argument before update overwrites it with
 						// DateTime.Now. So the check uses the version the record was loaded with,
 						// and obj carries the new stamp afterwards.

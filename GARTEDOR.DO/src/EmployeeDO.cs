@@ -265,24 +265,24 @@ namespace GARTEDOR.DO
 			List<Employee> _update = new List<Employee>();
 			List<Employee> _delete = new List<Employee>();
 			
-			Dictionary<string, Employee> map = new Dictionary<string, Employee>();
+			Dictionary<string, Employee> oldMap = new Dictionary<string, Employee>();
 			if(oldList != null)
 			{
 				foreach(Employee obj in oldList)
 				{
 					// Add throws on a repeated or null EmpId.
-					map.Add(_pk(obj), obj);
+					oldMap.Add(_pk(obj), obj);
 				}
 			}
 			
-			Dictionary<string, Employee> map2 = new Dictionary<string, Employee>();
+			Dictionary<string, Employee> newMap = new Dictionary<string, Employee>();
 			if(newList != null)
 			{
 				foreach(Employee obj in newList)
 				{
-					map2.Add(_pk(obj), obj);
-					// This relies on map already holding every old key.
-					if(map.ContainsKey(_pk(obj)))
+					newMap.Add(_pk(obj), obj);
+					// This relies on oldMap already holding every old key.
+					if(oldMap.ContainsKey(_pk(obj)))
 					{
 						_update.Add(obj);
 					}else{
@@ -295,7 +295,7 @@ namespace GARTEDOR.DO
 			{
 				foreach(Employee obj in oldList)
 				{
-					if(!map2.ContainsKey(_pk(obj)))
+					if(!newMap.ContainsKey(_pk(obj)))
 					{
 						_delete.Add(obj);
 					}
@@ -316,7 +316,7 @@ namespace GARTEDOR.DO
 				{
 					// Equals falls back to reference comparison unless Employee overrides it, so a
 					// distinct but identical copy is still written.
-					if(!map[_pk(obj)].Equals(obj))
+					if(!oldMap[_pk(obj)].Equals(obj))
 					{
 						// The argument captures the current stamp before update overwrites
 						// obj.Version.

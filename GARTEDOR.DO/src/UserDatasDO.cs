@@ -158,21 +158,21 @@ namespace GARTEDOR.DO
             List<UserDatas> updateList = new List<UserDatas>();
             List<UserDatas> deleteList = new List<UserDatas>();
 
-            Dictionary<string, UserDatas> map = new Dictionary<string, UserDatas>();
+            Dictionary<string, UserDatas> oldMap = new Dictionary<string, UserDatas>();
             if (oldList != null)
                 foreach (UserDatas obj in oldList)
                 {
                     // A repeated PkId in either list makes Dictionary.Add throw before any
                     // database write.
-                    map.Add(_pk(obj), obj);
+                    oldMap.Add(_pk(obj), obj);
                 }
 
-            Dictionary<string, UserDatas> map2 = new Dictionary<string, UserDatas>();
+            Dictionary<string, UserDatas> newMap = new Dictionary<string, UserDatas>();
             if (newList != null)
                 foreach (UserDatas obj in newList)
                 {
-                    map2.Add(_pk(obj), obj);
-                    if (map.ContainsKey(_pk(obj)))
+                    newMap.Add(_pk(obj), obj);
+                    if (oldMap.ContainsKey(_pk(obj)))
                         updateList.Add(obj);
                     else
                         insertList.Add(obj);
@@ -181,7 +181,7 @@ namespace GARTEDOR.DO
             if (oldList != null)
                 foreach (UserDatas obj in oldList)
                 {
-                    if (!map2.ContainsKey(_pk(obj)))
+                    if (!newMap.ContainsKey(_pk(obj)))
                         deleteList.Add(obj);
                 }
 
@@ -196,7 +196,7 @@ namespace GARTEDOR.DO
                 {
                     // Unchanged pairs, judged by UserDatas.Equals, are skipped, so their versions
                     // stay as they are.
-                    if (!(map[_pk(obj)]).Equals(obj))
+                    if (!(oldMap[_pk(obj)]).Equals(obj))
                     {
                         // Uses the new item's Version as the expected stored stamp. It must not be
                         // altered before the call.

@@ -175,23 +175,23 @@ namespace GARTEDOR.DO
             List<Vip> updateList = new List<Vip>();
             List<Vip> deleteList = new List<Vip>();
 
-            Dictionary<string, Vip> map = new Dictionary<string, Vip>();
+            Dictionary<string, Vip> oldMap = new Dictionary<string, Vip>();
             if (oldList != null)
                 foreach (Vip obj in oldList)
                 {
                     // Dictionary.Add throws on a duplicate VipId, so each list must hold unique
                     // keys. A duplicate aborts the sync before any write is made.
-                    map.Add(_pk(obj), obj);
+                    oldMap.Add(_pk(obj), obj);
                 }
 
-            Dictionary<string, Vip> map2 = new Dictionary<string, Vip>();
+            Dictionary<string, Vip> newMap = new Dictionary<string, Vip>();
             if (newList != null)
                 foreach (Vip obj in newList)
                 {
-                    map2.Add(_pk(obj), obj);
+                    newMap.Add(_pk(obj), obj);
                     // Membership is decided only by key. The rest of the object has no effect on
                     // whether it is an insert or an update.
-                    if (map.ContainsKey(_pk(obj)))
+                    if (oldMap.ContainsKey(_pk(obj)))
                         updateList.Add(obj);
                     else
                         insertList.Add(obj);
@@ -200,7 +200,7 @@ namespace GARTEDOR.DO
             if (oldList != null)
                 foreach (Vip obj in oldList)
                 {
-                    if (!map2.ContainsKey(_pk(obj)))
+                    if (!newMap.ContainsKey(_pk(obj)))
                         deleteList.Add(obj);
                 }
 
@@ -216,7 +216,7 @@ namespace GARTEDOR.DO
                 {
                     // Only pairs whose Equals returns false are written. What counts as equal
                     // depends on Vip.Equals.
-                    if (!(map[_pk(obj)]).Equals(obj))
+                    if (!(oldMap[_pk(obj)]).Equals(obj))
                     {
                         // The version comes from the new object, so newList items must still carry
                         // the version originally read from the database.

@@ -278,26 +278,26 @@ namespace GARTEDOR.DO
 			List<VipSimple> _update = new List<VipSimple>();
 			List<VipSimple> _delete = new List<VipSimple>();
 			
-			Dictionary<string, VipSimple> map = new Dictionary<string, VipSimple>();
+			Dictionary<string, VipSimple> oldMap = new Dictionary<string, VipSimple>();
 			if(oldList != null)
 			{
 				foreach(VipSimple obj in oldList)
 				{
 					// Dictionary.Add throws on a duplicate or null VipId, so each list must hold
 					// unique, non-null keys.
-					map.Add(_pk(obj), obj);
+					oldMap.Add(_pk(obj), obj);
 				}
 			}
 			
-			Dictionary<string, VipSimple> map2 = new Dictionary<string, VipSimple>();
+			Dictionary<string, VipSimple> newMap = new Dictionary<string, VipSimple>();
 			if(newList != null)
 			{
 				foreach(VipSimple obj in newList)
 				{
-					map2.Add(_pk(obj), obj);
+					newMap.Add(_pk(obj), obj);
 					// The old-list map must be complete before this test, which is why the old
 					// loop runs first.
-					if(map.ContainsKey(_pk(obj)))
+					if(oldMap.ContainsKey(_pk(obj)))
 					{
 						_update.Add(obj);
 					}else{
@@ -310,7 +310,7 @@ namespace GARTEDOR.DO
 			{
 				foreach(VipSimple obj in oldList)
 				{
-					if(!map2.ContainsKey(_pk(obj)))
+					if(!newMap.ContainsKey(_pk(obj)))
 					{
 						_delete.Add(obj);
 					}
@@ -332,7 +332,7 @@ namespace GARTEDOR.DO
 				{
 					// Without an Equals override on VipSimple this compares references. The same
 					// instance in both lists is then skipped, and any other instance is written.
-					if(!map[_pk(obj)].Equals(obj))
+					if(!oldMap[_pk(obj)].Equals(obj))
 					{
 						// obj.Version is read as the argument before update replaces it, so the
 						// stamp the object arrived with is the one checked.
