@@ -16,11 +16,11 @@ namespace GARTEDOR.DO
 
             // The where text and the row count are passed by name. Capacity 4 only presizes the
             // map for these two entries.
-            Dictionary<string, object> map1 = new Dictionary<string, object>(4);
-            map1.Add("varWhere", varWhere);
-            map1.Add("varRowcount", varRowcount);
+            Dictionary<string, object> param = new Dictionary<string, object>(4);
+            param.Add("varWhere", varWhere);
+            param.Add("varRowcount", varRowcount);
 
-            return new StockQList(DatasourceContext.getTransaction().QueryForList("StockQ.select", map1));
+            return new StockQList(DatasourceContext.getTransaction().QueryForList("StockQ.select", param));
 			
 		}
 
