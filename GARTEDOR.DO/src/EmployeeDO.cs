@@ -177,7 +177,7 @@ namespace GARTEDOR.DO
 		  args.Version = version;
 		  // A result other than exactly 1 throws. Zero rows means a stale version or a row that
 		  // was already removed.
-		  if ((int) DatasourceContext.getTransaction().Delete("Employee.delete2", args) != 1)
+		  if (DatasourceContext.getTransaction().Delete("Employee.delete2", args) != 1)
 		    throw new Exception("并发更新冲突：Employee 已经被别人修改过，本次操作已取消，请核实。(代码：EmployeeDO.deleteOne)");
 		}
 		
@@ -228,7 +228,7 @@ namespace GARTEDOR.DO
 		  SqlParam args = new SqlParam();
 		  args.Version = version;
 		  args.Tag = obj;
-		  if ((int) DatasourceContext.getTransaction().Update("Employee.update2", args) != 1)
+		  if (DatasourceContext.getTransaction().Update("Employee.update2", args) != 1)
 		    throw new Exception("并发更新冲突：Employee 已经被别人修改过，本次操作已取消，请核实。(代码：EmployeeDO.update)");
 		}
 		

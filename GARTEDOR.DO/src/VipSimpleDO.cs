@@ -186,7 +186,7 @@ namespace GARTEDOR.DO
 		  // Anything other than exactly one deleted row is treated as a conflict: 0 means the row
 		  // is gone or its version changed. The exception leaves rollback to whoever owns the
 		  // transaction.
-		  if ((int) DatasourceContext.getTransaction().Delete("VipSimple.delete2", args) != 1)
+		  if (DatasourceContext.getTransaction().Delete("VipSimple.delete2", args) != 1)
 		    throw new Exception("并发更新冲突：VipSimple 已经被别人修改过，本次操作已取消，请核实。(代码：VipSimpleDO.deleteOne)");
 		}
 		
@@ -241,7 +241,7 @@ namespace GARTEDOR.DO
 		  args.Tag = obj;
 		  // Exactly one row must change. Zero means another writer changed or removed the row
 		  // after it was read.
-		  if ((int) DatasourceContext.getTransaction().Update("VipSimple.update2", args) != 1)
+		  if (DatasourceContext.getTransaction().Update("VipSimple.update2", args) != 1)
 		    throw new Exception("并发更新冲突：VipSimple 已经被别人修改过，本次操作已取消，请核实。(代码：VipSimpleDO.update)");
 		}
 		
