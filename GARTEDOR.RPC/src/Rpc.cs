@@ -69,14 +69,14 @@ namespace GARTEDOR.RPC
 		{
 			Type JavaClassAttrType = typeof(JavaClassAttribute);
 
-			foreach(Type t0 in a.GetTypes())
+			foreach(Type type in a.GetTypes())
 			{
-				if(t0.IsDefined(JavaClassAttrType, false))
+				if(type.IsDefined(JavaClassAttrType, false))
 				{
-					var obj = t0.GetCustomAttributes(JavaClassAttrType, false);
+					var obj = type.GetCustomAttributes(JavaClassAttrType, false);
 
 					if(obj != null && obj.Length > 0)
-						RegisterType(t0.AssemblyQualifiedName, (obj[0] as JavaClassAttribute).JavaClassName);
+						RegisterType(type.AssemblyQualifiedName, (obj[0] as JavaClassAttribute).JavaClassName);
 				}
 			}
 		}
@@ -255,7 +255,7 @@ namespace GARTEDOR.RPC
 			return Encoding.UTF8.GetString(buf);
 		}
 
-		private static object XmlToObject(Type t0, string xml)
+		private static object XmlToObject(Type type, string xml)
 		{
 			using (var sr = new StringReader(xml))
 			using (var reader = new XmlTextReader(sr))
@@ -271,7 +271,7 @@ namespace GARTEDOR.RPC
 			}
 		}
 
-		private static object ZippedXml2Object(Type t0, string zipped_xml, bool is_des)
+		private static object ZippedXml2Object(Type type, string zipped_xml, bool is_des)
 		{
 			byte[] buf = Convert.FromBase64String(zipped_xml);
 			if(is_des)
