@@ -70,9 +70,9 @@ namespace GARTEDOR.RPC
             // separately below.
             base.Copy(source);
             this.detailList.Clear();
-            foreach (StoCheckDetail StoCkeckDetail in source.detailList)
+            foreach (StoCheckDetail detail in source.detailList)
             {
-                this.detailList.Add(StoCkeckDetail.Copy());
+                this.detailList.Add(detail.Copy());
             }
         }
 
