@@ -112,7 +112,7 @@ namespace GARTEDOR.SelectData
                     }
                     if (simple)
                     {
-                        if (SelectBarcodeForm1.GetBarcode(bList, out barcode))
+                        if (SimpleBarcodeSelect.GetBarcode(bList, out barcode))
                         {
                             return true;
                         }

@@ -62,7 +62,7 @@ namespace GARTEDOR.Tests
                 + " ('BC0093', 'G0003', '690000000093', '蓝', 'S', 'admin')");
 
             List<string> colors = new List<string>();
-            foreach (Barcode b in SelectBarcodeForm1.GetColorGroup("B001")) colors.Add(b.Color);
+            foreach (Barcode b in SimpleBarcodeSelect.GetColorGroup("B001")) colors.Add(b.Color);
 
             colors.Sort();
             Assert.Equal(new[] { "-", "红", "蓝" }, colors.ToArray());

@@ -73,7 +73,7 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
 
         static void RequestAndCacheTheColorData(string goodsNo)
         {
-            BarcodeList barcodeList = SelectBarcodeForm1.GetColorGroup(goodsNo);
+            BarcodeList barcodeList = SimpleBarcodeSelect.GetColorGroup(goodsNo);
 
             if (null == barcodeList || barcodeList.Count == 0)
             { return; }

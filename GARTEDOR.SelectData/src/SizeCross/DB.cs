@@ -31,7 +31,7 @@ namespace GARTEDOR.SelectData.SizeCross
         {
             if (_ColorPool.ContainsKey(goodsNo)) return _ColorPool[goodsNo];
 
-            BarcodeList codeList = SelectBarcodeForm1.GetColorGroup(goodsNo);
+            BarcodeList codeList = SimpleBarcodeSelect.GetColorGroup(goodsNo);
             // An empty array, never null, goes back to the caller; the same holds for every miss
             // in this class.
             if (codeList == null) return new string[] { };

@@ -6,7 +6,7 @@ namespace GARTEDOR.SelectData
     /// <summary>
     /// 简单方式的条码选择（同 SelectBarcodeForm），另可取商品的颜色组
     /// </summary>
-    public static class SelectBarcodeForm1
+    public static class SimpleBarcodeSelect
     {
         public static bool GetBarcode(BarcodeList barcodes, out Barcode barcode)
         {
