@@ -124,7 +124,7 @@ namespace GARTEDOR.MainUI.SysQuestion
             answer.AnswerTitle = GetAnswerTitle(this.rtbAnswer.Text);
             answer.Answerer = GARTEDOR.CommonData.Global.User.EmpName;
             // A new answer always starts in state 0.
-            answer.AnswerState = 0;
+            answer.AnswerState = AnswerState.Unvalued;
             GARTEDOR.RPC.AnswerRequest request = new GARTEDOR.RPC.AnswerRequest();
             request.Action = GARTEDOR.RPC.AnswerRequest.ActionType.Insert;
             request.Answer = answer;
