@@ -49,8 +49,8 @@ namespace GARTEDOR.SelectData.AnnexControl
             try
             {
                 // A zero or invalid handle throws here. The error is then shown and null returned.
-                Icon smallicon = (Icon)Icon.FromHandle(info.hIcon).Clone();
-                return smallicon;
+                Icon largeicon = (Icon)Icon.FromHandle(info.hIcon).Clone();
+                return largeicon;
             }
             catch (Exception ex)
             {
