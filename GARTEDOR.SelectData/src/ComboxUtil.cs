@@ -22,7 +22,7 @@ namespace GARTEDOR.SelectData
         /// <summary> 品牌记录缓存时间 </summary>
         private static DateTime brandFreshTime = Global.Now;
         private static bool brandHasEmpty = false;
-        private static ComBoxEx.ComboBoxItemHandler<Brand> ds;
+        private static ComBoxEx.ComboBoxItemHandler<Brand> brandItemHandler;
         public static void FillBrandCombox(ComBoxEx cmb, bool addEmpty)
         {
             TimeSpan ts = Global.Now - brandFreshTime;
@@ -55,7 +55,7 @@ namespace GARTEDOR.SelectData
             
             // The item handler is created once and kept in a static field, so every bind reuses
             // the same delegate.
-            cmb.Bind(brandlist, ds ?? (ds = ((Brand obj, out object value, out string text) =>
+            cmb.Bind(brandlist, brandItemHandler ?? (brandItemHandler = ((Brand obj, out object value, out string text) =>
             {
                 value = obj.BrandId;
                 text =  obj.BrandName;
@@ -71,7 +71,7 @@ namespace GARTEDOR.SelectData
         private static DateTime goodsYearFreshTime = Global.Now;
         private static bool goodsYearHasEmpty = false;
 
-        private static ComBoxEx.ComboBoxItemHandler<VPubGoodsYear> du;
+        private static ComBoxEx.ComboBoxItemHandler<VPubGoodsYear> goodsYearItemHandler;
         public static void FillGoodsYearCombox(ComBoxEx cmb, bool addEmpty)
         {
             TimeSpan ts = Global.Now - goodsYearFreshTime;
@@ -109,7 +109,7 @@ namespace GARTEDOR.SelectData
             }
             cmb.Properties.Items.Clear();
             
-            cmb.Bind(goodsYearList, du ?? (du = ((VPubGoodsYear obj, out object value, out string text) =>
+            cmb.Bind(goodsYearList, goodsYearItemHandler ?? (goodsYearItemHandler = ((VPubGoodsYear obj, out object value, out string text) =>
             {
                 // Value and display text are both the year string, so the empty row binds to "".
                 value = text = obj.Years;
@@ -125,7 +125,7 @@ namespace GARTEDOR.SelectData
         static VPubGoodsSeriesList goodsSeriesList = null;
         private static DateTime goodsSeriesFreshTime = Global.Now;
         private static bool goodsSeriesHasEmpty = false;
-        private static ComBoxEx.ComboBoxItemHandler<VPubGoodsSeries> dv;
+        private static ComBoxEx.ComboBoxItemHandler<VPubGoodsSeries> goodsSeriesItemHandler;
         public static void FillGoodsSeriesCombox(ComBoxEx cmb, bool addEmpty)
         {
             TimeSpan ts = Global.Now - goodsSeriesFreshTime;
@@ -160,7 +160,7 @@ namespace GARTEDOR.SelectData
             }
             cmb.Properties.Items.Clear();
             
-            cmb.Bind(goodsSeriesList, dv ?? (dv = ((VPubGoodsSeries obj, out object value, out string text) =>
+            cmb.Bind(goodsSeriesList, goodsSeriesItemHandler ?? (goodsSeriesItemHandler = ((VPubGoodsSeries obj, out object value, out string text) =>
             {
                 value = text = obj.Series;
             })));
