@@ -133,10 +133,10 @@ namespace GARTEDOR.SelectData
             get { return isModified; }
             set { isModified = value; }
         }
-        private ChangedHandler cf;
+        private ChangedHandler changedHandler;
         /// <summary>
-        /// This is a lock-free subscribe. If another thread swaps cf between the read and the
-        /// exchange, the loop retries with the newer list, so no subscription is lost.
+        /// This is a lock-free subscribe. If another thread swaps changedHandler between the read and
+        /// the exchange, the loop retries with the newer list, so no subscription is lost.
         /// </summary>
         public event ChangedHandler Changed
         {
@@ -144,24 +144,24 @@ namespace GARTEDOR.SelectData
             {
                 ChangedHandler eh;
                 ChangedHandler prev;
-                eh = cf;
+                eh = changedHandler;
                 do
                 {
                     prev = eh;
                     eh = System.Threading.Interlocked.CompareExchange<ChangedHandler>
-                     (ref cf, (ChangedHandler)System.Delegate.Combine(prev, value), prev);
+                     (ref changedHandler, (ChangedHandler)System.Delegate.Combine(prev, value), prev);
                 } while ((object)eh != (object)prev);
             }
             remove
             {
                 ChangedHandler eh;
                 ChangedHandler prev;
-                eh = cf;
+                eh = changedHandler;
                 do
                 {
                     prev = eh;
                     eh = System.Threading.Interlocked.CompareExchange<ChangedHandler>
-                    (ref cf, (ChangedHandler)System.Delegate.Remove(prev, value), prev);
+                    (ref changedHandler, (ChangedHandler)System.Delegate.Remove(prev, value), prev);
                 } while ((object)eh != (object)prev);
             }
         }
@@ -182,13 +182,13 @@ namespace GARTEDOR.SelectData
 
                 default:
                     isModified = true;
-                    if (cg != null)
-                        cg(this, new PropertyChangedEventArgs(flag.ToString().Substring(3)));
+                    if (propertyChangedHandler != null)
+                        propertyChangedHandler(this, new PropertyChangedEventArgs(flag.ToString().Substring(3)));
                     break;
             }
 
             //1.notify from self to master model
-            if (cf != null) cf(this, flag);
+            if (changedHandler != null) changedHandler(this, flag);
         }
         #endregion
 
@@ -264,29 +264,29 @@ namespace GARTEDOR.SelectData
         /// This backs PropertyChanged and uses the same compare-exchange subscribe pattern as
         /// Changed.
         /// </summary>
-        private PropertyChangedEventHandler cg;
+        private PropertyChangedEventHandler propertyChangedHandler;
 
         public event PropertyChangedEventHandler PropertyChanged
         {
             add
             {
-                PropertyChangedEventHandler eh = this.cg;
+                PropertyChangedEventHandler eh = this.propertyChangedHandler;
                 PropertyChangedEventHandler prev;
                 do
                 {
                     prev = eh;
-                    eh = Interlocked.CompareExchange(ref this.cg, (PropertyChangedEventHandler)Delegate.Combine(prev, value), prev);
+                    eh = Interlocked.CompareExchange(ref this.propertyChangedHandler, (PropertyChangedEventHandler)Delegate.Combine(prev, value), prev);
                 }
                 while (!object.ReferenceEquals(eh, prev));
             }
             remove
             {
-                PropertyChangedEventHandler eh = this.cg;
+                PropertyChangedEventHandler eh = this.propertyChangedHandler;
                 PropertyChangedEventHandler prev;
                 do
                 {
                     prev = eh;
-                    eh = Interlocked.CompareExchange(ref this.cg, (PropertyChangedEventHandler)Delegate.Remove(prev, value), prev);
+                    eh = Interlocked.CompareExchange(ref this.propertyChangedHandler, (PropertyChangedEventHandler)Delegate.Remove(prev, value), prev);
                 }
                 while (!object.ReferenceEquals(eh, prev));
             }
