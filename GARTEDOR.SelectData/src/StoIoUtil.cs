@@ -161,16 +161,16 @@ namespace GARTEDOR.SelectData
 		/// </summary>
 		private static void Summary(StoIoVO vo)
 		{
-			double num = 0.0;
-			double num2 = 0.0;
+			double totalQty = 0.0;
+			double totalAmount = 0.0;
 			foreach (StoIoDetail detail in vo.DetailList)
 			{
 				detail.Amount = BizMathUtil.Round(detail.Price * detail.Qty);
-				num += detail.Qty;
-				num2 += detail.Amount;
+				totalQty += detail.Qty;
+				totalAmount += detail.Amount;
 			}
-			vo.StoIo.Qty = num;
-			vo.StoIo.Amount = num2 - vo.StoIo.FavoredAmount;
+			vo.StoIo.Qty = totalQty;
+			vo.StoIo.Amount = totalAmount - vo.StoIo.FavoredAmount;
 		}
 
 		public static bool ValidateMaster(StoIoVO vo, out string msg)
@@ -620,8 +620,8 @@ namespace GARTEDOR.SelectData
 				// Quantities are summed across every line with the same six attributes before
 				// comparing to stock. Example: two lines of 3 against stock 5 give 6 > 5, and both
 				// lines are listed.
-				double num2 = vo.DetailList.SumThat((StoIoDetail d) => string.Equals(detail.GoodsId, d.GoodsId) && string.Equals(detail.Color, d.Color) && string.Equals(detail.SizeValue, d.SizeValue) && string.Equals(detail.Property1, d.Property1) && string.Equals(detail.Property2, d.Property2) && string.Equals(detail.Property3, d.Property3) ? d.Qty : 0.0);
-				if (num2 > detail.StockQty)
+				double sameItemQty = vo.DetailList.SumThat((StoIoDetail d) => string.Equals(detail.GoodsId, d.GoodsId) && string.Equals(detail.Color, d.Color) && string.Equals(detail.SizeValue, d.SizeValue) && string.Equals(detail.Property1, d.Property1) && string.Equals(detail.Property2, d.Property2) && string.Equals(detail.Property3, d.Property3) ? d.Qty : 0.0);
+				if (sameItemQty > detail.StockQty)
 				{
 					string goodsInfo = GoodsInfoUtil.GetGoodsInfo(detail);
 					msg = msg + goodsInfo + ",";
@@ -646,15 +646,15 @@ namespace GARTEDOR.SelectData
 			{
 				return 1;
 			}
-			int num = 0;
+			int maxSeqId = 0;
 			foreach (StoIoDetail item in list)
 			{
-				if (item.SeqId > num)
+				if (item.SeqId > maxSeqId)
 				{
-					num = item.SeqId;
+					maxSeqId = item.SeqId;
 				}
 			}
-			return ++num;
+			return ++maxSeqId;
 		}
 
 		public static bool ValidSizeMode(StoIoDetailList detailList, StoIoDetailViewList sizeList, out string msg)
@@ -688,43 +688,43 @@ namespace GARTEDOR.SelectData
 			foreach (T val in array)
 			{
 				string key = getGoodsNo(val);
-				double num = getQty(val);
+				double qty = getQty(val);
 				if (dictionary.ContainsKey(key))
 				{
-					dictionary[key] += num;
+					dictionary[key] += qty;
 				}
 				else
 				{
-					dictionary.Add(key, num);
+					dictionary.Add(key, qty);
 				}
 			}
 			S[] array2 = list2;
 			foreach (S val2 in array2)
 			{
 				string key = getGoodsNo2(val2);
-				double num = getQty2(val2);
+				double qty = getQty2(val2);
 				if (dictionary.ContainsKey(key))
 				{
-					dictionary[key] -= num;
+					dictionary[key] -= qty;
 				}
 				else
 				{
-					dictionary.Add(key, 0.0 - num);
+					dictionary.Add(key, 0.0 - qty);
 				}
 			}
 			msg = "";
-			int num3 = 0;
+			int diffCount = 0;
 			foreach (string key2 in dictionary.Keys)
 			{
 				// The 0.001 tolerance absorbs floating-point error. Example: details 5 + 3 against
 				// a matrix total of 7 leave a difference of 1, so validation fails.
 				if (Math.Abs(dictionary[key2]) > 0.001)
 				{
-					num3++;
+					diffCount++;
 					msg = msg + string.Format("商品：{0} 差异：{1}\r\n", key2, dictionary[key2]);
 				}
 			}
-			if (num3 > 0)
+			if (diffCount > 0)
 			{
 				msg = "由于商品条码资料不完备等原因，导致尺码横排转换不正确，故无法进行后续的处理。\r\n具体错误如下：\r\n" + msg;
 				return false;
