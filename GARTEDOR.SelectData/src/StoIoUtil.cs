@@ -46,8 +46,7 @@ namespace GARTEDOR.SelectData
 
 		public static StoIoVO GetVOByBillIdForIn(string billId, DateTime version)
 		{
-			StoIoVO vO = StoIoHandler.Get(billId, version);
-			return vO;
+			return StoIoHandler.Get(billId, version);
 		}
 
 		/// <summary>
@@ -465,7 +464,7 @@ namespace GARTEDOR.SelectData
 					stoIoDetail.TaxRate = Global.BizParamConfig.TaxRate;
 					stoIoDetail.Color = item.Color;
 					stoIoDetail.SizeValue = item.SizeValue;
-					stoIoDetail.Qty = (double)item.ValQty;
+					stoIoDetail.Qty = item.ValQty;
 					stoIoDetail.Price = BizMathUtil.Round(item.Price);
 					stoIoDetail.Amount = BizMathUtil.Round(stoIoDetail.Qty * stoIoDetail.Price);
 					// Tax is treated as included in the amount. Example: amount 113 at rate 0.13
@@ -684,8 +683,7 @@ namespace GARTEDOR.SelectData
 		private static bool ValidSizeModeA<T, S>(T[] list1, GARTEDOR.MOD.Func<T, string> getGoodsNo, GARTEDOR.MOD.Func<T, double> getQty, S[] list2, GARTEDOR.MOD.Func<S, string> getGoodsNo2, GARTEDOR.MOD.Func<S, double> getQty2, out string msg)
 		{
 			Dictionary<string, double> dictionary = new Dictionary<string, double>();
-			T[] array = list1;
-			foreach (T val in array)
+			foreach (T val in list1)
 			{
 				string key = getGoodsNo(val);
 				double qty = getQty(val);
@@ -698,8 +696,7 @@ namespace GARTEDOR.SelectData
 					dictionary.Add(key, qty);
 				}
 			}
-			S[] array2 = list2;
-			foreach (S val2 in array2)
+			foreach (S val2 in list2)
 			{
 				string key = getGoodsNo2(val2);
 				double qty = getQty2(val2);
