@@ -180,7 +180,7 @@ namespace GARTEDOR.MainUI
         /// <returns>true:添加 false:不添加</returns>
         private bool IsHideItem(LinksInfo linksPersistInfo)
         {
-            int num = 0;
+            int hiddenCount = 0;
             foreach (LinkPersistInfo item in linksPersistInfo)
             {
                 // Only BarButtonMenu items count, so a level holding submenus or static items
@@ -189,11 +189,11 @@ namespace GARTEDOR.MainUI
                 {
                     if (item.Item.Visibility == BarItemVisibility.OnlyInCustomizing)
                     {
-                        num++;
+                        hiddenCount++;
                     }
                 }
             }
-            if (num == linksPersistInfo.Count)
+            if (hiddenCount == linksPersistInfo.Count)
             {
                 //全部没有权限
                 if (linksPersistInfo.Count > 0)
@@ -205,7 +205,7 @@ namespace GARTEDOR.MainUI
                 }
                 return true;
             }
-            else if (num == 0)
+            else if (hiddenCount == 0)
             {
                 return false;
             }

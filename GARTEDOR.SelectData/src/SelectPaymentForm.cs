@@ -149,7 +149,7 @@ namespace GARTEDOR.SelectData
 			if (response.IsDone)
 			{
 				PaymentList value = response.Value;
-				double num = 0.0;
+				double leftAmount = 0.0;
 				foreach (Payment payment in value)
 				{
 					if (map.ContainsKey(payment.PaymentId))
@@ -163,10 +163,10 @@ namespace GARTEDOR.SelectData
 					// The total is read after the adjustment above, so it includes the amounts
 					// added back; a payment that the query returns but the map lacks adds its
 					// UnUseAmount as returned.
-					num += payment.UnUseAmount;
+					leftAmount += payment.UnUseAmount;
 				}
 				SelectPayment selectPayment = new SelectPayment();
-				selectPayment.LeftAmount = num;
+				selectPayment.LeftAmount = leftAmount;
 				// The amount to use starts at the full available balance, so pressing OK without
 				// editing uses all of it.
 				selectPayment.PaymentAmount = selectPayment.LeftAmount;
