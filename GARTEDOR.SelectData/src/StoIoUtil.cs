@@ -307,7 +307,7 @@ namespace GARTEDOR.SelectData
 			}
 		}
 
-		public static void SetGoods2(StoIoDetail stoIoDetail, string goodsNo)
+		public static void SetGoodsWithBarterIntegral(StoIoDetail stoIoDetail, string goodsNo)
 		{
 			try
 			{
