@@ -168,7 +168,7 @@ namespace GARTEDOR.SelectData
                     List<string> barcodeList = new List<string>();
 
                     //同时检查 商品类型 和品牌 是否存在
-                    YNType yes0 = YNType.全部忽略, yes1 = YNType.全部忽略, yes2 = YNType.全部忽略;
+                    YNType newBrandAnswer = YNType.全部忽略, defaultTypeAnswer = YNType.全部忽略, newTypeAnswer = YNType.全部忽略;
                     // These caches hold brands and types found or created during this import.
                     // Later rows then skip the lookup and the prompt.
                     Dictionary<string, Brand> brandMap = new Dictionary<string, Brand>();
@@ -298,7 +298,7 @@ namespace GARTEDOR.SelectData
 
                                     // A false result marks the row as invalid, through its
                                     // comment.
-                                    if (!YNAskForm.Ask(yes0, goods, newBrandAction, str, out yes0))
+                                    if (!YNAskForm.Ask(newBrandAnswer, goods, newBrandAction, str, out newBrandAnswer))
                                     {
                                         comment += "|导入的品牌不存在";
                                     }
@@ -331,7 +331,7 @@ namespace GARTEDOR.SelectData
                                         goodsTypeMap[gt.GoodsTypeName] = gt;
                                     }
                                 };
-                                if (!YNAskForm.Ask(yes1, goods, tempdeleSetGoods, str, out yes1))
+                                if (!YNAskForm.Ask(defaultTypeAnswer, goods, tempdeleSetGoods, str, out defaultTypeAnswer))
                                 {
                                     comment += "|商品类型不能留空";
                                 }
@@ -368,7 +368,7 @@ namespace GARTEDOR.SelectData
                                                 goodsTypeMap[row.Type1] = gt;
                                             }
                                         };
-                                        if (!YNAskForm.Ask(yes2, goods, newGoodsTypeAction1, str, out yes2))
+                                        if (!YNAskForm.Ask(newTypeAnswer, goods, newGoodsTypeAction1, str, out newTypeAnswer))
                                         {
                                             comment += "|导入的商品类型不存在";
                                         }
@@ -412,7 +412,7 @@ namespace GARTEDOR.SelectData
                                                 goodsTypeMap[row.Type2] = gt;
                                             }
                                         };
-                                        if (!YNAskForm.Ask(yes2, goods, newGoodsTypeAction2, str, out yes2))
+                                        if (!YNAskForm.Ask(newTypeAnswer, goods, newGoodsTypeAction2, str, out newTypeAnswer))
                                         {
                                             comment += "|导入的商品类型不存在";
                                         }
@@ -460,7 +460,7 @@ namespace GARTEDOR.SelectData
                                             goodsTypeMap[gt.GoodsTypeName] = gt;
                                         }
                                     };
-                                    if (!YNAskForm.Ask(yes2, goods, newGoodsTypeAction3, str, out yes2))
+                                    if (!YNAskForm.Ask(newTypeAnswer, goods, newGoodsTypeAction3, str, out newTypeAnswer))
                                     {
                                         comment += "|导入的商品类型不存在";
                                     }
