@@ -16,16 +16,16 @@ namespace GARTEDOR.SelectData
 			// The response pack carries the bill under "StoIoVO" and the current stock under
 			// "StockList". Both are read by key and cast with "as", so a missing key yields null
 			// here.
-			Response<DataPack> xpelForResponse = Rpc.Call<DataPack>(new StoIoRequest()
+			Response<DataPack> response = Rpc.Call<DataPack>(new StoIoRequest()
 			{
 				ActionMode = StoIoRequest.ActionType.GET_VO_BY_BILLID,
 				PkId = billId,
 				Version = version
 			});
-			if (xpelForResponse.IsDone)
+			if (response.IsDone)
 			{
-				StoIoVO stoIoVO = xpelForResponse.Value["StoIoVO"] as StoIoVO;
-				StockList list = xpelForResponse.Value["StockList"] as StockList;
+				StoIoVO stoIoVO = response.Value["StoIoVO"] as StoIoVO;
+				StockList list = response.Value["StockList"] as StockList;
 				// Cost prices are re-analysed from the returned stock only when IoMode is not 1
 				// and the type flag is not "SO". Other bills keep the prices they were saved with.
 				if (stoIoVO.StoIo.IoMode != 1)
@@ -40,7 +40,7 @@ namespace GARTEDOR.SelectData
 				Summary(stoIoVO);
 				return stoIoVO;
 			}
-			CommonTools.ShowError(xpelForResponse.Exception);
+			CommonTools.ShowError(response.Exception);
 			return null;
 		}
 
