@@ -387,7 +387,7 @@ namespace GARTEDOR.BaseUI
                 {
                     // Dictionary.Add throws ArgumentException on a duplicate key, so method names
                     // must be unique across top-level buttons, sub-menu children and sub-items.
-                    buttons.Add(((BarActionButton)info.Item).MethodName, (BarItem)info.Item);
+                    buttons.Add(button.MethodName, info.Item);
                 }
                 else if ((subItem = info.Item as BarSubItem) != null)
                 {
@@ -395,7 +395,7 @@ namespace GARTEDOR.BaseUI
                     {
                         if ((button = obj2.Item as BarActionButton)!=null)
                         {
-                            buttons.Add(button.MethodName, (BarItem)button);
+                            buttons.Add(button.MethodName, button);
                         }
                     }
                     // The sub-item itself is also indexed by its tag's method name after its
