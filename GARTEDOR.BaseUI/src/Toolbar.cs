@@ -391,19 +391,19 @@ namespace GARTEDOR.BaseUI
                 }
                 else if ((subItem = info.Item as BarSubItem) != null)
                 {
-                    foreach (LinkPersistInfo obj2 in subItem.LinksPersistInfo)
+                    foreach (LinkPersistInfo subInfo in subItem.LinksPersistInfo)
                     {
-                        if ((button = obj2.Item as BarActionButton)!=null)
+                        if ((button = subInfo.Item as BarActionButton)!=null)
                         {
                             buttons.Add(button.MethodName, button);
                         }
                     }
                     // The sub-item itself is also indexed by its tag's method name after its
                     // children.
-                    MethodPropertyAttribute attribute2 = info.Item.Tag as MethodPropertyAttribute;
-                    if (attribute2 != null)
+                    MethodPropertyAttribute attribute = info.Item.Tag as MethodPropertyAttribute;
+                    if (attribute != null)
                     {
-                        buttons.Add(attribute2.Method.Name, info.Item);
+                        buttons.Add(attribute.Method.Name, info.Item);
                     }
                 }
             }
@@ -425,9 +425,9 @@ namespace GARTEDOR.BaseUI
                 }
                 else if ((subItem = info.Item as BarSubItem) != null)
                 {
-                    foreach (LinkPersistInfo obj2 in subItem.LinksPersistInfo)
+                    foreach (LinkPersistInfo subInfo in subItem.LinksPersistInfo)
                     {
-                        if ((button = obj2.Item as BarActionButton) != null)
+                        if ((button = subInfo.Item as BarActionButton) != null)
                         {
                             buttons.Add(button.Caption, button);
                         }
@@ -448,12 +448,12 @@ namespace GARTEDOR.BaseUI
             foreach (string action in actions)
             {
                 BarItem button = FindButton(action);
-                var button1 = button as BarActionButton;
+                var actionButton = button as BarActionButton;
                 // Names that are not found, or that resolve to sub-items, are ignored.
-                if (button1 == null) continue;
+                if (actionButton == null) continue;
                 // Enabling still respects privilege, so a button without permission stays
                 // disabled.
-                button1.Enabled = ButtonHasPrivilege(button1);
+                actionButton.Enabled = ButtonHasPrivilege(actionButton);
             }
         }
 
@@ -466,10 +466,10 @@ namespace GARTEDOR.BaseUI
             foreach (string action in actions)
             {
                 BarItem button = FindButton(action);
-                BarActionButton button1 = button as BarActionButton;
-                if (button1 != null)
+                BarActionButton actionButton = button as BarActionButton;
+                if (actionButton != null)
                 {
-                    button1.Enabled = false;
+                    actionButton.Enabled = false;
                 }
             }
         }
@@ -484,10 +484,10 @@ namespace GARTEDOR.BaseUI
             foreach (string action in actions)
             {
                 BarItem button = FindButton(action);
-                BarActionButton button1 = button as BarActionButton;
-                if (button1 != null)
+                BarActionButton actionButton = button as BarActionButton;
+                if (actionButton != null)
                 {
-                    button1.Visibility = BarItemVisibility.Always;
+                    actionButton.Visibility = BarItemVisibility.Always;
                 }
                 else
                 {
@@ -509,10 +509,10 @@ namespace GARTEDOR.BaseUI
             foreach (string action in actions)
             {
                 BarItem button = FindButton(action);
-                BarActionButton button1 = button as BarActionButton;
-                if (button1 != null)
+                BarActionButton actionButton = button as BarActionButton;
+                if (actionButton != null)
                 {
-                    button1.Visibility = BarItemVisibility.Never;
+                    actionButton.Visibility = BarItemVisibility.Never;
                 }
                 else
                 {
@@ -530,10 +530,10 @@ namespace GARTEDOR.BaseUI
             // Lookup uses the delegate's method name, so it matches the name-keyed lookup unless
             // that name contains Chinese characters.
             BarItem button = FindButton(methodDelegate.Method.Name);
-            BarActionButton button1 = button as BarActionButton;
-            if (button1 != null)
+            BarActionButton actionButton = button as BarActionButton;
+            if (actionButton != null)
             {
-                button1.Visibility = BarItemVisibility.Never;
+                actionButton.Visibility = BarItemVisibility.Never;
             }
             else
             {
