@@ -104,8 +104,8 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
         internal static void ToCrossForQty(ICrossEntity orgSource, IBindingList vieSource, ISizeCross crossManager, string val)
         {
             // Matches by goods, colour and the first property only.
-            ICrossView view = (ICrossView)vieSource.FirstOrDefault<ICrossEntity>(en => ((ICrossEntity)en).GoodsNoOfGoods == orgSource.GoodsNoOfGoods
-                && ((ICrossEntity)en).Color == orgSource.Color && ((ICrossEntity)en).Property1 == orgSource.Property1);
+            ICrossView view = (ICrossView)vieSource.FirstOrDefault<ICrossEntity>(en => en.GoodsNoOfGoods == orgSource.GoodsNoOfGoods
+                && en.Color == orgSource.Color && en.Property1 == orgSource.Property1);
 
             //如果不存在。
             if (object.ReferenceEquals(view, null))
@@ -142,8 +142,8 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
             //1 判断是否存在此编号以及色号的对象。没有存在的话则添加，否则赋值。               
             var resultView = vieSource.FirstOrDefault<ICrossEntity>(iv =>
                         {
-                            return CombineKey.IsSame(k, (ICrossEntity)iv) &&
-                            ((ICrossEntity)iv).Color == eachColor;
+                            return CombineKey.IsSame(k, iv) &&
+                            iv.Color == eachColor;
                         });
 
             if (object.ReferenceEquals(resultView, null))
@@ -217,7 +217,7 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
 
             double qty;
             //1 如果是有值。
-            if (Double.TryParse(CrossFieldHelper.GetCrossQty((ICrossView)viewSource, trigPropName), out qty))
+            if (Double.TryParse(CrossFieldHelper.GetCrossQty(viewSource, trigPropName), out qty))
             {
                 //1-1 如果是新插入。
                 if (null == theInstance)
