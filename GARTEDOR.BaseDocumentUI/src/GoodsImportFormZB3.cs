@@ -564,7 +564,7 @@ namespace GARTEDOR.BaseDocumentUI
                         // ValidateInput applies the same rule again before saving.
                         if (string.IsNullOrEmpty(goods.SupplierNameOfS))
                         {
-                            goods.SaleType = (int)SaleType.代销;
+                            goods.SaleType = SaleType.代销;
                         }
                         else
                         {
@@ -602,7 +602,7 @@ namespace GARTEDOR.BaseDocumentUI
                                 }
                                 else
                                 {
-                                    goods.SaleType = (int)SaleType.代销;
+                                    goods.SaleType = SaleType.代销;
                                 }
                             }
 
@@ -823,7 +823,7 @@ namespace GARTEDOR.BaseDocumentUI
                 // which also covers rows typed or edited in the grid.
                 if (string.IsNullOrEmpty(goods.DefaultSupplierId))
                 {
-                    goods.SaleType = (int)SaleType.代销;
+                    goods.SaleType = SaleType.代销;
                 }
 
                 if (!NumericUtil.Valid<Goods>(goods, valiCols, out title, out desc))

@@ -17,7 +17,7 @@ namespace GARTEDOR.BaseDocumentUI
     /// 编辑供应商资料
     /// </summary>
     [ModuleInfo(ModuleName = "基础资料.编辑供应商资料",
-        IsShowInMenu = false, IsPop = true, Sequence = (double)8, IsHR = true)]
+        IsShowInMenu = false, IsPop = true, Sequence = 8, IsHR = true)]
     public partial class SupplierEditForm : BillBaseForm
     {
         private SupplierVO vo;

@@ -67,7 +67,7 @@ namespace GARTEDOR.BaseDocumentUI.Report
         {
             try
             {
-                BarcodeQuery Barcode = (BarcodeQuery)barcode.Copy();
+                BarcodeQuery Barcode = barcode.Copy();
                 BarcodeQueryList list = new BarcodeQueryList();
                 list.Add(Barcode);
                 Print(list);
