@@ -667,8 +667,7 @@ namespace GARTEDOR.BaseDocumentUI.GoodsEdit
             Response<ResultValue> rsp = Rpc.Call<ResultValue>(new GoodsRequest { Goods = goods, Action = GoodsRequest.ActionType.ValidateGoods });
             if (rsp.IsDone)
             {
-                bool result = rsp.Value.IsSuccess;
-                if (result)
+                if (rsp.Value.IsSuccess)
                     return true;
                 CommonTools.ShowWarning(rsp.Value.Message);
                 return false;

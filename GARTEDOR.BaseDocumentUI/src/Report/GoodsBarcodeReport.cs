@@ -49,15 +49,13 @@ namespace GARTEDOR.BaseDocumentUI.Report
             ((ISupportInitialize)this.bsList).BeginInit();
             ((ISupportInitialize)this).BeginInit();
             this.bsList.DataSource = typeof(GARTEDOR.MOD.Goods);
-            XRControl[] controls = new XRControl[] { this.xrBarCode1, this.xrLabel3, this.xrLabel4, this.xrLabel8, this.xrLabel1 };
-            this.Detail.Controls.AddRange(controls);
+            this.Detail.Controls.AddRange(new XRControl[] { this.xrBarCode1, this.xrLabel3, this.xrLabel4, this.xrLabel8, this.xrLabel1 });
             this.Detail.Dpi = 254f;
             this.Detail.Height = 0x13b;
             this.Detail.Name = "Detail";
             this.Detail.PageBreak = PageBreak.AfterBand;
             this.xrBarCode1.AutoModule = true;
-            XRBinding[] bindings = new XRBinding[] { new XRBinding("Text", null, "Barcode") };
-            this.xrBarCode1.DataBindings.AddRange(bindings);
+            this.xrBarCode1.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Barcode") });
             this.xrBarCode1.Dpi = 254f;
             this.xrBarCode1.Font = new Font("宋体", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
             this.xrBarCode1.Location = new Point(11, 0x15);
@@ -77,8 +75,7 @@ namespace GARTEDOR.BaseDocumentUI.Report
             this.xrLabel3.Size = new Size(0x7f, 0x40);
             this.xrLabel3.Text = "编码:";
             this.xrLabel3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            XRBinding[] bindingArray2 = new XRBinding[] { new XRBinding("Text", null, "GoodsNo") };
-            this.xrLabel4.DataBindings.AddRange(bindingArray2);
+            this.xrLabel4.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "GoodsNo") });
             this.xrLabel4.Dpi = 254f;
             this.xrLabel4.Font = new Font("宋体", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
             this.xrLabel4.Location = new Point(0x8a, 0x94);
@@ -97,8 +94,7 @@ namespace GARTEDOR.BaseDocumentUI.Report
             this.xrLabel8.Size = new Size(0x7f, 0x3f);
             this.xrLabel8.Text = "名称:";
             this.xrLabel8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            XRBinding[] bindingArray3 = new XRBinding[] { new XRBinding("Text", null, "GoodsName") };
-            this.xrLabel1.DataBindings.AddRange(bindingArray3);
+            this.xrLabel1.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "GoodsName") });
             this.xrLabel1.Dpi = 254f;
             this.xrLabel1.Font = new Font("宋体", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
             this.xrLabel1.Location = new Point(0x8a, 0xd4);
@@ -108,8 +104,7 @@ namespace GARTEDOR.BaseDocumentUI.Report
             this.xrLabel1.Size = new Size(0x17d, 0x3f);
             this.xrLabel1.Text = "xrLabel1";
             this.xrLabel1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            Band[] bands = new Band[] { this.Detail };
-            base.Bands.AddRange(bands);
+            base.Bands.AddRange(new Band[] { this.Detail });
             base.DataSource = this.bsList;
             base.Dpi = 254f;
             base.Margins = new Margins(10, 10, 20, 20);
