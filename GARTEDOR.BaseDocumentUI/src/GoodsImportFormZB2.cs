@@ -649,8 +649,8 @@ namespace GARTEDOR.BaseDocumentUI
                                     {
                                         goods.GoodsCode = ChineseCodeUtil.Convert2En(goods.GoodsName);
                                         // 助记码超20字节无法保存
-                                        Encoding utf8 = Encoding.GetEncoding("GB18030");
-                                        while (utf8.GetByteCount(goods.GoodsCode) > 20)
+                                        Encoding gb18030 = Encoding.GetEncoding("GB18030");
+                                        while (gb18030.GetByteCount(goods.GoodsCode) > 20)
                                         {
                                             goods.GoodsCode = goods.GoodsCode.Substring(0, goods.GoodsCode.Length - 1);
                                         }
@@ -806,8 +806,8 @@ namespace GARTEDOR.BaseDocumentUI
                 CommonTools.ShowWarning("没有导入商品资料，请核实。");
                 return false;
             }
-            string emptyable1 = null;
-            string emptyable2 = null;
+            string fieldName = null;
+            string errMsg = null;
             // The keys are product property names and the values are the labels used in messages.
             // NumericUtil checks every price listed here for each product.
             Dictionary<string, string> range = new Dictionary<string, string>();
@@ -820,9 +820,9 @@ namespace GARTEDOR.BaseDocumentUI
             {
                  // The first product that fails its own check stops validation, and its message is
                  // shown.
-                 if (!item.Verify(out emptyable1, out emptyable2))
+                 if (!item.Verify(out fieldName, out errMsg))
                  {
-                    CommonTools.ShowWarning(emptyable2);
+                    CommonTools.ShowWarning(errMsg);
                     return false;
                  }
 
@@ -832,13 +832,13 @@ namespace GARTEDOR.BaseDocumentUI
                      item.SaleType = 1;
                  }
 
-                if (!NumericUtil.Valid(item, range, out emptyable1, out emptyable2))
+                if (!NumericUtil.Valid(item, range, out fieldName, out errMsg))
                 {
-                    string msgAsk = string.Format("商品编号：[{0}] ", item.GoodsNo) + "," + emptyable2;
+                    string msgAsk = string.Format("商品编号：[{0}] ", item.GoodsNo) + "," + errMsg;
                     CommonTools.ShowWarning(msgAsk);
                     // The grid focus moves to the column reported as invalid so the user can
                     // correct it in place.
-                    base.Focus(gridView1, emptyable1);
+                    base.Focus(gridView1, fieldName);
                     return false;
                 }
             }
