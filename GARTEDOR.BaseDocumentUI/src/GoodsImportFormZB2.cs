@@ -645,7 +645,7 @@ namespace GARTEDOR.BaseDocumentUI
                                     // The mnemonic code is generated from the name only when
                                     // GoodsCodeFlag is 2 and no code is set yet. An updated
                                     // product keeps its existing code.
-                                    if (Global.BizParamConfig.GoodsCodeFlag == 2)
+                                    if (Global.BizParamConfig.GoodsCodeFlag == (int)GoodsCodeFlag.首拼)
                                     {
                                         goods.GoodsCode = ChineseCodeUtil.Convert2En(goods.GoodsName);
                                         // 助记码超20字节无法保存

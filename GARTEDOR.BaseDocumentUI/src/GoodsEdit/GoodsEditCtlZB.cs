@@ -555,7 +555,7 @@ namespace GARTEDOR.BaseDocumentUI.GoodsEdit
                     // Other values leave GoodsCode untouched.
                     switch (Global.BizParamConfig.GoodsCodeFlag)
                     {
-                        case 2: // - 系统自动编码 - 拼音转换
+                        case (int)GoodsCodeFlag.首拼: // - 系统自动编码 - 拼音转换
                             if (string.IsNullOrEmpty(src.GoodsName))
                             {
                                 src.GoodsCode = string.Empty;
