@@ -429,7 +429,7 @@ namespace GARTEDOR.BaseDocumentUI
                     employee.IsAdmin = 1;
                     employee.ComId = _Franchisee.ComId;
                     employee.ParentId = _Franchisee.ComId;
-                    employee.IsValid = 1;
+                    employee.IsValid = (int)VERIFY_STATE.VALID;
                     _EmpVO.Employee = employee;
                     _EmpVO.ProjectList = projectList;
                     _EmpVO.Icon = icon;
