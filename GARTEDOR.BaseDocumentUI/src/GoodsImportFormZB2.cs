@@ -990,7 +990,7 @@ namespace GARTEDOR.BaseDocumentUI
             ((System.ComponentModel.ISupportInitialize)(this.pnlGrid)).BeginInit();
             this.pnlGrid.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(((ToolbarBaseForm)this).lblTitle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTitle)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsGoodsList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
@@ -1023,9 +1023,9 @@ namespace GARTEDOR.BaseDocumentUI
             // 
             // lblTitle
             // 
-            ((ToolbarBaseForm)this).lblTitle.Caption = "录入商品资料";
-            ((ToolbarBaseForm)this).lblTitle.Location = new System.Drawing.Point(0, 39);
-            ((ToolbarBaseForm)this).lblTitle.Size = new System.Drawing.Size(1108, 61);
+            this.lblTitle.Caption = "录入商品资料";
+            this.lblTitle.Location = new System.Drawing.Point(0, 39);
+            this.lblTitle.Size = new System.Drawing.Size(1108, 61);
             // 
             // ImageList16
             // 
@@ -1544,7 +1544,7 @@ namespace GARTEDOR.BaseDocumentUI
             ((System.ComponentModel.ISupportInitialize)(this.pnlGrid)).EndInit();
             this.pnlGrid.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(((ToolbarBaseForm)this).lblTitle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTitle)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsGoodsList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
