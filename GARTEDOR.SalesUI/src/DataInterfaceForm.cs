@@ -178,7 +178,7 @@ namespace GARTEDOR.SalesUI
                 // text box, not by the id in Tag, and rows are also limited to the logged-in
                 // company.
                 SqlBuilder filter = SqlBuilder.And().Add(SqlBuilder.BetweenTime("m.bill_date", this.txtBillDate.BeginDate.ToString("yyyy-MM-dd") + " 00:00:00", this.txtBillDate.EndDate.ToString("yyyy-MM-dd") + " 23:59:59")).Add(SqlBuilder.Equal("m.company_id", Global.LoginInfo.CompInfo.ComId)).Add(SqlBuilder.Equal("w.warehouse_no", this.txtWarehouseId.Text));
-                DIRetailList list = DIRetailProxy.Select(((object) filter).ToString());
+                DIRetailList list = DIRetailProxy.Select(filter.ToString());
                 foreach (DIRetail current in list)
                 {
                     // Every returned row gets the same fixed sales code before binding. The first

@@ -83,7 +83,7 @@ namespace GARTEDOR.SalesUI
             string msg = "";
 
   
-            this.vo = (StoIoVO)StoIoHandler.Get(vo.BillId, vo.StoIo.Version, out msg);
+            this.vo = StoIoHandler.Get(vo.BillId, vo.StoIo.Version, out msg);
             if (this.vo != null)
             {
 

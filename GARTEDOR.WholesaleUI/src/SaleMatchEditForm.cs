@@ -912,7 +912,7 @@ namespace GARTEDOR.WholesaleUI
             Response<PaymentTypeList> response = Rpc.Call<PaymentTypeList>(new PayMatchRequest { ActionMode = PayMatchRequest.Action.GetPaymentTypes });
             if (response.IsDone)
             {
-                ((GARTEDOR.UtilityControls.ComBoxEx)this.cmbPaymentType).Bind<PaymentType>(response.Value, dw);
+                this.cmbPaymentType.Bind<PaymentType>(response.Value, dw);
             }
         }
 
@@ -1779,7 +1779,7 @@ namespace GARTEDOR.WholesaleUI
 
         protected override void SetViewState()
         {
-            ((DevExpress.XtraEditors.ButtonEdit)this.txtCustomerNo).Properties.Buttons[0].Visible = false;
+            this.txtCustomerNo.Properties.Buttons[0].Visible = false;
             base.SetViewState();
 
             gridStyleController.IsReadOnly = true;

@@ -127,7 +127,7 @@ namespace GARTEDOR.Report.Franchisee
         [MethodProperty(MethodName = "保存布局(汇总)", IsPrivilege = false, ParentItemName = "布局", Sequence = 804, Image = "Save")]
         void SaveGridLayout()
         {
-            SaveLayout(this.pivotGridControl1 as DevExpress.XtraPivotGrid.PivotGridControl);
+            SaveLayout(this.pivotGridControl1);
         }
 
         [MethodProperty(MethodName = "恢复布局(汇总)", IsPrivilege = false, ParentItemName = "布局", Sequence = 805, Image = "Backward")]

@@ -271,7 +271,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
         {
             // This sorts in ascending Priority, lower values first. List.Sort is not stable, so
             // rows with equal priorities may change order.
-            typeList.Sort((Comparison<RetailPromotionType>) ((a, b) => {
+            typeList.Sort((a, b) => {
                 if (a.Priority > b.Priority)
                 {
                     return 1;
@@ -281,7 +281,7 @@ namespace GARTEDOR.SalesUI.RetailPromotion
                     return 0;
                 }
                 return -1;
-            }));
+            });
         }
 
         private string BeginDate
