@@ -755,8 +755,7 @@ namespace GARTEDOR.PriceTypeUI
 
             // IsExist returns false when the user declines or when the server call fails, and
             // either way the audit is abandoned.
-            bool isExist = this.IsExist();
-            if (!isExist) return;
+            if (!this.IsExist()) return;
 
             // Pending edits are pushed into vo before it is sent.
             this.MasterSource.EndEdit();
@@ -931,8 +930,7 @@ namespace GARTEDOR.PriceTypeUI
                 DataPack dataPack = response.Value;
                 // The matched goods are read from this entry of the pack. The value is null if the
                 // entry is missing or of another type.
-                GoodsList goodsList = dataPack["相同编号"] as GoodsList;
-                return goodsList;
+                return dataPack["相同编号"] as GoodsList;
             }
             else
             {

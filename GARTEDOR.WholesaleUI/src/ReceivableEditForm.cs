@@ -665,15 +665,12 @@ namespace GARTEDOR.WholesaleUI
                     EditorButton dateBtn = frm.deEstaDate.Properties.Buttons[0];
                     EditorButton toBtn = frm.deLastPayDate.Properties.Buttons[0];
                     fromBtn.Visible = moneyBtn.Visible = dateBtn.Visible = toBtn.Visible =false;
-                    var control1 = frm.txtCustomerNo ;
-                    var control2 = frm.txtEstaMoney;
-                    var control3 = frm.deLastPayDate;
                     bool editable = false;
                     // From here on, the customer, amount and both date editors are read-only, and
                     // SetViewState applies the form's view mode.
-                    control3.ReadOnly = editable = true;
-                    frm.deEstaDate.ReadOnly =  control3.ReadOnly;
-                    control1.ReadOnly = control2.ReadOnly = editable;
+                    frm.deLastPayDate.ReadOnly = editable = true;
+                    frm.deEstaDate.ReadOnly =  frm.deLastPayDate.ReadOnly;
+                    frm.txtCustomerNo.ReadOnly = frm.txtEstaMoney.ReadOnly = editable;
                     frm.SetViewState();
                 }
 
@@ -681,8 +678,7 @@ namespace GARTEDOR.WholesaleUI
                 // view-state setup above, which may have changed button states.
                 foreach (string method in list)
                 {
-                    string methodName = method;
-                    frm.Toolbar.EnableButton(methodName); 
+                    frm.Toolbar.EnableButton(method); 
                 }
 
                 if (frm.ShowDialog(owner) == DialogResult.OK)

@@ -848,17 +848,13 @@ namespace GARTEDOR.Report.Sale
 				if (!qtyDic.ContainsKey(key)) qtyDic.Add(key, info.Qty);
 				else
 				{
-					var dic = qtyDic;
-					var skey = key;
-					dic[key] = dic[skey] + info.Qty;
+					qtyDic[key] = qtyDic[key] + info.Qty;
 				}
 
 				if (!amtDic.ContainsKey(key)) amtDic.Add(key, info.SaleAmount);
 				else
 				{
-					var dic = amtDic;
-					var skey = key;
-					dic[key] = dic[skey] + info.SaleAmount;
+					amtDic[key] = amtDic[key] + info.SaleAmount;
 				}
 			}
 		}
