@@ -901,7 +901,7 @@ namespace GARTEDOR.WholesaleUI
         #endregion
 
         #region Events
-        private static GARTEDOR.UtilityControls.ComBoxEx.ComboBoxItemHandler<PaymentType> dw = new GARTEDOR.UtilityControls.ComBoxEx.ComboBoxItemHandler<PaymentType>(delegate(PaymentType obj, out object value, out string text)
+        private static GARTEDOR.UtilityControls.ComBoxEx.ComboBoxItemHandler<PaymentType> paymentTypeItemHandler = new GARTEDOR.UtilityControls.ComBoxEx.ComboBoxItemHandler<PaymentType>(delegate(PaymentType obj, out object value, out string text)
         {
             value = obj.PaymentTypeFlag;
             text = obj.PaymentTypeName;
@@ -912,7 +912,7 @@ namespace GARTEDOR.WholesaleUI
             Response<PaymentTypeList> response = Rpc.Call<PaymentTypeList>(new PayMatchRequest { ActionMode = PayMatchRequest.Action.GetPaymentTypes });
             if (response.IsDone)
             {
-                this.cmbPaymentType.Bind<PaymentType>(response.Value, dw);
+                this.cmbPaymentType.Bind<PaymentType>(response.Value, paymentTypeItemHandler);
             }
         }
 

@@ -65,7 +65,7 @@ namespace GARTEDOR.Report.Sale
 		/// </summary>
 		private GARTEDOR.MOD.ROSale009List lst = null;
 
-		private static UtilityControls.ComBoxEx.ComboBoxItemHandler<string, string> bs;
+		private static UtilityControls.ComBoxEx.ComboBoxItemHandler<string, string> orderByItemHandler;
 
 		protected override void Dispose(bool disposing)
 		{
@@ -732,7 +732,7 @@ namespace GARTEDOR.Report.Sale
 
 			// The item handler is static and cached, so every instance of this form reuses one
 			// delegate.
-			cmbOrderBy.Bind(orderByDic, bs ?? (bs = new ComBoxEx.ComboBoxItemHandler<string, string>(
+			cmbOrderBy.Bind(orderByDic, orderByItemHandler ?? (orderByItemHandler = new ComBoxEx.ComboBoxItemHandler<string, string>(
 				delegate(KeyValuePair<string, string> pair, out object value, out string text)
 				{
 					value = pair.Key;
