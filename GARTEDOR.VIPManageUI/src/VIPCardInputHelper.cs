@@ -503,7 +503,7 @@ namespace GARTEDOR.VIPManageUI
                 return false;
 
             VIPCardInputHelper ot = o as VIPCardInputHelper;
-            bool ret = object.Equals(this.beginVipNo, ot.beginVipNo) &&
+            return object.Equals(this.beginVipNo, ot.beginVipNo) &&
                 object.Equals(this.endVipNo, ot.endVipNo) &&
                 object.Equals(this.beginInnerNo, ot.beginInnerNo) &&
                 object.Equals(this.endInnerNo, ot.endInnerNo) &&
@@ -515,7 +515,6 @@ namespace GARTEDOR.VIPManageUI
                 object.Equals(this.isPermanent, ot.isPermanent) &&
                 object.Equals(this.fromDate, ot.fromDate) &&
                 object.Equals(this.toDate, ot.toDate);
-            return ret;
         }
 
         /// <summary>
