@@ -664,9 +664,9 @@ namespace GARTEDOR.SalesUI.RetailPromotion
                   f.SetViewState();
                   f.warehouseSelectTree.HandleUserInput = false;
                   f.colDelRow.Visible = false;
-                  ((RepositoryItemButtonEdit)f.dateEditEx1.Properties).Buttons[0].Visible = 
-                      ((RepositoryItemButtonEdit)f.dateEditEx2.Properties).Buttons[0].Visible = 
-                      ((RepositoryItemButtonEdit)f.dateEditEx3.Properties).Buttons[0].Visible = false;
+                  f.dateEditEx1.Properties.Buttons[0].Visible = 
+                      f.dateEditEx2.Properties.Buttons[0].Visible = 
+                      f.dateEditEx3.Properties.Buttons[0].Visible = false;
               }
 
               // ExportXLS is always shown and enabled. Methods named by the caller are enabled,

@@ -766,10 +766,10 @@ namespace GARTEDOR.SalesUI.RetailPromotion
                     form.warehouseSelectTree.HandleUserInput = false;
                     
                     form.colDelRow.Visible = false;
-                    EditorButton btn1 = ((RepositoryItemButtonEdit)form.dateEditEx1.Properties).Buttons[0];
-                    EditorButton btn2 = ((RepositoryItemButtonEdit)form.dateEditEx2.Properties).Buttons[0];
-                    EditorButton btn3 = ((RepositoryItemButtonEdit)form.dateEditEx3.Properties).Buttons[0];
-                    btn1.Visible = btn2.Visible = btn3.Visible = ((RepositoryItemButtonEdit)form.cmbProRange.Properties).Buttons[0].Visible = false;
+                    EditorButton btn1 = form.dateEditEx1.Properties.Buttons[0];
+                    EditorButton btn2 = form.dateEditEx2.Properties.Buttons[0];
+                    EditorButton btn3 = form.dateEditEx3.Properties.Buttons[0];
+                    btn1.Visible = btn2.Visible = btn3.Visible = form.cmbProRange.Properties.Buttons[0].Visible = false;
                 }
 
                 // Export is always shown and enabled. Other toolbar actions are enabled only when
