@@ -121,15 +121,15 @@ namespace GARTEDOR.CommonData
         {
             Dictionary<string, string> nameSave = new Dictionary<string, string>();
             Dictionary<string, DataTable> dict = new Dictionary<string, DataTable>();
-            foreach (string str0 in tName)
+            foreach (string name in tName)
             {
-                if (!nameSave.ContainsKey(str0))
+                if (!nameSave.ContainsKey(name))
                 {
-                    nameSave.Add(str0, str0);
+                    nameSave.Add(name, name);
                 }
                 else
                 {
-                    CommonTools.ShowError("[{0}]重复!", str0);
+                    CommonTools.ShowError("[{0}]重复!", name);
                     return dict;
                 }
             }

@@ -14,22 +14,22 @@ namespace GARTEDOR.CommonData
         /// </summary>
         public static SupplierType GetDefaultSupplierType()
         {
-            SupplierType typeById = SupplierTypeProxy.Get("default");
-            if (typeById != null)
+            SupplierType existing = SupplierTypeProxy.Get("default");
+            if (existing != null)
             {
-                return typeById;
+                return existing;
             }
-            typeById = SupplierTypeProxy.GetBySupplierTypeName("其他供应商类别");
-            if (typeById != null)
+            existing = SupplierTypeProxy.GetBySupplierTypeName("其他供应商类别");
+            if (existing != null)
             {
-                return typeById;
+                return existing;
             }
-            SupplierType type2 = new SupplierType();
-            type2.SupplierTypeId = "default";
-            type2.SupplierTypeName = "其他供应商类别";
-            type2.InsideId = NewCode();
-            type2.Remark = "导入供应商资料所添加的供应商类别。";
-            Response<SupplierType> response = Rpc.Call<SupplierType>(new SupplierTypeRequest { ActionMode = SupplierTypeRequest.ActionType.Insert, Type = type2 });
+            SupplierType newType = new SupplierType();
+            newType.SupplierTypeId = "default";
+            newType.SupplierTypeName = "其他供应商类别";
+            newType.InsideId = NewCode();
+            newType.Remark = "导入供应商资料所添加的供应商类别。";
+            Response<SupplierType> response = Rpc.Call<SupplierType>(new SupplierTypeRequest { ActionMode = SupplierTypeRequest.ActionType.Insert, Type = newType });
             if (response.IsDone)
             {
                 return response.Value;

@@ -49,12 +49,12 @@ namespace GARTEDOR.CommonData
         /// </summary>
         private ModCollection NewCollection(string moduleName)
         {
-            ModCollection local1 = new ModCollection();
-            local1.PkId = Guid.NewGuid().ToString();
-            local1.UserId = Global.User.EmpId;
-            local1.ModuleName = moduleName;
-            local1.Caption = local1.ModuleName;
-            return local1;
+            ModCollection collection = new ModCollection();
+            collection.PkId = Guid.NewGuid().ToString();
+            collection.UserId = Global.User.EmpId;
+            collection.ModuleName = moduleName;
+            collection.Caption = collection.ModuleName;
+            return collection;
         }
 
         public bool RemoveCollection(string moduleName)

@@ -75,7 +75,7 @@ namespace GARTEDOR.UtilityControls
         /// <module code="布局自动处理控件(ExpandButton)" version="1.0">
         /// <change version="1.0">新建。</change>
         /// </module>
-        private void simpleButton1_Click(object sender, EventArgs e)
+        private void btnExpand_Click(object sender, EventArgs e)
         {
             if (expanded)
             {
@@ -143,7 +143,7 @@ namespace GARTEDOR.UtilityControls
             this.btnExpand.Name = "btnExpand";
             this.btnExpand.Size = new System.Drawing.Size(30, 27);
             this.btnExpand.TabIndex = 0;
-            this.btnExpand.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.btnExpand.Click += new System.EventHandler(this.btnExpand_Click);
             // 
             // imageCollection1
             // 

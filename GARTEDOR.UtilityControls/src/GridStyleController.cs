@@ -157,15 +157,15 @@ namespace GARTEDOR.UtilityControls
                 // menu_Opening treats menuitemList[0] as the freeze item and menuitemList[1] as
                 // the unfreeze item, so these two must be added first and in this order.
                 var menu = new ContextMenuStrip();
-                var item1 = new ToolStripMenuItem();
-                item1.Text = "冻结列";
-                item1.Click += item1_Click;
-                menuitemList.Add(item1);
-                var item2 = new ToolStripMenuItem();
-                item2.Text = "取消冻结";
-                item2.Click += item2_Click;
-                menuitemList.Add(item2);
-                menu.Items.AddRange(new ToolStripItem[] { item1, item2 });
+                var freezeItem = new ToolStripMenuItem();
+                freezeItem.Text = "冻结列";
+                freezeItem.Click += freezeItem_Click;
+                menuitemList.Add(freezeItem);
+                var unfreezeItem = new ToolStripMenuItem();
+                unfreezeItem.Text = "取消冻结";
+                unfreezeItem.Click += unfreezeItem_Click;
+                menuitemList.Add(unfreezeItem);
+                menu.Items.AddRange(new ToolStripItem[] { freezeItem, unfreezeItem });
                 menu.Opening += menu_Opening;
                 Grid.ContextMenuStrip = menu;
             }
@@ -229,7 +229,7 @@ namespace GARTEDOR.UtilityControls
             }
         }
 
-        private void item1_Click(object sender, EventArgs e)
+        private void freezeItem_Click(object sender, EventArgs e)
         {
             GridColumn column = View.FocusedColumn;
             if (column == null) return;
@@ -237,7 +237,7 @@ namespace GARTEDOR.UtilityControls
             column.Fixed = FixedStyle.Left;
         }
 
-        private void item2_Click(object sender, EventArgs e)
+        private void unfreezeItem_Click(object sender, EventArgs e)
         {
             GridColumn column = View.FocusedColumn;
             if (column == null) return;

@@ -218,32 +218,32 @@ namespace GARTEDOR.UtilityControls
         {
             using (MemoryStream stream = new MemoryStream(image))
             {
-                using (System.Drawing.Image image2 = System.Drawing.Image.FromStream(stream))
+                using (System.Drawing.Image picture = System.Drawing.Image.FromStream(stream))
                 {
-                    if ((image2.Width == 0) || (image2.Height == 0))
+                    if ((picture.Width == 0) || (picture.Height == 0))
                     {
                         return null;
                     }
                     // Fit inside 160x120 keeping the aspect ratio, never enlarging. 800x600 gives
                     // 160x120, 400x100 gives 160x40, and 100x50 stays 100x50.
-                    float num = Math.Min((float) image2.Width, (float) 160f);
-                    float num2 = Math.Min((float) image2.Height, (float) 120f);
+                    float width = Math.Min((float) picture.Width, (float) 160f);
+                    float height = Math.Min((float) picture.Height, (float) 120f);
                     // The side that must shrink more decides the scale, and the other side is
                     // derived from it.
-                    if ((((float) image2.Width) / num) >= (((float) image2.Height) / num2))
+                    if ((((float) picture.Width) / width) >= (((float) picture.Height) / height))
                     {
-                        num2 = (((float)image2.Height) * num) / ((float)image2.Width);
+                        height = (((float)picture.Height) * width) / ((float)picture.Width);
                     }
                     else
                     {
-                        num = (((float)image2.Width) * num2) / ((float)image2.Height);
+                        width = (((float)picture.Width) * height) / ((float)picture.Height);
                     }
                     // The float sizes are truncated to whole pixels by the int cast.
-                    using (Bitmap bitmap = new Bitmap((int)num, (int)num2))
+                    using (Bitmap bitmap = new Bitmap((int)width, (int)height))
                     {
                         using (Graphics graphics = Graphics.FromImage(bitmap))
                         {
-                            graphics.DrawImage(image2, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
+                            graphics.DrawImage(picture, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
                         }
                         return ImageUtil.Encode(bitmap, ImageFormat.Png, 80L);
                     }

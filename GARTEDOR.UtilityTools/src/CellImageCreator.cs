@@ -25,7 +25,7 @@ namespace GARTEDOR.UtilityTools
 
 				// Alpha per row, one entry for each of the 40 rows, so the array length must stay
 				// equal to the bitmap height.
-				int[] array = new int[]
+				int[] alphas = new int[]
 				{
 				80,
 				40,
@@ -69,16 +69,16 @@ namespace GARTEDOR.UtilityTools
 				160
 				};
 
-				for (int i = 0; i < array.Length; i++)
+				for (int i = 0; i < alphas.Length; i++)
 				{
-					Color color2 = Color.FromArgb(array[i], (int)color.R, (int)color.G, (int)color.B);
+					Color rowColor = Color.FromArgb(alphas[i], (int)color.R, (int)color.G, (int)color.B);
 
-					int num = Len(i);
+					int length = Len(i);
 					// The left end is inset by half the shortening; for row 0, Len gives 56, so X
 					// is (60-56)/2 = 2. The right end stays at 60.
-					point.X = (bitmap.Width - num) / 2;
+					point.X = (bitmap.Width - length) / 2;
 					point.Y = (point2.Y = i);
-					using (Pen pen = new Pen(color2))
+					using (Pen pen = new Pen(rowColor))
 					{
 						graphics.DrawLine(pen, point, point2);
 					}

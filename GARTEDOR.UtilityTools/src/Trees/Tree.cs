@@ -55,7 +55,7 @@ namespace GARTEDOR.UtilityTools.Trees
         /// <param name="list"></param>
         private void Build(INode[] list)
         {
-            List<TreeNode> list2 = new List<TreeNode>(list.Length);
+            List<TreeNode> nodes = new List<TreeNode>(list.Length);
             for (int i = 0; i < list.Length; i++)
             {
                 TreeNode n = new TreeNode();
@@ -66,14 +66,14 @@ namespace GARTEDOR.UtilityTools.Trees
                 n.Parent = Root;
                 n.Text = list[i].Text;
                 n.Data = list[i].Data;
-                list2.Add(n); //添加到子节点中
+                nodes.Add(n); //添加到子节点中
                 // Duplicate IDs make Dictionary.Add throw, so IDs must be unique and non-null.
                 nodeMap.Add(n.ID, n);
             }
 
             List<TreeNode> parents = new List<TreeNode>();
             parents.Add(Root);
-            Build(list2, parents, 1);
+            Build(nodes, parents, 1);
         }
 
         private void Build(List<TreeNode> source, List<TreeNode> parents, int level)
