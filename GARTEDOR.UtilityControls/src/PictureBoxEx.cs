@@ -34,32 +34,32 @@ namespace GARTEDOR.UtilityControls
         {
             add
             {
-                ImageDeleteHandler handler= imageDeleteHandler;
+                ImageDeleteHandler current= imageDeleteHandler;
 
-                ImageDeleteHandler handler2;
+                ImageDeleteHandler expected;
                 // Lock-free subscribe: delegates are immutable, so build the combined list and
                 // swap it in only if the field still holds the value read. Otherwise another
                 // thread changed it, so retry.
                 do
                 {
-                    handler2 = handler;
-                    ImageDeleteHandler handler3 = (ImageDeleteHandler)Delegate.Combine(handler2,value);
-                    handler = System.Threading.Interlocked.CompareExchange<ImageDeleteHandler>(ref imageDeleteHandler,handler3,handler2);
+                    expected = current;
+                    ImageDeleteHandler combined = (ImageDeleteHandler)Delegate.Combine(expected,value);
+                    current = System.Threading.Interlocked.CompareExchange<ImageDeleteHandler>(ref imageDeleteHandler,combined,expected);
                 }
-                while (handler!=handler2);
+                while (current!=expected);
             }
             remove
             {
-                ImageDeleteHandler h= imageDeleteHandler;
-                ImageDeleteHandler handler2;
+                ImageDeleteHandler current= imageDeleteHandler;
+                ImageDeleteHandler expected;
                 // Same compare-and-swap retry as add, so a concurrent add or remove is never lost.
                 do
                 {
-                    handler2 = h;
-                    ImageDeleteHandler handler3 = (ImageDeleteHandler)Delegate.Remove(handler2,value);
-                    h = System.Threading.Interlocked.CompareExchange<ImageDeleteHandler>(ref imageDeleteHandler,handler3,handler2);
+                    expected = current;
+                    ImageDeleteHandler remaining = (ImageDeleteHandler)Delegate.Remove(expected,value);
+                    current = System.Threading.Interlocked.CompareExchange<ImageDeleteHandler>(ref imageDeleteHandler,remaining,expected);
                 }
-                while(h!=handler2);
+                while(current!=expected);
             }
         }
 
@@ -67,29 +67,29 @@ namespace GARTEDOR.UtilityControls
         {
             add
             {
-                ImageUploadHandler handler= imageUploadHandler;
-                ImageUploadHandler handler2;
+                ImageUploadHandler current= imageUploadHandler;
+                ImageUploadHandler expected;
                 // Same lock-free combine-and-swap pattern as DeleteImage.
                 do
                 {
-                    handler2 = handler;
-                    ImageUploadHandler handler3 = (ImageUploadHandler)Delegate.Combine(handler2,value);
-                    handler = System.Threading.Interlocked.CompareExchange<ImageUploadHandler>(ref imageUploadHandler,handler3,handler2);
+                    expected = current;
+                    ImageUploadHandler combined = (ImageUploadHandler)Delegate.Combine(expected,value);
+                    current = System.Threading.Interlocked.CompareExchange<ImageUploadHandler>(ref imageUploadHandler,combined,expected);
                 }
-                while (handler!=handler2);
+                while (current!=expected);
             }
             remove
             {
-                ImageUploadHandler h = imageUploadHandler;
+                ImageUploadHandler current = imageUploadHandler;
 
-                ImageUploadHandler handler2;
+                ImageUploadHandler expected;
                 do
                 {
-                    handler2 = h;
-                    ImageUploadHandler handler3 = (ImageUploadHandler)Delegate.Remove(handler2,value);
-                    h = System.Threading.Interlocked.CompareExchange<ImageUploadHandler>(ref imageUploadHandler,handler3,handler2);
+                    expected = current;
+                    ImageUploadHandler remaining = (ImageUploadHandler)Delegate.Remove(expected,value);
+                    current = System.Threading.Interlocked.CompareExchange<ImageUploadHandler>(ref imageUploadHandler,remaining,expected);
                 }
-                while (h!= handler2);
+                while (current!= expected);
             }
         }
 
@@ -97,30 +97,30 @@ namespace GARTEDOR.UtilityControls
         {
             add
             {
-                ViewLargePictureHandler h= this.viewLargePictureHandler;
+                ViewLargePictureHandler current= this.viewLargePictureHandler;
 
-                ViewLargePictureHandler handler2;
+                ViewLargePictureHandler expected;
                 // Same lock-free combine-and-swap pattern as DeleteImage.
                 do
                 {
-                    handler2=h;
-                    ViewLargePictureHandler handler3 = (ViewLargePictureHandler)Delegate.Combine(handler2,value);
+                    expected=current;
+                    ViewLargePictureHandler combined = (ViewLargePictureHandler)Delegate.Combine(expected,value);
 
-                    h = System.Threading.Interlocked.CompareExchange<ViewLargePictureHandler>(ref this.viewLargePictureHandler,handler3,handler2);
+                    current = System.Threading.Interlocked.CompareExchange<ViewLargePictureHandler>(ref this.viewLargePictureHandler,combined,expected);
                 }
-                while (h!=handler2);
+                while (current!=expected);
             }
             remove
             {
-                ViewLargePictureHandler h= this.viewLargePictureHandler;
-                ViewLargePictureHandler handler3;
+                ViewLargePictureHandler current= this.viewLargePictureHandler;
+                ViewLargePictureHandler expected;
                 do
                 {
-                    handler3 = h;
-                    ViewLargePictureHandler handler4= (ViewLargePictureHandler)Delegate.Remove(handler3, value);
-                    h = System.Threading.Interlocked.CompareExchange<ViewLargePictureHandler>(ref this.viewLargePictureHandler, handler4, handler3);
+                    expected = current;
+                    ViewLargePictureHandler remaining= (ViewLargePictureHandler)Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange<ViewLargePictureHandler>(ref this.viewLargePictureHandler, remaining, expected);
                 }
-                while (h != handler3);
+                while (current != expected);
             }
         }
 

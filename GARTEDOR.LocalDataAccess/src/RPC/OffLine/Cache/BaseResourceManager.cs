@@ -38,27 +38,27 @@ namespace GARTEDOR.RPC.OffLine.Cache
             // delegate between the read and the write.
             add
             {
-                NotifyLoadingHandle handle2 = this._NotifyLoadingHandler;
-                NotifyLoadingHandle handle3;
+                NotifyLoadingHandle current = this._NotifyLoadingHandler;
+                NotifyLoadingHandle expected;
                 do
                 {
-                    handle3 = handle2;
-                    NotifyLoadingHandle handle4 = (NotifyLoadingHandle)Delegate.Combine(handle3, value);
-                    handle2 = Interlocked.CompareExchange<NotifyLoadingHandle>(ref this._NotifyLoadingHandler, handle4, handle3);
+                    expected = current;
+                    NotifyLoadingHandle combined = (NotifyLoadingHandle)Delegate.Combine(expected, value);
+                    current = Interlocked.CompareExchange<NotifyLoadingHandle>(ref this._NotifyLoadingHandler, combined, expected);
                 }
-                while (handle2 != handle3);
+                while (current != expected);
             }
             remove
             {
-                NotifyLoadingHandle handle2 = this._NotifyLoadingHandler;
-                NotifyLoadingHandle handle3;
+                NotifyLoadingHandle current = this._NotifyLoadingHandler;
+                NotifyLoadingHandle expected;
                 do
                 {
-                    handle3 = handle2;
-                    NotifyLoadingHandle handle4 = (NotifyLoadingHandle)Delegate.Remove(handle3, value);
-                    handle2 = Interlocked.CompareExchange<NotifyLoadingHandle>(ref this._NotifyLoadingHandler, handle4, handle3);
+                    expected = current;
+                    NotifyLoadingHandle remaining = (NotifyLoadingHandle)Delegate.Remove(expected, value);
+                    current = Interlocked.CompareExchange<NotifyLoadingHandle>(ref this._NotifyLoadingHandler, remaining, expected);
                 }
-                while (handle2 != handle3);
+                while (current != expected);
             }
         }
         /// <summary>
@@ -97,27 +97,27 @@ namespace GARTEDOR.RPC.OffLine.Cache
 
             add
             {
-                CompletedLoadHandle handle2 = this._CompletedLoadHandler;
-                CompletedLoadHandle handle3;
+                CompletedLoadHandle current = this._CompletedLoadHandler;
+                CompletedLoadHandle expected;
                 do
                 {
-                    handle3 = handle2;
-                    CompletedLoadHandle handle4 = (CompletedLoadHandle)Delegate.Combine(handle3, value);
-                    handle2 = Interlocked.CompareExchange<CompletedLoadHandle>(ref this._CompletedLoadHandler, handle4, handle3);
+                    expected = current;
+                    CompletedLoadHandle combined = (CompletedLoadHandle)Delegate.Combine(expected, value);
+                    current = Interlocked.CompareExchange<CompletedLoadHandle>(ref this._CompletedLoadHandler, combined, expected);
                 }
-                while (handle2 != handle3);
+                while (current != expected);
             }
             remove
             {
-                CompletedLoadHandle handle2 = this._CompletedLoadHandler;
-                CompletedLoadHandle handle3;
+                CompletedLoadHandle current = this._CompletedLoadHandler;
+                CompletedLoadHandle expected;
                 do
                 {
-                    handle3 = handle2;
-                    CompletedLoadHandle handle4 = (CompletedLoadHandle)Delegate.Remove(handle3, value);
-                    handle2 = Interlocked.CompareExchange<CompletedLoadHandle>(ref this._CompletedLoadHandler, handle4, handle3);
+                    expected = current;
+                    CompletedLoadHandle remaining = (CompletedLoadHandle)Delegate.Remove(expected, value);
+                    current = Interlocked.CompareExchange<CompletedLoadHandle>(ref this._CompletedLoadHandler, remaining, expected);
                 }
-                while (handle2 != handle3);
+                while (current != expected);
             }
         }
 
