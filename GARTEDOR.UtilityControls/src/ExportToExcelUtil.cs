@@ -119,8 +119,8 @@ namespace GARTEDOR.UtilityControls
                             for (int r = i * SHEET_MAX_ROW; r < ((i + 1) * SHEET_MAX_ROW > view.DataRowCount ? view.DataRowCount : (i + 1) * SHEET_MAX_ROW); r++)
                             {
                                 List<object> values = new List<object>();
-                                string currentSqlInsertHead = GetInsertSql(sqlInsertHead.ToString(), r, view, columnList, values).Replace(replaceString, tableName);
-                                using (OleDbCommand cd = new OleDbCommand(currentSqlInsertHead.ToString(), cn))
+                                string currentInsertSql = GetInsertSql(sqlInsertHead.ToString(), r, view, columnList, values).Replace(replaceString, tableName);
+                                using (OleDbCommand cd = new OleDbCommand(currentInsertSql.ToString(), cn))
                                 {
                                     // OLE DB parameters are positional, so the "?" names are
                                     // ignored and values must be added in the same order as the ?
@@ -218,8 +218,8 @@ namespace GARTEDOR.UtilityControls
                         for (int r = i * SHEET_MAX_ROW; r < ((i + 1) * SHEET_MAX_ROW > view.Rows.Count ? view.Rows.Count : (i + 1) * SHEET_MAX_ROW); r++)
                         {
                             List<object> values = new List<object>();
-                            string currentSqlInsertHead = GetInsertSql(sqlInsertHead.ToString(), r, view, columnList, values).Replace(replaceString, tableName);
-                            using (OleDbCommand cd = new OleDbCommand(currentSqlInsertHead.ToString(), cn))
+                            string currentInsertSql = GetInsertSql(sqlInsertHead.ToString(), r, view, columnList, values).Replace(replaceString, tableName);
+                            using (OleDbCommand cd = new OleDbCommand(currentInsertSql.ToString(), cn))
                             {
                                 foreach (object value in values)
                                     cd.Parameters.AddWithValue("?", value);

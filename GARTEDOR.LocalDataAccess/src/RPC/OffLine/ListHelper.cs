@@ -26,12 +26,12 @@ namespace GARTEDOR.RPC.OffLine
             //反向循环，防止集合纪录删除，致影响
             for (int destIndex = destSource.Count - 1; destIndex >= 0; destIndex--)
             {
-                // Despite its name, this item comes from destSource; the match is searched for in
+                // This item comes from destSource; the match is searched for in
                 // orgSource.
-                var orgItem = destSource[destIndex];
+                var destItem = destSource[destIndex];
                 // Each destination item scans the whole source, so the cost grows with the product
                 // of both list sizes.
-                var currItem = LinQ_VS_05.FirstOrDefault(orgSource, item => compare(orgItem, item));
+                var currItem = LinQ_VS_05.FirstOrDefault(orgSource, item => compare(destItem, item));
 
                 //根据条件声明的中方法查找有，是否有相等的记录                
                 if (currItem != null)
@@ -41,7 +41,7 @@ namespace GARTEDOR.RPC.OffLine
                     {
                         // Copies the destination item's data onto the matching source item, in
                         // place.
-                        copyEvent(currItem, orgItem);
+                        copyEvent(currItem, destItem);
                     }
                     result = true;
                 }
@@ -51,7 +51,7 @@ namespace GARTEDOR.RPC.OffLine
                     result = true;
                     // Items without a match are appended to orgSource, so they are also compared
                     // against later destination items.
-                    orgSource.Add(orgItem);
+                    orgSource.Add(destItem);
                 }
             }
 

@@ -15,7 +15,7 @@ namespace GARTEDOR.RPC.OffLine
         /// <summary>
         /// 120000 ms, so a check runs every two minutes after the first one.
         /// </summary>
-        private const int PERIOD_SECOND = 120000; //定时检查间隔时间，单位毫秒
+        private const int PERIOD_MILLISECONDS = 120000; //定时检查间隔时间，单位毫秒
         public event ConnectStateChangedHandle ConnectStateChanged;
 
         private string _LastLoadModuleName;
@@ -89,7 +89,7 @@ namespace GARTEDOR.RPC.OffLine
             // Runs one check at once, on the caller's thread, so the state is known before the
             // first timer tick.
             TimerCallbackHandle(null);
-            _Timer = new System.Threading.Timer(TimerCallbackHandle, null, PERIOD_SECOND, PERIOD_SECOND);
+            _Timer = new System.Threading.Timer(TimerCallbackHandle, null, PERIOD_MILLISECONDS, PERIOD_MILLISECONDS);
         }
 
         //服启时确认第一次
