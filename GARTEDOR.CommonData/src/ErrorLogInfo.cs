@@ -43,7 +43,7 @@ namespace GARTEDOR.CommonData
                 try
                 {
                     ErrorLog errLog = new ErrorLog();
-                    errLog.Id = Sequence.NewKey().ToString();
+                    errLog.Id = Sequence.NewKey();
                     errLog.Submiter = Global.LoginInfo.EmpInfo.EmpNo;
                     errLog.SubmiterCompany = Global.LoginInfo.CompInfo.ComName;
                     errLog.SubmiterTime = Global.Now;

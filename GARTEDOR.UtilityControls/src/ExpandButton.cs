@@ -65,7 +65,7 @@ namespace GARTEDOR.UtilityControls
             this.Left = 1;
             // Bottom anchoring keeps the control on the parent's bottom edge when the parent
             // shrinks or grows.
-            this.Anchor = ((System.Windows.Forms.AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left))); 
+            this.Anchor = AnchorStyles.Bottom | AnchorStyles.Left; 
             this.btnExpand.ToolTip = tooltip1;
         }
 

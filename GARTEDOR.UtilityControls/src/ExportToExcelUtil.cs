@@ -120,7 +120,7 @@ namespace GARTEDOR.UtilityControls
                             {
                                 List<object> values = new List<object>();
                                 string currentInsertSql = GetInsertSql(sqlInsertHead.ToString(), r, view, columnList, values).Replace(replaceString, tableName);
-                                using (OleDbCommand cd = new OleDbCommand(currentInsertSql.ToString(), cn))
+                                using (OleDbCommand cd = new OleDbCommand(currentInsertSql, cn))
                                 {
                                     // OLE DB parameters are positional, so the "?" names are
                                     // ignored and values must be added in the same order as the ?
@@ -219,7 +219,7 @@ namespace GARTEDOR.UtilityControls
                         {
                             List<object> values = new List<object>();
                             string currentInsertSql = GetInsertSql(sqlInsertHead.ToString(), r, view, columnList, values).Replace(replaceString, tableName);
-                            using (OleDbCommand cd = new OleDbCommand(currentInsertSql.ToString(), cn))
+                            using (OleDbCommand cd = new OleDbCommand(currentInsertSql, cn))
                             {
                                 foreach (object value in values)
                                     cd.Parameters.AddWithValue("?", value);

@@ -226,8 +226,8 @@ namespace GARTEDOR.UtilityControls
                     }
                     // Fit inside 160x120 keeping the aspect ratio, never enlarging. 800x600 gives
                     // 160x120, 400x100 gives 160x40, and 100x50 stays 100x50.
-                    float width = Math.Min((float) picture.Width, (float) 160f);
-                    float height = Math.Min((float) picture.Height, (float) 120f);
+                    float width = Math.Min((float) picture.Width, 160f);
+                    float height = Math.Min((float) picture.Height, 120f);
                     // The side that must shrink more decides the scale, and the other side is
                     // derived from it.
                     if ((((float) picture.Width) / width) >= (((float) picture.Height) / height))

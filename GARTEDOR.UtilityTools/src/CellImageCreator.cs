@@ -71,7 +71,7 @@ namespace GARTEDOR.UtilityTools
 
 				for (int i = 0; i < alphas.Length; i++)
 				{
-					Color rowColor = Color.FromArgb(alphas[i], (int)color.R, (int)color.G, (int)color.B);
+					Color rowColor = Color.FromArgb(alphas[i], color.R, color.G, color.B);
 
 					int length = Len(i);
 					// The left end is inset by half the shortening; for row 0, Len gives 56, so X
