@@ -245,8 +245,7 @@ namespace GARTEDOR.RPC.OffLine.Cache
                         Console.WriteLine("-------------完成全部数据加载");
                         // The event passed at start is signalled after every pass, including
                         // passes that ended in an error.
-                        AutoResetEvent event2 = (AutoResetEvent)o;
-                        event2.Set();
+                        ((AutoResetEvent)o).Set();
                         RaiseCompletedLoad("基础资料加载完成..");
                         Thread.Sleep(1800000);
                     }
@@ -287,102 +286,78 @@ namespace GARTEDOR.RPC.OffLine.Cache
 
             List<IBaseLoader> loaders = new List<IBaseLoader>();
 
-            BarcodeLoader loader1 = new BarcodeLoader(this.CompanyId);
-            loaders.Add(loader1);
+            loaders.Add(new BarcodeLoader(this.CompanyId));
 
 
-            BrandLoader loader2 = new BrandLoader(this.CompanyId);
-            loaders.Add(loader2);
+            loaders.Add(new BrandLoader(this.CompanyId));
 
 
-            CompanyLoader loader3 = new CompanyLoader(this.CompanyId);
-            loaders.Add(loader3);
+            loaders.Add(new CompanyLoader(this.CompanyId));
 
 
-            EmployeeLoader loader4 = new EmployeeLoader(this.CompanyId);
-            loaders.Add(loader4);
+            loaders.Add(new EmployeeLoader(this.CompanyId));
 
 
-            GoodsBizPropertyLoader loader5 = new GoodsBizPropertyLoader(this.CompanyId);
-            loaders.Add(loader5);
+            loaders.Add(new GoodsBizPropertyLoader(this.CompanyId));
 
 
-            GoodsDetailLoader loader6 = new GoodsDetailLoader(this.CompanyId);
-            loaders.Add(loader6);
+            loaders.Add(new GoodsDetailLoader(this.CompanyId));
 
 
-            GoodsLoader loader7 = new GoodsLoader(this.CompanyId);
-            loaders.Add(loader7);
+            loaders.Add(new GoodsLoader(this.CompanyId));
 
 
-            GoodsTypeLoader loader8 = new GoodsTypeLoader(this.CompanyId);
-            loaders.Add(loader8);
+            loaders.Add(new GoodsTypeLoader(this.CompanyId));
 
             
 
 
 
-            SupplierLoader loader9 = new SupplierLoader(this.CompanyId);
-            loaders.Add(loader9);
+            loaders.Add(new SupplierLoader(this.CompanyId));
 
 
-            VipLoader loader10 = new VipLoader(this.CompanyId);
-            loaders.Add(loader10);
+            loaders.Add(new VipLoader(this.CompanyId));
 
 
-            VipTypeLoader loader11 = new VipTypeLoader(this.CompanyId);
-            loaders.Add(loader11);
+            loaders.Add(new VipTypeLoader(this.CompanyId));
 
 
-            VipParamConfigLoader loader12 = new VipParamConfigLoader(this.CompanyId);
-            loaders.Add(loader12);
+            loaders.Add(new VipParamConfigLoader(this.CompanyId));
 
 
-            WarehouseLoader loader13 = new WarehouseLoader(this.CompanyId);
-            loaders.Add(loader13);
+            loaders.Add(new WarehouseLoader(this.CompanyId));
 
 
-            PubCodeLoader loader14 = new PubCodeLoader(this.CompanyId);
-            loaders.Add(loader14);
+            loaders.Add(new PubCodeLoader(this.CompanyId));
 
 
 
 
-            BizParamConfigLoader loader15 = new BizParamConfigLoader(this.CompanyId);
-            loaders.Add(loader15);
+            loaders.Add(new BizParamConfigLoader(this.CompanyId));
 
-            PosConfigLoader loader16 = new PosConfigLoader(this.CompanyId);
-            loaders.Add(loader16);
+            loaders.Add(new PosConfigLoader(this.CompanyId));
 
-            RetailBillPrintLoader loader17 = new RetailBillPrintLoader(this.CompanyId);
-            loaders.Add(loader17);
+            loaders.Add(new RetailBillPrintLoader(this.CompanyId));
 
 
-            PosGroupActionsLoader loader18 = new PosGroupActionsLoader(this.CompanyId);
-            loaders.Add(loader18);
+            loaders.Add(new PosGroupActionsLoader(this.CompanyId));
 
 
-            PosUserActionsLoader loader19 = new PosUserActionsLoader(this.CompanyId);
-            loaders.Add(loader19);
+            loaders.Add(new PosUserActionsLoader(this.CompanyId));
 
 
 
-            UserGroupLoader loader20 = new UserGroupLoader(this.CompanyId);
-            loaders.Add(loader20);
+            loaders.Add(new UserGroupLoader(this.CompanyId));
 
 
-            GroupUserLoader loader21 = new GroupUserLoader(this.CompanyId);
-            loaders.Add(loader21);
+            loaders.Add(new GroupUserLoader(this.CompanyId));
 
 
-            DeptLoader loader22 = new DeptLoader(this.CompanyId);
-            loaders.Add(loader22);
+            loaders.Add(new DeptLoader(this.CompanyId));
 
-            UserDatasLoader loader23 = new UserDatasLoader(this.CompanyId);
-            loaders.Add(loader23);
+            loaders.Add(new UserDatasLoader(this.CompanyId));
 
-            BillDeletedLoader loader24 = new BillDeletedLoader(this.CompanyId);
-            loaders.Add(loader24);
+            loaders.Add(new BillDeletedLoader(this.CompanyId));
 
 
 
@@ -397,8 +372,7 @@ namespace GARTEDOR.RPC.OffLine.Cache
 
             List<IBaseLoader> loaders = new List<IBaseLoader>();
 
-            StockLoader loader1 = new StockLoader(this.CompanyId);
-            loaders.Add(loader1);
+            loaders.Add(new StockLoader(this.CompanyId));
 
             return loaders;
         }

@@ -81,22 +81,19 @@ namespace GARTEDOR.RPC.OffLine.Downloader
             {
                 foreach (var item in list)
                 {
-                    var obj = item;
-                    BarcodeDO.insertNoVersion(obj);
+                    BarcodeDO.insertNoVersion(item);
                 }
             }
             else
             {
                 foreach (var item in list)
                 {
-                    var obj = item;
-
                     // Upsert by BarcodeId; incremental rows may already exist locally.
-                    var old = BarcodeDO.get(obj.BarcodeId);
+                    var old = BarcodeDO.get(item.BarcodeId);
                     if (old == null)
-                        BarcodeDO.insertNoVersion(obj);
+                        BarcodeDO.insertNoVersion(item);
                     else
-                        BarcodeDO.updateNoVersion(obj);
+                        BarcodeDO.updateNoVersion(item);
                 }
             }
         }

@@ -83,22 +83,19 @@ namespace GARTEDOR.RPC.OffLine.Downloader
             {
                 foreach (var item in list)
                 {
-                    var obj = item;
-                    BrandDO.insertNoVersion(obj);
+                    BrandDO.insertNoVersion(item);
                 }
             }
             else
             {
                 foreach (var item in list)
                 {
-                    var obj = item;
-
                     // Upsert by BrandId so a changed brand replaces its earlier copy.
-                    var old = BrandDO.get(obj.BrandId);
+                    var old = BrandDO.get(item.BrandId);
                     if (old == null)
-                        BrandDO.insertNoVersion(obj);
+                        BrandDO.insertNoVersion(item);
                     else
-                        BrandDO.updateNoVersion(obj);
+                        BrandDO.updateNoVersion(item);
                 }
             }
         }

@@ -89,25 +89,23 @@ namespace GARTEDOR.RPC.OffLine.Downloader
         {
             // A first load inserts every row without a lookup; later loads insert unknown ComIds
             // and update known ones.
-            Company obj = null, local;
+            Company local;
             if (isFirst)
             {
                 foreach (Company curObj in list)
                 {
-                    obj = curObj;
-                    CompanyDO.insertNoVersion(obj);
+                    CompanyDO.insertNoVersion(curObj);
                 }
             }
             else
             {
                 foreach (Company curObj in list)
                 {
-                    obj = curObj;
-                    local = CompanyDO.get(obj.ComId);
+                    local = CompanyDO.get(curObj.ComId);
                     if (local == null)
-                        CompanyDO.insertNoVersion(obj);
+                        CompanyDO.insertNoVersion(curObj);
                     else
-                        CompanyDO.updateNoVersion(obj);
+                        CompanyDO.updateNoVersion(curObj);
                 }
             }
         }

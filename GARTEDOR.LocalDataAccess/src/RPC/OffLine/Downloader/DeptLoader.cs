@@ -93,25 +93,23 @@ namespace GARTEDOR.RPC.OffLine.Downloader
         {
             // On a first load rows are inserted without checking for existing ids; otherwise each
             // row is inserted or updated by DeptId.
-            Dept obj = null, local;
+            Dept local;
             if (isFirst)
             {
                 foreach (Dept curObj in list)
                 {
-                    obj = curObj;
-                    DeptDO.insertNoVersion(obj);
+                    DeptDO.insertNoVersion(curObj);
                 }
             }
             else
             {
                 foreach (Dept curObj in list)
                 {
-                    obj = curObj;
-                    local = DeptDO.get(obj.DeptId);
+                    local = DeptDO.get(curObj.DeptId);
                     if (local == null)
-                        DeptDO.insertNoVersion(obj);
+                        DeptDO.insertNoVersion(curObj);
                     else
-                        DeptDO.updateNoVersion(obj);
+                        DeptDO.updateNoVersion(curObj);
                 }
             }
         }

@@ -71,14 +71,11 @@ namespace GARTEDOR.RPC.OffLine.Downloader
         /// </summary>
         public override void Save(IList<Employee> list, bool isFirst)
         {
-            Employee org = null;
-
             if (isFirst)
             {
                 foreach (Employee item in list)
                 {
-                    org = item;
-                    EmployeeDO.insertNoVersion(org);
+                    EmployeeDO.insertNoVersion(item);
                 }
             }
             else
@@ -87,11 +84,10 @@ namespace GARTEDOR.RPC.OffLine.Downloader
 
                 foreach (Employee item in list)
                 {
-                    org = item;
-                    entity = EmployeeDO.get(org.EmpId);
+                    entity = EmployeeDO.get(item.EmpId);
 
-                    if (entity == null) EmployeeDO.insertNoVersion(org);
-                    else EmployeeDO.updateNoVersion(org);
+                    if (entity == null) EmployeeDO.insertNoVersion(item);
+                    else EmployeeDO.updateNoVersion(item);
                 }
             }
         }

@@ -81,14 +81,11 @@ namespace GARTEDOR.RPC.OffLine.Downloader
         /// </summary>
         public override void Save(IList<GoodsBizProperty> list, bool isFirst)
         {
-            GoodsBizProperty org = null;
-
             if (isFirst)
             {
                 foreach (GoodsBizProperty item in list)
                 {
-                    org = item;
-                    GoodsBizPropertyDO.insertNoVersion(org);
+                    GoodsBizPropertyDO.insertNoVersion(item);
                 }
             }
             else
@@ -97,11 +94,10 @@ namespace GARTEDOR.RPC.OffLine.Downloader
 
                 foreach (GoodsBizProperty item in list)
                 {
-                    org = item;
-                    entity = GoodsBizPropertyDO.get(org.PropertyId);
+                    entity = GoodsBizPropertyDO.get(item.PropertyId);
 
-                    if (entity == null) GoodsBizPropertyDO.insertNoVersion(org);
-                    else GoodsBizPropertyDO.updateNoVersion(org);
+                    if (entity == null) GoodsBizPropertyDO.insertNoVersion(item);
+                    else GoodsBizPropertyDO.updateNoVersion(item);
                 }
             }
         }

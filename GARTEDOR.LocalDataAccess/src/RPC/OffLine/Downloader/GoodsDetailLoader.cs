@@ -75,14 +75,11 @@ namespace GARTEDOR.RPC.OffLine.Downloader
         /// </summary>
         public override void Save(IList<GoodsDetail> list, bool isFirst)
         {
-            GoodsDetail org = null;
-
             if (isFirst)
             {
                 foreach (GoodsDetail item in list)
                 {
-                    org = item;
-                    GoodsDetailDO.insertNoVersion(org);
+                    GoodsDetailDO.insertNoVersion(item);
                 }
             }
             else
@@ -91,11 +88,10 @@ namespace GARTEDOR.RPC.OffLine.Downloader
 
                 foreach (GoodsDetail item in list)
                 {
-                    org = item;
-                    entity = GoodsDetailDO.get(org.DetailId);
+                    entity = GoodsDetailDO.get(item.DetailId);
 
-                    if (entity == null) GoodsDetailDO.insertNoVersion(org);
-                    else GoodsDetailDO.updateNoVersion(org);
+                    if (entity == null) GoodsDetailDO.insertNoVersion(item);
+                    else GoodsDetailDO.updateNoVersion(item);
                 }
             }
         }

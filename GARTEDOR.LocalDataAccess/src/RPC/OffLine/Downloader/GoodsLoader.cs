@@ -98,27 +98,25 @@ namespace GARTEDOR.RPC.OffLine.Downloader
         {
             // On a first load every row is inserted directly, without a lookup, so the local table
             // is expected to hold none of these ids yet.
-            Goods obj = null, local;
+            Goods local;
             if (isFirst)
             {
                 foreach (Goods curObj in list)
                 {
-                    obj=curObj;
-                    GoodsDO.insertNoVersion(obj);
+                    GoodsDO.insertNoVersion(curObj);
                 }
             }
             else
             {
                 foreach (Goods curObj in list)
                 {
-                    obj = curObj;
                     // Later loads upsert by id: an unknown id is inserted, a known one is
                     // overwritten.
-                    local = GoodsDO.get(obj.GoodsId);
+                    local = GoodsDO.get(curObj.GoodsId);
                     if (local == null)
-                        GoodsDO.insertNoVersion(obj);
+                        GoodsDO.insertNoVersion(curObj);
                     else
-                        GoodsDO.updateNoVersion(obj);
+                        GoodsDO.updateNoVersion(curObj);
                 }
             }
         }

@@ -80,22 +80,19 @@ namespace GARTEDOR.RPC.OffLine.Downloader
             {
                 foreach (var item in list)
                 {
-                    var obj = item;
-                    PosGroupActionsDO.insertNoVersion(obj);
+                    PosGroupActionsDO.insertNoVersion(item);
                 }
             }
             else
             {
                 foreach (var item in list)
                 {
-                    var obj = item;
-
                     // Upsert by PkId; rows deleted remotely are never removed locally.
-                    var old = PosGroupActionsDO.get(obj.PkId);
+                    var old = PosGroupActionsDO.get(item.PkId);
                     if (old == null)
-                        PosGroupActionsDO.insertNoVersion(obj);
+                        PosGroupActionsDO.insertNoVersion(item);
                     else
-                        PosGroupActionsDO.updateNoVersion(obj);
+                        PosGroupActionsDO.updateNoVersion(item);
                 }
             }
         }

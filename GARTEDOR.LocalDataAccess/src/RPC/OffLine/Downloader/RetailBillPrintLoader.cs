@@ -70,14 +70,11 @@ namespace GARTEDOR.RPC.OffLine.Downloader
         /// </summary>
         public override void Save(IList<RetailBillPrint> list, bool isFirst)
         {
-            RetailBillPrint org = null;
-
             if (isFirst)
             {
                 foreach (RetailBillPrint item in list)
                 {
-                    org = item;
-                    RetailBillPrintDO.insertNoVersion(org);
+                    RetailBillPrintDO.insertNoVersion(item);
                 }
             }
             else
@@ -86,11 +83,10 @@ namespace GARTEDOR.RPC.OffLine.Downloader
 
                 foreach (RetailBillPrint item in list)
                 {
-                    org = item;
-                    entity = RetailBillPrintDO.get(org.BillId);
+                    entity = RetailBillPrintDO.get(item.BillId);
 
-                    if (entity == null) RetailBillPrintDO.insertNoVersion(org);
-                    else RetailBillPrintDO.updateNoVersion(org);
+                    if (entity == null) RetailBillPrintDO.insertNoVersion(item);
+                    else RetailBillPrintDO.updateNoVersion(item);
                 }
             }
         }

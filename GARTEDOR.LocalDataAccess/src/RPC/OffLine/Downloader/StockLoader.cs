@@ -82,22 +82,19 @@ namespace GARTEDOR.RPC.OffLine.Downloader
             {
                 foreach (var item in list)
                 {
-                    var obj = item;
-                    StockDO.insertNoVersion(obj);
+                    StockDO.insertNoVersion(item);
                 }
             }
             else
             {
                 foreach (var item in list)
                 {
-                    var obj = item;
-
                     // Upsert by StockId: incremental rows may be new or replace an existing row.
-                    var old = StockDO.get(obj.StockId);
+                    var old = StockDO.get(item.StockId);
                     if (old == null)
-                        StockDO.insertNoVersion(obj);
+                        StockDO.insertNoVersion(item);
                     else
-                        StockDO.updateNoVersion(obj);
+                        StockDO.updateNoVersion(item);
                 }
             }
         }

@@ -81,14 +81,11 @@ namespace GARTEDOR.RPC.OffLine.Downloader
         /// </summary>
         public override void Save(IList<Supplier> list, bool isFirst)
         {
-            Supplier org = null;
-
             if (isFirst)
             {
                 foreach (Supplier item in list)
                 {
-                    org = item;
-                    SupplierDO.insertNoVersion(org);
+                    SupplierDO.insertNoVersion(item);
                 }
             }
             else
@@ -97,13 +94,12 @@ namespace GARTEDOR.RPC.OffLine.Downloader
 
                 foreach (Supplier item in list)
                 {
-                    org = item;
-                    entity = SupplierDO.get(org.SupplierId);
+                    entity = SupplierDO.get(item.SupplierId);
 
                     // A row missing locally is inserted, otherwise overwritten, so a repeated
                     // incremental batch does not create duplicates.
-                    if (entity == null) SupplierDO.insertNoVersion(org);
-                    else SupplierDO.updateNoVersion(org);
+                    if (entity == null) SupplierDO.insertNoVersion(item);
+                    else SupplierDO.updateNoVersion(item);
                 }
             }
         }

@@ -80,14 +80,11 @@ namespace GARTEDOR.RPC.OffLine.Downloader
         /// </summary>
         public override void Save(IList<VipParamConfig> list, bool isFirst)
         {
-            VipParamConfig org = null;
-
             if (isFirst)
             {
                 foreach (VipParamConfig item in list)
                 {
-                    org = item;
-                    VipParamConfigDO.insertNoVersion(org);
+                    VipParamConfigDO.insertNoVersion(item);
                 }
             }
             else
@@ -96,11 +93,10 @@ namespace GARTEDOR.RPC.OffLine.Downloader
 
                 foreach (VipParamConfig item in list)
                 {
-                    org = item;
-                    entity = VipParamConfigDO.get(org.PkId);
+                    entity = VipParamConfigDO.get(item.PkId);
 
-                    if (entity == null) VipParamConfigDO.insertNoVersion(org);
-                    else VipParamConfigDO.updateNoVersion(org);
+                    if (entity == null) VipParamConfigDO.insertNoVersion(item);
+                    else VipParamConfigDO.updateNoVersion(item);
                 }
             }
         }
