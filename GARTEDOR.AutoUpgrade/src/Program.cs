@@ -57,8 +57,7 @@ namespace AutoUpgrade
 
                 if (args.Length > 4)
                 {
-                    string downloadUrlFromParam = decode(args[4]);
-                    Context.DownloadUrl = downloadUrlFromParam;
+                    Context.DownloadUrl = decode(args[4]);
                 }
             }
             else

@@ -21,8 +21,7 @@ namespace GARTEDOR.BLL
             Response<Goods> result = Rpc.Call<Goods>(request);
             if (result.IsDone)
             {
-                Goods goods = result.Value;
-                return goods;
+                return result.Value;
             }
             else
             {

@@ -73,7 +73,7 @@ namespace GARTEDOR.CommonData
 
                     // Any failure while building or sending the log is swallowed, so reporting an
                     // error never throws into the caller.
-                    Response<bool> res = Rpc.Call<bool>(new ErrorLogRequest()
+                    Rpc.Call<bool>(new ErrorLogRequest()
                     {
                         ErrorLog = errLog,
                         ActionMode = ErrorLogRequest.ActionType.Insert

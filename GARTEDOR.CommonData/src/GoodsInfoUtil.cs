@@ -71,8 +71,7 @@ namespace GARTEDOR.CommonData
             // The key always uses all six parts, whatever the config switches, so disabled
             // properties still take part in matching; for example A1#红#M### when p1 to p3 are
             // empty.
-            string key = string.Format("{0}#{1}#{2}#{3}#{4}#{5}", goodsNo, color, size, p1, p2, p3);
-            return key;
+            return string.Format("{0}#{1}#{2}#{3}#{4}#{5}", goodsNo, color, size, p1, p2, p3);
 
         }
     }

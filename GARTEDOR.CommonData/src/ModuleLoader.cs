@@ -50,8 +50,7 @@ namespace GARTEDOR.CommonData
             // the class.
             Assembly asm = GetAssembly(dllName);
             if (asm == null) return null;
-            Type type = asm.GetType(formClassName, false);
-            return type;
+            return asm.GetType(formClassName, false);
         }
 
         /// <summary>

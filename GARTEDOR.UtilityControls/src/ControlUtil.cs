@@ -95,8 +95,7 @@ namespace GARTEDOR.UtilityControls
 			Dictionary<string, FieldInfo> dct = new Dictionary<string, FieldInfo>();
 			foreach (FieldInfo f in ObjectUtil.GetTypeFields(request.GetType()))
 			{
-				FieldInfo field = f;
-				dct[field.Name] = field;
+				dct[f.Name] = f;
 			}
 			// Only the direct children of the container are read, so fields inside nested panels
 			// are not mapped unless Map is called on those panels.

@@ -21,8 +21,7 @@ namespace GARTEDOR.UtilityTools {
         /// </summary>
         public static T Locate<T>( int hModule, string func_name ) {
             int pointer = DllUtil.GetProcAddress( hModule, func_name );
-            object method = ( pointer == 0 ) ? (object)default( T ) : Marshal.GetDelegateForFunctionPointer( new System.IntPtr( pointer ), typeof( T ) );
-            return (T)method;
+            return (T)(( pointer == 0 ) ? (object)default( T ) : Marshal.GetDelegateForFunctionPointer( new System.IntPtr( pointer ), typeof( T ) ));
         }
     }
 }

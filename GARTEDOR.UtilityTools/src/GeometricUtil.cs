@@ -25,7 +25,6 @@ namespace GARTEDOR.UtilityTools {
                 //pnt投影点投影到线段外相对近的一个点A、垂线与线段交点O
                 float d1 = (float)Math.Sqrt( Math.Pow( pnt.Y - pnt1.Y, 2 ) + Math.Pow( pnt.X - pnt1.X, 2 ) );
                 float d2 = (float)Math.Sqrt( Math.Pow( pnt.Y - pnt2.Y, 2 ) + Math.Pow( pnt.X - pnt2.X, 2 ) );
-                float d = Math.Min( d1, d2 );
                 if( d1 <= d2 ) {
                     crossPnt = pnt1;
                     return d1;

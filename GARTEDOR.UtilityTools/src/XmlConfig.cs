@@ -286,8 +286,7 @@ namespace GARTEDOR.UtilityTools
         public XmlNode CreateNode(string nodePath)
         {
             //rootNode的值一定要是null，否则如果nodePath的根元素与rootNode的元素不一致的话，就不能正常运行。
-            XmlNode node = CreateNode(null, nodePath);
-            return node;
+            return CreateNode(null, nodePath);
         }
 
         /// <summary>

@@ -88,8 +88,7 @@ namespace GARTEDOR.LocalDataAccess
         {
             string sql = "select last_version from local_sql_upgrade_version; ";
             SQLiteCommand command = new SQLiteCommand(sql, Connection);
-            int lastVersion = Convert.ToInt32(command.ExecuteScalar());
-            return lastVersion;
+            return Convert.ToInt32(command.ExecuteScalar());
         }
 
         private void UpdateVersion(int version)
