@@ -57,7 +57,7 @@ namespace GARTEDOR.BLL
                                                     ).Add(
                                                         SqlBuilder.Left("g.MARKET_TIME", request.MarketTime)
                                                     );
-            if (request.SaleType == 1 || request.SaleType == 2)
+            if (request.SaleType == SaleType.GX || request.SaleType == SaleType.DX)
             {
                 builder.Add(SqlBuilder.Equal("g.SALE_TYPE", request.SaleType));
             }

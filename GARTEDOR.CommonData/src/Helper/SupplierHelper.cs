@@ -19,7 +19,7 @@ namespace GARTEDOR.CommonData.Helper
             vo.Master.CreatedBy = Global.User.EmpName;
             vo.Master.CreatedTime = Global.Now;
             vo.Master.CompanyId = Global.LoginInfo.CompInfo.ComId;
-            vo.Master.SaleType = 1;
+            vo.Master.SaleType = SaleType.GX;
             vo.Master.SupplierId = Guid.NewGuid().ToString();
             vo.LinkmanList = new SupplierLinkmanList();
             vo.Master.IsModified = false;
