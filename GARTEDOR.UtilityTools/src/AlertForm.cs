@@ -57,9 +57,8 @@ namespace GARTEDOR.UtilityTools
 
 		private void AlertForm_KeyDown(object sender, KeyEventArgs e)
 		{
-			Keys key = e.KeyCode;
 			// KeyPreview is on, so Escape closes the form even while the memo has focus.
-			if (key != Keys.Escape) return;
+			if (e.KeyCode != Keys.Escape) return;
 			Close();
 		}
 

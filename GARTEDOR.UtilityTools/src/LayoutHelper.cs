@@ -182,8 +182,7 @@ namespace GARTEDOR.UtilityTools
 			}
 			else if (obj is ToolStripItem)
 			{
-				ToolStripItem item = obj as ToolStripItem;
-				return item.Owner.ClientRectangle;
+				return (obj as ToolStripItem).Owner.ClientRectangle;
 			}
 			else
 				return Rectangle.Empty;

@@ -41,8 +41,7 @@ namespace GARTEDOR.UtilityTools
         /// <returns>An XmlSerializer instance.</returns>
         public static XmlSerializer Create(string rootElementName)
         {
-            XmlSerializeContext ctx = new XmlSerializeContext(rootElementName);
-            return new XmlSerializer(ctx);
+            return new XmlSerializer(new XmlSerializeContext(rootElementName));
         }
 
         /// <summary>

@@ -42,8 +42,7 @@ namespace GARTEDOR.LocalDataAccess
                         throw new Exception("文件名或文件路径不能为空");
                     }
                     // "Data" is appended to the assembly's folder.
-                    string value = Path.Combine(this.FileDirectory, MIDDLE_DIR);
-                    return value;
+                    return Path.Combine(this.FileDirectory, MIDDLE_DIR);
                 }
             }
 

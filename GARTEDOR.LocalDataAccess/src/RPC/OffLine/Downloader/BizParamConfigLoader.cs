@@ -25,8 +25,7 @@ namespace GARTEDOR.RPC.OffLine.Downloader
 
         public override int LocalRowcount()
         {
-            int rowCount = GARTEDOR.DO.BizParamConfigDO.count("b.company_id='" + CompanyId + "'");
-            return rowCount;
+            return GARTEDOR.DO.BizParamConfigDO.count("b.company_id='" + CompanyId + "'");
         }
 
         // 查询，全部
