@@ -93,7 +93,7 @@ namespace GARTEDOR.CommonData
             else
             {
                 num = 0;
-                GoodsType item1 = GoodsTypeProxy.Get(parentId);
+                GoodsType parent = GoodsTypeProxy.Get(parentId);
                 // Single quotes are doubled because the filter text is placed into the query as it
                 // stands.
                 GoodsTypeList list = GoodsTypeProxy.Select(string.Format(" parent_id = '{0}' ", parentId.Replace("'", "''")));
@@ -110,12 +110,12 @@ namespace GARTEDOR.CommonData
                     num++;
                     // The child code is three digits longer than the parent's. Parent "001001"
                     // with highest child 1001001 gives "001001002".
-                    return num.ToString().PadLeft(item1.Code.Length + 3, '0');
+                    return num.ToString().PadLeft(parent.Code.Length + 3, '0');
                 }
                 else
                 {
                     // The first child of a parent gets its code plus "001".
-                    return item1.Code + "001";
+                    return parent.Code + "001";
                 }
             }
         }

@@ -286,8 +286,8 @@ namespace GARTEDOR.CommonData
             List<string> fileNameList = new List<string>();
             foreach (string filter in filterList)
             {
-                string[] fileNameList0 = Directory.GetFiles(dllPath, filter, SearchOption.TopDirectoryOnly);
-                foreach (string fileName in fileNameList0)
+                string[] matchingFiles = Directory.GetFiles(dllPath, filter, SearchOption.TopDirectoryOnly);
+                foreach (string fileName in matchingFiles)
                 {
                     fileNameList.Add(fileName);
                 }
@@ -344,10 +344,10 @@ namespace GARTEDOR.CommonData
             {
                 if (mi.IsDefined(atype, false))
                 {
-                    object[] aa = mi.GetCustomAttributes(atype, false);
-                    if (aa.Length > 0)
+                    object[] attrs = mi.GetCustomAttributes(atype, false);
+                    if (attrs.Length > 0)
                     {
-                        MethodPropertyAttribute a = aa[0] as MethodPropertyAttribute;
+                        MethodPropertyAttribute a = attrs[0] as MethodPropertyAttribute;
                         // Method is written onto the attribute instance that reflection returns.
                         a.Method = mi;
                         list.Add(a);
@@ -408,10 +408,10 @@ namespace GARTEDOR.CommonData
                 if (mi.IsDefined(atype, false))
                 {
                     // Only the first method property attribute on the method is used.
-                    object[] aa = mi.GetCustomAttributes(atype, false);
-                    if (aa.Length > 0)
+                    object[] attrs = mi.GetCustomAttributes(atype, false);
+                    if (attrs.Length > 0)
                     {
-                        MethodPropertyAttribute a = aa[0] as MethodPropertyAttribute;
+                        MethodPropertyAttribute a = attrs[0] as MethodPropertyAttribute;
                         a.Method = mi;
                         // A Sequence of -1 means none was set. Those methods get 100, 101 and so
                         // on in reflection order, and methods with a set Sequence keep it.
@@ -465,10 +465,10 @@ namespace GARTEDOR.CommonData
             {
                 if (mi.IsDefined(atype, false))
                 {
-                    object[] aa = mi.GetCustomAttributes(atype, false);
-                    if (aa.Length > 0)
+                    object[] attrs = mi.GetCustomAttributes(atype, false);
+                    if (attrs.Length > 0)
                     {
-                        ViewInfoAttribute a = aa[0] as ViewInfoAttribute;
+                        ViewInfoAttribute a = attrs[0] as ViewInfoAttribute;
                         a.Method = mi;
                         list.Add(a);
                     }
@@ -510,10 +510,10 @@ namespace GARTEDOR.CommonData
             {
                 if (mi.IsDefined(atype, false))
                 {
-                    object[] aa = mi.GetCustomAttributes(atype, false);
-                    if (aa.Length > 0)
+                    object[] attrs = mi.GetCustomAttributes(atype, false);
+                    if (attrs.Length > 0)
                     {
-                        ViewInfoAttribute a = aa[0] as ViewInfoAttribute;
+                        ViewInfoAttribute a = attrs[0] as ViewInfoAttribute;
                         a.Method = mi;
                         list.Add(a);
                     }
