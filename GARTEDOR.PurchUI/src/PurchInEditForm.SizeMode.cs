@@ -169,16 +169,16 @@ namespace GARTEDOR.PurchUI
         }
         private void SummaryForSize()
         {
-            double amount = 0;
             double qty = 0;
+            double amount = 0;
             foreach (var eachView in (StoIoDetailViewList)gridControl2.DataSource)
             {
-                amount += eachView.SubTotal;
-                qty += eachView.AmountForView;
+                qty += eachView.SubTotal;
+                amount += eachView.AmountForView;
             }
 
-            vo.StoIo.Qty = amount;
-            vo.StoIo.Amount = qty;
+            vo.StoIo.Qty = qty;
+            vo.StoIo.Amount = amount;
         }
 
         [MethodProperty(MethodName="删除", Image="Del", Sequence=10.0)]
