@@ -562,7 +562,7 @@ namespace GARTEDOR.PurchUI
         /// Focuses the given row on the first size column that has a barcode for the goods, colour
         /// and Property1. The first parameter is a row handle. Does nothing when no barcodes exist.
         /// </summary>
-        private void FixedPosition(int currentColumnHandle, string goodsNo, string color, string property1)
+        private void FixedPosition(int rowHandle, string goodsNo, string color, string property1)
         {
             var lstSize = GridPrivilage.GetBarCodeWithColor(goodsNo, property1, color);
             if (lstSize == null || lstSize.Count == 0)
@@ -595,7 +595,7 @@ namespace GARTEDOR.PurchUI
                 }
             }
 
-            gridViewSize.FocusedRowHandle = currentColumnHandle;
+            gridViewSize.FocusedRowHandle = rowHandle;
             gridViewSize.FocusedColumn = tocusedColumn;
             gridViewSize.ShowEditor();
         }

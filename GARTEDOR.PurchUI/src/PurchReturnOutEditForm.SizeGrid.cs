@@ -492,11 +492,11 @@ namespace GARTEDOR.PurchUI
         /// <summary>
         /// Focuses the first size column of the given row for which a barcode exists for this
         /// goods, colour and Property1. It does nothing if there are no barcodes. The first
-        /// parameter is a row handle despite its name.
+        /// parameter is a row handle.
         /// </summary>
-        void FixedPosition(int currentColumnHandle, string goodsNo, string color, string property1)
+        void FixedPosition(int rowHandle, string goodsNo, string color, string property1)
         {
-            StoIoDetailView detail = (StoIoDetailView)gridViewSize.GetRow(currentColumnHandle);
+            StoIoDetailView detail = (StoIoDetailView)gridViewSize.GetRow(rowHandle);
             BarcodeList barcodes = GridPrivilage.GetBarCodeWithColor(goodsNo, property1, color);
             if (barcodes == null || barcodes.Count == 0) return;
             int propIdx = -1;
@@ -527,7 +527,7 @@ namespace GARTEDOR.PurchUI
                 }
             }
 
-            gridViewSize.FocusedRowHandle = currentColumnHandle;
+            gridViewSize.FocusedRowHandle = rowHandle;
             gridViewSize.FocusedColumn = column;
             gridViewSize.ShowEditor();
             SendKeys.Send("{LEFT}");

@@ -507,7 +507,7 @@ namespace GARTEDOR.StockUI
                                 ReDrawGridHeader();
 
 
-                                int currentColumnHandle = -1;
+                                int rowIdx = -1;
 
                                 // Finds the first row with this goods, colour and Property1 so
                                 // focus lands on the row just entered after the refresh.
@@ -515,7 +515,7 @@ namespace GARTEDOR.StockUI
 
                                     if (detail.GoodsNoOfGoods == src.GoodsNoOfGoods && detail.Color == src.Color && detail.Property1 == src.Property1)
                                     {
-                                        currentColumnHandle = currentRow;
+                                        rowIdx = currentRow;
                                         return false;
                                     }
 
@@ -524,7 +524,7 @@ namespace GARTEDOR.StockUI
 
                                 });
 
-                                FixedPosition(currentColumnHandle, src.GoodsNoOfGoods, src.Color, src.Property1);
+                                FixedPosition(rowIdx, src.GoodsNoOfGoods, src.Color, src.Property1);
 
                                 SendKeys.Send("{LEFT}");
 
@@ -589,11 +589,11 @@ namespace GARTEDOR.StockUI
         /// Focuses the given row on the first size column that has a barcode for this goods,
         /// Property1 and colour; with no barcodes the focus is left unchanged.
         /// </summary>
-        void FixedPosition(int currentColumnHandle, string goodsNo, string color, string property1)
+        void FixedPosition(int rowHandle, string goodsNo, string color, string property1)
         {
 
 
-            var detail = gridViewSize.GetRow(currentColumnHandle) as StoIoDetailView;
+            var detail = gridViewSize.GetRow(rowHandle) as StoIoDetailView;
             BarcodeList codeList = GridPrivilage.GetBarCodeWithColor(goodsNo, property1, color);
             if (codeList == null || codeList.Count == 0) return;
 
@@ -626,8 +626,8 @@ namespace GARTEDOR.StockUI
             }
 
 
-            gridViewSize.FocusedRowHandle = currentColumnHandle;
-            gridViewSize.FocusedRowHandle = currentColumnHandle;
+            gridViewSize.FocusedRowHandle = rowHandle;
+            gridViewSize.FocusedRowHandle = rowHandle;
             gridViewSize.FocusedColumn = focusedColumn;
             gridViewSize.ShowEditor();
         }
