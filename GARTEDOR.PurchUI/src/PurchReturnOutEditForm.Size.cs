@@ -39,7 +39,7 @@ namespace GARTEDOR.PurchUI
 
             sizes = DB._Instance.GetSize(filtered.Keys);
 
-            int maxColorCount = QUERY.Max<string[]>(sizes.Values,
+            int maxSizeCount = QUERY.Max<string[]>(sizes.Values,
                 delegate(string[] item)
                 {
                     return item.Length;
@@ -54,7 +54,7 @@ namespace GARTEDOR.PurchUI
                     int idx = Convert.ToInt32(eachColumn.FieldName.Substring("Property_".Length, eachColumn.FieldName.Length - "Property_".Length));
                     // Columns past the longest size list have no name in any group, so they are
                     // hidden rather than left blank.
-                    if (idx > maxColorCount)
+                    if (idx > maxSizeCount)
                     {
                         eachColumn.Visible = false;
                         continue;

@@ -280,9 +280,9 @@ namespace GARTEDOR.StockUI
         }
 
         /// <summary>
-        /// 从字典中获取商品对应的颜色
+        /// 从字典中获取商品对应的尺码
         /// </summary>
-        private string[] GetColorsFromCache(string goodsNo)
+        private string[] GetSizesFromCache(string goodsNo)
         {
             // A goods number missing from the dictionary throws KeyNotFoundException, unlike the
             // database lookup.
