@@ -202,8 +202,8 @@ namespace GARTEDOR.PurchUI
                                 // Declining drops the row now being entered and moves focus to the
                                 // earlier row with the same goods.
                                 gridViewDetail.DeleteRow(gridViewDetail.FocusedRowHandle);
-                                int iii = gridViewDetail.GetRowHandle(this.DetailSource.IndexOf(duplicated));
-                                gridViewDetail.FocusedRowHandle = iii;
+                                int originalRowHandle = gridViewDetail.GetRowHandle(this.DetailSource.IndexOf(duplicated));
+                                gridViewDetail.FocusedRowHandle = originalRowHandle;
                                 SendKeys.Send("{LEFT}");
                             }
                         }

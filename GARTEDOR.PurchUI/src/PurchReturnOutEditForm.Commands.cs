@@ -601,8 +601,8 @@ namespace GARTEDOR.PurchUI
             // and colour changes on GoodsPropertyChanged.
             if ((flag != StoIoDetail.EventFlag.GoodsIdChanged) && (flag != StoIoDetail.EventFlag.ColorChanged))
             {
-                i++;
-                Console.WriteLine(i.ToString() + " Detail_Changed  " + flag.ToString());
+                detailChangedCount++;
+                Console.WriteLine(detailChangedCount.ToString() + " Detail_Changed  " + flag.ToString());
                 try
                 {
                     // The handler is detached while it runs, because it assigns Qty, Price and

@@ -37,7 +37,7 @@ namespace GARTEDOR.PurchUI
             InitializeComponent();
         }
         private bool _editAble = false;
-        int i = 0;
+        int detailChangedCount = 0;
 
         private IDictionary<string, string[]> sizes = new Dictionary<string, string[]>();
         private DisplayStyle style = DisplayStyle.General;

@@ -336,7 +336,7 @@ namespace GARTEDOR.StockUI
 									this.gridViewDetail.ShowEditor();
 									SendKeys.Send("{LEFT}");
 								}
-								if (SelectData.StoIoUtil.FindDuplicate(this.vo.DetailList, src, out StoIoDetail newRow))//如果找到重复项了，就直接alert提示，不通过backspace清空了。
+								if (SelectData.StoIoUtil.FindDuplicate(this.vo.DetailList, src, out StoIoDetail duplicated))//如果找到重复项了，就直接alert提示，不通过backspace清空了。
 								{
 									string outStr = "已经录入过相同的商品明细，是否继续录入？\r\n是：继续录入。\r\n否：取消本次录入，并定位到原有记录。";
 									if (CommonTools.Confirm(outStr))
@@ -354,7 +354,7 @@ namespace GARTEDOR.StockUI
 										// The list index of the earlier row is turned into a grid
 										// row handle, because the two can differ when the grid is
 										// sorted or grouped.
-										int gridRowHandle = this.gridViewDetail.GetRowHandle(DetailSource.IndexOf(newRow));
+										int gridRowHandle = this.gridViewDetail.GetRowHandle(DetailSource.IndexOf(duplicated));
 
 										//否定本次录入，不再继续
 										this.gridViewDetail.FocusedRowHandle = gridRowHandle;
