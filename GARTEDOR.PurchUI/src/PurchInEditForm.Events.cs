@@ -23,28 +23,28 @@ namespace GARTEDOR.PurchUI
         {
             add
             {
-                GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler gu2;
-                GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler gu1 = this.gu;
+                GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler snapshot;
+                GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler current = this.goodsIdHandler;
                 do
                 {
-                    gu2 = gu1;
+                    snapshot = current;
                     // Lock-free subscribe: retry until no other thread replaced the delegate
                     // between the read and the swap.
-                    gu1 = System.Threading.Interlocked.CompareExchange<GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler>(ref this.gu, (GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler)System.Delegate.Combine(gu2, value), gu2);
+                    current = System.Threading.Interlocked.CompareExchange<GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler>(ref this.goodsIdHandler, (GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler)System.Delegate.Combine(snapshot, value), snapshot);
                 }
-                while ((object)gu1 != (object)gu2);
+                while ((object)current != (object)snapshot);
             }
             remove
             {
-                GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler gu2;
-                GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler gu1 = this.gu;
+                GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler snapshot;
+                GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler current = this.goodsIdHandler;
                 do
                 {
-                    gu2 = gu1;
+                    snapshot = current;
                     // Same compare-and-swap loop as add, using Delegate.Remove.
-                    gu1 = System.Threading.Interlocked.CompareExchange<GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler>(ref this.gu, (GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler)System.Delegate.Remove(gu2, value), gu2);
+                    current = System.Threading.Interlocked.CompareExchange<GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler>(ref this.goodsIdHandler, (GARTEDOR.SelectData.GoodsRefInfo.NewGoodsIdHandler)System.Delegate.Remove(snapshot, value), snapshot);
                 }
-                while ((object)gu1 != (object)gu2);
+                while ((object)current != (object)snapshot);
             }
         }
         #endregion

@@ -27,18 +27,18 @@ namespace GARTEDOR.PurchUI
         {
             add
             {
-                gv += value;
+                orderDetailIdHandler += value;
             }
             remove
             {
-                gv -= value;
+                orderDetailIdHandler -= value;
             }
         }
         private void RaiseNewGoodsIdEvent()
         {
             // Raised only when a detail row is current. With no current row, nothing is raised.
-            if (gu != null && DetailSource.Current!=null) gu(((StoIoDetail)DetailSource.Current).GoodsId);
-            if (gv != null && DetailSource.Current!=null) gv(((StoIoDetail)DetailSource.Current).DetailId);           
+            if (goodsIdHandler != null && DetailSource.Current!=null) goodsIdHandler(((StoIoDetail)DetailSource.Current).GoodsId);
+            if (orderDetailIdHandler != null && DetailSource.Current!=null) orderDetailIdHandler(((StoIoDetail)DetailSource.Current).DetailId);           
         }
 
         private void ReceiveModify(StoIoVO vo, string saleOutBillId, PurchOrderVO purchOrderVO)

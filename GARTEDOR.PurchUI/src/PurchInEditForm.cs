@@ -249,12 +249,12 @@ namespace GARTEDOR.PurchUI
         /// Delegate field for the goods-reference workflow; it stays null unless a handler is
         /// assigned, so it must be checked before being invoked.
         /// </summary>
-        private NewGoodsIdHandler gu;
+        private NewGoodsIdHandler goodsIdHandler;
         /// <summary>
         /// Delegate field for the purchase-order-performance workflow; like the goods handler it is
         /// null until assigned.
         /// </summary>
-        private NewOrderDetailIdHandler gv;
+        private NewOrderDetailIdHandler orderDetailIdHandler;
 
         #endregion 变量结束
 

@@ -203,8 +203,8 @@ namespace GARTEDOR.StockUI
         /// </summary>
         public event NewStockHandler NewStockEvent
         {
-            add { hk += value; }
-            remove { hk -= value; }
+            add { stockHandler += value; }
+            remove { stockHandler -= value; }
         }
 
         #region 弹出参照窗口
@@ -221,18 +221,18 @@ namespace GARTEDOR.StockUI
             }
             // Listeners of NewGoodsIdEvent are told even when GoodsId is empty; NewStockEvent
             // listeners are only told when it is set.
-            if (hl != null)
+            if (goodsIdHandler != null)
             {
-                hl(detail.GoodsId);
+                goodsIdHandler(detail.GoodsId);
             }
-            if (hk != null)
+            if (stockHandler != null)
             {
                 if (string.IsNullOrEmpty(detail.GoodsId))
                 {
                     return;
                 }
                 // The stock lookup uses the incoming warehouse of the document.
-                hk(
+                stockHandler(
                     detail.GoodsId,
                     detail.Color,
                     detail.SizeValue,
@@ -250,8 +250,8 @@ namespace GARTEDOR.StockUI
         /// </summary>
         public event NewGoodsIdHandler NewGoodsIdEvent
         {
-            add { hl += value; }
-            remove { hl -= value; }
+            add { goodsIdHandler += value; }
+            remove { goodsIdHandler -= value; }
         }
 
         #endregion

@@ -53,14 +53,14 @@ namespace GARTEDOR.StockUI {
         /// <summary>
         /// Handler kept for the IStockRefInfoUser interface.
         /// </summary>
-        NewStockHandler hk;
+        NewStockHandler stockHandler;
         #endregion
 
         #region IGoodsRefInfoUser 成员
         /// <summary>
         /// Handler kept for the IGoodsRefInfoUser interface.
         /// </summary>
-        NewGoodsIdHandler hl;
+        NewGoodsIdHandler goodsIdHandler;
         #endregion
         #endregion
     }
