@@ -805,8 +805,7 @@ namespace GARTEDOR.PurchUI
                     break;
             }
 
-            StoIo.EventFlag f = flag;
-            switch (f)
+            switch (flag)
             {
                 case StoIo.EventFlag.LastPayDateChanged:
                     src.MoneyBackDays = (vo.StoIo.LastPayDate - vo.StoIo.BillDate).Days;

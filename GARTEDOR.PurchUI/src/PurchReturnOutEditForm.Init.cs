@@ -558,8 +558,7 @@ namespace GARTEDOR.PurchUI
             if (style == DisplayStyle.SizValue)
             {
                 StoIoDetailViewList list = (StoIoDetailViewList)(object)gridControl2.DataSource;
-                IDictionary<string, string[]> mySizes = sizes;
-                StoIoDetailList listTemp = StoIoModeConvert.RestoreToDetail(list, mySizes, new GetStockQtyHandle<StoIoDetail>(
+                StoIoDetailList listTemp = StoIoModeConvert.RestoreToDetail(list, sizes, new GetStockQtyHandle<StoIoDetail>(
                     delegate(StoIoDetail detail)
                     {
                         string key = StoIoModeConvert.CreateKey(detail.GoodsNoOfGoods, detail.Color, detail.SizeValue, detail.Property1, detail.Property2, detail.Property3);

@@ -320,10 +320,9 @@ namespace GARTEDOR.StockUI
 								{
 									SendKeys.Send("{DOWN}");//保证新增行的明细在列表底部
 								}
-								StoIoDetailList stoiodts = this.vo.DetailList;
 								// Searched by reference, so the index points at this exact row
 								// even if another row has the same goods.
-								int index = stoiodts.IndexOf((ci) => ci == src);
+								int index = this.vo.DetailList.IndexOf((ci) => ci == src);
 								if (isNew)
 								{
 									// A new row has only just been committed, so focus moves to

@@ -584,7 +584,6 @@ namespace GARTEDOR.StockUI {
             StoIoDetailList list = (StoIoDetailList)this.DetailSource.DataSource;
             if (style == DisplayStyle.Default) {
                 StoIoDetailViewList views = (StoIoDetailViewList)gridControl2.DataSource;
-                IDictionary<string, string[]> sizes = this.sizes;
 
                 GetStockQtyHandle<StoIoDetail> handle = detail => {
                     string stockKey = StoIoModeConvert.CreateKey(detail.GoodsNoOfGoods, detail.Color, detail.SizeValue, detail.Property1, detail.Property2, detail.Property3);

@@ -266,7 +266,6 @@ namespace GARTEDOR.StockUI
             // This only runs when leaving the size grid. If the list is already in detail style,
             // nothing is converted.
             if (DisplayStyle.Detail == this.style) return;
-            IDictionary<string, string[]> sizes;
             GetStockQtyHandle<StoIoDetail> getStockQty = delegate(StoIoDetail detail)
             {
                 string key = StoIoModeConvert.CreateKey(detail.GoodsNoOfGoods, detail.Color, detail.SizeValue, detail.Property1, detail.Property2, detail.Property3);
@@ -303,7 +302,6 @@ namespace GARTEDOR.StockUI
                 case DisplayStyle.Size:
                     {
                         StoIoDetailViewList viewList = (StoIoDetailViewList)gridControl2.DataSource;
-                        sizes = this.sizes;
                         StoIoDetailList detailList = StoIoModeConvert.RestoreToDetail(viewList, sizes, getStockQty);
                         StoIoDetailList source = (StoIoDetailList)this.DetailSource.DataSource;
                         // Rows edited in the size grid are expanded back into detail lines and

@@ -270,8 +270,7 @@ namespace GARTEDOR.StockUI
         private void txtGoodsTypeId_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             GoodsType g;
-            bool b = SelectGoodsTypeForm.Get(out g);
-            if (b)
+            if (SelectGoodsTypeForm.Get(out g))
             {
                 // Tag holds the goods type code that Query sends. Text only shows the name to the
                 // user.

@@ -243,8 +243,7 @@ namespace GARTEDOR.StockUI
                 }
                 foreach (SizeValueGroupDetailList gds in this.sizeGroupDic.Values)
                 {
-                    SizeValueGroupDetailList gd = gds;
-                    foreach (SizeValueGroupDetail sd in gd)
+                    foreach (SizeValueGroupDetail sd in gds)
                     {
 
                         if (this.sizeCaptionDic.ContainsKey(sd.SortId))
