@@ -369,7 +369,7 @@ namespace GARTEDOR.PurchUI
                             // Limit = ordered qty * (1 + excess rate) minus what is already
                             // received (QtyOfO - RecAbleQty), cut to an int. Example: 100 ordered,
                             // rate 0.1, 30 received gives 110 - 30 = 80.
-                            var maxReduce = (int)((double)c1.QtyOfO * (1 + Global.BizParamConfig.ExceedPurchCount) - (double)(c1.QtyOfO - c1.RecAbleQty));
+                            var maxReduce = (int)(c1.QtyOfO * (1 + Global.BizParamConfig.ExceedPurchCount) - (c1.QtyOfO - c1.RecAbleQty));
 
                             if (returnQty > maxReduce)
                             {

@@ -557,7 +557,7 @@ namespace GARTEDOR.PurchUI
             StoIoDetailList originalList = (StoIoDetailList)DetailSource.DataSource;
             if (style == DisplayStyle.SizValue)
             {
-                StoIoDetailViewList list = (StoIoDetailViewList)(object)gridControl2.DataSource;
+                StoIoDetailViewList list = (StoIoDetailViewList)gridControl2.DataSource;
                 StoIoDetailList listTemp = StoIoModeConvert.RestoreToDetail(list, sizes, new GetStockQtyHandle<StoIoDetail>(
                     delegate(StoIoDetail detail)
                     {
