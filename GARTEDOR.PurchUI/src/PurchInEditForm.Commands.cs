@@ -790,7 +790,7 @@ namespace GARTEDOR.PurchUI
                     break;
                 case StoIo.EventFlag.SaleTypeSet:
                     // Discount and payment are editable only when SaleType is 1.
-                    if (src.SaleType == 1)
+                    if (src.SaleType == SaleType.GX)
                     {
                         txtFavoredAmount.ReadOnly = txtPaymentAmount.ReadOnly = false;
                     }

@@ -510,7 +510,7 @@ namespace GARTEDOR.PurchUI
                 so.WarehouseNoOfWarehouse = "";
                 so.WarehouseNameOfWarehouse = "";
 
-                so.SaleType = 1;
+                so.SaleType = SaleType.GX;
                 so.SaleTypeName = "";
 
 

@@ -321,7 +321,7 @@ namespace GARTEDOR.PurchUI
 			}
 
 			//联营不能改。
-			if (vo.StoIo.SaleType == 2)
+			if (vo.StoIo.SaleType == SaleType.DX)
 			{
 				txtFavoredAmount.ReadOnly = true;
 				txtPaymentAmount.ReadOnly = true;
@@ -589,7 +589,7 @@ namespace GARTEDOR.PurchUI
 			}
 
 			//如果是其它客户要求不上报款项需求。
-			if (vo.StoIo.SaleType == 1)
+			if (vo.StoIo.SaleType == SaleType.GX)
 			{
 				txtFavoredAmount.ReadOnly = false;
 				txtPaymentAmount.ReadOnly = false;
