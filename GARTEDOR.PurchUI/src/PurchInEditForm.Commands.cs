@@ -783,9 +783,9 @@ namespace GARTEDOR.PurchUI
                     src.MatchedAmount = src.PaymentAmount;
                     break;
                 case StoIo.EventFlag.BillDateChanged:
-                    // Due date is the bill date plus the credit days; line 756 works the other way
-                    // and computes the days from a changed due date. Example: bill date the 1st
-                    // with 30 days gives a due date 30 days later.
+                    // Due date is the bill date plus the credit days; the LastPayDateChanged case
+                    // below works the other way and computes the days from a changed due date.
+                    // Example: bill date the 1st with 30 days gives a due date 30 days later.
                     src.LastPayDate = vo.StoIo.BillDate.AddDays(src.MoneyBackDays);
                     break;
                 case StoIo.EventFlag.SaleTypeSet:
