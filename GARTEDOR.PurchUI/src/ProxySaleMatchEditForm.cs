@@ -293,19 +293,19 @@ namespace GARTEDOR.PurchUI
                                 d -= a;
                                 break;
                             case ActionMode.Modify:
-                                bool isnew = false;
+                                bool found = false;
                                 foreach (ProxySaleMatchDetail2 item2 in vo.DetailList2)
                                 {
                                     if (string.Equals(item2.PaymentId, payment.PaymentId))
                                     {
-                                        isnew = true;
+                                        found = true;
                                         item2.UsedAmount = a;
                                         amount -= a;
                                         d -= a;
                                         break;
                                     }
                                 }
-                                if (!isnew)
+                                if (!found)
                                 {
                                     ProxySaleMatchDetail2 item2 = NewDetail2(a, payment);
                                     vo.DetailList2.Add(item2);
