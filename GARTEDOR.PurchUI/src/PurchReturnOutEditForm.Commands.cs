@@ -172,7 +172,7 @@ namespace GARTEDOR.PurchUI
         private void inputHelper_ScanedNewBarcode(Barcode barcode, ScanBarcodeType type)
         {
             StoIoDetail newDetail = null;
-            bool isNewRow = false;
+            bool isExistingRow = false;
             switch (type)
             {
                 case ScanBarcodeType.ByGoodsNo:
@@ -186,11 +186,11 @@ namespace GARTEDOR.PurchUI
                 case ScanBarcodeType.ByAssBarcode:
                 {
                     StoIoDetail existRow;
-                    // When IsExist finds a match, isNewRow is true and ScanQty is added to the
+                    // When IsExist finds a match, isExistingRow is true and ScanQty is added to the
                     // existing row in place. That row is then skipped by the append block below,
                     // so it is never added twice.
-                    isNewRow = IsExist(barcode, out existRow);
-                    if (isNewRow)
+                    isExistingRow = IsExist(barcode, out existRow);
+                    if (isExistingRow)
                     {
                         newDetail = existRow;
                         newDetail.Qty += barcode.ScanQty;
@@ -211,7 +211,7 @@ namespace GARTEDOR.PurchUI
             }
             // New rows are appended only when a warehouse is set. Without one, the scanned row is
             // built but never reaches DetailList.
-            if (!isNewRow && !string.IsNullOrEmpty(vo.StoIo.WarehouseId))
+            if (!isExistingRow && !string.IsNullOrEmpty(vo.StoIo.WarehouseId))
             {
                 vo.DetailList.Add(newDetail);
                 newDetail.GoodsNameOfGoods = barcode.GoodsNameOfG;
