@@ -82,10 +82,8 @@ namespace GARTEDOR.PurchUI
             {
                 // The amount goes in with no format specifier, so it uses the current culture's
                 // default double text, e.g. 1234.5 rather than 1,234.50.
-                string tip = string.Format(MatchTipMessage.PAYMENT_TIP_FMT,
+                return string.Format(MatchTipMessage.PAYMENT_TIP_FMT,
                     this.paymentRecordCount, this.paymentTotalMoney);
-
-                return tip;
             }
         }
 
@@ -99,10 +97,8 @@ namespace GARTEDOR.PurchUI
         {
             get
             {
-                string tip = string.Format(MatchTipMessage.PAYABLE_TIP_FMT,
+                return string.Format(MatchTipMessage.PAYABLE_TIP_FMT,
                     this.payableRecordCount, this.payableTotalMoney);
-
-                return tip;
             }
         }
 
