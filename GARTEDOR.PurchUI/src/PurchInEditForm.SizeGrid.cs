@@ -580,7 +580,7 @@ namespace GARTEDOR.PurchUI
             }
 
 
-            GridColumn tocusedColumn = null;
+            GridColumn focusedColumn = null;
             foreach (GridColumn col in gridViewSize.Columns)
             {
                 if (col.FieldName.IndexOf("Property_") == -1)
@@ -590,13 +590,13 @@ namespace GARTEDOR.PurchUI
                 var propIdx = int.Parse(col.FieldName.Substring(col.FieldName.LastIndexOf("_") + 1));
                 if (propIdx == idx + 1)
                 {
-                    tocusedColumn = col;
+                    focusedColumn = col;
                     break;
                 }
             }
 
             gridViewSize.FocusedRowHandle = rowHandle;
-            gridViewSize.FocusedColumn = tocusedColumn;
+            gridViewSize.FocusedColumn = focusedColumn;
             gridViewSize.ShowEditor();
         }
     }

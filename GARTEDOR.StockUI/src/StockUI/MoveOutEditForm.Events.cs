@@ -450,21 +450,21 @@ namespace GARTEDOR.StockUI
 		{
 			double qty_sum = 0;
 			double amt_sum = 0;
-			double taqamt_sum = 0;
+			double tagamt_sum = 0;
 			foreach (StoIoDetail detail in this.vo.DetailList)
 			{
 				qty_sum += detail.Qty;
 				amt_sum += detail.Amount;
 				// The tag total is taken from each row's TagPrice × Qty rather than from a stored
 				// amount.
-				taqamt_sum += detail.TagPrice * detail.Qty;
+				tagamt_sum += detail.TagPrice * detail.Qty;
 			}
 			this.vo.StoIo.Qty = qty_sum;
 			this.vo.StoIo.Amount = amt_sum;
 			// Cost amount is set equal to the line amount total, since the line Price comes from
 			// stock price.
 			this.vo.StoIo.CostAmt = amt_sum;
-			this.vo.StoIo.TagAmt = taqamt_sum;
+			this.vo.StoIo.TagAmt = tagamt_sum;
 			ResetCurrentItem(this.MasterSource);
 		}
 

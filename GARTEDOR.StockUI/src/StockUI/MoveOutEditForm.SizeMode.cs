@@ -476,8 +476,8 @@ namespace GARTEDOR.StockUI
             if (style == DisplayStyle.Size)
             {
                 // In size style, one view per goods number is enough to load its sizes.
-                IList<StoIoDetailView> unqueViews = ((StoIoDetailViewList)gridControl2.DataSource).UniqueKey(eachView => eachView.GoodsNoOfGoods);
-                foreach (var detail in unqueViews)
+                IList<StoIoDetailView> uniqueViews = ((StoIoDetailViewList)gridControl2.DataSource).UniqueKey(eachView => eachView.GoodsNoOfGoods);
+                foreach (var detail in uniqueViews)
                 {
                     if (string.IsNullOrEmpty(detail.GoodsNoOfGoods))
                     {

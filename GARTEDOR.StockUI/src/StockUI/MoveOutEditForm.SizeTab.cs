@@ -117,13 +117,13 @@ namespace GARTEDOR.StockUI
         private bool BeforeValidatConvert()
         {
             string tipInfo = "";
-            StoIoDetail defailVO;
+            StoIoDetail detailVO;
             // Lines that match on every property cannot get separate cells in a size matrix, so
             // they must stay in detail mode.
-            if (StoIoUtil.IsDetailPropertiesDuplicate(vo.DetailList, out defailVO))
+            if (StoIoUtil.IsDetailPropertiesDuplicate(vo.DetailList, out detailVO))
             {
                 System.Text.StringBuilder info = new System.Text.StringBuilder("存在明细属性完全相同的商品，只能在明细模式下显示！\r\n请核实：\r\n");
-                info.Append(GoodsInfoUtil.GetGoodsInfo(defailVO));
+                info.Append(GoodsInfoUtil.GetGoodsInfo(detailVO));
                 tipInfo = info.ToString();
                 CommonTools.ShowWarning(tipInfo);
                 return false;
