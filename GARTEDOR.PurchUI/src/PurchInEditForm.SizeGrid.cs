@@ -356,9 +356,9 @@ namespace GARTEDOR.PurchUI
                 }
                 else
                 {
-                    var c1 = dicReceveGoods[gdKey];
+                    var orderLine = dicReceveGoods[gdKey];
 
-                    if (returnQty > c1.ReturnAbleQty)
+                    if (returnQty > orderLine.ReturnAbleQty)
                     {
                         // When ReturnAbleQty is exceeded, a row whose Qty is already above zero,
                         // or a setting that allows over-receipt, is checked against the excess
@@ -369,7 +369,7 @@ namespace GARTEDOR.PurchUI
                             // Limit = ordered qty * (1 + excess rate) minus what is already
                             // received (QtyOfO - RecAbleQty), cut to an int. Example: 100 ordered,
                             // rate 0.1, 30 received gives 110 - 30 = 80.
-                            var maxReduce = (int)(c1.QtyOfO * (1 + Global.BizParamConfig.ExceedPurchCount) - (c1.QtyOfO - c1.RecAbleQty));
+                            var maxReduce = (int)(orderLine.QtyOfO * (1 + Global.BizParamConfig.ExceedPurchCount) - (orderLine.QtyOfO - orderLine.RecAbleQty));
 
                             if (returnQty > maxReduce)
                             {
