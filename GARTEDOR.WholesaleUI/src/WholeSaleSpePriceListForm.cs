@@ -535,8 +535,7 @@ namespace GARTEDOR.WholesaleUI
         private void row_Changed(WholeSaleSpePrice src, WholeSaleSpePrice.EventFlag flag)
         {
             Goods goods;
-            WholeSaleSpePrice.EventFlag flag2 = flag;
-            if (flag2 == WholeSaleSpePrice.EventFlag.CloumnGoodsNo)
+            if (flag == WholeSaleSpePrice.EventFlag.CloumnGoodsNo)
             {
                 // An empty goods number leaves the row's current goods fields unchanged.
                 if (string.IsNullOrEmpty(src.GoodsNoOfG))
