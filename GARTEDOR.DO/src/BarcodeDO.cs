@@ -639,8 +639,7 @@ namespace GARTEDOR.DO {	/// <summary>
 		/// <returns>版本日期</returns>
 		public static DateTime maxVersion( string where ) {
 			// Returns DateTime.MinValue when the query yields null, such as when no rows match.
-			object result = DatasourceContext.getTransaction().QueryForObject("Barcode.maxVersion", where);
-			return result == null ? DateTime.MinValue : (DateTime)result;
+			return DatasourceContext.QueryForMaxVersion("Barcode.maxVersion", where);
 		}
 
 	} // end of BarcodeDO

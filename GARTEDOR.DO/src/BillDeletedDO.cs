@@ -144,8 +144,7 @@ namespace GARTEDOR.DO
 		///如果没有记录，返回new Date(0)</summary>
 	public static DateTime maxDeletedTime(string where){
 		// Returns DateTime.MinValue when the query yields null, such as when no rows match.
-		object result = DatasourceContext.getTransaction().QueryForObject("BillDeleted.maxDeletedTime",where);
-		return result == null ? DateTime.MinValue : (DateTime)result;
+		return DatasourceContext.QueryForMaxVersion("BillDeleted.maxDeletedTime",where);
 	} 
 	
     }

@@ -352,8 +352,7 @@ namespace GARTEDOR.DO
         public static DateTime maxVersionByCompanyId(string companyId)
         {
             // Returns DateTime.MinValue when the query yields null, such as for a company with no rows.
-            object result = DatasourceContext.getTransaction().QueryForObject("BizParamConfig.maxVersionByCompanyId", companyId);
-            return result == null ? DateTime.MinValue : (DateTime)result;
+            return DatasourceContext.QueryForMaxVersion("BizParamConfig.maxVersionByCompanyId", companyId);
         }
         #endregion
     }

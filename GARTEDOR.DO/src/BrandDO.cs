@@ -195,8 +195,7 @@ namespace GARTEDOR.DO
 		///如果没有记录，返回new Date(0)</summary>
 		public static DateTime maxVersion(string where){
 			// Returns DateTime.MinValue when the query yields null, such as when no rows match.
-			object result = DatasourceContext.getTransaction().QueryForObject("Brand.maxVersion",where);
-			return result == null ? DateTime.MinValue : (DateTime)result;
+			return DatasourceContext.QueryForMaxVersion("Brand.maxVersion",where);
 		} 
 		
 	}

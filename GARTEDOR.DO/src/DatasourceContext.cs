@@ -68,5 +68,14 @@ namespace GARTEDOR.DO
         {
             getTransaction().RollBackTransaction();
         }
+        /// <summary>
+        /// Runs a DO's maxVersion statement. When it yields null, as when no rows match,
+        /// DateTime.MinValue is returned.
+        /// </summary>
+        public static DateTime QueryForMaxVersion(string statementName, object parameterObject)
+        {
+            object result = getTransaction().QueryForObject(statementName, parameterObject);
+            return result == null ? DateTime.MinValue : (DateTime)result;
+        }
     }
 }

@@ -191,8 +191,7 @@ public class DeptDO
 	public static DateTime maxVersionByCompanyId(string companyId)
 	{
 		// Returns DateTime.MinValue when the query yields null, such as when no rows match.
-		object result = DatasourceContext.getTransaction().QueryForObject("Dept.maxVersionByCompanyId", companyId);
-		return result == null ? DateTime.MinValue : (DateTime)result;
+		return DatasourceContext.QueryForMaxVersion("Dept.maxVersionByCompanyId", companyId);
 	}
 }
 }

@@ -624,8 +624,7 @@ namespace GARTEDOR.DO
 		{
 			// Returns DateTime.MinValue when the company has no rows and the statement returns
 			// null.
-			object result = DatasourceContext.getTransaction().QueryForObject("Employee.maxVersionByComId", comId);
-			return result == null ? DateTime.MinValue : (DateTime)result;
+			return DatasourceContext.QueryForMaxVersion("Employee.maxVersionByComId", comId);
 		}
 		
 	}

@@ -329,8 +329,7 @@ namespace GARTEDOR.DO
          /// no rows.
          /// </summary>
          public static System.DateTime maxVersionByCompanyId(string companyId) {
-            object result = DatasourceContext.getTransaction().QueryForObject("GoodsBizProperty.maxVersionByCompanyId", companyId);
-            return result == null ? System.DateTime.MinValue : (System.DateTime)result;
+            return DatasourceContext.QueryForMaxVersion("GoodsBizProperty.maxVersionByCompanyId", companyId);
          }
 
     }

@@ -419,8 +419,7 @@ namespace GARTEDOR.DO
 		public static DateTime maxVersion(string where)
 		{
 			// Returns DateTime.MinValue when the query yields null, such as when no rows match.
-			object result = DatasourceContext.getTransaction().QueryForObject("Goods.maxVersion", where);
-			return result == null ? DateTime.MinValue : (DateTime)result;
+			return DatasourceContext.QueryForMaxVersion("Goods.maxVersion", where);
 		}
 	}
 }

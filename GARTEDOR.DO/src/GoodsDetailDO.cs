@@ -521,8 +521,7 @@ namespace GARTEDOR.DO
         public static DateTime maxVersion(string where)
         {
             // Returns DateTime.MinValue when the query yields null, such as when no rows match.
-            object result = DatasourceContext.getTransaction().QueryForObject("GoodsDetail.maxVersion", where);
-            return result == null ? DateTime.MinValue : (DateTime)result;
+            return DatasourceContext.QueryForMaxVersion("GoodsDetail.maxVersion", where);
         }
         #endregion
     }

@@ -404,8 +404,7 @@ namespace GARTEDOR.DO
         {
             // Returns the newest timestamp among rows matching the condition, unboxed as a
             // DateTime.
-            object result = DatasourceContext.getTransaction().QueryForObject("GoodsType.maxVersion", where);
-            return result == null ? DateTime.MinValue : (DateTime)result;
+            return DatasourceContext.QueryForMaxVersion("GoodsType.maxVersion", where);
         }
 
         #endregion

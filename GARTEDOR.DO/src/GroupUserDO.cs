@@ -492,8 +492,7 @@ namespace GARTEDOR.DO
 		public static DateTime maxWithVersionByCompanyId(string companyId)
 		{
 			// Returns DateTime.MinValue when the query yields null, such as when no rows match.
-			object result = DatasourceContext.getTransaction().QueryForObject("GroupUser.maxWithVersionByCompanyId", companyId);
-			return result == null ? DateTime.MinValue : (DateTime)result;
+			return DatasourceContext.QueryForMaxVersion("GroupUser.maxWithVersionByCompanyId", companyId);
 		}
 
 } 

@@ -320,13 +320,11 @@ namespace GARTEDOR.DO
         /// </summary>
         public static DateTime maxVersion(String where)
 	    {
-		    object result = DatasourceContext.getTransaction().QueryForObject("PosConfig.maxVersion", where);
-		    return result == null ? DateTime.MinValue : (DateTime)result;
+		    return DatasourceContext.QueryForMaxVersion("PosConfig.maxVersion", where);
 	    }
         public static DateTime maxWithVersionByCompanyId(String companyId)
 	    {
-		    object result = DatasourceContext.getTransaction().QueryForObject("PosConfig.maxWithVersionByCompanyId", companyId);
-		    return result == null ? DateTime.MinValue : (DateTime)result;
+		    return DatasourceContext.QueryForMaxVersion("PosConfig.maxWithVersionByCompanyId", companyId);
 	    }
     }
 }

@@ -225,8 +225,7 @@ namespace GARTEDOR.DO
 	    /// </summary>
 	    public static DateTime maxVersionByCompanyId(String companyId)
         {
-		    object result = DatasourceContext.getTransaction().QueryForObject("PosGroupActions.maxVersionByCompanyId", companyId);
-		    return result == null ? DateTime.MinValue : (DateTime)result;
+		    return DatasourceContext.QueryForMaxVersion("PosGroupActions.maxVersionByCompanyId", companyId);
 	    }
 	
     }

@@ -236,8 +236,7 @@ namespace GARTEDOR.DO
         /// Returns DateTime.MinValue when the query yields null, such as when no rows match.
         /// </summary>
         public static DateTime maxWithVersionByComId(String comId){
-        object result = DatasourceContext.getTransaction().QueryForObject("PosUserActions.maxWithVersionByComId",comId);
-        return result == null ? DateTime.MinValue : (DateTime)result;
+        return DatasourceContext.QueryForMaxVersion("PosUserActions.maxWithVersionByComId",comId);
         }
         ///////////////////    自动生成代码结束     /////////////////
     }

@@ -213,8 +213,7 @@ namespace GARTEDOR.DO
         public static DateTime maxVersionByCompanyId(string companyId) {
             // Returns DateTime.MinValue when the query returns null, for example when the company
             // has no rows.
-            object result = DatasourceContext.getTransaction().QueryForObject("RetailBillPrint.maxVersionByCompanyId", companyId);
-            return result == null ? DateTime.MinValue : (DateTime)result;
+            return DatasourceContext.QueryForMaxVersion("RetailBillPrint.maxVersionByCompanyId", companyId);
         }
 
     }

@@ -320,8 +320,7 @@ namespace GARTEDOR.DO
         /// rows.
         /// </summary>
         public static DateTime maxVersionByCompanyId(String companyId){
-        object result = DatasourceContext.getTransaction().QueryForObject("Stock.maxVersionByCompanyId",companyId);
-        return result == null ? DateTime.MinValue : (DateTime)result;
+        return DatasourceContext.QueryForMaxVersion("Stock.maxVersionByCompanyId",companyId);
         }
         ///////////////////    自动生成代码结束     /////////////////
     }

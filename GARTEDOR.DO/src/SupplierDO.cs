@@ -398,8 +398,7 @@ public class SupplierDO
 	public static DateTime maxVersionByCompanyId(string companyId)
 	{
 		// Returns DateTime.MinValue when the company has no rows and the statement returns null.
-		object result = DatasourceContext.getTransaction().QueryForObject("Supplier.maxVersionByCompanyId", companyId);
-		return result == null ? DateTime.MinValue : (DateTime)result;
+		return DatasourceContext.QueryForMaxVersion("Supplier.maxVersionByCompanyId", companyId);
 	}
 }
 }

@@ -272,8 +272,7 @@ namespace GARTEDOR.DO
 		/// </summary>
 		public static DateTime maxWithVersionByComId(String comId)
         {
-            object result = DatasourceContext.getTransaction().QueryForObject("UserDatas.maxWithVersionByComId", comId);
-            return result == null ? DateTime.MinValue : (DateTime)result;
+            return DatasourceContext.QueryForMaxVersion("UserDatas.maxWithVersionByComId", comId);
         }
     }
 }

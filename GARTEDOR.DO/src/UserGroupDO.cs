@@ -223,8 +223,7 @@ namespace GARTEDOR.DO
 		public static DateTime maxVersionByCompanyId(string companyId)
 		{
 			// Returns DateTime.MinValue when the company has no groups and the query returns null.
-			object result = DatasourceContext.getTransaction().QueryForObject("UserGroup.maxVersionByCompanyId", companyId);
-			return result == null ? DateTime.MinValue : (DateTime)result;
+			return DatasourceContext.QueryForMaxVersion("UserGroup.maxVersionByCompanyId", companyId);
 		}
 	}
 }

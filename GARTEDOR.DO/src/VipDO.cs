@@ -321,8 +321,7 @@ namespace GARTEDOR.DO
 		/// </summary>
 		public static DateTime maxVersionByCompanyId(String companyId)
         {
-            object result = DatasourceContext.getTransaction().QueryForObject("Vip.maxVersionByCompanyId", companyId);
-            return result == null ? DateTime.MinValue : (DateTime)result;
+            return DatasourceContext.QueryForMaxVersion("Vip.maxVersionByCompanyId", companyId);
         }
     }
 }

@@ -199,8 +199,7 @@ namespace GARTEDOR.DO
          /// rows.
          /// </summary>
          public static System.DateTime maxVersionByCompanyId(string companyId) {
-            object result = DatasourceContext.getTransaction().QueryForObject("VipParamConfig.maxVersionByCompanyId", companyId);
-            return result == null ? System.DateTime.MinValue : (System.DateTime)result;
+            return DatasourceContext.QueryForMaxVersion("VipParamConfig.maxVersionByCompanyId", companyId);
          }
 
     }

@@ -521,8 +521,7 @@ namespace GARTEDOR.DO {	/// <summary>
 		public static DateTime maxVersionByCompanyId( string companyId ) {
 			// Returns DateTime.MinValue when the query yields null, such as for a company with no
 			// rows.
-			object result = DatasourceContext.getTransaction().QueryForObject("VipType.maxVersionByCompanyId", companyId);
-			return result == null ? DateTime.MinValue : (DateTime)result;
+			return DatasourceContext.QueryForMaxVersion("VipType.maxVersionByCompanyId", companyId);
 		}
 
 	} // end of VipTypeDO

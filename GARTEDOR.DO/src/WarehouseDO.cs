@@ -700,9 +700,8 @@ namespace GARTEDOR.DO
         {
             // Returns the newest timestamp among rows matching the condition, unboxed as a
             // DateTime.
-            object result = DatasourceContext.getTransaction().QueryForObject(
+            return DatasourceContext.QueryForMaxVersion(
               "Warehouse.maxVersion", where);
-            return result == null ? DateTime.MinValue : (DateTime)result;
         }
 
 
