@@ -143,7 +143,7 @@ namespace GARTEDOR.PosUI.Navigation
 
         void form_HasPosShopPrivilegeChanged(bool hasPrivilege)
         {
-            foreach (Control c in GetAllControls(this))
+            foreach (Control c in ControlUtil.FindChildren(this.Controls, new List<Control>()))
             {
                 if (!(c is ModuleButtonCtl)) continue;
                 ModuleButtonCtl bt = c as ModuleButtonCtl;
@@ -151,17 +151,6 @@ namespace GARTEDOR.PosUI.Navigation
                 if (bt.ModuleName.Equals("零售设置")) continue;
                 bt.HasPrivilege = hasPrivilege;
             }
-        }
-
-        private List<Control> GetAllControls(Control parent)
-        {
-            List<Control> list = new List<Control>();
-            foreach (Control c in parent.Controls)
-            {
-                list.Add(c);
-                if (!(c is ModuleButtonCtl)) list.AddRange(GetAllControls(c));
-            }
-            return list;
         }
 
         private void btClose_ButtonClick(ModuleButtonCtl sender, EventArgs e)
