@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
 using GARTEDOR.BaseDocumentUI;
 using GARTEDOR.BaseDocumentUI.SequenceRule;
 using GARTEDOR.MOD;
@@ -46,6 +48,21 @@ namespace GARTEDOR.Tests
             Assert.Equal(9.5, goods.GoldWeightOfJ, 6);
             Assert.Equal(4104, goods.GoldCostOfJ, 6);
             Assert.Equal(4204, goods.PurchPriceOfP, 6);
+        }
+
+        // Closing the 公告类别 modify dialog without saving leaves the caller its own bulletin type.
+        [Fact]
+        public void CancelledBulletinTypeModifyKeepsTheCallersType()
+        {
+            BulletinType type = new BulletinType { BulletinTypeId = "BT1", BulletinTypeName = "通知" };
+            BulletinType mine = type;
+            using (Timer closer = new Timer { Interval = 300, Enabled = true })
+            {
+                closer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) box.Close(); };
+                Assert.False(GARTEDOR.BaseDocumentUI.CallBoard.BulletinTypeEditForm.Modify(ref type));
+            }
+            Assert.Same(mine, type);
+            Assert.Equal("通知", type.BulletinTypeName);
         }
     }
 }

@@ -67,9 +67,6 @@ namespace GARTEDOR.BaseDocumentUI.CallBoard
                 }
             }
 
-            // On cancel the caller's reference is set to null, not kept, so callers must not use
-            // it after a false return.
-            bulletinType = null;
             return false;
         }
 
