@@ -225,6 +225,20 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // 店铺申请调货单：一条明细送到尺码横排，它的数量落在同色行它那个尺码的格子里
+        [Fact]
+        public void TransferRequestLineAssignedToTheSizeGridFillsItsSizeCell()
+        {
+            using (ApplyDeliverGoodsEditForm form = new ApplyDeliverGoodsEditForm())
+            {
+                ApplyDeliverGoodsVO vo = new ApplyDeliverGoodsVO { ApplyDeliverGoods = new ApplyDeliverGoods(), ApplyDeliverGoodsDetailList = new ApplyDeliverGoodsDetailList { A001("白色", "M", 2) } };
+                GARTEDOR.BaseDocumentUI.SizeCross.ISizeCross sizeCross = SizeGrid(form, vo, "BindUI");
+                Assert.True(sizeCross.AssigmentToCrossSize(A001("白色", "L", 4)));
+                ApplyDeliverGoodsDetail white = sizeCross.DataSourceForSizeCross.Cast<ApplyDeliverGoodsDetail>().Single(r => r.Color == "白色");
+                Assert.Equal(new[] { "2", "4" }, new[] { white.Property_1, white.Property_2 });
+            }
+        }
+
         // 店铺申请调货单的一条 A001 明细（吊牌价 59）
         static ApplyDeliverGoodsDetail A001(string color, string size, double qty)
         {

@@ -284,7 +284,11 @@ namespace GARTEDOR.BaseDocumentUI.SizeCross
             var flag = !ReferenceEquals(item, null);
             if (flag)
             {
-                CrossFieldHelper.SetCrossQty(null, null, -1);
+                // The item row's quantity goes into the matrix row's cell for its size; a size
+                // outside the goods' size group has no cell, so the row is not placed.
+                int idx = GroupLoader.GetSizeGroupByNo(standDetail.GoodsNoOfGoods).IndexOf(s => s == standDetail.SizeValue);
+                flag = idx >= 0;
+                if (flag) CrossFieldHelper.SetCrossQty(standDetail, (ICrossView)item, idx + 1);
             }
             return flag;
         }
