@@ -122,10 +122,10 @@ namespace GARTEDOR.BaseUI
             // buttons look them up by caption in CreateButton.
             SortPropertyList(propertyList);
 
-            if (propertyList.Count > 1) ///如果属性列表中的按钮个数多于1个
+            if (propertyList.Count > 0)
             {
-                //如果不是最后一个button
-                for (int i = 0; i < propertyList.Count - 1; i++)
+                // Every action, the last one too, passes the same filters before it gets a button.
+                for (int i = 0; i < propertyList.Count; i++)
                 {
                     MethodPropertyAttribute property = propertyList[i];
                     if (!property.ShowInToolbar)
@@ -159,12 +159,6 @@ namespace GARTEDOR.BaseUI
                         CreateButton(isPrivilege, property);
                     }
                 }
-            }
-            //最后一个按钮
-            if (propertyList.Count > 0)
-            {
-                MethodPropertyAttribute property = propertyList[propertyList.Count - 1];
-                CreateButton(isPrivilege, property);
             }
         }
 

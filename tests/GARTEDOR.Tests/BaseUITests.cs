@@ -1,8 +1,10 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GARTEDOR.BaseUI;
 using GARTEDOR.BaseUI.CommonRemark;
+using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.PriceTypeUI;
 using GARTEDOR.UtilityControls;
@@ -126,6 +128,25 @@ namespace GARTEDOR.Tests
                 Assert.True(remark.ReadOnly);
                 typeof(BillBaseForm).GetMethod("SetEditState", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
                 Assert.False(remark.ReadOnly);
+            }
+        }
+
+        private class HiddenLastActionForm : ToolbarBaseForm
+        {
+            [MethodProperty(MethodName = "隐藏", Sequence = 20000, ShowInToolbar = false)]
+            private void Hidden() { }
+        }
+
+        // An action kept off the toolbar gets no button even when it sorts last; 关闭 before it still gets one.
+        [Fact]
+        public void LastActionHiddenFromTheToolbarGetsNoButton()
+        {
+            using (HiddenLastActionForm form = new HiddenLastActionForm())
+            {
+                form.BuildToolbar();
+                string[] names = form.BarManager.Items.Cast<DevExpress.XtraBars.BarItem>().Select(i => i.Name).ToArray();
+                Assert.DoesNotContain("actionHidden", names);
+                Assert.Contains("actionCloseForm", names);
             }
         }
 
