@@ -90,6 +90,18 @@ namespace GARTEDOR.Tests
             Assert.Equal(1, LocalTableUpdatetimeDO.get("pub_brand").IsInitial);
         }
 
+        // A downloaded deletion record for pub_barcode removes that barcode from the local copy.
+        [Fact]
+        public void DeletedBarcodeIsRemovedFromLocalCopy()
+        {
+            BarcodeDO.insertNoVersion(new Barcode { BarcodeId = "BC1", GoodsId = "G1", BarcodeNo = "690001", Color = "01", SizeValue = "M", CreatedBy = "E1" });
+            BillDeleted item = new BillDeleted { BillId = "BC1", TableName = "pub_barcode", DeletedTime = DateTime.Now };
+            new BillDeletedLoader("C1").Save(new List<BillDeleted> { item }, true);
+
+            Assert.Null(BarcodeDO.get("BC1"));
+            Assert.Equal(1, BillDeletedDO.get("BC1").LocalDeleted);
+        }
+
         // A bill saved offline goes to the db4o file and is found again by number, also from the file alone.
         [Fact]
         public void OffLineBillStoredAndReadBack()

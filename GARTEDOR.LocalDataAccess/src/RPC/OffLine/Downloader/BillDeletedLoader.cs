@@ -148,10 +148,9 @@ namespace GARTEDOR.RPC.OffLine.Downloader
                         GoodsDO.deleteOne(pkId);
                         return true;
                     }
-                // Barcode deletions also go to GoodsDO, using the barcode record's ID as the key.
                 case "pub_barcode"://商品资料
                     {
-                        GoodsDO.deleteOne(pkId);
+                        BarcodeDO.deleteOne(pkId);
                         return true;
                     }
                 case "stock":
