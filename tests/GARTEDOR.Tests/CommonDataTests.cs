@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using GARTEDOR.CommonData;
+using GARTEDOR.RPC;
 using Xunit;
 
 [assembly: RootModule(RootModuleName = "测试")]
@@ -15,6 +16,22 @@ namespace GARTEDOR.Tests
 
     public class CommonDataTests
     {
+        // A remote file entry is asked for by the name given, so each entry of a folder is asked for by its own name.
+        [Fact]
+        public void RemoteFileInfoIsAskedForByName()
+        {
+            object transfer = Activator.CreateInstance(typeof(ModuleInfoAttribute).Assembly.GetType("GARTEDOR.CommonData.RemoteFile.FileTransfer"));
+            using (RpcTests.OneShotServer server = new RpcTests.OneShotServer(delegate(object request)
+            {
+                return RpcTests.Answer(null, ResponseHeader.IsDone, ResponseHeader.IsNull);
+            }))
+            {
+                Rpc.URL = server.Url;
+                transfer.GetType().GetMethod("GetFileInfo").Invoke(transfer, new object[] { "/repository/a.txt" });
+                Assert.Equal("/repository/a.txt", ((RemoteFileRequest)server.Received).fileName);
+            }
+        }
+
         // Amounts round half away from zero to the money digits of the business parameters.
         [Fact]
         public void RoundKeepsMoneyDigitsAndRoundsHalfUp()

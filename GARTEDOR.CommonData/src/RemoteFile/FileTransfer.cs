@@ -53,8 +53,7 @@ namespace GARTEDOR.CommonData.RemoteFile
         {
             RemoteFileRequest remoteFileRequest = new RemoteFileRequest();
             remoteFileRequest.ActionMode = RemoteFileRequest.ActionType.GetRemoteFileInfo;
-            // The request carries no file name, so the file argument has no effect on what is
-            // requested.
+            remoteFileRequest.fileName = file;
             Response<RemoteFileInfo> remoteFileResponse = GARTEDOR.RPC.Rpc.Call<RemoteFileInfo>(remoteFileRequest);
 
             if (remoteFileResponse.IsDone)
