@@ -85,6 +85,17 @@ namespace GARTEDOR.Tests
             Assert.Equal(1, opened);
         }
 
+        // 导航界面: the trial view (试用导航) is built with its header background, as the standard view is.
+        [Fact]
+        public void TheTrialNavigationIsBuiltWithItsHeaderBackground()
+        {
+            SignInAdmin();
+            using (GARTEDOR.MainUI.Navigation.TryAppNavigationCtl navigation = new GARTEDOR.MainUI.Navigation.TryAppNavigationCtl(null, null, null))
+            {
+                Assert.NotNull(navigation.Controls.Find("pnlHeader", true)[0].BackgroundImage);
+            }
+        }
+
         [Fact]
         public void SignInFindsTheProgramsModulesAndSignOutEndsTheSession()
         {

@@ -452,11 +452,13 @@ namespace GARTEDOR.MainUI.Navigation
             Image right = null;
             if (style == SkinStyle.Blue)
             {
+                middle = OEMInfo.TopPicBlue;
                 left = Properties.Resources.blue_02;
                 right = Properties.Resources.blue_03;
             }
             else
             {
+                middle = OEMInfo.TopPicSilver;
                 left = Properties.Resources.silver_02;
                 right = Properties.Resources.silver_03;
             }
