@@ -305,6 +305,20 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // 用户权限 (old form): the user tab's 姓名 box shows the chosen employee's name, the 工号 box its number.
+        [Fact]
+        public void TheUserTabShowsTheEmployeesNameAndNumber()
+        {
+            SignIn("admin", "123");
+            using (GroupUserManagerFrom form = new GroupUserManagerFrom())
+            {
+                form.Show();
+                Run(form, "BindingUser", new Employee { EmpNo = "E001", EmpName = "张三", Password = "x" });
+                Assert.Equal("张三", form.Controls.Find("txtUserName", true)[0].Text);
+                Assert.Equal("E001", form.Controls.Find("txtUserNo", true)[0].Text);
+            }
+        }
+
         // 员工资料: a user made in the employee editor signs in only once a program (允许登录后台) is ticked for it.
         [Fact]
         public void AUserMadeInTheEmployeeEditorSignsInOnceAProgramIsTicked()

@@ -294,7 +294,7 @@ namespace GARTEDOR.MainUI.SYS {
 			// 
 			// txtUserName
 			// 
-			this.txtUserName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsUser, "EmpNo", true));
+			this.txtUserName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsUser, "EmpName", true));
 			this.txtUserName.Location = new System.Drawing.Point(103, 8);
 			this.txtUserName.Name = "txtUserName";
 			this.txtUserName.Properties.Appearance.BackColor = System.Drawing.SystemColors.ButtonFace;
