@@ -319,6 +319,20 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // 用户组管理: with no group listed (none yet, or the last one deleted), 保存 saves nothing and does not fail.
+        [Fact]
+        public void SavingWithNoGroupListedDoesNotFail()
+        {
+            SignIn("admin", "123");
+            using (UserGroupForm form = new UserGroupForm())
+            {
+                form.Show();
+                Get<BindingSource>(form, "bindingSource").DataSource = new UserGroupList();
+                Run(form, "Save");
+                Assert.DoesNotContain(messages, m => m.Contains("更新权限成功！"));
+            }
+        }
+
         // 员工资料: a user made in the employee editor signs in only once a program (允许登录后台) is ticked for it.
         [Fact]
         public void AUserMadeInTheEmployeeEditorSignsInOnceAProgramIsTicked()

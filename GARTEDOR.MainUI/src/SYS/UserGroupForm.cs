@@ -202,6 +202,8 @@ namespace GARTEDOR.MainUI.SYS
         private void Save()
         {
             UserGroup userGroup = (UserGroup)this.bindingSource.Current;
+            // No group is listed (none yet, or the last one deleted): there are no rights to save.
+            if (userGroup == null) return;
              bool result = false;
              CommonTools.ShowWait("正在保存数据，请稍候...");
              try
