@@ -197,6 +197,45 @@ namespace GARTEDOR.Tests
             Assert.Equal(before, takings());
         }
 
+        // 退货's cash form, confirmed as it opens (cash back up to what the sale paid): the refund is the return bill's
+        // payment and matched amount.
+        [Fact]
+        public void ReturnCashFormPutsTheRefundOnTheBill()
+        {
+            StoIoVO bill = Sell("A002", 129);
+            PosExecuteHandler.CreateNewBill(ctx);
+            ctx.VO.WarehouseId = "WH0002";
+            ctx.VO.IoMode = 1;
+            ctx.VO.RefBillId = bill.BillId;
+            PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", ctx);
+            BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+            RetailCashDetailList lst;
+            VipParamConfig vip = Global.VipParamConfig;
+            Global.VipParamConfig = fixture.Login("admin", "123").VipParamConfig;
+            try
+            {
+                using (Timer closer = new Timer { Interval = 300, Enabled = true })
+                {
+                    closer.Tick += delegate
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            if (!(open is CashForm_Return_New)) { open.Close(); continue; }
+                            ((Button)typeof(CashForm_Return_New).GetField("btnOK", own).GetValue(open)).PerformClick();
+                        }
+                    };
+                    Assert.True(CashForm_Return_New.Cash(null, ctx.VO, out lst));
+                }
+            }
+            finally
+            {
+                Global.VipParamConfig = vip;
+            }
+            Assert.Equal(lst.Sum(d => d.FactAmount), ctx.VO.PaymentAmount);
+            Assert.NotEqual(0, ctx.VO.PaymentAmount);
+            Assert.Equal(ctx.VO.PaymentAmount, ctx.VO.MatchedAmount);
+        }
+
         // A sale at 二号店 and its return (RR) on a new bill.
         private void SellAndReturn(string code, double paid)
         {

@@ -189,9 +189,9 @@ namespace GARTEDOR.PosUI.Cash
                         double factAmount = lst.SumThat((detail) => detail.FactAmount);
                         // The caller's payment and matched amounts are both set to the sum of the
                         // actual amounts, which is after change has been taken out.
+                        vo.Copy(frm.vo);
                         vo.PaymentAmount = factAmount;
                         vo.MatchedAmount = vo.PaymentAmount;
-                        vo.Copy(frm.vo);
 
                         return true;
                     }
