@@ -236,6 +236,36 @@ namespace GARTEDOR.Tests
             Assert.Equal(ctx.VO.PaymentAmount, ctx.VO.MatchedAmount);
         }
 
+        // VIP查询 by the cashier, who has the VIP sale right but not the special discount one: the VIP picker opens.
+        [Fact]
+        public void CashierWithTheVipSaleRightIsOfferedTheVips()
+        {
+            LoginResponse cashier = fixture.Login("cashier", "123");
+            Privilege.Instance.LoadPrivilege(cashier.VPosUserActionsList);
+            bool offered = false;
+            try
+            {
+                using (Timer closer = new Timer { Interval = 300, Enabled = true })
+                {
+                    closer.Tick += delegate
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            offered |= open is GARTEDOR.PosUI.VIP.SelectVipForm;
+                            open.Close();
+                        }
+                    };
+                    typeof(GARTEDOR.PosUI.Pos.OnLineHandler.PosSpeVip).GetMethod("ctx_ActionChanged", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(new GARTEDOR.PosUI.Pos.OnLineHandler.PosSpeVip(), new object[] { ctx, PosActionEnu.VIP查询 });
+                }
+            }
+            finally
+            {
+                Privilege.Instance.LoadPrivilege(new UserPosActionsQueryList());
+            }
+            Assert.True(offered, ctx.MsgVO.CountlimiteEnqueue);
+        }
+
         // A sale at 二号店 and its return (RR) on a new bill.
         private void SellAndReturn(string code, double paid)
         {

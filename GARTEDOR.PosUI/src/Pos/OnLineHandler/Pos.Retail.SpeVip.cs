@@ -30,9 +30,8 @@ namespace GARTEDOR.PosUI.Pos.OnLineHandler
             {
                 case PosActionEnu.VIP查询:
                     {
-                        // VIP pricing is gated by the special-discount privilege, not a separate
-                        // VIP one.
-                        if (Privilege.Instance.HasPosPrivilege(GARTEDOR.CommonData.Privilege.PosActionType.特殊折扣))
+                        // VIP pricing is gated by the VIP sale privilege.
+                        if (Privilege.Instance.HasPosPrivilege(GARTEDOR.CommonData.Privilege.PosActionType.VIP销售))
                         {
                             // VIP pricing cannot be combined with a return, a normal discount or a
                             // special discount.
