@@ -136,6 +136,24 @@ namespace GARTEDOR.Tests
             Assert.Equal(before, Qty("WH0002", "G0002"));
         }
 
+        // 调入单管理 › 审核 of a move in that can no longer be loaded (gone meanwhile): the form offers no 审核 to press.
+        [Fact]
+        public void MoveInThatFailsToLoadForAuditOffersNoAudit()
+        {
+            StoIo gone = new StoIo { BillId = "MI.GONE", IoTypeFlag = "MI" };
+            Global.Login(login);
+            Global.User = login.EmpInfo;
+            Global.ExecutingForm = new MainForm();
+            using (ReceiveInEditForm form = new ReceiveInEditForm(new FormTypeParam(typeof(ReceiveInEditForm), null, "Audit", gone, FormInvokeMode.CreateNew, true, FormShowMode.None)))
+            {
+                form.InvokeAction("Audit", gone);
+                form.Show();
+                foreach (Control dock in form.BarManager.DockControls)
+                    foreach (ToolStrip strip in dock.Controls.OfType<ToolStrip>())
+                        Assert.DoesNotContain(strip.Items.Cast<ToolStripItem>(), i => i.Text == "审核" && i.Visible && i.Enabled);
+            }
+        }
+
         // 调出单浏览: the audited move out shows the number of the move in its audit made; that move in, not yet
         // audited, has no audit time.
         [Fact]

@@ -44,10 +44,10 @@ namespace GARTEDOR.PosUI.StoIoUI
             DetailSource.PositionChanged += new EventHandler(DetailSource_PositionChanged);
 
             // As in the move out's editor, only the action the bill was opened for is offered (none
-            // for 浏览); a bill opened for anything but approval is only looked at, so closing it
-            // asks nothing.
+            // for 浏览, nor for a bill that failed to load); a bill opened for anything but approval
+            // is only looked at, so closing it asks nothing.
             if (formParam.Action != "Audit") this.SetViewState();
-            Toolbar.ShowOnly(formParam.Action);
+            Toolbar.ShowOnly(vo != null ? formParam.Action : "");
         }
 
         /// <summary>
@@ -128,13 +128,13 @@ namespace GARTEDOR.PosUI.StoIoUI
             if (vo != null)
             {
                 BindUI();
+                Toolbar.EnableButton("Audit");
             }
             else
             {
                 CommonTools.ShowError(msg);
                 this.SetViewState();
             }
-            Toolbar.EnableButton("Audit");
         }
         /// <summary>
         /// 加载待弃审的单据。

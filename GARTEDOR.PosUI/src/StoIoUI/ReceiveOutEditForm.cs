@@ -585,7 +585,8 @@ namespace GARTEDOR.PosUI.StoIoUI
                 Toolbar.HideButton("AddRow", "DelRow", "Save", "Audit", "AntiAudit");
                 Toolbar.EnableButton("Cancel");
             }
-            else if (formParam.Action == "View")
+            // 浏览, and a bill that failed to load, offer no action.
+            if (formParam.Action == "View" || vo == null)
             {
                 Toolbar.HideButton("AddRow", "DelRow", "Save", "Audit", "AntiAudit", "Cancel");
             }
