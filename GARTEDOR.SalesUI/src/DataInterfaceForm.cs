@@ -178,6 +178,11 @@ namespace GARTEDOR.SalesUI
                 // text box, not by the id in Tag, and rows are also limited to the logged-in
                 // company.
                 SqlBuilder filter = SqlBuilder.And().Add(SqlBuilder.BetweenTime("m.bill_date", this.txtBillDate.BeginDate.ToString("yyyy-MM-dd") + " 00:00:00", this.txtBillDate.EndDate.ToString("yyyy-MM-dd") + " 23:59:59")).Add(SqlBuilder.Equal("m.company_id", Global.LoginInfo.CompInfo.ComId)).Add(SqlBuilder.Equal("w.warehouse_no", this.txtWarehouseId.Text));
+                // 忽略作废单据 (checked by default) leaves out the cancelled bills.
+                if (this.checkIsNotSelectCC.Checked)
+                {
+                    filter.Add(SqlBuilder.NotEqual("m.bill_state_flag", "CC"));
+                }
                 DIRetailList list = DIRetailProxy.Select(filter.ToString());
                 foreach (DIRetail current in list)
                 {

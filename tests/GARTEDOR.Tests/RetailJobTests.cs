@@ -70,6 +70,31 @@ namespace GARTEDOR.Tests
             Assert.Equal(20, bill.CardAmt);
         }
 
+        // 零售数据接口：勾着"忽略作废单据"（默认）查询，作废的零售单不列出
+        [Fact]
+        public void DataInterfaceLeavesOutCancelledBills()
+        {
+            Global.Login(fixture.Login("admin", "123"));
+            Global.ExecutingForm = new MainForm();
+            Db db = new Db(fixture.Settings.DbPath, fixture.Settings.SqlFolder);
+            db.Execute("update sto_io set bill_state_flag = 'CC' where bill_id = 'RO.SEED2'");
+            try
+            {
+                using (DataInterfaceForm form = new DataInterfaceForm())
+                {
+                    form.Show();
+                    BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+                    ((System.Windows.Forms.Control)typeof(DataInterfaceForm).GetField("txtWarehouseId", own).GetValue(form)).Text = "002";
+                    typeof(DataInterfaceForm).GetMethod("Query", own).Invoke(form, null);
+                    Assert.Empty((IList)((System.Windows.Forms.BindingSource)typeof(GARTEDOR.BaseUI.ListBaseForm).GetField("bindingSource", own).GetValue(form)).DataSource);
+                }
+            }
+            finally
+            {
+                db.Execute("update sto_io set bill_state_flag = 'OP' where bill_id = 'RO.SEED2'");
+            }
+        }
+
         // 零售收银明细查询：按店铺查出收银行
         [Fact]
         public void CashLinesAreQueriedByShop()
