@@ -33,6 +33,22 @@ namespace GARTEDOR.Tests
             Global.User = login.EmpInfo;
         }
 
+        // The goods panel's jewelry page shows the fineness (成色) beside its caption, not the colour again.
+        [Fact]
+        public void GoodsPanelShowsTheJewelryFineness()
+        {
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            using (GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl ctl = new GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl())
+            {
+                form.Controls.Add(ctl);
+                form.Show();
+                System.Reflection.BindingFlags own = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                ((System.Windows.Forms.BindingSource)typeof(GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl).GetField("bindingSource", own).GetValue(ctl)).DataSource =
+                    new Goods { ColOfJ = "白色", GoldFinenessOfJ = "足金" };
+                Assert.Equal("足金", ((System.Windows.Forms.Control)typeof(GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl).GetField("labelEx53", own).GetValue(ctl)).Text);
+            }
+        }
+
         // The warehouse box lists the company's warehouses and shops still in use and shows the bound one.
         [Fact]
         public void WarehouseLookUpEditListsOpenWarehousesAndShowsTheBoundOne()

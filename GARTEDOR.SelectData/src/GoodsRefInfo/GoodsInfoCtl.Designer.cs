@@ -803,7 +803,7 @@ namespace GARTEDOR.SelectData.GoodsRefInfo
             // 
             // labelEx53
             // 
-            this.labelEx53.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "ColOfJ", true));
+            this.labelEx53.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "GoldFinenessOfJ", true));
             this.labelEx53.Font = new System.Drawing.Font("SimSun", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelEx53.Location = new System.Drawing.Point(273, 70);
             this.labelEx53.Name = "labelEx53";
