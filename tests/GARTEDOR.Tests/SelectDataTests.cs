@@ -49,6 +49,22 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // The goods panel's loose-diamond page shows the diamond's weight (ZsWeight, as the goods edit page stores it) under 重量.
+        [Fact]
+        public void GoodsPanelShowsTheLooseDiamondWeight()
+        {
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            using (GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl ctl = new GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl())
+            {
+                form.Controls.Add(ctl);
+                form.Show();
+                System.Reflection.BindingFlags own = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                ((System.Windows.Forms.BindingSource)typeof(GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl).GetField("bindingSource", own).GetValue(ctl)).DataSource =
+                    new Goods { JewelryTypeOfJ = "裸钻", ZsWeightOfJ = 0.5 };
+                Assert.Equal(0.5.ToString(), ((System.Windows.Forms.Control)typeof(GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl).GetField("labelEx76", own).GetValue(ctl)).Text);
+            }
+        }
+
         // The warehouse box lists the company's warehouses and shops still in use and shows the bound one.
         [Fact]
         public void WarehouseLookUpEditListsOpenWarehousesAndShowsTheBoundOne()

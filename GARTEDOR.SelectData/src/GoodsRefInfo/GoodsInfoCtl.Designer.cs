@@ -1024,7 +1024,7 @@ namespace GARTEDOR.SelectData.GoodsRefInfo
             // 
             // labelEx76
             // 
-            this.labelEx76.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "FinishedWeightOfJ", true));
+            this.labelEx76.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "ZsWeightOfJ", true));
             this.labelEx76.Font = new System.Drawing.Font("SimSun", 8F, System.Drawing.FontStyle.Bold);
             this.labelEx76.Location = new System.Drawing.Point(273, 11);
             this.labelEx76.Name = "labelEx76";
