@@ -169,6 +169,26 @@ namespace GARTEDOR.Tests
             Assert.Equal(LoginResponse.CodeEnum.Ok, SignIn("pwd", "456").Code);
         }
 
+        // 用户权限管理: ticking 允许查看成本 for a user and saving leaves the user's password as it was; a password typed is saved.
+        [Fact]
+        public void SavingAUserWithItsPasswordUntouchedKeepsThePassword()
+        {
+            SignIn("admin", "123");
+            Employee user = NewUser("cost");
+            using (GroupUserManagerFrom form = new GroupUserManagerFrom())
+            {
+                Run(form, "BindingUser", user);
+                user.AllowViewCostB = 1;
+                Assert.True((bool)Run(form, "SavePassword", user));
+                Assert.Equal(LoginResponse.CodeEnum.Ok, fixture.Login("cost", "123").Code);
+
+                user.Password = "456";
+                Fill(form, "txtConfirm", "456");
+                Assert.True((bool)Run(form, "SavePassword", user));
+            }
+            Assert.Equal(LoginResponse.CodeEnum.Ok, SignIn("cost", "456").Code);
+        }
+
         private void NewUserSignedIn(string empNo)
         {
             SignIn("admin", "123");

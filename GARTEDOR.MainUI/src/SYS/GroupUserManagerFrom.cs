@@ -13,6 +13,8 @@ using GARTEDOR.Login;
 namespace GARTEDOR.MainUI.SYS {
 	public partial class GroupUserManagerFrom : ToolbarBaseForm {
 		private UserGroupGrid userGroupGrid;
+		// the shown user's password as stored (its MD5): left so, it is not hashed again on saving
+		private string storedPassword;
 
 		public GroupUserManagerFrom() {
 			InitializeComponent();
@@ -66,6 +68,7 @@ namespace GARTEDOR.MainUI.SYS {
 		private void BindingUser(Employee user) {
 			this.bsUser.DataSource = user;
 			this.txtConfirm.Text = user.Password;
+			this.storedPassword = user.Password;
 
 			user.IsModified = false;
 		}
@@ -159,13 +162,15 @@ namespace GARTEDOR.MainUI.SYS {
 
 				return false;
 			} else {
-				user.Password = GARTEDOR.UtilityTools.Security.MD5(user.Password);
+				if (user.Password != this.storedPassword)
+					user.Password = GARTEDOR.UtilityTools.Security.MD5(user.Password);
 
 				Response<Employee> resp = Rpc.Call<Employee>(new EmployeeRequest { Action = EmployeeRequest.ActionType.Update, Employee = user });
 				if (resp.IsDone) {
 					user.Copy(resp.Value);
 
 					this.txtConfirm.Text = user.Password;
+					this.storedPassword = user.Password;
 					user.IsModified = false;
 
 					return true;
