@@ -169,6 +169,24 @@ namespace GARTEDOR.Tests
             Assert.Equal(LoginResponse.CodeEnum.Ok, SignIn("pwd", "456").Code);
         }
 
+        // 修改密码 twice in one sign-in: the second change takes the password set by the first as the old one.
+        [Fact]
+        public void APasswordChangedTwiceInOneSignInTakesTheFirstNewOneAsOld()
+        {
+            NewUserSignedIn("pwd2");
+            using (ChangePassword form = new ChangePassword())
+            {
+                Fill(form, "txtOldPassword", "123", "txtNewPassword", "456", "txtConfirm", "456");
+                Run(form, "btnOK_Click", form, EventArgs.Empty);
+            }
+            using (ChangePassword form = new ChangePassword())
+            {
+                Fill(form, "txtOldPassword", "456", "txtNewPassword", "789", "txtConfirm", "789");
+                Run(form, "btnOK_Click", form, EventArgs.Empty);
+            }
+            Assert.Equal(LoginResponse.CodeEnum.Ok, fixture.Login("pwd2", "789").Code);
+        }
+
         // 用户权限管理: ticking 允许查看成本 for a user and saving leaves the user's password as it was; a password typed is saved.
         [Fact]
         public void SavingAUserWithItsPasswordUntouchedKeepsThePassword()

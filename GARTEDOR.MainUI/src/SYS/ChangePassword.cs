@@ -124,6 +124,7 @@ namespace GARTEDOR.MainUI.SYS
 
             if (response.IsDone)
             {
+                Global.User.Password = Security.MD5(this.txtNewPassword.Text);
                 CommonTools.ShowMsg("密码修改完毕！");
                 if (this.Modal)
                 {
