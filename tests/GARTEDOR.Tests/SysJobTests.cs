@@ -187,6 +187,24 @@ namespace GARTEDOR.Tests
             Assert.Equal(LoginResponse.CodeEnum.Ok, fixture.Login("pwd2", "789").Code);
         }
 
+        // The till's 修改密码 twice in one sign-in: the second change takes the password set by the first as the old one.
+        [Fact]
+        public void ATillPasswordChangedTwiceInOneSignInTakesTheFirstNewOneAsOld()
+        {
+            NewUserSignedIn("pwd3");
+            using (GARTEDOR.PosUI.SYS.ChangePassword form = new GARTEDOR.PosUI.SYS.ChangePassword())
+            {
+                Fill(form, "txtOldPassword", "123", "txtNewPassword", "456", "txtConfirm", "456");
+                Run(form, "btnOK_Click", form, EventArgs.Empty);
+            }
+            using (GARTEDOR.PosUI.SYS.ChangePassword form = new GARTEDOR.PosUI.SYS.ChangePassword())
+            {
+                Fill(form, "txtOldPassword", "456", "txtNewPassword", "789", "txtConfirm", "789");
+                Run(form, "btnOK_Click", form, EventArgs.Empty);
+            }
+            Assert.Equal(LoginResponse.CodeEnum.Ok, fixture.Login("pwd3", "789").Code);
+        }
+
         // 用户权限管理: ticking 允许查看成本 for a user and saving leaves the user's password as it was; a password typed is saved.
         [Fact]
         public void SavingAUserWithItsPasswordUntouchedKeepsThePassword()

@@ -80,6 +80,7 @@ namespace GARTEDOR.PosUI.SYS
 
             if (returnValue.IsDone)
             {
+                Global.User.Password = Security.MD5(txtNewPassword.Text);
                 CommonTools.ShowMsg("密码修改完毕！");  
                 DialogResult = DialogResult.OK;
             }
