@@ -236,6 +236,39 @@ namespace GARTEDOR.Tests
             Assert.Equal(ctx.VO.PaymentAmount, ctx.VO.MatchedAmount);
         }
 
+        // The sale's cash form, paid in full in cash: what it took is the bill's payment and matched amount.
+        [Fact]
+        public void SaleCashFormPutsThePaymentOnTheBill()
+        {
+            PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", ctx);
+            BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+            RetailCashDetailList lst;
+            VipParamConfig vip = Global.VipParamConfig;
+            Global.VipParamConfig = fixture.Login("admin", "123").VipParamConfig;
+            try
+            {
+                using (Timer closer = new Timer { Interval = 300, Enabled = true })
+                {
+                    closer.Tick += delegate
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            if (!(open is CashForm)) { open.Close(); continue; }
+                            ((RetailCashDetailList)typeof(CashForm).GetField("detailList", own).GetValue(open)).First(d => d.PayTypeId == "现金").ReceivedAmount = 129;
+                            ((Button)typeof(CashForm).GetField("btnOK", own).GetValue(open)).PerformClick();
+                        }
+                    };
+                    Assert.True(CashForm.Cash(null, ctx.VO, out lst));
+                }
+            }
+            finally
+            {
+                Global.VipParamConfig = vip;
+            }
+            Assert.Equal(129, ctx.VO.PaymentAmount);
+            Assert.Equal(129, ctx.VO.MatchedAmount);
+        }
+
         // VIP查询 by the cashier, who has the VIP sale right but not the special discount one: the VIP picker opens.
         [Fact]
         public void CashierWithTheVipSaleRightIsOfferedTheVips()

@@ -1516,9 +1516,7 @@ namespace GARTEDOR.PosUI.Cash
                         }
                         var paymentAmount = lst.SumThat(detail => detail.FactAmount);
                         f.vo.PaymentAmount = paymentAmount;
-                        // The caller's previous PaymentAmount is read before vo is overwritten by
-                        // the copy on the next line.
-                        f.vo.MatchedAmount = vo.PaymentAmount;
+                        f.vo.MatchedAmount = f.vo.PaymentAmount;
                         vo.Copy(f.vo);
                         return true;
                     }
