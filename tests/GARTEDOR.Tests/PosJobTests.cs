@@ -208,29 +208,8 @@ namespace GARTEDOR.Tests
             ctx.VO.IoMode = 1;
             ctx.VO.RefBillId = bill.BillId;
             PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", ctx);
-            BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
-            RetailCashDetailList lst;
-            VipParamConfig vip = Global.VipParamConfig;
-            Global.VipParamConfig = fixture.Login("admin", "123").VipParamConfig;
-            try
-            {
-                using (Timer closer = new Timer { Interval = 300, Enabled = true })
-                {
-                    closer.Tick += delegate
-                    {
-                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                        {
-                            if (!(open is CashForm_Return_New)) { open.Close(); continue; }
-                            ((Button)typeof(CashForm_Return_New).GetField("btnOK", own).GetValue(open)).PerformClick();
-                        }
-                    };
-                    Assert.True(CashForm_Return_New.Cash(null, ctx.VO, out lst));
-                }
-            }
-            finally
-            {
-                Global.VipParamConfig = vip;
-            }
+            RetailCashDetailList lst = null;
+            Confirm<CashForm_Return_New>(() => CashForm_Return_New.Cash(null, ctx.VO, out lst), null);
             Assert.Equal(lst.Sum(d => d.FactAmount), ctx.VO.PaymentAmount);
             Assert.NotEqual(0, ctx.VO.PaymentAmount);
             Assert.Equal(ctx.VO.PaymentAmount, ctx.VO.MatchedAmount);
@@ -241,8 +220,16 @@ namespace GARTEDOR.Tests
         public void SaleCashFormPutsThePaymentOnTheBill()
         {
             PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", ctx);
-            BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
             RetailCashDetailList lst;
+            Confirm<CashForm>(() => CashForm.Cash(null, ctx.VO, out lst), form =>
+                ((RetailCashDetailList)typeof(CashForm).GetField("detailList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).First(d => d.PayTypeId == "现金").ReceivedAmount = 129);
+            Assert.Equal(129, ctx.VO.PaymentAmount);
+            Assert.Equal(129, ctx.VO.MatchedAmount);
+        }
+
+        // Runs a cash form's Cash call with admin's VIP settings and presses the form's OK as it opens, after fill (if any).
+        private void Confirm<T>(System.Func<bool> cash, System.Action<T> fill) where T : Form
+        {
             VipParamConfig vip = Global.VipParamConfig;
             Global.VipParamConfig = fixture.Login("admin", "123").VipParamConfig;
             try
@@ -253,20 +240,18 @@ namespace GARTEDOR.Tests
                     {
                         foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                         {
-                            if (!(open is CashForm)) { open.Close(); continue; }
-                            ((RetailCashDetailList)typeof(CashForm).GetField("detailList", own).GetValue(open)).First(d => d.PayTypeId == "现金").ReceivedAmount = 129;
-                            ((Button)typeof(CashForm).GetField("btnOK", own).GetValue(open)).PerformClick();
+                            if (!(open is T)) { open.Close(); continue; }
+                            if (fill != null) fill((T)open);
+                            ((Button)typeof(T).GetField("btnOK", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(open)).PerformClick();
                         }
                     };
-                    Assert.True(CashForm.Cash(null, ctx.VO, out lst));
+                    Assert.True(cash());
                 }
             }
             finally
             {
                 Global.VipParamConfig = vip;
             }
-            Assert.Equal(129, ctx.VO.PaymentAmount);
-            Assert.Equal(129, ctx.VO.MatchedAmount);
         }
 
         // VIP查询 by the cashier, who has the VIP sale right but not the special discount one: the VIP picker opens.

@@ -33,9 +33,10 @@ namespace GARTEDOR.Tests
             Global.User = login.EmpInfo;
         }
 
-        // The goods panel's jewelry page shows the fineness (成色) beside its caption, not the colour again.
+        // The goods panel's jewelry pages show their own fields: the fineness (成色) beside its caption, not the colour again,
+        // and a loose diamond's weight (ZsWeight, as the goods edit page stores it) under 重量.
         [Fact]
-        public void GoodsPanelShowsTheJewelryFineness()
+        public void GoodsPanelShowsTheJewelryFinenessAndTheLooseDiamondWeight()
         {
             using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
             using (GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl ctl = new GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl())
@@ -43,25 +44,12 @@ namespace GARTEDOR.Tests
                 form.Controls.Add(ctl);
                 form.Show();
                 System.Reflection.BindingFlags own = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
-                ((System.Windows.Forms.BindingSource)typeof(GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl).GetField("bindingSource", own).GetValue(ctl)).DataSource =
-                    new Goods { ColOfJ = "白色", GoldFinenessOfJ = "足金" };
-                Assert.Equal("足金", ((System.Windows.Forms.Control)typeof(GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl).GetField("labelEx53", own).GetValue(ctl)).Text);
-            }
-        }
-
-        // The goods panel's loose-diamond page shows the diamond's weight (ZsWeight, as the goods edit page stores it) under 重量.
-        [Fact]
-        public void GoodsPanelShowsTheLooseDiamondWeight()
-        {
-            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
-            using (GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl ctl = new GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl())
-            {
-                form.Controls.Add(ctl);
-                form.Show();
-                System.Reflection.BindingFlags own = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
-                ((System.Windows.Forms.BindingSource)typeof(GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl).GetField("bindingSource", own).GetValue(ctl)).DataSource =
-                    new Goods { JewelryTypeOfJ = "裸钻", ZsWeightOfJ = 0.5 };
-                Assert.Equal(0.5.ToString(), ((System.Windows.Forms.Control)typeof(GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl).GetField("labelEx76", own).GetValue(ctl)).Text);
+                System.Windows.Forms.BindingSource source = (System.Windows.Forms.BindingSource)typeof(GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl).GetField("bindingSource", own).GetValue(ctl);
+                System.Func<string, string> label = name => ((System.Windows.Forms.Control)typeof(GARTEDOR.SelectData.GoodsRefInfo.GoodsInfoCtl).GetField(name, own).GetValue(ctl)).Text;
+                source.DataSource = new Goods { ColOfJ = "白色", GoldFinenessOfJ = "足金" };
+                Assert.Equal("足金", label("labelEx53"));
+                source.DataSource = new Goods { JewelryTypeOfJ = "裸钻", ZsWeightOfJ = 0.5 };
+                Assert.Equal(0.5.ToString(), label("labelEx76"));
             }
         }
 
