@@ -118,5 +118,17 @@ namespace GARTEDOR.Tests
             Assert.Equal("G1", read.DetailList[0].GoodsId);
             File.Delete(file);
         }
+
+        // The highest number kept offline is a bill's return bill number: that number is the largest, not the bill's own.
+        [Fact]
+        public void MaxBillNoIsTheReturnBillNoThatRanksHighest()
+        {
+            Single<OffLineDBForBiz>.Instance.Initailze(customer);
+            Single<OffLineDBForBiz>.Instance.Store(new StoIoVO { BillId = "R1", BillNo = "LS2020010100000003", ReturnBillNo = "LS2020010100000009" });
+            Single<OffLineDBForBiz>.Instance.Store(new StoIoVO { BillId = "R2", BillNo = "LS2020010100000005" });
+
+            Assert.Equal("LS2020010100000009", CacheForStoIoVO.MaxBillNo());
+            File.Delete(Path.Combine(Path.GetDirectoryName(typeof(OffLineDBForBiz).Assembly.Location), "Data", customer + "-" + OffLineDBForBiz.KEY));
+        }
     }
 }

@@ -83,9 +83,9 @@ namespace GARTEDOR.RPC.OffLine
                     return TrailingNumber(each.ReturnBillNo);
                 }
             });
-            // Empty string when there are no bills; otherwise the BillNo of the highest-ranked
-            // row, even if its rank came from the return bill number.
-            return stoIoVOMaxBillNo == null ? string.Empty : stoIoVOMaxBillNo.BillNo;
+            // Empty string when there are no bills; otherwise the number the highest rank came
+            // from: the row's return bill number when it has one, else its bill number.
+            return stoIoVOMaxBillNo == null ? string.Empty : (stoIoVOMaxBillNo.ReturnBillNo ?? stoIoVOMaxBillNo.BillNo);
         }
 
         private static int TrailingNumber(string no)

@@ -93,7 +93,7 @@ namespace GARTEDOR.RPC.OffLine
                 }
             });
 
-            return vomax == null ? string.Empty : vomax.BillNo;
+            return vomax == null ? string.Empty : (vomax.ReturnBillNo ?? vomax.BillNo);
         }
     }
 }
