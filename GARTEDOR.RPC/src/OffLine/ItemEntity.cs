@@ -101,13 +101,11 @@ namespace GARTEDOR.RPC.OffLine
             {
                 //获得离线接口
                 var org = Single<OffLineDBForBase>.Instance.Get<T>();
-                // When IsExistYad is true the local list is merged with the server's newer
-                // records; otherwise the whole set is requested and stored.
-                if (Single<OffLineDBForBase>.Instance.IsExistYad == true)
+                // When IsExistYad is true and the local list has records, it is merged with the
+                // server's newer records; otherwise the whole set is requested and stored.
+                if (Single<OffLineDBForBase>.Instance.IsExistYad == true && org != null && org.Count > 0)
                 {
                     var dest = Single<OffLineDBForBase>.Instance.Get<T>();
-                    // An empty or missing local list is left as it is here; no full request is
-                    // made in this branch.
                     if (dest != null && dest.Count > 0)
                     {
                         // Without a ReadMaxTime handler the merge is skipped, yet the item is
