@@ -289,8 +289,10 @@ namespace GARTEDOR.RPC.OffLine
                     }
 
                     // The completion event is raised before IsCompleted is set, so a handler that
-                    // reads IsCompleted synchronously (no SyncContext) still sees false.
-                    this.RaiseCompletedLoad("基础资料加载完成..");
+                    // reads IsCompleted synchronously (no SyncContext) still sees false. Items whose
+                    // DoLoading threw are counted in the message.
+                    int failed = LinQ_VS_05.Count<ILoadingItem>(_ItemEntitys, c => { return !c.LoadingResult; });
+                    this.RaiseCompletedLoad(failed == 0 ? "基础资料加载完成.." : "基础资料加载完成，" + failed + "项资料加载失败..");
                     this._IsCompleted = true; 
                 }));
 
