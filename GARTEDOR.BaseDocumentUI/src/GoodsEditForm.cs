@@ -135,6 +135,12 @@ namespace GARTEDOR.BaseDocumentUI
                         vo = GetGoodsInfoVO(goods.GoodsId);
                         break;
                 }
+                if (vo == null)
+                {
+                    // The load failed and has shown the server's message: nothing is shown, so nothing is offered.
+                    this.Toolbar.HideButton(new string[] { "Save", "Print", "SaveAndNew" });
+                    return;
+                }
                 foreach (GoodsEdit.IGoodsHandler h in list)
                 {
                     Control c = h as Control;

@@ -148,6 +148,36 @@ namespace GARTEDOR.Tests
             Assert.Empty(((GoodsInfoVO)form.GetType().GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Goods.GoodsCode);
         }
 
+        // 商品资料 › 修改 while the server cannot be reached: 编辑商品资料 shows the load's error and offers no 保存 (it threw on
+        // the goods it had not loaded, and 保存 threw again).
+        [Fact]
+        public void GoodsThatFailsToLoadForModifyOffersNoSave()
+        {
+            Global.Login(login);
+            Global.User = login.EmpInfo;
+            Goods goods = GoodsProxy.Get("G0001");
+            string url = Rpc.URL;
+            using (var form = new GARTEDOR.BaseDocumentUI.GoodsEditForm(new FormNodeParam { Action = "Modify" }))
+            using (Timer closer = new Timer { Interval = 300, Enabled = true })
+            {
+                closer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) box.Close(); };
+                form.InvokeAction("Modify", goods);
+                Rpc.URL = "127.0.0.1:1";
+                try
+                {
+                    form.Show();
+                    Application.DoEvents();
+                }
+                finally
+                {
+                    Rpc.URL = url;
+                }
+                foreach (Control dock in form.BarManager.DockControls)
+                    foreach (ToolStrip strip in dock.Controls.OfType<ToolStrip>())
+                        Assert.DoesNotContain(strip.Items.Cast<ToolStripItem>(), i => i.Text == "保存" && i.Visible);
+            }
+        }
+
         // 编辑商品资料 checks: a goods number or a barcode another goods has is refused, and goods in stock are not deleted.
         [Fact]
         public void GoodsChecksRefuseDuplicatesAndDeletingGoodsInStock()
