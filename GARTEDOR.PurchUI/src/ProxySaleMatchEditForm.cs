@@ -398,8 +398,7 @@ namespace GARTEDOR.PurchUI
         [MethodProperty(MethodName = "全额结算", Image = "Audit")]
         private void Match()
         {
-            // Clearing the lines first means that, when modifying, NewDetail has no earlier
-            // payments to add back to the payable amounts.
+            // The lines are cleared first, so without a supplier the bill is left with none.
             vo.DetailList.Clear();
             ReMatch();
             if (string.IsNullOrEmpty(vo.ProxySaleMatch.SupplierId))
@@ -659,11 +658,14 @@ namespace GARTEDOR.PurchUI
             // When modifying, the server's SettledMoney presumably already includes this bill's
             // own earlier payments. Subtracting them, matched by FlowId, shows those amounts as
             // still payable on this bill. For example, settled 300 of which this bill paid 100
-            // gives MatchedAmount 200.
+            // gives MatchedAmount 200. The saved lines are read back, as the lines on screen may
+            // hold payments edited since the bill was opened.
             if(action==ActionMode.Modify)
             {
+                ProxySaleMatchVO saved = GetPurPayVO(vo.ProxySaleMatch.BillId);
                 Dictionary<int, ProxySaleMatchDetail> temp = new Dictionary<int, ProxySaleMatchDetail>();
-                foreach (ProxySaleMatchDetail detail in vo.DetailList)
+                if (saved != null)
+                foreach (ProxySaleMatchDetail detail in saved.DetailList)
                     temp.Add(detail.FlowId, detail);
                 foreach (FifoIn f in inList)
                 {
@@ -673,8 +675,6 @@ namespace GARTEDOR.PurchUI
                         f.SettledMoney -= d.CurrentPaymentAmount;
                     }
                 }
-                // The adjustment has to run before the Clear below, which discards the old lines
-                // it reads from.
                 temp.Clear();
             }
             vo.DetailList.Clear();

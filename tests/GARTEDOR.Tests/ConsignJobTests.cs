@@ -63,15 +63,21 @@ namespace GARTEDOR.Tests
         /// <summary>代销期初库存（按导入顺序）导入中央仓库，再经销售发货单卖出 sold 条</summary>
         private void ImportAndSell(double sold, params double[] qtyAndPrice)
         {
+            ImportAndSell("WH0000", sold, qtyAndPrice);
+        }
+
+        /// <summary>同上，导入 warehouseId 并从该仓库卖出（各仓库先进先出互不相干）</summary>
+        private void ImportAndSell(string warehouseId, double sold, params double[] qtyAndPrice)
+        {
             StockList stock = new StockList();
             for (int i = 0; i < qtyAndPrice.Length; i += 2)
                 stock.Add(new Stock { GoodsId = "G0004", GoodsNo = "C001", Color = "-", SizeValue = "-", Qty = qtyAndPrice[i], Price = qtyAndPrice[i + 1] });
-            Assert.True(Rpc.Call<StockImportList>(new StockImportRequest { ActionMode = StockImportRequest.Action.New, WarehouseId = "WH0000",
+            Assert.True(Rpc.Call<StockImportList>(new StockImportRequest { ActionMode = StockImportRequest.Action.New, WarehouseId = warehouseId,
                 SaleType = SaleType.代销, SupplierId = supplierId, StockList = stock }).IsDone);
             StoIoVO vo = new StoIoVO();
             vo.IoTypeFlag = "SO";
             vo.CustomerId = "CUS0001";
-            vo.WarehouseId = "WH0000";
+            vo.WarehouseId = warehouseId;
             vo.BillDate = DateTime.Today;
             vo.DetailList.Add(new StoIoDetail { GoodsId = "G0004", Color = "-", SizeValue = "-", Qty = sold, SalePrice = 70, Amount = sold * 70 });
             StoIo bill;
@@ -125,6 +131,38 @@ namespace GARTEDOR.Tests
             Assert.Equal("NA", Call(ProxySaleMatchRequest.Action.UnAudit, read).StatusFlag);
             Assert.Equal(330d, Unsettled().Cast<FifoIn>().Sum(f => f.InPrice * f.SaleQty - f.SettledMoney));
             Assert.Equal("CC", Call(ProxySaleMatchRequest.Action.Cancel, read).StatusFlag);
+        }
+
+        // 代销结算单 modified: the saved bill paid 240 and 90; a line's payment is edited to 200 (not saved) and the supplier
+        // is picked again. The reloaded lines take back what the bill saved, so that line is again 240 payable, none settled.
+        [Fact]
+        public void ModifiedSettlementPickedAgainTakesBackTheSavedPayments()
+        {
+            ImportAndSell("WH0001", 8, 6, 40, 10, 45);
+            ProxySaleMatchList list = new ProxySaleMatchList();
+            FieldInfo action = typeof(ProxySaleMatchEditForm).GetField("action", BindingFlags.Instance | BindingFlags.NonPublic);
+            FieldInfo voField = typeof(ProxySaleMatchEditForm).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic);
+            using (ProxySaleMatchEditForm form = (ProxySaleMatchEditForm)Activator.CreateInstance(typeof(ProxySaleMatchEditForm), true))
+            {
+                action.SetValue(form, Enum.ToObject(action.FieldType, 1));
+                typeof(ProxySaleMatchEditForm).GetField("list", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, list);
+                Run(form, "NewMaster");
+                ((ProxySaleMatchVO)voField.GetValue(form)).ProxySaleMatch.SupplierId = supplierId;
+                Run(form, "Match");
+                Run(form, "Save");
+            }
+            using (ProxySaleMatchEditForm form = (ProxySaleMatchEditForm)Activator.CreateInstance(typeof(ProxySaleMatchEditForm), true))
+            {
+                action.SetValue(form, Enum.ToObject(action.FieldType, 2));
+                voField.SetValue(form, typeof(ProxySaleMatchEditForm).GetMethod("GetPurPayVO", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { list.Cast<ProxySaleMatch>().Single().BillId }));
+                Run(form, "BindUI");
+                ProxySaleMatchVO vo = (ProxySaleMatchVO)voField.GetValue(form);
+                vo.DetailList.Cast<ProxySaleMatchDetail>().Single(d => d.CurrentPaymentAmount == 240).CurrentPaymentAmount = 200;
+                typeof(ProxySaleMatchEditForm).GetMethod("GetFifoInBySupplier", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { supplierId });
+                Assert.Equal(new double[] { 0, 0 }, vo.DetailList.Cast<ProxySaleMatchDetail>().Select(d => d.MatchedAmount).ToArray());
+                Assert.Equal(new double[] { 240, 90 }, vo.DetailList.Cast<ProxySaleMatchDetail>().Select(d => d.CurrentPayableAmount).ToArray());
+            }
         }
 
         // Audit uses the settlement's prepayment (its matched amount rises), and the bill read back offers it again;
