@@ -710,8 +710,8 @@ namespace GARTEDOR.BaseUI
                 {
                     continue;
                 }
-                // The exclusion compares Name with "Close".
-                if (button.Name != "Close")
+                // 关闭 is excluded by its name, which carries the "action" prefix as every button's does.
+                if (button.Name != "actionCloseForm")
                 {
                     button.Enabled = false;
                 }

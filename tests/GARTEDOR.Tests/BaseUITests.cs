@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using GARTEDOR.BaseUI;
 using GARTEDOR.BaseUI.CommonRemark;
 using GARTEDOR.CommonData;
@@ -147,6 +148,17 @@ namespace GARTEDOR.Tests
                 string[] names = form.BarManager.Items.Cast<DevExpress.XtraBars.BarItem>().Select(i => i.Name).ToArray();
                 Assert.DoesNotContain("actionHidden", names);
                 Assert.Contains("actionCloseForm", names);
+            }
+        }
+
+        // A toolbar disabled as a whole keeps 关闭 usable.
+        [Fact]
+        public void DisabledToolbarKeepsCloseEnabled()
+        {
+            using (HiddenLastActionForm form = new HiddenLastActionForm())
+            {
+                form.Toolbar.Disable();
+                Assert.True(form.BarManager.Items.Cast<BarItem>().Single(i => i.Name == "actionCloseForm").Enabled);
             }
         }
 
