@@ -357,6 +357,8 @@ namespace GARTEDOR.BaseUI
                     button.Enabled = ((button.FormState == FormStateType.View) ||
                                       (button.FormState == FormStateType.Edit));
                 }
+                // As in edit state, an unpermitted button stays disabled whatever its state.
+                button.Enabled = (ButtonHasPrivilege(button) && button.Enabled);
             }
         }
 

@@ -162,6 +162,25 @@ namespace GARTEDOR.Tests
             }
         }
 
+        [ModuleInfo(ModuleName = "工具栏")]
+        private class MenuModuleForm : ToolbarBaseForm
+        {
+            [MethodProperty(MethodName = "修改")]
+            private void Modify() { }
+        }
+
+        // A module of the menu turned to view state for a user without its 修改 right: 修改 stays disabled, as in edit state.
+        [Fact]
+        public void ViewStateKeepsAnUnpermittedButtonDisabled()
+        {
+            ModuleInfoAnalyse.Instance.Analyse(typeof(MenuModuleForm).Assembly.Location);
+            using (MenuModuleForm form = new MenuModuleForm())
+            {
+                form.FormState = FormStateType.View;
+                Assert.False(form.BarManager.Items.Cast<BarItem>().Single(i => i.Name == "actionModify").Enabled);
+            }
+        }
+
         // 员工资料 › 新增: the 备注 box is entered and left for the next field; it loses the focus colour again.
         [Fact]
         public void RemarkBoxLosesFocusColourOnLeave()
