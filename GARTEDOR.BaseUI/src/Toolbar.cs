@@ -159,6 +159,20 @@ namespace GARTEDOR.BaseUI
                         CreateButton(isPrivilege, property);
                     }
                 }
+                // The common actions held back for a module that is not a pop-up go under 常用, which may not
+                // have been on the bar yet when they were made.
+                foreach (LinkPersistInfo info in bar.LinksPersistInfo)
+                {
+                    BarSubItem subItem = info.Item as BarSubItem;
+                    if (subItem != null && subItem.Caption == "常用")
+                    {
+                        foreach (BarActionButton button in commonButtonList)
+                        {
+                            subItem.AddItem(button);
+                        }
+                        break;
+                    }
+                }
             }
         }
 

@@ -8,6 +8,7 @@ using GARTEDOR.BaseUI.CommonRemark;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
 using GARTEDOR.PriceTypeUI;
+using GARTEDOR.Report.Sale;
 using GARTEDOR.UtilityControls;
 using Xunit;
 
@@ -178,6 +179,19 @@ namespace GARTEDOR.Tests
             {
                 form.FormState = FormStateType.View;
                 Assert.False(form.BarManager.Items.Cast<BarItem>().Single(i => i.Name == "actionModify").Enabled);
+            }
+        }
+
+        // 商品销售毛利表, a report of the main window: its own 导出 is under 常用 with the other common actions.
+        [Fact]
+        public void CommonActionOfAMainWindowModuleIsUnderCommon()
+        {
+            ModuleInfoAnalyse.Instance.Analyse(typeof(Sale009Form).Assembly.Location);
+            using (Sale009Form form = new Sale009Form())
+            {
+                form.BuildToolbar();
+                BarSubItem common = form.BarManager.Items.OfType<BarSubItem>().Single(i => i.Caption == "常用");
+                Assert.Contains(common.LinksPersistInfo.Cast<LinkPersistInfo>(), l => l.Item.Caption == "导出");
             }
         }
 
