@@ -550,7 +550,7 @@ namespace GARTEDOR.BaseUI
                 BarSubItem subItem = button as BarSubItem;
                 if (subItem != null)
                 {
-                    subItem.Visibility = BarItemVisibility.Always;
+                    subItem.Visibility = BarItemVisibility.Never;
                 }
             }
         }

@@ -195,6 +195,17 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // RemoveButton with the 常用 action takes its sub-menu off the toolbar, as it does a button.
+        [Fact]
+        public void RemovedSubMenuIsHidden()
+        {
+            using (HiddenLastActionForm form = new HiddenLastActionForm())
+            {
+                form.Toolbar.RemoveButton((MethodInvoker)Delegate.CreateDelegate(typeof(MethodInvoker), form, "Common"));
+                Assert.Equal(BarItemVisibility.Never, form.BarManager.Items.OfType<BarSubItem>().Single(i => i.Caption == "常用").Visibility);
+            }
+        }
+
         // 员工资料 › 新增: the 备注 box is entered and left for the next field; it loses the focus colour again.
         [Fact]
         public void RemarkBoxLosesFocusColourOnLeave()
