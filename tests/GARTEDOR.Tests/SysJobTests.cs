@@ -225,6 +225,21 @@ namespace GARTEDOR.Tests
             Assert.Equal(LoginResponse.CodeEnum.Ok, SignIn("cost", "456").Code);
         }
 
+        // 用户权限管理's 重置密码 for a user the server has not (it changes no password and answers false): the dialog says
+        // so and does not close as done.
+        [Fact]
+        public void APasswordResetTheServerDidNotMakeIsNotTakenAsDone()
+        {
+            SignIn("admin", "123");
+            using (UserPassword form = new UserPassword())
+            {
+                form.emp = new Employee { EmpId = Guid.NewGuid().ToString(), EmpNo = "gone" };
+                Fill(form, "txtNewPassword", "456", "txtConfirm", "456");
+                Run(form, "btnOK_Click", form, EventArgs.Empty);
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+            }
+        }
+
         private void NewUserSignedIn(string empNo)
         {
             SignIn("admin", "123");

@@ -122,7 +122,7 @@ namespace GARTEDOR.MainUI.SYS
                 Password = Security.MD5(this.txtNewPassword.Text)
             });
 
-            if (response.IsDone)
+            if (response.IsDone && response.Value)
             {
                 Global.User.Password = Security.MD5(this.txtNewPassword.Text);
                 CommonTools.ShowMsg("密码修改完毕！");
@@ -135,6 +135,8 @@ namespace GARTEDOR.MainUI.SYS
                     this.Close();
                 }
             }
+            else if (response.IsDone)
+                CommonTools.ShowError("密码修改失败！");
             else
             {
                 CommonTools.ShowError(response.Exception);

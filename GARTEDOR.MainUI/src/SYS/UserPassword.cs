@@ -87,11 +87,13 @@ namespace GARTEDOR.MainUI.SYS
                 EmpId = this.emp.EmpId,
                 Password = Security.MD5( this.txtNewPassword.Text) 
             });
-            if (rep.IsDone)
+            if (rep.IsDone && rep.Value)
             {
 
                 this.DialogResult = DialogResult.OK; 
             }
+            else if (rep.IsDone)
+                CommonTools.ShowError("密码修改失败！");
             else
             {
                 CommonTools.ShowError(rep.Exception);

@@ -78,12 +78,14 @@ namespace GARTEDOR.PosUI.SYS
                 Password = Security.MD5(txtNewPassword.Text)               
             });
 
-            if (returnValue.IsDone)
+            if (returnValue.IsDone && returnValue.Value)
             {
                 Global.User.Password = Security.MD5(txtNewPassword.Text);
                 CommonTools.ShowMsg("密码修改完毕！");  
                 DialogResult = DialogResult.OK;
             }
+            else if (returnValue.IsDone)
+                CommonTools.ShowError("密码修改失败！");
             else
             {                
                 CommonTools.ShowError(returnValue.Exception);
