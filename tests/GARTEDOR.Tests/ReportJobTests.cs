@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using GARTEDOR.AppServer;
 using GARTEDOR.CommonData;
 using GARTEDOR.MOD;
+using GARTEDOR.Report.Purch;
 using GARTEDOR.Report.Sale;
 using GARTEDOR.RPC;
 using GARTEDOR.RPC.PROXY;
@@ -107,6 +108,20 @@ namespace GARTEDOR.Tests
                 form.InvokeAction("Query", null);
                 ROSale006List lines = (ROSale006List)Field<BindingSource>(form, "bindingSource").DataSource;
                 Assert.Equal(new[] { "2/118/1", "1/120/0.93" }, lines.Select(l => l.QtyDisplay + "/" + l.AmountDisplay + "/" + l.DiscountDisplay).ToArray());
+            }
+        }
+
+        // 应付账单跟踪表 with two money decimals: a bill of 100.00 with 99.97 settled is 部分结算, not 全部结算.
+        [Fact]
+        public void PayablesTrackingShowsABillWithCentsUnsettledAsPartlySettled()
+        {
+            Global.BizParamConfig.FormatMoneyPoint = 2;
+            using (PayableAlterQueryForm form = new PayableAlterQueryForm())
+            {
+                PayableAlterQueryList list = new PayableAlterQueryList();
+                list.Add(new PayableAlterQuery { EstaMoney = 100, MatchedMoney = 99.97 });
+                form.GetType().GetMethod("DoAfterQuery", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { list });
+                Assert.Equal("部分结算", list[0].MatchStateName);
             }
         }
 

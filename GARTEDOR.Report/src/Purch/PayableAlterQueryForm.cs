@@ -962,7 +962,7 @@ namespace GARTEDOR.Report.Purch
         /// <summary>
         /// Derives the settlement text from the amounts. Zero settled gives 未结算. A gap above half a
         /// unit of the last money digit gives 部分结算. Example: FormatMoneyPoint 2 gives a threshold
-        /// of 5 × 10^-2 = 0.05, so EstaMoney 100.00 with MatchedMoney 99.97 counts as 全部结算.
+        /// of 5 × 10^-3 = 0.005, so EstaMoney 100.00 with MatchedMoney 99.97 counts as 部分结算.
         /// </summary>
         void DoAfterQuery(PayableAlterQueryList list)
         {
@@ -972,7 +972,7 @@ namespace GARTEDOR.Report.Purch
                 {
                     item.MatchStateName = "未结算";
                 }
-                else if (Math.Abs(item.EstaMoney) - Math.Abs(item.MatchedMoney) > 5 * Math.Pow(10, -Global.BizParamConfig.FormatMoneyPoint))
+                else if (Math.Abs(item.EstaMoney) - Math.Abs(item.MatchedMoney) > 5 * Math.Pow(10, -Global.BizParamConfig.FormatMoneyPoint - 1))
                 {
                     item.MatchStateName = "部分结算";
                 }
