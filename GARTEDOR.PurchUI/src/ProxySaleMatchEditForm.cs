@@ -811,7 +811,7 @@ namespace GARTEDOR.PurchUI
                         CommonTools.ShowWarning("本次付款金额正负数类型必须与本次应付金额一致！");
                         src.CurrentPaymentAmount = 0;
                     }
-                    else if (Math.Abs(src.CurrentPaymentAmount) - Math.Abs(src.CurrentPayableAmount) > 5 * Math.Pow(10, -Global.BizParamConfig.FormatMoneyPoint))
+                    else if (Math.Abs(src.CurrentPaymentAmount) - Math.Abs(src.CurrentPayableAmount) > 5 * Math.Pow(10, -Global.BizParamConfig.FormatMoneyPoint - 1))
                     {
                         CommonTools.ShowWarning("本次付款金额不能大于本次应付金额[{0}]！", src.CurrentPayableAmount);
                         src.CurrentPaymentAmount = 0;

@@ -84,11 +84,11 @@ namespace GARTEDOR.SalesUI
                             return detail.FactAmount;
                         });
                     // Tolerance is half a unit of the last money digit: with FormatMoneyPoint 2 it
-                    // is 5 × 10^-2 = 0.05, so a sum exceeding the sale amount by 0.05 or less in
+                    // is 5 × 10^-3 = 0.005, so a sum exceeding the sale amount by 0.005 or less in
                     // magnitude is still accepted.
                     if (Math.Abs(sumFactAmount)
                         - Math.Abs(vo.Amount)
-                        > 5 * Math.Pow(10, -Global.BizParamConfig.FormatMoneyPoint))
+                        > 5 * Math.Pow(10, -Global.BizParamConfig.FormatMoneyPoint - 1))
                     {
                         CommonTools.ShowWarning("收款金额之和不能大于销售金额：[{0}]。",vo.Amount);
                         // The edited line is zeroed rather than the others, so the lines already

@@ -1593,8 +1593,8 @@ namespace GARTEDOR.WholesaleUI
                     }
 
                     // Overpayment is allowed within half a unit of the last money decimal to
-                    // absorb rounding. Example: with FormatMoneyPoint 2 the tolerance is 0.05.
-                    if (Math.Abs(src.CurrentReceivedAmount) - Math.Abs(src.CurrentReceivableAmount) > Math.Pow(10, -Global.BizParamConfig.FormatMoneyPoint) * 5)
+                    // absorb rounding. Example: with FormatMoneyPoint 2 the tolerance is 0.005.
+                    if (Math.Abs(src.CurrentReceivedAmount) - Math.Abs(src.CurrentReceivableAmount) > Math.Pow(10, -Global.BizParamConfig.FormatMoneyPoint - 1) * 5)
                     {
                         CommonTools.ShowMsg("本次收款金额不能大于本次应收金额[{0}]！", src.CurrentReceivableAmount);
                         src.CurrentReceivedAmount = 0;
