@@ -240,6 +240,19 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // 用户权限管理's 重置密码 with a department, not a user, chosen (as the form opens): it asks for a user and opens no
+        // password dialog (whose OK then failed on the missing user).
+        [Fact]
+        public void APasswordResetWithNoUserChosenAsksForOne()
+        {
+            SignIn("admin", "123");
+            using (GroupUserManagerFromNew form = new GroupUserManagerFromNew())
+            {
+                Run(form, "ModifyPassword");
+            }
+            Assert.Contains(messages, m => m.Contains("请选择一个用户！"));
+        }
+
         private void NewUserSignedIn(string empNo)
         {
             SignIn("admin", "123");

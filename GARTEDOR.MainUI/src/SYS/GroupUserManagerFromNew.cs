@@ -113,6 +113,11 @@ namespace GARTEDOR.MainUI.SYS
         private void ModifyPassword()
         {
             var user = deptUserTree.SelectedEmployee;
+            if (user == null)
+            {
+                CommonTools.ShowMsg("请选择一个用户！");
+                return;
+            }
             // Reloads the employee from the server only when the dialog reports success, so the
             // cached copy picks up the new password data.
             var result = UserPassword.ShowModify(user);
