@@ -215,6 +215,27 @@ namespace GARTEDOR.Tests
             Assert.Equal(ctx.VO.PaymentAmount, ctx.VO.MatchedAmount);
         }
 
+        // 退货 of one of two goods against a sale paid partly by stored-value card, confirmed as the cash form opens: the
+        // card money comes back first and cash only for the rest, so the refund is the goods' price.
+        [Fact]
+        public void ReturnCashFormRefundsCardMoneyAndCashUpToTheGoodsPrice()
+        {
+            RetailCashDetail card = new RetailCashDetail();
+            card.PayTypeId = "充值卡";
+            card.ReceivedAmount = card.FactAmount = 30;
+            ctx.VO.retailCashDetailList.Add(card);
+            PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", ctx);
+            StoIoVO bill = Sell("B001", 188);
+            PosExecuteHandler.CreateNewBill(ctx);
+            ctx.VO.WarehouseId = "WH0002";
+            ctx.VO.IoMode = 1;
+            ctx.VO.RefBillId = bill.BillId;
+            PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", ctx);
+            RetailCashDetailList lst = null;
+            Confirm<CashForm_Return_New>(() => CashForm_Return_New.Cash(null, ctx.VO, out lst), null);
+            Assert.Equal(129, ctx.VO.PaymentAmount);
+        }
+
         // The sale's cash form, paid in full in cash: what it took is the bill's payment and matched amount.
         [Fact]
         public void SaleCashFormPutsThePaymentOnTheBill()

@@ -436,8 +436,9 @@ namespace GARTEDOR.PosUI.Cash
                 }
                 if (remaining > 0 && left > 0)
                 {
-                    // The cash row is capped by the cash still refundable on the original sale.
-                    detail.ReceivedAmount = vo.Amount > left ? left : vo.Amount;
+                    // The cash row gets the smaller of what is still remaining and the cash still
+                    // refundable on the original sale.
+                    detail.ReceivedAmount = remaining > left ? left : remaining;
                     detail.FactAmount = detail.ReceivedAmount;
                     remaining -= detail.FactAmount;
                 }
