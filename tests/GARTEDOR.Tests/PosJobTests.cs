@@ -236,6 +236,48 @@ namespace GARTEDOR.Tests
             Assert.Equal(129, ctx.VO.PaymentAmount);
         }
 
+        // 退货 against a sale paid partly by card: OK with all of it by card is refused for want of a card number; the
+        // cashier then puts it all in cash (empty at the first OK) and OK takes it.
+        [Fact]
+        public void ReturnCashFormTakesCashEnteredAfterARefusedOk()
+        {
+            RetailCashDetail charge = new RetailCashDetail();
+            charge.PayTypeId = "刷卡";
+            charge.ReceivedAmount = charge.FactAmount = 100;
+            ctx.VO.retailCashDetailList.Add(charge);
+            StoIoVO bill = Sell("A002", 29);
+            PosExecuteHandler.CreateNewBill(ctx);
+            ctx.VO.WarehouseId = "WH0002";
+            ctx.VO.IoMode = 1;
+            ctx.VO.RefBillId = bill.BillId;
+            PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", ctx);
+            VipParamConfig vip = Global.VipParamConfig;
+            Global.VipParamConfig = fixture.Login("admin", "123").VipParamConfig;
+            BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+            try
+            {
+                using (CashForm_Return_New form = new CashForm_Return_New())
+                {
+                    typeof(CashForm_Return_New).GetField("vo", own).SetValue(form, ctx.VO);
+                    typeof(CashForm_Return_New).GetMethod("Create", own).Invoke(form, new object[] { ctx.VO });
+                    RetailCashDetailList rows = (RetailCashDetailList)typeof(CashForm_Return_New).GetField("detailList", own).GetValue(form);
+                    RetailCashDetail cash = rows.First(d => d.PayTypeId == "现金"), card = rows.First(d => d.PayTypeId == "刷卡");
+                    System.Action ok = () => typeof(CashForm_Return_New).GetMethod("btnOK_Click", own).Invoke(form, new object[] { null, System.EventArgs.Empty });
+                    cash.ReceivedAmount = 0;
+                    card.ReceivedAmount = 129;
+                    Assert.Equal(new[] { "请先输入卡号！" }, MessageBoxes.Closed(ok));
+                    card.ReceivedAmount = 0;
+                    cash.ReceivedAmount = 129;
+                    Assert.Empty(MessageBoxes.Closed(ok));
+                    Assert.Equal(129, rows.Sum(d => d.FactAmount));
+                }
+            }
+            finally
+            {
+                Global.VipParamConfig = vip;
+            }
+        }
+
         // The sale's cash form, paid in full in cash: what it took is the bill's payment and matched amount.
         [Fact]
         public void SaleCashFormPutsThePaymentOnTheBill()

@@ -616,14 +616,15 @@ namespace GARTEDOR.PosUI.Cash
         }
 
         /// <summary>
-        /// Remove runs before validation. It checks the total and drops the empty rows, so only the
-        /// methods actually used are verified and returned.
+        /// Remove runs after validation. It checks the total and drops the empty rows, so a refused
+        /// OK leaves every row in the list for the next entry, and only the methods actually used
+        /// are returned.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (!Remove()) return;
             if (ValidateInput())
             {
+                if (!Remove()) return;
                 foreach (RetailCashDetail rcd in detailList)
                 {
                     // Points are recomputed from the final actual amount for points rows and for
@@ -653,7 +654,7 @@ namespace GARTEDOR.PosUI.Cash
             EndEdit();
             foreach (RetailCashDetail detail in detailList)
             {
-                if (detail.PayTypeId.Equals("刷卡") && string.IsNullOrEmpty(detail.CardNo))
+                if (detail.PayTypeId.Equals("刷卡") && detail.ReceivedAmount != 0 && string.IsNullOrEmpty(detail.CardNo))
                 {
                     CommonTools.ShowWarning("请先输入卡号！");
                     this.Focus("CardNo");
