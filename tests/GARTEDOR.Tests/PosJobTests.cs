@@ -278,6 +278,45 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // 退货 against a sale paid 10 by 1000 points (admin's rate: 100 points a yuan) and the rest in cash: points money
+        // typed above 10 is cut back to 10.
+        [Fact]
+        public void ReturnCashFormCapsPointsMoneyAtThePointsTheSaleUsed()
+        {
+            RetailCashDetail points = new RetailCashDetail();
+            points.PayTypeId = "积分转现金";
+            points.ReceivedAmount = points.FactAmount = 10;
+            points.UseIntegral = 1000;
+            ctx.VO.retailCashDetailList.Add(points);
+            StoIoVO bill = Sell("A002", 119);
+            PosExecuteHandler.CreateNewBill(ctx);
+            ctx.VO.WarehouseId = "WH0002";
+            ctx.VO.IoMode = 1;
+            ctx.VO.RefBillId = bill.BillId;
+            PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", ctx);
+            VipParamConfig vip = Global.VipParamConfig;
+            Global.VipParamConfig = fixture.Login("admin", "123").VipParamConfig;
+            BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+            try
+            {
+                using (CashForm_Return_New form = new CashForm_Return_New())
+                {
+                    typeof(CashForm_Return_New).GetField("vo", own).SetValue(form, ctx.VO);
+                    typeof(CashForm_Return_New).GetMethod("Create", own).Invoke(form, new object[] { ctx.VO });
+                    RetailCashDetailList rows = (RetailCashDetailList)typeof(CashForm_Return_New).GetField("detailList", own).GetValue(form);
+                    RetailCashDetail cash = rows.First(d => d.PayTypeId == "现金"), integral = rows.First(d => d.PayTypeId == "积分转现金");
+                    cash.ReceivedAmount = 100;
+                    MessageBoxes.Closed(delegate { integral.ReceivedAmount = 29; });
+                    Assert.Equal(10, integral.ReceivedAmount);
+                    Assert.Equal(10, integral.FactAmount);
+                }
+            }
+            finally
+            {
+                Global.VipParamConfig = vip;
+            }
+        }
+
         // The sale's cash form, paid in full in cash: what it took is the bill's payment and matched amount.
         [Fact]
         public void SaleCashFormPutsThePaymentOnTheBill()

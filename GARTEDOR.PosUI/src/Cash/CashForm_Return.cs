@@ -762,7 +762,7 @@ namespace GARTEDOR.PosUI.Cash
                         {
                             double cash = Math.Round((double)this.curIntegral / Global.VipParamConfig.Integral2cashRate, Global.BizParamConfig.FormatMoneyPoint);
 
-                            CommonTools.ShowWarning("VIP积分抵现金的使用金额不能大于VIP的剩余可用积分抵现金金额：[{0}]元。", this.curAmount);
+                            CommonTools.ShowWarning("VIP积分抵现金的使用金额不能大于VIP的剩余可用积分抵现金金额：[{0}]元。", cash);
 
                             src.ReceivedAmount = cash > src.LeftAmount ? src.LeftAmount : cash;
                             src.UseIntegral = (int)(src.FactAmount * Global.VipParamConfig.Integral2cashRate);

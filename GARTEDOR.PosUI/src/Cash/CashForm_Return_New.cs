@@ -506,11 +506,11 @@ namespace GARTEDOR.PosUI.Cash
                 if (src.PayTypeId.Equals("积分转现金"))
                 {
                     //计算可兑换现金
-                    double realCash = Math.Round(vo.vip.VipIntegral / Global.VipParamConfig.Integral2cashRate, Global.BizParamConfig.FormatMoneyPoint);
-                    if (src.ReceivedAmount > CurIntegral) 
+                    double realCash = Math.Round((double)CurIntegral / Global.VipParamConfig.Integral2cashRate, Global.BizParamConfig.FormatMoneyPoint);
+                    if (src.ReceivedAmount > realCash) 
                     {
-                        CommonTools.ShowWarning("VIP积分抵现金的退款金额不能大于VIP大于本次可退积分：[{0}]元。", CurAmount);
-                        src.ReceivedAmount = CurAmount;
+                        CommonTools.ShowWarning("VIP积分抵现金的退款金额不能大于VIP大于本次可退积分：[{0}]元。", realCash);
+                        src.ReceivedAmount = realCash;
                     }
                     // The points for this row are derived from its actual money at the configured
                     // rate. For example, 5.00 at a rate of 100 gives 500 points.
