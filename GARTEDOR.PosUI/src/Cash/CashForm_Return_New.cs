@@ -444,7 +444,7 @@ namespace GARTEDOR.PosUI.Cash
                 }
                 if (remaining > 0 && leftIntegral > 0)
                 {
-                    vipIntegralDetail.ReceivedAmount = integralCash > vipIntegralDetail.LeftAmount ? vipIntegralDetail.LeftAmount : integralCash;
+                    vipIntegralDetail.ReceivedAmount = integralCash > remaining ? remaining : integralCash;
                 }
 
 
