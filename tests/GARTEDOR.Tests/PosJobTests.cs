@@ -107,11 +107,18 @@ namespace GARTEDOR.Tests
         private StoIoVO Sell(string code, double paid)
         {
             PosExecuteHandler.GoodsNoInput_new(new Inputer(), code, "barcode", ctx);
-            RetailCashDetail cash = new RetailCashDetail();
-            cash.PayTypeId = "现金";
-            cash.ReceivedAmount = cash.FactAmount = paid;
-            ctx.VO.retailCashDetailList.Add(cash);
+            PaidBy("现金", paid);
             return (StoIoVO)RetailPosVO.SaveRetailPos(ctx.VO, ctx.VO.retailCashDetailList, true).Obj;
+        }
+
+        // Adds a pay line of that type and amount to the bill.
+        private RetailCashDetail PaidBy(string payType, double amount)
+        {
+            RetailCashDetail paid = new RetailCashDetail();
+            paid.PayTypeId = payType;
+            paid.ReceivedAmount = paid.FactAmount = amount;
+            ctx.VO.retailCashDetailList.Add(paid);
+            return paid;
         }
 
         // Esc closes by default. The cashier's own keys are kept by the server and read back when the till opens; a key of
@@ -202,11 +209,7 @@ namespace GARTEDOR.Tests
         [Fact]
         public void ReturnCashFormPutsTheRefundOnTheBill()
         {
-            StoIoVO bill = Sell("A002", 129);
-            PosExecuteHandler.CreateNewBill(ctx);
-            ctx.VO.WarehouseId = "WH0002";
-            ctx.VO.IoMode = 1;
-            ctx.VO.RefBillId = bill.BillId;
+            StartReturn("A002", 129);
             PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", ctx);
             RetailCashDetailList lst = null;
             Confirm<CashForm_Return_New>(() => CashForm_Return_New.Cash(null, ctx.VO, out lst), null);
@@ -220,16 +223,9 @@ namespace GARTEDOR.Tests
         [Fact]
         public void ReturnCashFormRefundsCardMoneyAndCashUpToTheGoodsPrice()
         {
-            RetailCashDetail card = new RetailCashDetail();
-            card.PayTypeId = "充值卡";
-            card.ReceivedAmount = card.FactAmount = 30;
-            ctx.VO.retailCashDetailList.Add(card);
+            PaidBy("充值卡", 30);
             PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", ctx);
-            StoIoVO bill = Sell("B001", 188);
-            PosExecuteHandler.CreateNewBill(ctx);
-            ctx.VO.WarehouseId = "WH0002";
-            ctx.VO.IoMode = 1;
-            ctx.VO.RefBillId = bill.BillId;
+            StartReturn("B001", 188);
             PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", ctx);
             RetailCashDetailList lst = null;
             Confirm<CashForm_Return_New>(() => CashForm_Return_New.Cash(null, ctx.VO, out lst), null);
@@ -241,41 +237,22 @@ namespace GARTEDOR.Tests
         [Fact]
         public void ReturnCashFormTakesCashEnteredAfterARefusedOk()
         {
-            RetailCashDetail charge = new RetailCashDetail();
-            charge.PayTypeId = "刷卡";
-            charge.ReceivedAmount = charge.FactAmount = 100;
-            ctx.VO.retailCashDetailList.Add(charge);
-            StoIoVO bill = Sell("A002", 29);
-            PosExecuteHandler.CreateNewBill(ctx);
-            ctx.VO.WarehouseId = "WH0002";
-            ctx.VO.IoMode = 1;
-            ctx.VO.RefBillId = bill.BillId;
+            PaidBy("刷卡", 100);
+            StartReturn("A002", 29);
             PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", ctx);
-            VipParamConfig vip = Global.VipParamConfig;
-            Global.VipParamConfig = fixture.Login("admin", "123").VipParamConfig;
-            BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
-            try
+            WithReturnForm((form, rows) =>
             {
-                using (CashForm_Return_New form = new CashForm_Return_New())
-                {
-                    typeof(CashForm_Return_New).GetField("vo", own).SetValue(form, ctx.VO);
-                    typeof(CashForm_Return_New).GetMethod("Create", own).Invoke(form, new object[] { ctx.VO });
-                    RetailCashDetailList rows = (RetailCashDetailList)typeof(CashForm_Return_New).GetField("detailList", own).GetValue(form);
-                    RetailCashDetail cash = rows.First(d => d.PayTypeId == "现金"), card = rows.First(d => d.PayTypeId == "刷卡");
-                    System.Action ok = () => typeof(CashForm_Return_New).GetMethod("btnOK_Click", own).Invoke(form, new object[] { null, System.EventArgs.Empty });
-                    cash.ReceivedAmount = 0;
-                    card.ReceivedAmount = 129;
-                    Assert.Equal(new[] { "请先输入卡号！" }, MessageBoxes.Closed(ok));
-                    card.ReceivedAmount = 0;
-                    cash.ReceivedAmount = 129;
-                    Assert.Empty(MessageBoxes.Closed(ok));
-                    Assert.Equal(129, rows.Sum(d => d.FactAmount));
-                }
-            }
-            finally
-            {
-                Global.VipParamConfig = vip;
-            }
+                RetailCashDetail cash = rows.First(d => d.PayTypeId == "现金"), card = rows.First(d => d.PayTypeId == "刷卡");
+                System.Action ok = () => typeof(CashForm_Return_New).GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { null, System.EventArgs.Empty });
+                cash.ReceivedAmount = 0;
+                card.ReceivedAmount = 129;
+                Assert.Equal(new[] { "请先输入卡号！" }, MessageBoxes.Closed(ok));
+                card.ReceivedAmount = 0;
+                cash.ReceivedAmount = 129;
+                Assert.Empty(MessageBoxes.Closed(ok));
+                Assert.Equal(129, rows.Sum(d => d.FactAmount));
+            });
         }
 
         // 退货 against a sale paid 10 by 1000 points (admin's rate: 100 points a yuan) and the rest in cash: points money
@@ -283,38 +260,17 @@ namespace GARTEDOR.Tests
         [Fact]
         public void ReturnCashFormCapsPointsMoneyAtThePointsTheSaleUsed()
         {
-            RetailCashDetail points = new RetailCashDetail();
-            points.PayTypeId = "积分转现金";
-            points.ReceivedAmount = points.FactAmount = 10;
-            points.UseIntegral = 1000;
-            ctx.VO.retailCashDetailList.Add(points);
-            StoIoVO bill = Sell("A002", 119);
-            PosExecuteHandler.CreateNewBill(ctx);
-            ctx.VO.WarehouseId = "WH0002";
-            ctx.VO.IoMode = 1;
-            ctx.VO.RefBillId = bill.BillId;
+            PaidBy("积分转现金", 10).UseIntegral = 1000;
+            StartReturn("A002", 119);
             PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", ctx);
-            VipParamConfig vip = Global.VipParamConfig;
-            Global.VipParamConfig = fixture.Login("admin", "123").VipParamConfig;
-            BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
-            try
+            WithReturnForm((form, rows) =>
             {
-                using (CashForm_Return_New form = new CashForm_Return_New())
-                {
-                    typeof(CashForm_Return_New).GetField("vo", own).SetValue(form, ctx.VO);
-                    typeof(CashForm_Return_New).GetMethod("Create", own).Invoke(form, new object[] { ctx.VO });
-                    RetailCashDetailList rows = (RetailCashDetailList)typeof(CashForm_Return_New).GetField("detailList", own).GetValue(form);
-                    RetailCashDetail cash = rows.First(d => d.PayTypeId == "现金"), integral = rows.First(d => d.PayTypeId == "积分转现金");
-                    cash.ReceivedAmount = 100;
-                    MessageBoxes.Closed(delegate { integral.ReceivedAmount = 29; });
-                    Assert.Equal(10, integral.ReceivedAmount);
-                    Assert.Equal(10, integral.FactAmount);
-                }
-            }
-            finally
-            {
-                Global.VipParamConfig = vip;
-            }
+                RetailCashDetail integral = rows.First(d => d.PayTypeId == "积分转现金");
+                rows.First(d => d.PayTypeId == "现金").ReceivedAmount = 100;
+                MessageBoxes.Closed(delegate { integral.ReceivedAmount = 29; });
+                Assert.Equal(10, integral.ReceivedAmount);
+                Assert.Equal(10, integral.FactAmount);
+            });
         }
 
         // The sale's cash form, paid in full in cash: what it took is the bill's payment and matched amount.
@@ -356,6 +312,34 @@ namespace GARTEDOR.Tests
             }
         }
 
+        // Opens 退货's cash form on the bill and hands it and its pay rows to use.
+        private void WithReturnForm(System.Action<CashForm_Return_New, RetailCashDetailList> use)
+        {
+            WithCashForm("Create", new object[] { ctx.VO }, use);
+        }
+
+        // Builds a cash form of type T on the bill with its init method (admin's VIP settings) and hands it and its pay
+        // rows to use.
+        private void WithCashForm<T>(string init, object[] args, System.Action<T, RetailCashDetailList> use) where T : Form, new()
+        {
+            VipParamConfig vip = Global.VipParamConfig;
+            Global.VipParamConfig = fixture.Login("admin", "123").VipParamConfig;
+            BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+            try
+            {
+                using (T form = new T())
+                {
+                    typeof(T).GetField("vo", own).SetValue(form, ctx.VO);
+                    typeof(T).GetMethod(init, own).Invoke(form, args);
+                    use(form, (RetailCashDetailList)typeof(T).GetField("detailList", own).GetValue(form));
+                }
+            }
+            finally
+            {
+                Global.VipParamConfig = vip;
+            }
+        }
+
         // VIP查询 by the cashier, who has the VIP sale right but not the special discount one: the VIP picker opens.
         [Fact]
         public void CashierWithTheVipSaleRightIsOfferedTheVips()
@@ -389,12 +373,18 @@ namespace GARTEDOR.Tests
         // A sale at 二号店 and its return (RR) on a new bill.
         private void SellAndReturn(string code, double paid)
         {
+            StartReturn(code, paid);
+            Assert.Equal("RR", Sell(code, paid).IoTypeFlag);
+        }
+
+        // A sale at 二号店, then a new bill that returns against it.
+        private void StartReturn(string code, double paid)
+        {
             StoIoVO bill = Sell(code, paid);
             PosExecuteHandler.CreateNewBill(ctx);
             ctx.VO.WarehouseId = "WH0002";
             ctx.VO.IoMode = 1;
             ctx.VO.RefBillId = bill.BillId;
-            Assert.Equal("RR", Sell(code, paid).IoTypeFlag);
         }
 
         private double VipIntegral()
@@ -409,11 +399,7 @@ namespace GARTEDOR.Tests
         {
             ctx.VO.VipId = "V0004";
             double before = VipIntegral();
-            RetailCashDetail integral = new RetailCashDetail();
-            integral.PayTypeId = "积分转现金";
-            integral.ReceivedAmount = integral.FactAmount = 1;
-            integral.UseIntegral = 100;
-            ctx.VO.retailCashDetailList.Add(integral);
+            PaidBy("积分转现金", 1).UseIntegral = 100;
             Sell("B001", 88);
             Assert.Equal(before + 89 - 100, VipIntegral());
 
@@ -502,26 +488,14 @@ namespace GARTEDOR.Tests
         {
             PosExecuteHandler.GoodsNoInput_new(new Inputer(), "A002", "barcode", ctx);
             ctx.VO.retailDeposit.Amount = 50;
-            VipParamConfig vip = Global.VipParamConfig;
-            Global.VipParamConfig = fixture.Login("admin", "123").VipParamConfig;
-            BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
-            try
+            WithCashForm<CashForm>("InitUI", null, (form, rows) =>
             {
-                using (CashForm form = new CashForm())
-                {
-                    typeof(CashForm).GetField("vo", own).SetValue(form, ctx.VO);
-                    typeof(CashForm).GetMethod("InitUI", own).Invoke(form, null);
-                    RetailCashDetail deposit = ((RetailCashDetailList)typeof(CashForm).GetField("detailList", own).GetValue(form)).First(d => d.PayTypeId == "定金");
-                    deposit.ReceivedAmount = 20;
-                    MessageBoxes.Closed(delegate { deposit.ReceivedAmount = 80; });
-                    Assert.Equal(50, deposit.ReceivedAmount);
-                    Assert.Equal(50, deposit.FactAmount);
-                }
-            }
-            finally
-            {
-                Global.VipParamConfig = vip;
-            }
+                RetailCashDetail deposit = rows.First(d => d.PayTypeId == "定金");
+                deposit.ReceivedAmount = 20;
+                MessageBoxes.Closed(delegate { deposit.ReceivedAmount = 80; });
+                Assert.Equal(50, deposit.ReceivedAmount);
+                Assert.Equal(50, deposit.FactAmount);
+            });
         }
 
         // An unknown code adds no line and leaves the till's message.
