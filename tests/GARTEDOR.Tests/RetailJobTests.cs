@@ -45,6 +45,26 @@ namespace GARTEDOR.Tests
             return response.Value;
         }
 
+        // 零售收款's edit form with two money decimals: a payment a few cents over the sale amount is refused and the line
+        // put back to 0 (the tolerance is half a cent).
+        [Fact]
+        public void RetailCashPaymentCentsOverTheSaleAmountIsRefused()
+        {
+            Global.BizParamConfig.FormatMoneyPoint = 2;
+            StoIoVO vo = new StoIoVO();
+            vo.Amount = 100;
+            RetailCashDetail line = new RetailCashDetail();
+            line.UnMatchAmount = 100;
+            vo.retailCashDetailList.Add(line);
+            using (RetailCashEditForm form = new RetailCashEditForm())
+            {
+                typeof(RetailCashEditForm).GetField("vo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, vo);
+                typeof(RetailCashEditForm).GetMethod("BindUI", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                Assert.Single(MessageBoxes.Closed(delegate { line.FactAmount = 100.03; }));
+                Assert.Equal(0, line.FactAmount);
+            }
+        }
+
         // 零售分析：每日按店铺，时段、周几、月份合计
         [Fact]
         public void RetailAnalysesSumTheTillsBills()
