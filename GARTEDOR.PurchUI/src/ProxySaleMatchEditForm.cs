@@ -665,8 +665,10 @@ namespace GARTEDOR.PurchUI
                 ProxySaleMatchVO saved = GetPurPayVO(vo.ProxySaleMatch.BillId);
                 Dictionary<int, ProxySaleMatchDetail> temp = new Dictionary<int, ProxySaleMatchDetail>();
                 if (saved != null)
-                foreach (ProxySaleMatchDetail detail in saved.DetailList)
-                    temp.Add(detail.FlowId, detail);
+                {
+                    foreach (ProxySaleMatchDetail detail in saved.DetailList)
+                        temp.Add(detail.FlowId, detail);
+                }
                 foreach (FifoIn f in inList)
                 {
                     if (temp.ContainsKey(f.FlowId))

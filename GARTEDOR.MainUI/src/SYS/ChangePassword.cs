@@ -136,7 +136,9 @@ namespace GARTEDOR.MainUI.SYS
                 }
             }
             else if (response.IsDone)
+            {
                 CommonTools.ShowError("密码修改失败！");
+            }
             else
             {
                 CommonTools.ShowError(response.Exception);

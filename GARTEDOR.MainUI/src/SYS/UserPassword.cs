@@ -93,7 +93,9 @@ namespace GARTEDOR.MainUI.SYS
                 this.DialogResult = DialogResult.OK; 
             }
             else if (rep.IsDone)
+            {
                 CommonTools.ShowError("密码修改失败！");
+            }
             else
             {
                 CommonTools.ShowError(rep.Exception);

@@ -85,7 +85,9 @@ namespace GARTEDOR.PosUI.SYS
                 DialogResult = DialogResult.OK;
             }
             else if (returnValue.IsDone)
+            {
                 CommonTools.ShowError("密码修改失败！");
+            }
             else
             {                
                 CommonTools.ShowError(returnValue.Exception);
