@@ -288,9 +288,7 @@ namespace GARTEDOR.Tests
         // Runs a cash form's Cash call with admin's VIP settings and presses the form's OK as it opens, after fill (if any).
         private void Confirm<T>(System.Func<bool> cash, System.Action<T> fill) where T : Form
         {
-            VipParamConfig vip = Global.VipParamConfig;
-            Global.VipParamConfig = fixture.Login("admin", "123").VipParamConfig;
-            try
+            WithAdminVipSettings(delegate
             {
                 using (Timer closer = new Timer { Interval = 300, Enabled = true })
                 {
@@ -305,11 +303,7 @@ namespace GARTEDOR.Tests
                     };
                     Assert.True(cash());
                 }
-            }
-            finally
-            {
-                Global.VipParamConfig = vip;
-            }
+            });
         }
 
         // Opens 退货's cash form on the bill and hands it and its pay rows to use.
@@ -322,10 +316,8 @@ namespace GARTEDOR.Tests
         // rows to use.
         private void WithCashForm<T>(string init, object[] args, System.Action<T, RetailCashDetailList> use) where T : Form, new()
         {
-            VipParamConfig vip = Global.VipParamConfig;
-            Global.VipParamConfig = fixture.Login("admin", "123").VipParamConfig;
             BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
-            try
+            WithAdminVipSettings(delegate
             {
                 using (T form = new T())
                 {
@@ -333,6 +325,17 @@ namespace GARTEDOR.Tests
                     typeof(T).GetMethod(init, own).Invoke(form, args);
                     use(form, (RetailCashDetailList)typeof(T).GetField("detailList", own).GetValue(form));
                 }
+            });
+        }
+
+        // Runs step with admin's VIP settings (the cash forms read the points rate from them), then puts the till's back.
+        private void WithAdminVipSettings(System.Action step)
+        {
+            VipParamConfig vip = Global.VipParamConfig;
+            Global.VipParamConfig = fixture.Login("admin", "123").VipParamConfig;
+            try
+            {
+                step();
             }
             finally
             {

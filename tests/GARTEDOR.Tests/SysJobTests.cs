@@ -173,36 +173,30 @@ namespace GARTEDOR.Tests
         [Fact]
         public void APasswordChangedTwiceInOneSignInTakesTheFirstNewOneAsOld()
         {
-            NewUserSignedIn("pwd2");
-            using (ChangePassword form = new ChangePassword())
-            {
-                Fill(form, "txtOldPassword", "123", "txtNewPassword", "456", "txtConfirm", "456");
-                Run(form, "btnOK_Click", form, EventArgs.Empty);
-            }
-            using (ChangePassword form = new ChangePassword())
-            {
-                Fill(form, "txtOldPassword", "456", "txtNewPassword", "789", "txtConfirm", "789");
-                Run(form, "btnOK_Click", form, EventArgs.Empty);
-            }
-            Assert.Equal(LoginResponse.CodeEnum.Ok, fixture.Login("pwd2", "789").Code);
+            ChangedTwiceInOneSignIn<ChangePassword>("pwd2");
         }
 
         // The till's 修改密码 twice in one sign-in: the second change takes the password set by the first as the old one.
         [Fact]
         public void ATillPasswordChangedTwiceInOneSignInTakesTheFirstNewOneAsOld()
         {
-            NewUserSignedIn("pwd3");
-            using (GARTEDOR.PosUI.SYS.ChangePassword form = new GARTEDOR.PosUI.SYS.ChangePassword())
+            ChangedTwiceInOneSignIn<GARTEDOR.PosUI.SYS.ChangePassword>("pwd3");
+        }
+
+        // A new user signs in and changes the password with a new dialog of type T, 123 to 456 and then 456 to 789; 789
+        // then signs in.
+        private void ChangedTwiceInOneSignIn<T>(string empNo) where T : Form, new()
+        {
+            NewUserSignedIn(empNo);
+            foreach (string[] change in new[] { new[] { "123", "456" }, new[] { "456", "789" } })
             {
-                Fill(form, "txtOldPassword", "123", "txtNewPassword", "456", "txtConfirm", "456");
-                Run(form, "btnOK_Click", form, EventArgs.Empty);
+                using (T form = new T())
+                {
+                    Fill(form, "txtOldPassword", change[0], "txtNewPassword", change[1], "txtConfirm", change[1]);
+                    Run(form, "btnOK_Click", form, EventArgs.Empty);
+                }
             }
-            using (GARTEDOR.PosUI.SYS.ChangePassword form = new GARTEDOR.PosUI.SYS.ChangePassword())
-            {
-                Fill(form, "txtOldPassword", "456", "txtNewPassword", "789", "txtConfirm", "789");
-                Run(form, "btnOK_Click", form, EventArgs.Empty);
-            }
-            Assert.Equal(LoginResponse.CodeEnum.Ok, fixture.Login("pwd3", "789").Code);
+            Assert.Equal(LoginResponse.CodeEnum.Ok, fixture.Login(empNo, "789").Code);
         }
 
         // 用户权限管理: ticking 允许查看成本 for a user and saving leaves the user's password as it was; a password typed is saved.
